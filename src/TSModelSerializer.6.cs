@@ -1,0 +1,892 @@
+namespace com.obrevel.xy.proto {
+  public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel {
+    private static void Write(global::com.obrevel.xy.proto.BattlePropertiesDto obj, global::ProtoBuf.ProtoWriter writer) {
+      // Only the exact BattlePropertiesDto type is accepted here. A subclass would lose its extra
+      // fields, because this writer has no subtype header, so it throws instead.
+      if ((object)(((object)(obj)).GetType()) != (object)(typeof(global::com.obrevel.xy.proto.BattlePropertiesDto))) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BattlePropertiesDto), ((object)(obj)).GetType());
+      }
+      // Every stat is sent only when it is nonzero. On read, a missing field leaves the property
+      // at its default, so zero is carried by leaving the field out. The receiver must not treat
+      // "absent" as different from 0. For example, hp = 0 and maxHp = 500 send only field 2.
+      int dataCode2 = (int)obj.hp;
+      if ((dataCode2 != 0)) {
+        // Field numbers 1 to 43 are the wire contract and must match Read below. Renumbering or
+        // reusing one makes older peers put the value into the wrong stat.
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        // Int32 varints cost one byte for 0 to 127. Negative values always take ten bytes, because
+        // they are sign-extended to 64 bits.
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode2, writer);
+      }
+      int dataCode5 = (int)obj.maxHp;
+      if ((dataCode5 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode5, writer);
+      }
+      int dataCode8 = (int)obj.mp;
+      if ((dataCode8 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode8, writer);
+      }
+      int dataCode11 = (int)obj.maxMp;
+      if ((dataCode11 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode11, writer);
+      }
+      int dataCode14 = (int)obj.weapon;
+      if ((dataCode14 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode14, writer);
+      }
+      int dataCode17 = (int)obj.phyAttack;
+      if ((dataCode17 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode17, writer);
+      }
+      int dataCode20 = (int)obj.phyDefense;
+      if ((dataCode20 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode20, writer);
+      }
+      int dataCode23 = (int)obj.phyCritRate;
+      if ((dataCode23 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode23, writer);
+      }
+      int dataCode26 = (int)obj.phyHitRate;
+      if ((dataCode26 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode26, writer);
+      }
+      int dataCode29 = (int)obj.phyDodgeRate;
+      if ((dataCode29 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode29, writer);
+      }
+      int dataCode32 = (int)obj.magicAttack;
+      if ((dataCode32 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode32, writer);
+      }
+      int dataCode35 = (int)obj.magicDefense;
+      if ((dataCode35 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode35, writer);
+      }
+      int dataCode38 = (int)obj.magicCritRate;
+      if ((dataCode38 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode38, writer);
+      }
+      int dataCode41 = (int)obj.magicHitRate;
+      if ((dataCode41 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode41, writer);
+      }
+      int dataCode44 = (int)obj.magicDodgeRate;
+      if ((dataCode44 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode44, writer);
+      }
+      // batterRate (16) and batter (43) are separate fields with separate numbers. Keep them
+      // distinct when adding or reordering stats.
+      int dataCode47 = (int)obj.batterRate;
+      if ((dataCode47 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode47, writer);
+      }
+      int dataCode50 = (int)obj.treatment;
+      if ((dataCode50 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode50, writer);
+      }
+      int dataCode53 = (int)obj.blockRate;
+      if ((dataCode53 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode53, writer);
+      }
+      int dataCode56 = (int)obj.parryRate;
+      if ((dataCode56 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode56, writer);
+      }
+      int dataCode59 = (int)obj.actionSpeed;
+      if ((dataCode59 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode59, writer);
+      }
+      int dataCode62 = (int)obj.squelchRate;
+      if ((dataCode62 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode62, writer);
+      }
+      int dataCode65 = (int)obj.squelchStrengthen;
+      if ((dataCode65 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode65, writer);
+      }
+      // The property is named reoundPercent, and that name has to stay in step with the DTO and
+      // with Read.
+      int dataCode68 = (int)obj.reoundPercent;
+      if ((dataCode68 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode68, writer);
+      }
+      int dataCode71 = (int)obj.absorbPercent;
+      if ((dataCode71 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode71, writer);
+      }
+      int dataCode74 = (int)obj.ice;
+      if ((dataCode74 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode74, writer);
+      }
+      int dataCode77 = (int)obj.iceDeepen;
+      if ((dataCode77 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode77, writer);
+      }
+      int dataCode80 = (int)obj.iceDefense;
+      if ((dataCode80 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode80, writer);
+      }
+      int dataCode83 = (int)obj.fire;
+      if ((dataCode83 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode83, writer);
+      }
+      int dataCode86 = (int)obj.fireDeepen;
+      if ((dataCode86 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode86, writer);
+      }
+      int dataCode89 = (int)obj.fireDefense;
+      if ((dataCode89 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode89, writer);
+      }
+      int dataCode92 = (int)obj.thunder;
+      if ((dataCode92 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode92, writer);
+      }
+      int dataCode95 = (int)obj.thunderDeepen;
+      if ((dataCode95 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode95, writer);
+      }
+      int dataCode98 = (int)obj.thunderDefense;
+      if ((dataCode98 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode98, writer);
+      }
+      int dataCode101 = (int)obj.toxin;
+      if ((dataCode101 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode101, writer);
+      }
+      int dataCode104 = (int)obj.toxinDeepen;
+      if ((dataCode104 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode104, writer);
+      }
+      int dataCode107 = (int)obj.toxinDefense;
+      if ((dataCode107 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode107, writer);
+      }
+      int dataCode110 = (int)obj.phy;
+      if ((dataCode110 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(37, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode110, writer);
+      }
+      int dataCode113 = (int)obj.chaos;
+      if ((dataCode113 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode113, writer);
+      }
+      int dataCode116 = (int)obj.lethargy;
+      if ((dataCode116 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode116, writer);
+      }
+      int dataCode119 = (int)obj.frantic;
+      if ((dataCode119 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode119, writer);
+      }
+      int dataCode122 = (int)obj.petrifaction;
+      if ((dataCode122 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode122, writer);
+      }
+      int dataCode125 = (int)obj.demon;
+      if ((dataCode125 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(42, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode125, writer);
+      }
+      int dataCode128 = (int)obj.batter;
+      if ((dataCode128 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode128, writer);
+      }
+      // Unknown fields kept from an earlier Read are written back out after the known ones. This
+      // lets a message from a newer peer pass through without losing data.
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    /// <summary>
+    /// This decodes into obj when one is supplied, so fields on the wire overwrite its values and
+    /// absent fields keep their current ones. When obj is null, a new instance is created lazily on
+    /// the first field. If a field number repeats, the last value wins.
+    /// </summary>
+    private static global::com.obrevel.xy.proto.BattlePropertiesDto Read(global::com.obrevel.xy.proto.BattlePropertiesDto obj, global::ProtoBuf.ProtoReader reader) {
+      int num;
+      // ReadFieldHeader returns 0 at the end of the message or sub-message, and that ends the
+      // loop.
+      while (((num = reader.ReadFieldHeader()) > 0)) {
+        switch (num) {
+          case 1:
+            {
+              // The instance is created and registered with NoteObject before it is filled in.
+              // This keeps protobuf-net's reference tracking consistent with the object being
+              // returned.
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                obj = tmp;
+              }
+              // Values are read as Int32 to match WriteInt32. Changing a field to a long or an
+              // unsigned type on only one side would corrupt large or negative values.
+              int val = reader.ReadInt32();
+              obj.hp = val;
+              continue;
+            }
+          case 2:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp311 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp311, reader);
+                obj = tmp311;
+              }
+              int val312 = reader.ReadInt32();
+              obj.maxHp = val312;
+              continue;
+            }
+          case 3:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp314 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp314, reader);
+                obj = tmp314;
+              }
+              int val315 = reader.ReadInt32();
+              obj.mp = val315;
+              continue;
+            }
+          case 4:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp317 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp317, reader);
+                obj = tmp317;
+              }
+              int val318 = reader.ReadInt32();
+              obj.maxMp = val318;
+              continue;
+            }
+          case 5:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp320 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp320, reader);
+                obj = tmp320;
+              }
+              int val321 = reader.ReadInt32();
+              obj.weapon = val321;
+              continue;
+            }
+          case 6:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp323 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp323, reader);
+                obj = tmp323;
+              }
+              int val324 = reader.ReadInt32();
+              obj.phyAttack = val324;
+              continue;
+            }
+          case 7:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp326 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp326, reader);
+                obj = tmp326;
+              }
+              int val327 = reader.ReadInt32();
+              obj.phyDefense = val327;
+              continue;
+            }
+          case 8:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp329 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp329, reader);
+                obj = tmp329;
+              }
+              int val330 = reader.ReadInt32();
+              obj.phyCritRate = val330;
+              continue;
+            }
+          case 9:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp332 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp332, reader);
+                obj = tmp332;
+              }
+              int val333 = reader.ReadInt32();
+              obj.phyHitRate = val333;
+              continue;
+            }
+          case 10:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp335 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp335, reader);
+                obj = tmp335;
+              }
+              int val336 = reader.ReadInt32();
+              obj.phyDodgeRate = val336;
+              continue;
+            }
+          case 11:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp338 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp338, reader);
+                obj = tmp338;
+              }
+              int val339 = reader.ReadInt32();
+              obj.magicAttack = val339;
+              continue;
+            }
+          case 12:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp341 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp341, reader);
+                obj = tmp341;
+              }
+              int val342 = reader.ReadInt32();
+              obj.magicDefense = val342;
+              continue;
+            }
+          case 13:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp344 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp344, reader);
+                obj = tmp344;
+              }
+              int val345 = reader.ReadInt32();
+              obj.magicCritRate = val345;
+              continue;
+            }
+          case 14:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp347 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp347, reader);
+                obj = tmp347;
+              }
+              int val348 = reader.ReadInt32();
+              obj.magicHitRate = val348;
+              continue;
+            }
+          case 15:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp350 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp350, reader);
+                obj = tmp350;
+              }
+              int val351 = reader.ReadInt32();
+              obj.magicDodgeRate = val351;
+              continue;
+            }
+          case 16:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp353 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp353, reader);
+                obj = tmp353;
+              }
+              int val354 = reader.ReadInt32();
+              obj.batterRate = val354;
+              continue;
+            }
+          case 17:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp356 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp356, reader);
+                obj = tmp356;
+              }
+              int val357 = reader.ReadInt32();
+              obj.treatment = val357;
+              continue;
+            }
+          case 18:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp359 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp359, reader);
+                obj = tmp359;
+              }
+              int val360 = reader.ReadInt32();
+              obj.blockRate = val360;
+              continue;
+            }
+          case 19:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp362 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp362, reader);
+                obj = tmp362;
+              }
+              int val363 = reader.ReadInt32();
+              obj.parryRate = val363;
+              continue;
+            }
+          case 20:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp365 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp365, reader);
+                obj = tmp365;
+              }
+              int val366 = reader.ReadInt32();
+              obj.actionSpeed = val366;
+              continue;
+            }
+          case 21:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp368 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp368, reader);
+                obj = tmp368;
+              }
+              int val369 = reader.ReadInt32();
+              obj.squelchRate = val369;
+              continue;
+            }
+          case 22:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp371 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp371, reader);
+                obj = tmp371;
+              }
+              int val372 = reader.ReadInt32();
+              obj.squelchStrengthen = val372;
+              continue;
+            }
+          case 23:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp374 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp374, reader);
+                obj = tmp374;
+              }
+              int val375 = reader.ReadInt32();
+              obj.reoundPercent = val375;
+              continue;
+            }
+          case 24:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp377 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp377, reader);
+                obj = tmp377;
+              }
+              int val378 = reader.ReadInt32();
+              obj.absorbPercent = val378;
+              continue;
+            }
+          case 25:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp380 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp380, reader);
+                obj = tmp380;
+              }
+              int val381 = reader.ReadInt32();
+              obj.ice = val381;
+              continue;
+            }
+          case 26:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp383 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp383, reader);
+                obj = tmp383;
+              }
+              int val384 = reader.ReadInt32();
+              obj.iceDeepen = val384;
+              continue;
+            }
+          case 27:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp386 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp386, reader);
+                obj = tmp386;
+              }
+              int val387 = reader.ReadInt32();
+              obj.iceDefense = val387;
+              continue;
+            }
+          case 28:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp389 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp389, reader);
+                obj = tmp389;
+              }
+              int val390 = reader.ReadInt32();
+              obj.fire = val390;
+              continue;
+            }
+          case 29:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp392 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp392, reader);
+                obj = tmp392;
+              }
+              int val393 = reader.ReadInt32();
+              obj.fireDeepen = val393;
+              continue;
+            }
+          case 30:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp395 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp395, reader);
+                obj = tmp395;
+              }
+              int val396 = reader.ReadInt32();
+              obj.fireDefense = val396;
+              continue;
+            }
+          case 31:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp398 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp398, reader);
+                obj = tmp398;
+              }
+              int val399 = reader.ReadInt32();
+              obj.thunder = val399;
+              continue;
+            }
+          case 32:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp401 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp401, reader);
+                obj = tmp401;
+              }
+              int val402 = reader.ReadInt32();
+              obj.thunderDeepen = val402;
+              continue;
+            }
+          case 33:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp404 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp404, reader);
+                obj = tmp404;
+              }
+              int val405 = reader.ReadInt32();
+              obj.thunderDefense = val405;
+              continue;
+            }
+          case 34:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp407 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp407, reader);
+                obj = tmp407;
+              }
+              int val408 = reader.ReadInt32();
+              obj.toxin = val408;
+              continue;
+            }
+          case 35:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp410 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp410, reader);
+                obj = tmp410;
+              }
+              int val411 = reader.ReadInt32();
+              obj.toxinDeepen = val411;
+              continue;
+            }
+          case 36:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp413 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp413, reader);
+                obj = tmp413;
+              }
+              int val414 = reader.ReadInt32();
+              obj.toxinDefense = val414;
+              continue;
+            }
+          case 37:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp416 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp416, reader);
+                obj = tmp416;
+              }
+              int val417 = reader.ReadInt32();
+              obj.phy = val417;
+              continue;
+            }
+          case 38:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp419 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp419, reader);
+                obj = tmp419;
+              }
+              int val420 = reader.ReadInt32();
+              obj.chaos = val420;
+              continue;
+            }
+          case 39:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp422 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp422, reader);
+                obj = tmp422;
+              }
+              int val423 = reader.ReadInt32();
+              obj.lethargy = val423;
+              continue;
+            }
+          case 40:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp425 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp425, reader);
+                obj = tmp425;
+              }
+              int val426 = reader.ReadInt32();
+              obj.frantic = val426;
+              continue;
+            }
+          case 41:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp428 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp428, reader);
+                obj = tmp428;
+              }
+              int val429 = reader.ReadInt32();
+              obj.petrifaction = val429;
+              continue;
+            }
+          case 42:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp431 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp431, reader);
+                obj = tmp431;
+              }
+              int val432 = reader.ReadInt32();
+              obj.demon = val432;
+              continue;
+            }
+          case 43:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BattlePropertiesDto tmp434 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp434, reader);
+                obj = tmp434;
+              }
+              int val435 = reader.ReadInt32();
+              obj.batter = val435;
+              continue;
+            }
+        }
+        // A field number not handled above is neither skipped nor thrown away. It is stored as
+        // extension data on obj, and Write sends it back out.
+        if ((obj == null)) {
+          global::com.obrevel.xy.proto.BattlePropertiesDto tmp437 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+          global::ProtoBuf.ProtoReader.NoteObject(tmp437, reader);
+          obj = tmp437;
+        }
+        reader.AppendExtensionData(obj);
+      }
+      // An empty payload still produces a non-null object with every stat at its default, so
+      // callers never get null back.
+      if ((obj == null)) {
+        global::com.obrevel.xy.proto.BattlePropertiesDto tmp439 = new global::com.obrevel.xy.proto.BattlePropertiesDto();
+        global::ProtoBuf.ProtoReader.NoteObject(tmp439, reader);
+        obj = tmp439;
+      }
+      return obj;
+    }
+    private static void Write(global::com.obrevel.xy.proto.BooleanMessage obj, global::ProtoBuf.ProtoWriter writer) {
+      // The exact-type check matches the other writers. Subtypes are rejected because no
+      // inheritance is modelled for them.
+      if ((object)(((object)(obj)).GetType()) != (object)(typeof(global::com.obrevel.xy.proto.BooleanMessage))) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BooleanMessage), ((object)(obj)).GetType());
+      }
+      // Only true is written. False is the default and is sent by leaving field 1 out, so an empty
+      // BooleanMessage reads back as false.
+      bool dataCode2 = obj.value;
+      if (dataCode2) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(dataCode2, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static global::com.obrevel.xy.proto.BooleanMessage Read(global::com.obrevel.xy.proto.BooleanMessage obj, global::ProtoBuf.ProtoReader reader) {
+      int num;
+      // This follows the same pattern as the other readers: it fills a supplied instance, or
+      // lazily creates one, and keeps unknown fields as extension data.
+      while (((num = reader.ReadFieldHeader()) > 0)) {
+        switch (num) {
+          case 1:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BooleanMessage tmp = new global::com.obrevel.xy.proto.BooleanMessage();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                obj = tmp;
+              }
+              bool val = reader.ReadBoolean();
+              obj.value = val;
+              continue;
+            }
+        }
+        if ((obj == null)) {
+          global::com.obrevel.xy.proto.BooleanMessage tmp310 = new global::com.obrevel.xy.proto.BooleanMessage();
+          global::ProtoBuf.ProtoReader.NoteObject(tmp310, reader);
+          obj = tmp310;
+        }
+        reader.AppendExtensionData(obj);
+      }
+      // An empty message reads back as a new BooleanMessage whose value is false.
+      if ((obj == null)) {
+        global::com.obrevel.xy.proto.BooleanMessage tmp312 = new global::com.obrevel.xy.proto.BooleanMessage();
+        global::ProtoBuf.ProtoReader.NoteObject(tmp312, reader);
+        obj = tmp312;
+      }
+      return obj;
+    }
+    private static void Write(global::com.obrevel.xy.proto.BossActivityBeginNotify obj, global::ProtoBuf.ProtoWriter writer) {
+      if ((object)(((object)(obj)).GetType()) != (object)(typeof(global::com.obrevel.xy.proto.BossActivityBeginNotify))) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BossActivityBeginNotify), ((object)(obj)).GetType());
+      }
+      // A remainTime of 0 is not sent, so the receiver sees 0 when the field is absent.
+      int dataCode2 = (int)obj.remainTime;
+      if ((dataCode2 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode2, writer);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    private static global::com.obrevel.xy.proto.BossActivityBeginNotify Read(global::com.obrevel.xy.proto.BossActivityBeginNotify obj, global::ProtoBuf.ProtoReader reader) {
+      int num;
+      // There is one field here, remainTime. Any other field number is kept as extension data, so
+      // it is not lost.
+      while (((num = reader.ReadFieldHeader()) > 0)) {
+        switch (num) {
+          case 1:
+            {
+              if ((obj == null)) {
+                global::com.obrevel.xy.proto.BossActivityBeginNotify tmp = new global::com.obrevel.xy.proto.BossActivityBeginNotify();
+                global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
+                obj = tmp;
+              }
+              int val = reader.ReadInt32();
+              obj.remainTime = val;
+              continue;
+            }
+        }
+        if ((obj == null)) {
+          global::com.obrevel.xy.proto.BossActivityBeginNotify tmp310 = new global::com.obrevel.xy.proto.BossActivityBeginNotify();
+          global::ProtoBuf.ProtoReader.NoteObject(tmp310, reader);
+          obj = tmp310;
+        }
+        reader.AppendExtensionData(obj);
+      }
+      // An empty payload still returns an instance, with remainTime at 0.
+      if ((obj == null)) {
+        global::com.obrevel.xy.proto.BossActivityBeginNotify tmp312 = new global::com.obrevel.xy.proto.BossActivityBeginNotify();
+        global::ProtoBuf.ProtoReader.NoteObject(tmp312, reader);
+        obj = tmp312;
+      }
+      return obj;
+    }
+    private static void Write(global::com.obrevel.xy.proto.BossActivityEndNotify obj, global::ProtoBuf.ProtoWriter writer) {
+      if ((object)(((object)(obj)).GetType()) != (object)(typeof(global::com.obrevel.xy.proto.BossActivityEndNotify))) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BossActivityEndNotify), ((object)(obj)).GetType());
+      }
+      // killed is sent only when true. An absent field 1 reads back as false.
+      bool dataCode2 = obj.killed;
+      if (dataCode2) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(dataCode2, writer);
+      }
+      // elapsedTime is written as an Int64 varint, so it must not be narrowed to int on either
+      // side. Zero is left out.
+      long dataCode5 = (long)obj.elapsedTime;
+      if ((dataCode5 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(dataCode5, writer);
+      }
+      // A null list writes nothing, and so does an empty one. Both cases reach the receiver the
+      // same way, as no field 3 entries, so a reader cannot tell null from empty.
+      global::System.Collections.Generic.List<PlayerBossActivityInfoDto> dataCode8 = obj.heros;
+      if ((dataCode8 == null)) {
+      }
+      else {
+        global::System.Collections.Generic.List<PlayerBossActivityInfoDto> list = dataCode8;
+        global::System.Collections.Generic.List<PlayerBossActivityInfoDto>.Enumerator enumerator = list.GetEnumerator();
+        // Each hero is written as its own field 3 record, in list order. The repeated field is not
+        // packed, so a reader collects the entries one by one in sequence.
+        while (enumerator.MoveNext()) {
+          PlayerBossActivityInfoDto item = enumerator.Current;
+          // WireType.String marks a length-delimited record. StartSubItem and EndSubItem bracket
+          // the nested Write so that the length prefix is filled in, so the two calls must always
+          // pair around Write(item).
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+          // This calls the PlayerBossActivityInfoDto overload of Write. A null element in the list
+          // would reach that method's own handling.
+          Write(item, writer);
+          global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+        }
+      }
+      // remainTime is field 4 here but field 1 in BossActivityBeginNotify. The numbering belongs
+      // to each message on its own and is not shared between them.
+      int dataCode11 = (int)obj.remainTime;
+      if ((dataCode11 != 0)) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode11, writer);
+      }
+      // Extension data is appended after field 4, so unknown fields come last in the output, as in
+      // the other writers.
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+  }
+}
