@@ -21,7 +21,7 @@ namespace com.obrevel.xy.proto {
             if ((num != 0)) {
                 // Negative values go through WriteInt32 as a sign-extended varint. For example, -1
                 // takes ten bytes on the wire, versus one byte for small positive values.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             // Both null and "" are skipped, so after a round trip an empty name comes back as
@@ -41,52 +41,52 @@ namespace com.obrevel.xy.proto {
             // zero test, so there is no carry-over between fields.
             num = obj.type;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.targetType;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.targetCount;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.mp;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.logicId;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.targetSelectType;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.coolRound;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.mood;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.targetSelectId;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.flowId;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             // A null skillParam writes nothing, and an empty but non-null one still writes header
@@ -125,7 +125,7 @@ namespace com.obrevel.xy.proto {
                 // Element order is preserved on the wire, and the reader appends in stream order,
                 // so index positions match after a round trip.
                 for (int i = 0; (i < list.Count); i = (i + 1)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(list[i], writer);
                 }
             }
@@ -142,7 +142,7 @@ namespace com.obrevel.xy.proto {
             if ((obj.triggerBuffRound != null)) {
                 global::System.Collections.Generic.List<int> list = obj.triggerBuffRound;
                 for (int i = 0; (i < list.Count); i = (i + 1)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(list[i], writer);
                 }
             }
@@ -165,7 +165,7 @@ namespace com.obrevel.xy.proto {
             if ((obj.targetBuffId != null)) {
                 global::System.Collections.Generic.List<int> list = obj.targetBuffId;
                 for (int i = 0; (i < list.Count); i = (i + 1)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(list[i], writer);
                 }
             }
@@ -179,7 +179,7 @@ namespace com.obrevel.xy.proto {
             if ((obj.targetBuffRound != null)) {
                 global::System.Collections.Generic.List<int> list = obj.targetBuffRound;
                 for (int i = 0; (i < list.Count); i = (i + 1)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(list[i], writer);
                 }
             }
@@ -205,7 +205,7 @@ namespace com.obrevel.xy.proto {
             }
             num = obj.effectType;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             // skillAiType also goes out one varint entry per element, which the reader's unpacked
@@ -213,7 +213,7 @@ namespace com.obrevel.xy.proto {
             if ((obj.skillAiType != null)) {
                 global::System.Collections.Generic.List<int> list = obj.skillAiType;
                 for (int i = 0; (i < list.Count); i = (i + 1)) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(list[i], writer);
                 }
             }
@@ -225,22 +225,22 @@ namespace com.obrevel.xy.proto {
             }
             num = obj.category;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.effectPosition;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(37, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(37, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.hitEffectPosition;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.hitEffectScope;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             if (((obj.targetExtraHp != null) 
@@ -250,17 +250,17 @@ namespace com.obrevel.xy.proto {
             }
             num = obj.selfType;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.clientSelectType;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(42, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(42, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.hitRecoverMp;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             if (((obj.clientSelectTip != null) 
@@ -272,17 +272,17 @@ namespace com.obrevel.xy.proto {
             // 44.
             num = obj.vocationType;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(46, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(46, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.triggerTrickType;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(47, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(47, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             num = obj.elementType;
             if ((num != 0)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(48, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(48, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
             }
             // Extension data is appended after all known fields, so unrecognised fields come back
@@ -495,7 +495,7 @@ namespace com.obrevel.xy.proto {
                             // HasSubValue returns false at the end of the packed block's length,
                             // so the loop stops exactly at the block boundary. A zero-length block
                             // adds no elements.
-                            while ((ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader) == true)) {
+                            while ((ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader) == true)) {
                                 tmpTriggerBuffId.Add(reader.ReadInt32());
                             }
                             ProtoBuf.ProtoReader.EndSubItem(token0, reader);
@@ -538,7 +538,7 @@ namespace com.obrevel.xy.proto {
                         }
                         else {
                             ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while ((ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader) == true)) {
+                            while ((ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader) == true)) {
                                 tmpTriggerBuffRound.Add(reader.ReadInt32());
                             }
                             ProtoBuf.ProtoReader.EndSubItem(token0, reader);
@@ -593,7 +593,7 @@ namespace com.obrevel.xy.proto {
                         }
                         else {
                             ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while ((ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader) == true)) {
+                            while ((ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader) == true)) {
                                 tmpTargetBuffId.Add(reader.ReadInt32());
                             }
                             ProtoBuf.ProtoReader.EndSubItem(token0, reader);
@@ -635,7 +635,7 @@ namespace com.obrevel.xy.proto {
                         }
                         else {
                             ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while ((ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader) == true)) {
+                            while ((ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader) == true)) {
                                 tmpTargetBuffRound.Add(reader.ReadInt32());
                             }
                             ProtoBuf.ProtoReader.EndSubItem(token0, reader);
@@ -708,7 +708,7 @@ namespace com.obrevel.xy.proto {
                         }
                         else {
                             ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while ((ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader) == true)) {
+                            while ((ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader) == true)) {
                                 tmpSkillAiType.Add(reader.ReadInt32());
                             }
                             ProtoBuf.ProtoReader.EndSubItem(token0, reader);

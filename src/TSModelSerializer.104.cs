@@ -1493,53 +1493,53 @@ namespace com.obrevel.xy.proto {
 
             knownTypes.Add(typeof(com.obrevel.xy.proto.XYVirtualItem), 718);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.DescriptorProto), 719);
+            knownTypes.Add(typeof(global::google.protobuf.DescriptorProto), 719);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.DescriptorProto.ExtensionRange), 720);
+            knownTypes.Add(typeof(global::google.protobuf.DescriptorProto.ExtensionRange), 720);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.EnumDescriptorProto), 721);
+            knownTypes.Add(typeof(global::google.protobuf.EnumDescriptorProto), 721);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.EnumOptions), 722);
+            knownTypes.Add(typeof(global::google.protobuf.EnumOptions), 722);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.EnumValueDescriptorProto), 723);
+            knownTypes.Add(typeof(global::google.protobuf.EnumValueDescriptorProto), 723);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.EnumValueOptions), 724);
+            knownTypes.Add(typeof(global::google.protobuf.EnumValueOptions), 724);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.FieldDescriptorProto), 725);
+            knownTypes.Add(typeof(global::google.protobuf.FieldDescriptorProto), 725);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.FieldDescriptorProto.Label), 726);
+            knownTypes.Add(typeof(global::google.protobuf.FieldDescriptorProto.Label), 726);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.FieldDescriptorProto.Type), 727);
+            knownTypes.Add(typeof(global::google.protobuf.FieldDescriptorProto.Type), 727);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.FieldOptions), 728);
+            knownTypes.Add(typeof(global::google.protobuf.FieldOptions), 728);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.FieldOptions.CType), 729);
+            knownTypes.Add(typeof(global::google.protobuf.FieldOptions.CType), 729);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.FileDescriptorProto), 730);
+            knownTypes.Add(typeof(global::google.protobuf.FileDescriptorProto), 730);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.FileDescriptorSet), 731);
+            knownTypes.Add(typeof(global::google.protobuf.FileDescriptorSet), 731);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.FileOptions), 732);
+            knownTypes.Add(typeof(global::google.protobuf.FileOptions), 732);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.FileOptions.OptimizeMode), 733);
+            knownTypes.Add(typeof(global::google.protobuf.FileOptions.OptimizeMode), 733);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.MessageOptions), 734);
+            knownTypes.Add(typeof(global::google.protobuf.MessageOptions), 734);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.MethodDescriptorProto), 735);
+            knownTypes.Add(typeof(global::google.protobuf.MethodDescriptorProto), 735);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.MethodOptions), 736);
+            knownTypes.Add(typeof(global::google.protobuf.MethodOptions), 736);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.ServiceDescriptorProto), 737);
+            knownTypes.Add(typeof(global::google.protobuf.ServiceDescriptorProto), 737);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.ServiceOptions), 738);
+            knownTypes.Add(typeof(global::google.protobuf.ServiceOptions), 738);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.SourceCodeInfo), 739);
+            knownTypes.Add(typeof(global::google.protobuf.SourceCodeInfo), 739);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.SourceCodeInfo.Location), 740);
+            knownTypes.Add(typeof(global::google.protobuf.SourceCodeInfo.Location), 740);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.UninterpretedOption), 741);
+            knownTypes.Add(typeof(global::google.protobuf.UninterpretedOption), 741);
 
-            knownTypes.Add(typeof(com.obrevel.xy.proto.google.protobuf.UninterpretedOption.NamePart), 742);
+            knownTypes.Add(typeof(global::google.protobuf.UninterpretedOption.NamePart), 742);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace com.obrevel.xy.proto {
             // non-zero value already held.
             int value = a.id;
             if (value != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 // Int32 varints sign-extend negative values, so minGrade = -1 would cost 10 bytes.
                 // A value of 1 costs 1 byte.
                 ProtoWriter.WriteInt32(value, b);
@@ -38,12 +38,12 @@ namespace com.obrevel.xy.proto {
             }
             int num2 = a.minGrade;
             if (num2 != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num2, b);
             }
             int num3 = a.maxCount;
             if (num3 != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num3, b);
             }
             // Repeated fields are written unpacked, with one header per element. A null list and
@@ -52,7 +52,7 @@ namespace com.obrevel.xy.proto {
                 using (List<int>.Enumerator enumerator = a.easy.GetEnumerator()) {
                     while (enumerator.MoveNext()) {
                         int num4 = enumerator.Current;
-                        ProtoWriter.WriteFieldHeader(8, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
                         ProtoWriter.WriteInt32(num4, b);
                     }
                 }
@@ -61,14 +61,14 @@ namespace com.obrevel.xy.proto {
                 using (List<int>.Enumerator enumerator = a.hard.GetEnumerator()) {
                     while (enumerator.MoveNext()) {
                         int num5 = enumerator.Current;
-                        ProtoWriter.WriteFieldHeader(9, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
                         ProtoWriter.WriteInt32(num5, b);
                     }
                 }
             }
             int num6 = a.exitSceneId;
             if (num6 != 0) {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num6, b);
             }
             // Negative zero compares equal to 0f and is skipped. NaN compares unequal and is
@@ -92,7 +92,7 @@ namespace com.obrevel.xy.proto {
                 using (List<int>.Enumerator enumerator = a.easyTeleport.GetEnumerator()) {
                     while (enumerator.MoveNext()) {
                         int num10 = enumerator.Current;
-                        ProtoWriter.WriteFieldHeader(14, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
                         ProtoWriter.WriteInt32(num10, b);
                     }
                 }
@@ -101,7 +101,7 @@ namespace com.obrevel.xy.proto {
                 using (List<int>.Enumerator enumerator = a.hardTeleport.GetEnumerator()) {
                     while (enumerator.MoveNext()) {
                         int num11 = enumerator.Current;
-                        ProtoWriter.WriteFieldHeader(15, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(15, WireType.Variant, b);
                         ProtoWriter.WriteInt32(num11, b);
                     }
                 }
@@ -111,24 +111,24 @@ namespace com.obrevel.xy.proto {
                     while (enumerator.MoveNext()) {
                         int num12 = enumerator.Current;
                         // 0x10 is field 16. Fields 6 and 7 are not written by this method.
-                        ProtoWriter.WriteFieldHeader(0x10, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(0x10, WireType.Variant, b);
                         ProtoWriter.WriteInt32(num12, b);
                     }
                 }
             }
             int num13 = a.toSceneId;
             if (num13 != 0) {
-                ProtoWriter.WriteFieldHeader(0x11, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(0x11, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num13, b);
             }
             int num14 = a.easyFallGroupId;
             if (num14 != 0) {
-                ProtoWriter.WriteFieldHeader(0x12, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(0x12, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num14, b);
             }
             int num15 = a.hardFallGroupId;
             if (num15 != 0) {
-                ProtoWriter.WriteFieldHeader(0x13, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(0x13, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num15, b);
             }
             if (a.easyItemIdShowcase != null) {
@@ -137,7 +137,7 @@ namespace com.obrevel.xy.proto {
                         int num16 = enumerator.Current;
                         // 0x16 is field 22. Fields 20 and 21 are skipped in this numbering, just
                         // as 6 and 7 are.
-                        ProtoWriter.WriteFieldHeader(0x16, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(0x16, WireType.Variant, b);
                         ProtoWriter.WriteInt32(num16, b);
                     }
                 }
@@ -146,21 +146,21 @@ namespace com.obrevel.xy.proto {
                 using (List<int>.Enumerator enumerator = a.hardItemIdShowcase.GetEnumerator()) {
                     while (enumerator.MoveNext()) {
                         int num17 = enumerator.Current;
-                        ProtoWriter.WriteFieldHeader(0x17, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(0x17, WireType.Variant, b);
                         ProtoWriter.WriteInt32(num17, b);
                     }
                 }
             }
             int num18 = a.minHardGrade;
             if (num18 != 0) {
-                ProtoWriter.WriteFieldHeader(0x18, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(0x18, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num18, b);
             }
             if (a.hardPassPets != null) {
                 using (List<int>.Enumerator enumerator = a.hardPassPets.GetEnumerator()) {
                     while (enumerator.MoveNext()) {
                         int num19 = enumerator.Current;
-                        ProtoWriter.WriteFieldHeader(0x19, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(0x19, WireType.Variant, b);
                         ProtoWriter.WriteInt32(num19, b);
                     }
                 }
@@ -253,7 +253,7 @@ namespace com.obrevel.xy.proto {
                         SubItemToken expectedField = ProtoReader.StartSubItem(b);
                         // The packed loop stops at the end of the length-prefixed block.
                         // EndSubItem must follow so the reader resumes after the block.
-                        while (ProtoReader.HasSubValue(WireType.Varint, b)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, b)) {
                             list.Add(b.ReadInt32());
                         }
                         ProtoReader.EndSubItem(expectedField, b);
@@ -280,7 +280,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if (b.WireType == WireType.String) {
                         SubItemToken token2 = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Varint, b)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, b)) {
                             list.Add(b.ReadInt32());
                         }
                         ProtoReader.EndSubItem(token2, b);
@@ -346,7 +346,7 @@ namespace com.obrevel.xy.proto {
                     // int field in this method.
                     if (b.WireType == WireType.String) {
                         SubItemToken token3 = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Varint, b)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, b)) {
                             list.Add(b.ReadInt32());
                         }
                         ProtoReader.EndSubItem(token3, b);
@@ -370,7 +370,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if (b.WireType == WireType.String) {
                         SubItemToken token4 = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Varint, b)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, b)) {
                             list.Add(b.ReadInt32());
                         }
                         ProtoReader.EndSubItem(token4, b);
@@ -394,7 +394,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if (b.WireType == WireType.String) {
                         SubItemToken token5 = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Varint, b)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, b)) {
                             list.Add(b.ReadInt32());
                         }
                         ProtoReader.EndSubItem(token5, b);
@@ -448,7 +448,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if (b.WireType == WireType.String) {
                         SubItemToken token6 = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Varint, b)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, b)) {
                             list.Add(b.ReadInt32());
                         }
                         ProtoReader.EndSubItem(token6, b);
@@ -472,7 +472,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if (b.WireType == WireType.String) {
                         SubItemToken token7 = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Varint, b)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, b)) {
                             list.Add(b.ReadInt32());
                         }
                         ProtoReader.EndSubItem(token7, b);
@@ -506,7 +506,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if (b.WireType == WireType.String) {
                         SubItemToken token8 = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Varint, b)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, b)) {
                             list.Add(b.ReadInt32());
                         }
                         ProtoReader.EndSubItem(token8, b);
@@ -620,22 +620,22 @@ namespace com.obrevel.xy.proto {
             }
             int value = a.id;
             if (value != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
                 ProtoWriter.WriteInt32(value, b);
             }
             int num2 = a.putGold;
             if (num2 != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num2, b);
             }
             int num3 = a.rate;
             if (num3 != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num3, b);
             }
             int num4 = a.extraGold;
             if (num4 != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num4, b);
             }
             // Each list element gets its own field-5 header. Null and empty lists write nothing.
@@ -643,7 +643,7 @@ namespace com.obrevel.xy.proto {
                 using (List<int>.Enumerator enumerator = a.days.GetEnumerator()) {
                     while (enumerator.MoveNext()) {
                         int num5 = enumerator.Current;
-                        ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
                         ProtoWriter.WriteInt32(num5, b);
                     }
                 }
@@ -652,7 +652,7 @@ namespace com.obrevel.xy.proto {
                 using (List<int>.Enumerator enumerator = a.takeGold.GetEnumerator()) {
                     while (enumerator.MoveNext()) {
                         int num6 = enumerator.Current;
-                        ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
                         ProtoWriter.WriteInt32(num6, b);
                     }
                 }
@@ -661,7 +661,7 @@ namespace com.obrevel.xy.proto {
                 using (List<int>.Enumerator enumerator = a.daysID.GetEnumerator()) {
                     while (enumerator.MoveNext()) {
                         int num7 = enumerator.Current;
-                        ProtoWriter.WriteFieldHeader(7, WireType.Varint, b);
+                        ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
                         ProtoWriter.WriteInt32(num7, b);
                     }
                 }
@@ -730,7 +730,7 @@ namespace com.obrevel.xy.proto {
                     // fields 5, 6 and 7.
                     if (b.WireType == WireType.String) {
                         SubItemToken expectedField = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Varint, b)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, b)) {
                             list.Add(b.ReadInt32());
                         }
                         ProtoReader.EndSubItem(expectedField, b);
@@ -756,7 +756,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if (b.WireType == WireType.String) {
                         SubItemToken token2 = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Varint, b)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, b)) {
                             list.Add(b.ReadInt32());
                         }
                         ProtoReader.EndSubItem(token2, b);
@@ -780,7 +780,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if (b.WireType == WireType.String) {
                         SubItemToken token3 = ProtoReader.StartSubItem(b);
-                        while (ProtoReader.HasSubValue(WireType.Varint, b)) {
+                        while (ProtoReader.HasSubValue(WireType.Variant, b)) {
                             list.Add(b.ReadInt32());
                         }
                         ProtoReader.EndSubItem(token3, b);
@@ -832,29 +832,29 @@ namespace com.obrevel.xy.proto {
             }
             int num2 = a.stairId;
             if (num2 != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num2, b);
             }
             int num3 = a.localRank;
             if (num3 != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num3, b);
             }
             int num4 = a.joinCount;
             if (num4 != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num4, b);
             }
             int num5 = a.score;
             if (num5 != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
                 ProtoWriter.WriteInt32(num5, b);
             }
             // Only true is written. False produces no bytes, so it reads back as the field's
             // existing or default value.
             bool flag = a.crossStatus;
             if (flag) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, b);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, b);
                 ProtoWriter.WriteBoolean(flag, b);
             }
             // Extension data follows the known fields, matching the order used by the other Write

@@ -9,12 +9,12 @@ namespace com.obrevel.xy.proto {
     /// Writes Equipment in ascending field order with default values omitted. The field numbers and
     /// wire types here must match the cases in Read below.
     /// </summary>
-    private static void Write(global::Equipment obj, ProtoWriter writer) {
+    private static void Write(global::com.obrevel.xy.proto.Equipment obj, ProtoWriter writer) {
       Type type = obj.GetType();
       // Only the exact type is accepted. A subclass instance throws instead of being written with
       // only the fields this method knows.
-      if(type != typeof(global::Equipment)) ThrowUnexpectedSubtype(typeof(global::Equipment), type);
-      global::XYItem tmpRef = obj.parentEquipment;
+      if(type != typeof(global::com.obrevel.xy.proto.Equipment)) ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.Equipment), type);
+      global::com.obrevel.xy.proto.XYItem tmpRef = obj.parentEquipment;
       // The XYItem part travels as field 1, a length-delimited sub-message. When it is null
       // nothing is written, and a reader leaves parentEquipment as a new Equipment has it.
       if(tmpRef != null)
@@ -272,7 +272,7 @@ namespace com.obrevel.xy.proto {
     /// Fields may arrive in any order. Each case creates obj if needed and reads into it, and the
     /// populated instance is returned.
     /// </summary>
-    private static global::Equipment Read(global::Equipment obj, ProtoReader reader) {
+    private static global::com.obrevel.xy.proto.Equipment Read(global::com.obrevel.xy.proto.Equipment obj, ProtoReader reader) {
       int num;
       // ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which ends
       // the loop.
@@ -285,14 +285,14 @@ namespace com.obrevel.xy.proto {
             // The object is created lazily on the first field and registered with the reader
             // before anything is read into it. A caller passing null gets a fresh instance; a
             // caller passing an instance gets fields merged into it.
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
-            global::XYItem tmpRef = obj.parentEquipment;
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            global::com.obrevel.xy.proto.XYItem tmpRef = obj.parentEquipment;
             SubItemToken token = ProtoReader.StartSubItem(reader);
             // The nested read merges into the existing parentEquipment when there is one, and a
             // non-null result is always stored back.
-            global::XYItem tmp = Read(tmpRef, reader);
+            global::com.obrevel.xy.proto.XYItem tmp = Read(tmpRef, reader);
             ProtoReader.EndSubItem(token, reader);
-            global::XYItem item = tmp;
+            global::com.obrevel.xy.proto.XYItem item = tmp;
             if(item != null)
             {
               obj.parentEquipment = item;
@@ -301,7 +301,7 @@ namespace com.obrevel.xy.proto {
           }
           case 2:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             int tmp = reader.ReadInt32();
             // A scalar field seen twice is last-wins: each occurrence overwrites the previous
             // value.
@@ -310,21 +310,21 @@ namespace com.obrevel.xy.proto {
           }
           case 3:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             int tmp = reader.ReadInt32();
             obj.extraCount = tmp;
             continue;
           }
           case 4:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             int tmp = reader.ReadInt32();
             obj.suitId = tmp;
             continue;
           }
           case 6:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             // Values are added to the list already on obj, so merging into an object whose list
             // holds items extends it instead of replacing it.
             List<int> tmpRef = obj.mainPropertyId;
@@ -354,7 +354,7 @@ namespace com.obrevel.xy.proto {
           }
           case 7:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             List<int> tmpRef = obj.mainPropertyEffect;
             if(tmpRef == null)
             {
@@ -375,7 +375,7 @@ namespace com.obrevel.xy.proto {
           }
           case 8:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             List<int> tmpRef = obj.shapeType;
             if(tmpRef == null)
             {
@@ -396,14 +396,14 @@ namespace com.obrevel.xy.proto {
           }
           case 9:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             int tmp = reader.ReadInt32();
             obj.fallItemId = tmp;
             continue;
           }
           case 10:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             List<double> tmpRef = obj.factor1;
             if(tmpRef == null)
             {
@@ -425,7 +425,7 @@ namespace com.obrevel.xy.proto {
           }
           case 11:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             List<int> tmpRef = obj.factor2;
             if(tmpRef == null)
             {
@@ -446,7 +446,7 @@ namespace com.obrevel.xy.proto {
           }
           case 12:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             List<double> tmpRef = obj.factor3;
             if(tmpRef == null)
             {
@@ -467,42 +467,42 @@ namespace com.obrevel.xy.proto {
           }
           case 13:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             int tmp = reader.ReadInt32();
             obj.minQualityHole = tmp;
             continue;
           }
           case 14:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             int tmp = reader.ReadInt32();
             obj.maxQualityHole = tmp;
             continue;
           }
           case 15:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             int tmp = reader.ReadInt32();
             obj.minPartHole = tmp;
             continue;
           }
           case 16:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             int tmp = reader.ReadInt32();
             obj.maxPartHole = tmp;
             continue;
           }
           case 17:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             int tmp = reader.ReadInt32();
             obj.type = tmp;
             continue;
           }
           case 18:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             List<int> tmpRef = obj.ignoreStarId;
             if(tmpRef == null)
             {
@@ -523,7 +523,7 @@ namespace com.obrevel.xy.proto {
           }
           case 19:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             List<string> tmpRef = obj.raceCollection;
             if(tmpRef == null)
             {
@@ -537,7 +537,7 @@ namespace com.obrevel.xy.proto {
           }
           case 20:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             List<string> tmpRef = obj.petCollection;
             if(tmpRef == null)
             {
@@ -549,7 +549,7 @@ namespace com.obrevel.xy.proto {
           }
           case 21:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             List<string> tmpRef = obj.skillCollection;
             if(tmpRef == null)
             {
@@ -561,7 +561,7 @@ namespace com.obrevel.xy.proto {
           }
           case 22:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             List<int> tmpRef = obj.increaseGrade;
             if(tmpRef == null)
             {
@@ -582,21 +582,21 @@ namespace com.obrevel.xy.proto {
           }
           case 23:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             int tmp = reader.ReadInt32();
             obj.rankType = tmp;
             continue;
           }
           case 24:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             int tmp = reader.ReadInt32();
             obj.maxNimbus = tmp;
             continue;
           }
           case 25:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             string tmp = reader.ReadString();
             // An empty string is non-null and is assigned, so it overwrites any earlier value.
             if(tmp != null)
@@ -607,7 +607,7 @@ namespace com.obrevel.xy.proto {
           }
           case 26:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             string tmp = reader.ReadString();
             if(tmp != null)
             {
@@ -617,35 +617,35 @@ namespace com.obrevel.xy.proto {
           }
           case 27:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             int tmp = reader.ReadInt32();
             obj.power = tmp;
             continue;
           }
           case 28:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             int tmp = reader.ReadInt32();
             obj.agility = tmp;
             continue;
           }
           case 29:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             int tmp = reader.ReadInt32();
             obj.intelligence = tmp;
             continue;
           }
           case 30:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             int tmp = reader.ReadInt32();
             obj.endurance = tmp;
             continue;
           }
           case 31:
           {
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             int tmp = reader.ReadInt32();
             obj.spirit = tmp;
             continue;
@@ -654,25 +654,25 @@ namespace com.obrevel.xy.proto {
           {
             // Any field number without a case, 5 included, is kept as extension data so Write can
             // emit it again. This break only leaves the switch, so the while loop goes on.
-            if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
             reader.AppendExtensionData(obj);
             break;
           }
         }
       }
       // A message with no fields at all still yields a new, registered Equipment instead of null.
-      if(obj == null) { global::Equipment created = new global::Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
+      if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
       return obj;
     }
     /// <summary>
     /// Writes EquipmentDto with default values omitted. The numbers and wire types must match Read
     /// below.
     /// </summary>
-    private static void Write(global::EquipmentDto obj, ProtoWriter writer) {
+    private static void Write(global::com.obrevel.xy.proto.EquipmentDto obj, ProtoWriter writer) {
       Type type = obj.GetType();
       // Only the exact type is accepted; a subclass instance throws.
-      if(type != typeof(global::EquipmentDto)) ThrowUnexpectedSubtype(typeof(global::EquipmentDto), type);
-      global::GeneralResponse tmpRef = obj.parentEquipmentDto;
+      if(type != typeof(global::com.obrevel.xy.proto.EquipmentDto)) ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.EquipmentDto), type);
+      global::com.obrevel.xy.proto.GeneralResponse tmpRef = obj.parentEquipmentDto;
       // The GeneralResponse part travels as field 1, a length-prefixed sub-message; null omits it.
       if(tmpRef != null)
       {
@@ -691,7 +691,7 @@ namespace com.obrevel.xy.proto {
           ProtoWriter.WriteString(tmpRef2, writer);
         }
       }
-      global::EquipmentExtraDto tmpRef3 = obj.equipmentExtraDto;
+      global::com.obrevel.xy.proto.EquipmentExtraDto tmpRef3 = obj.equipmentExtraDto;
       // equipmentExtraDto is nested as field 3; null omits it and leaves the reader's value
       // untouched.
       if(tmpRef3 != null)
@@ -714,7 +714,7 @@ namespace com.obrevel.xy.proto {
     /// <summary>
     /// Reads fields in any order, creating obj on the first field if it is null.
     /// </summary>
-    private static global::EquipmentDto Read(global::EquipmentDto obj, ProtoReader reader) {
+    private static global::com.obrevel.xy.proto.EquipmentDto Read(global::com.obrevel.xy.proto.EquipmentDto obj, ProtoReader reader) {
       int num;
       while((num = reader.ReadFieldHeader()) > 0)
       {
@@ -722,13 +722,13 @@ namespace com.obrevel.xy.proto {
         {
           case 1:
           {
-            if(obj == null) { global::EquipmentDto created = new global::EquipmentDto(); ProtoReader.NoteObject(created, reader); obj = created; }
-            global::GeneralResponse tmpRef = obj.parentEquipmentDto;
+            if(obj == null) { global::com.obrevel.xy.proto.EquipmentDto created = new global::com.obrevel.xy.proto.EquipmentDto(); ProtoReader.NoteObject(created, reader); obj = created; }
+            global::com.obrevel.xy.proto.GeneralResponse tmpRef = obj.parentEquipmentDto;
             SubItemToken token = ProtoReader.StartSubItem(reader);
             // The nested read merges into the existing parentEquipmentDto when present.
-            global::GeneralResponse tmp = Read(tmpRef, reader);
+            global::com.obrevel.xy.proto.GeneralResponse tmp = Read(tmpRef, reader);
             ProtoReader.EndSubItem(token, reader);
-            global::GeneralResponse item = tmp;
+            global::com.obrevel.xy.proto.GeneralResponse item = tmp;
             if(item != null)
             {
               obj.parentEquipmentDto = item;
@@ -737,7 +737,7 @@ namespace com.obrevel.xy.proto {
           }
           case 2:
           {
-            if(obj == null) { global::EquipmentDto created = new global::EquipmentDto(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.EquipmentDto created = new global::com.obrevel.xy.proto.EquipmentDto(); ProtoReader.NoteObject(created, reader); obj = created; }
             string tmp = reader.ReadString();
             if(tmp != null)
             {
@@ -747,14 +747,14 @@ namespace com.obrevel.xy.proto {
           }
           case 3:
           {
-            if(obj == null) { global::EquipmentDto created = new global::EquipmentDto(); ProtoReader.NoteObject(created, reader); obj = created; }
-            global::EquipmentExtraDto tmpRef2 = obj.equipmentExtraDto;
+            if(obj == null) { global::com.obrevel.xy.proto.EquipmentDto created = new global::com.obrevel.xy.proto.EquipmentDto(); ProtoReader.NoteObject(created, reader); obj = created; }
+            global::com.obrevel.xy.proto.EquipmentExtraDto tmpRef2 = obj.equipmentExtraDto;
             SubItemToken token = ProtoReader.StartSubItem(reader);
             // The nested read merges into the existing equipmentExtraDto when present; a non-null
             // result is stored back.
-            global::EquipmentExtraDto tmp = Read(tmpRef2, reader);
+            global::com.obrevel.xy.proto.EquipmentExtraDto tmp = Read(tmpRef2, reader);
             ProtoReader.EndSubItem(token, reader);
-            global::EquipmentExtraDto item = tmp;
+            global::com.obrevel.xy.proto.EquipmentExtraDto item = tmp;
             if(item != null)
             {
               obj.equipmentExtraDto = item;
@@ -763,7 +763,7 @@ namespace com.obrevel.xy.proto {
           }
           case 4:
           {
-            if(obj == null) { global::EquipmentDto created = new global::EquipmentDto(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.EquipmentDto created = new global::com.obrevel.xy.proto.EquipmentDto(); ProtoReader.NoteObject(created, reader); obj = created; }
             int tmp = reader.ReadInt32();
             obj.equipmentId = tmp;
             continue;
@@ -771,14 +771,14 @@ namespace com.obrevel.xy.proto {
           default:
           {
             // Field numbers other than 1 to 4 are kept as extension data for Write to replay.
-            if(obj == null) { global::EquipmentDto created = new global::EquipmentDto(); ProtoReader.NoteObject(created, reader); obj = created; }
+            if(obj == null) { global::com.obrevel.xy.proto.EquipmentDto created = new global::com.obrevel.xy.proto.EquipmentDto(); ProtoReader.NoteObject(created, reader); obj = created; }
             reader.AppendExtensionData(obj);
             break;
           }
         }
       }
       // A message with no fields still returns a new, registered EquipmentDto.
-      if(obj == null) { global::EquipmentDto created = new global::EquipmentDto(); ProtoReader.NoteObject(created, reader); obj = created; }
+      if(obj == null) { global::com.obrevel.xy.proto.EquipmentDto created = new global::com.obrevel.xy.proto.EquipmentDto(); ProtoReader.NoteObject(created, reader); obj = created; }
       return obj;
     }
   }

@@ -10,7 +10,7 @@ namespace com.obrevel.xy.proto
     /// stream keep their previous values, so merging a stream that lacks needExp into an instance
     /// with needExp 500 leaves it at 500.
     /// </summary>
-    private static global::com.obrevel.xy.model.ExpGrade Read(global::com.obrevel.xy.model.ExpGrade instance, global::ProtoBuf.ProtoReader source)
+    private static global::com.obrevel.xy.proto.ExpGrade Read(global::com.obrevel.xy.proto.ExpGrade instance, global::ProtoBuf.ProtoReader source)
     {
       int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
@@ -24,34 +24,34 @@ namespace com.obrevel.xy.proto
             // assigned. This keeps the reader's object tracking in step with the construction
             // order.
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.ExpGrade(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.ExpGrade(), source);
             instance.id = source.ReadInt32();
             continue;
           case 2:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.ExpGrade(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.ExpGrade(), source);
             instance.needExp = source.ReadInt64();
             continue;
           case 3:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.ExpGrade(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.ExpGrade(), source);
             instance.maxPoint = source.ReadInt32();
             continue;
           case 4:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.ExpGrade(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.ExpGrade(), source);
             instance.talentPoint = source.ReadInt32();
             continue;
           case 5:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.ExpGrade(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.ExpGrade(), source);
             instance.maxFriendCount = source.ReadInt32();
             continue;
           // No case handles tag 6, so a tag-6 field falls to the default branch and is kept as
           // extension data rather than lost.
           case 7:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.ExpGrade(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.ExpGrade(), source);
             // ReadSingle expects the 32-bit fixed wire type. The writer must emit
             // challengeExpFactor as fixed32 for this to decode.
             instance.challengeExpFactor = source.ReadSingle();
@@ -60,7 +60,7 @@ namespace com.obrevel.xy.proto
           // schema survives a read/write round trip.
           default:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.ExpGrade(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.ExpGrade(), source);
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
         }
@@ -68,7 +68,7 @@ namespace com.obrevel.xy.proto
       // An empty message, or one holding no fields, still produces a fresh object rather than
       // null.
       if (instance == null)
-        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.ExpGrade(), source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.ExpGrade(), source);
       return instance;
     }
 
@@ -76,19 +76,19 @@ namespace com.obrevel.xy.proto
     /// Writes one ExtraPropertyDto. Fields equal to their default are omitted, so an instance with
     /// id 0 and effect 0 writes only its extension data.
     /// </summary>
-    private static void Write(global::com.obrevel.xy.dto.sync.ExtraPropertyDto instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.ExtraPropertyDto instance, global::ProtoBuf.ProtoWriter dest)
     {
       global::System.Type instanceType = instance.GetType();
       // Only the exact type is accepted. A subclass throws here, because this writer knows nothing
       // about subtype fields.
-      if (instanceType != typeof (global::com.obrevel.xy.dto.sync.ExtraPropertyDto))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.dto.sync.ExtraPropertyDto), instanceType);
+      if (instanceType != typeof (global::com.obrevel.xy.proto.ExtraPropertyDto))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.ExtraPropertyDto), instanceType);
       int num1 = instance.id;
       if (num1 != 0)
       {
         // A negative int32 written as a varint takes ten bytes, so an effect of -1 costs eleven
         // bytes with its header, while 1 costs two.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
       }
       else
@@ -97,7 +97,7 @@ namespace com.obrevel.xy.proto
       int num2 = instance.effect;
       if (num2 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
       }
       else
@@ -112,7 +112,7 @@ namespace com.obrevel.xy.proto
     /// Merges into the instance when one is given. Because the writer skips zeros, a value of 0 on
     /// the wire never arrives and cannot reset an existing nonzero id.
     /// </summary>
-    private static global::com.obrevel.xy.dto.sync.ExtraPropertyDto Read(global::com.obrevel.xy.dto.sync.ExtraPropertyDto instance, global::ProtoBuf.ProtoReader source)
+    private static global::com.obrevel.xy.proto.ExtraPropertyDto Read(global::com.obrevel.xy.proto.ExtraPropertyDto instance, global::ProtoBuf.ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -121,23 +121,23 @@ namespace com.obrevel.xy.proto
         {
           case 1:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.dto.sync.ExtraPropertyDto(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.ExtraPropertyDto(), source);
             instance.id = source.ReadInt32();
             continue;
           case 2:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.dto.sync.ExtraPropertyDto(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.ExtraPropertyDto(), source);
             instance.effect = source.ReadInt32();
             continue;
           default:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.dto.sync.ExtraPropertyDto(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.ExtraPropertyDto(), source);
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
         }
       }
       if (instance == null)
-        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.dto.sync.ExtraPropertyDto(), source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.ExtraPropertyDto(), source);
       return instance;
     }
 
@@ -145,15 +145,15 @@ namespace com.obrevel.xy.proto
     /// Writes a Fairyland. Tags 1 to 8 are written in ascending order, and any default value,
     /// either 0 or an empty or null string, is skipped.
     /// </summary>
-    private static void Write(global::com.obrevel.xy.model.Fairyland instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.Fairyland instance, global::ProtoBuf.ProtoWriter dest)
     {
       global::System.Type instanceType = instance.GetType();
-      if (instanceType != typeof (global::com.obrevel.xy.model.Fairyland))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.model.Fairyland), instanceType);
+      if (instanceType != typeof (global::com.obrevel.xy.proto.Fairyland))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.Fairyland), instanceType);
       int num1 = instance.id;
       if (num1 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
       }
       else
@@ -173,7 +173,7 @@ namespace com.obrevel.xy.proto
       int num2 = instance.minVIPGrade;
       if (num2 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
       }
       else
@@ -182,7 +182,7 @@ namespace com.obrevel.xy.proto
       int num3 = instance.gold;
       if (num3 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
       }
       else
@@ -191,7 +191,7 @@ namespace com.obrevel.xy.proto
       int num4 = instance.minGold;
       if (num4 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
       }
       else
@@ -200,7 +200,7 @@ namespace com.obrevel.xy.proto
       int num5 = instance.maxGold;
       if (num5 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
       }
       else
@@ -209,7 +209,7 @@ namespace com.obrevel.xy.proto
       int num6 = instance.itemRate;
       if (num6 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
       }
       else
@@ -218,7 +218,7 @@ namespace com.obrevel.xy.proto
       int num7 = instance.fallItemId;
       if (num7 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
       }
       else
@@ -231,7 +231,7 @@ namespace com.obrevel.xy.proto
     /// Reads or merges a Fairyland. Tags 1 to 8 here must match the numbering in the Write method
     /// above.
     /// </summary>
-    private static global::com.obrevel.xy.model.Fairyland Read(global::com.obrevel.xy.model.Fairyland instance, global::ProtoBuf.ProtoReader source)
+    private static global::com.obrevel.xy.proto.Fairyland Read(global::com.obrevel.xy.proto.Fairyland instance, global::ProtoBuf.ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -240,12 +240,12 @@ namespace com.obrevel.xy.proto
         {
           case 1:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.Fairyland(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.Fairyland(), source);
             instance.id = source.ReadInt32();
             continue;
           case 2:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.Fairyland(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.Fairyland(), source);
             string str = source.ReadString();
             // A null result leaves desc unchanged, so a merge never clears an existing
             // description.
@@ -254,43 +254,43 @@ namespace com.obrevel.xy.proto
             continue;
           case 3:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.Fairyland(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.Fairyland(), source);
             instance.minVIPGrade = source.ReadInt32();
             continue;
           case 4:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.Fairyland(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.Fairyland(), source);
             instance.gold = source.ReadInt32();
             continue;
           case 5:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.Fairyland(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.Fairyland(), source);
             instance.minGold = source.ReadInt32();
             continue;
           case 6:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.Fairyland(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.Fairyland(), source);
             instance.maxGold = source.ReadInt32();
             continue;
           case 7:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.Fairyland(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.Fairyland(), source);
             instance.itemRate = source.ReadInt32();
             continue;
           case 8:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.Fairyland(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.Fairyland(), source);
             instance.fallItemId = source.ReadInt32();
             continue;
           default:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.Fairyland(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.Fairyland(), source);
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
         }
       }
       if (instance == null)
-        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.Fairyland(), source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.Fairyland(), source);
       return instance;
     }
 
@@ -298,12 +298,12 @@ namespace com.obrevel.xy.proto
     /// Writes a FairylandDto. parentFairylandDto is framed as a length-delimited sub-message on tag
     /// 1 and is written only when it is non-null.
     /// </summary>
-    private static void Write(global::com.obrevel.xy.dto.sync.FairylandDto instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.FairylandDto instance, global::ProtoBuf.ProtoWriter dest)
     {
       global::System.Type instanceType = instance.GetType();
-      if (instanceType != typeof (global::com.obrevel.xy.dto.sync.FairylandDto))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.dto.sync.FairylandDto), instanceType);
-      global::com.obrevel.xy.dto.sync.GeneralResponse parentFairylandDto = instance.parentFairylandDto;
+      if (instanceType != typeof (global::com.obrevel.xy.proto.FairylandDto))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.FairylandDto), instanceType);
+      global::com.obrevel.xy.proto.GeneralResponse parentFairylandDto = instance.parentFairylandDto;
       if (parentFairylandDto != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -316,7 +316,7 @@ namespace com.obrevel.xy.proto
       int num = instance.id;
       if (num != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       else
@@ -327,7 +327,7 @@ namespace com.obrevel.xy.proto
       long remainTimes = instance.remainTimes;
       if (remainTimes != 0L)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt64(remainTimes, dest);
       }
       else
@@ -339,7 +339,7 @@ namespace com.obrevel.xy.proto
     /// <summary>
     /// Reads or merges a FairylandDto, including its nested GeneralResponse.
     /// </summary>
-    private static global::com.obrevel.xy.dto.sync.FairylandDto Read(global::com.obrevel.xy.dto.sync.FairylandDto instance, global::ProtoBuf.ProtoReader source)
+    private static global::com.obrevel.xy.proto.FairylandDto Read(global::com.obrevel.xy.proto.FairylandDto instance, global::ProtoBuf.ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -348,16 +348,16 @@ namespace com.obrevel.xy.proto
         {
           case 1:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.dto.sync.FairylandDto(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FairylandDto(), source);
             // The current parent is passed to the nested Read, so a second tag-1 occurrence merges
             // into the existing parent instead of replacing it.
-            global::com.obrevel.xy.dto.sync.GeneralResponse parentFairylandDto = instance.parentFairylandDto;
+            global::com.obrevel.xy.proto.GeneralResponse parentFairylandDto = instance.parentFairylandDto;
             // The token limits the nested Read to the sub-message length. EndSubItem must run
             // before the next header is read.
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            global::com.obrevel.xy.dto.sync.GeneralResponse generalResponse = global::com.obrevel.xy.proto.TSModelSerializer.Read(parentFairylandDto, source);
+            global::com.obrevel.xy.proto.GeneralResponse generalResponse = global::com.obrevel.xy.proto.TSModelSerializer.Read(parentFairylandDto, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-            global::com.obrevel.xy.dto.sync.GeneralResponse instance1 = generalResponse;
+            global::com.obrevel.xy.proto.GeneralResponse instance1 = generalResponse;
             // The parent is assigned only when a result comes back, so an existing reference is
             // never overwritten with null.
             if (instance1 != null)
@@ -368,23 +368,23 @@ namespace com.obrevel.xy.proto
             continue;
           case 2:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.dto.sync.FairylandDto(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FairylandDto(), source);
             instance.id = source.ReadInt32();
             continue;
           case 3:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.dto.sync.FairylandDto(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FairylandDto(), source);
             instance.remainTimes = source.ReadInt64();
             continue;
           default:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.dto.sync.FairylandDto(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FairylandDto(), source);
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
         }
       }
       if (instance == null)
-        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.dto.sync.FairylandDto(), source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FairylandDto(), source);
       return instance;
     }
 
@@ -392,15 +392,15 @@ namespace com.obrevel.xy.proto
     /// Writes a FallDrawPrice. type, times and gold are each skipped when 0, and memo is skipped
     /// when null or empty.
     /// </summary>
-    private static void Write(global::com.obrevel.xy.model.FallDrawPrice instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.FallDrawPrice instance, global::ProtoBuf.ProtoWriter dest)
     {
       global::System.Type instanceType = instance.GetType();
-      if (instanceType != typeof (global::com.obrevel.xy.model.FallDrawPrice))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.model.FallDrawPrice), instanceType);
+      if (instanceType != typeof (global::com.obrevel.xy.proto.FallDrawPrice))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.FallDrawPrice), instanceType);
       int num1 = instance.id;
       if (num1 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
       }
       else
@@ -409,7 +409,7 @@ namespace com.obrevel.xy.proto
       int num2 = instance.type;
       if (num2 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
       }
       else
@@ -418,7 +418,7 @@ namespace com.obrevel.xy.proto
       int num3 = instance.times;
       if (num3 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
       }
       else
@@ -427,7 +427,7 @@ namespace com.obrevel.xy.proto
       int num4 = instance.gold;
       if (num4 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
       }
       else
@@ -449,7 +449,7 @@ namespace com.obrevel.xy.proto
     /// Reads or merges a FallDrawPrice. Tags 1 to 5 must match the numbering in the Write method
     /// above.
     /// </summary>
-    private static global::com.obrevel.xy.model.FallDrawPrice Read(global::com.obrevel.xy.model.FallDrawPrice instance, global::ProtoBuf.ProtoReader source)
+    private static global::com.obrevel.xy.proto.FallDrawPrice Read(global::com.obrevel.xy.proto.FallDrawPrice instance, global::ProtoBuf.ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -458,27 +458,27 @@ namespace com.obrevel.xy.proto
         {
           case 1:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallDrawPrice(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallDrawPrice(), source);
             instance.id = source.ReadInt32();
             continue;
           case 2:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallDrawPrice(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallDrawPrice(), source);
             instance.type = source.ReadInt32();
             continue;
           case 3:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallDrawPrice(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallDrawPrice(), source);
             instance.times = source.ReadInt32();
             continue;
           case 4:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallDrawPrice(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallDrawPrice(), source);
             instance.gold = source.ReadInt32();
             continue;
           case 5:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallDrawPrice(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallDrawPrice(), source);
             string str = source.ReadString();
             // A null read leaves memo as it was.
             if (str != null)
@@ -486,13 +486,13 @@ namespace com.obrevel.xy.proto
             continue;
           default:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallDrawPrice(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallDrawPrice(), source);
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
         }
       }
       if (instance == null)
-        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallDrawPrice(), source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallDrawPrice(), source);
       return instance;
     }
 
@@ -500,15 +500,15 @@ namespace com.obrevel.xy.proto
     /// Writes a FallGroup. The three int lists are written unpacked, with one tag header per
     /// element, in list order.
     /// </summary>
-    private static void Write(global::com.obrevel.xy.model.FallGroup instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.FallGroup instance, global::ProtoBuf.ProtoWriter dest)
     {
       global::System.Type instanceType = instance.GetType();
-      if (instanceType != typeof (global::com.obrevel.xy.model.FallGroup))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.model.FallGroup), instanceType);
+      if (instanceType != typeof (global::com.obrevel.xy.proto.FallGroup))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.FallGroup), instanceType);
       int num1 = instance.id;
       if (num1 != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
       }
       else
@@ -534,7 +534,7 @@ namespace com.obrevel.xy.proto
         while (enumerator.MoveNext())
         {
           int current = enumerator.Current;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
         }
       }
@@ -545,7 +545,7 @@ namespace com.obrevel.xy.proto
         while (enumerator.MoveNext())
         {
           int current = enumerator.Current;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
         }
       }
@@ -554,7 +554,7 @@ namespace com.obrevel.xy.proto
       bool refreshable = instance.refreshable;
       if (refreshable)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(refreshable, dest);
       }
       else
@@ -563,7 +563,7 @@ namespace com.obrevel.xy.proto
       int refreshFee = instance.refreshFee;
       if (refreshFee != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(refreshFee, dest);
       }
       else
@@ -576,7 +576,7 @@ namespace com.obrevel.xy.proto
         while (enumerator.MoveNext())
         {
           int current = enumerator.Current;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
         }
       }
@@ -587,7 +587,7 @@ namespace com.obrevel.xy.proto
     /// Reads or merges a FallGroup. Each repeated field accepts both the packed and the unpacked
     /// encoding.
     /// </summary>
-    private static global::com.obrevel.xy.model.FallGroup Read(global::com.obrevel.xy.model.FallGroup instance, global::ProtoBuf.ProtoReader source)
+    private static global::com.obrevel.xy.proto.FallGroup Read(global::com.obrevel.xy.proto.FallGroup instance, global::ProtoBuf.ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -596,12 +596,12 @@ namespace com.obrevel.xy.proto
         {
           case 1:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallGroup(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallGroup(), source);
             instance.id = source.ReadInt32();
             continue;
           case 2:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallGroup(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallGroup(), source);
             string str = source.ReadString();
             if (str != null)
             {
@@ -611,7 +611,7 @@ namespace com.obrevel.xy.proto
             continue;
           case 3:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallGroup(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallGroup(), source);
             List<int> fallItemId1 = instance.fallItemId;
             if (fallItemId1 == null)
               fallItemId1 = new List<int>();
@@ -631,13 +631,13 @@ namespace com.obrevel.xy.proto
             // The string wire type means a packed block. HasSubValue keeps reading varints until
             // the block length runs out.
             global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
               fallItemId1.Add(source.ReadInt32());
             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
             continue;
           case 4:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallGroup(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallGroup(), source);
             List<int> fallItemRate1 = instance.fallItemRate;
             if (fallItemRate1 == null)
               fallItemRate1 = new List<int>();
@@ -652,23 +652,23 @@ namespace com.obrevel.xy.proto
               continue;
             }
             global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
               fallItemRate1.Add(source.ReadInt32());
             global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
             continue;
           case 5:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallGroup(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallGroup(), source);
             instance.refreshable = source.ReadBoolean();
             continue;
           case 6:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallGroup(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallGroup(), source);
             instance.refreshFee = source.ReadInt32();
             continue;
           case 7:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallGroup(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallGroup(), source);
             // drawPrices uses the same packed-or-unpacked handling as tags 3 and 4.
             List<int> drawPrices1 = instance.drawPrices;
             if (drawPrices1 == null)
@@ -684,19 +684,19 @@ namespace com.obrevel.xy.proto
               continue;
             }
             global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
               drawPrices1.Add(source.ReadInt32());
             global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
             continue;
           default:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallGroup(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallGroup(), source);
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
         }
       }
       if (instance == null)
-        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallGroup(), source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallGroup(), source);
       return instance;
     }
 
@@ -704,15 +704,15 @@ namespace com.obrevel.xy.proto
     /// Writes a FallItem. itemId, itemCount, itemRate and showable are four separate unpacked
     /// repeated fields, each written in list order.
     /// </summary>
-    private static void Write(global::com.obrevel.xy.model.FallItem instance, global::ProtoBuf.ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.FallItem instance, global::ProtoBuf.ProtoWriter dest)
     {
       global::System.Type instanceType = instance.GetType();
-      if (instanceType != typeof (global::com.obrevel.xy.model.FallItem))
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.model.FallItem), instanceType);
+      if (instanceType != typeof (global::com.obrevel.xy.proto.FallItem))
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::com.obrevel.xy.proto.FallItem), instanceType);
       int num = instance.id;
       if (num != 0)
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       else
@@ -736,7 +736,7 @@ namespace com.obrevel.xy.proto
         while (enumerator.MoveNext())
         {
           int current = enumerator.Current;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
         }
       }
@@ -747,7 +747,7 @@ namespace com.obrevel.xy.proto
         while (enumerator.MoveNext())
         {
           int current = enumerator.Current;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
         }
       }
@@ -758,7 +758,7 @@ namespace com.obrevel.xy.proto
         while (enumerator.MoveNext())
         {
           int current = enumerator.Current;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
         }
       }
@@ -771,7 +771,7 @@ namespace com.obrevel.xy.proto
         while (enumerator.MoveNext())
         {
           bool current = enumerator.Current;
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteBoolean(current, dest);
         }
       }
@@ -782,7 +782,7 @@ namespace com.obrevel.xy.proto
     /// Reads or merges a FallItem. Each list accepts a packed or an unpacked encoding, and the
     /// elements are added in stream order.
     /// </summary>
-    private static global::com.obrevel.xy.model.FallItem Read(global::com.obrevel.xy.model.FallItem instance, global::ProtoBuf.ProtoReader source)
+    private static global::com.obrevel.xy.proto.FallItem Read(global::com.obrevel.xy.proto.FallItem instance, global::ProtoBuf.ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -791,12 +791,12 @@ namespace com.obrevel.xy.proto
         {
           case 1:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallItem(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallItem(), source);
             instance.id = source.ReadInt32();
             continue;
           case 2:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallItem(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallItem(), source);
             string str = source.ReadString();
             if (str != null)
             {
@@ -806,7 +806,7 @@ namespace com.obrevel.xy.proto
             continue;
           case 3:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallItem(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallItem(), source);
             List<int> itemId1 = instance.itemId;
             if (itemId1 == null)
               itemId1 = new List<int>();
@@ -824,13 +824,13 @@ namespace com.obrevel.xy.proto
               continue;
             }
             global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
               itemId1.Add(source.ReadInt32());
             global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
             continue;
           case 4:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallItem(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallItem(), source);
             List<int> itemCount1 = instance.itemCount;
             if (itemCount1 == null)
               itemCount1 = new List<int>();
@@ -845,13 +845,13 @@ namespace com.obrevel.xy.proto
               continue;
             }
             global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
               itemCount1.Add(source.ReadInt32());
             global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
             continue;
           case 5:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallItem(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallItem(), source);
             List<int> itemRate1 = instance.itemRate;
             if (itemRate1 == null)
               itemRate1 = new List<int>();
@@ -866,13 +866,13 @@ namespace com.obrevel.xy.proto
               continue;
             }
             global::ProtoBuf.SubItemToken token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
               itemRate1.Add(source.ReadInt32());
             global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
             continue;
           case 6:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallItem(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallItem(), source);
             List<bool> showable1 = instance.showable;
             if (showable1 == null)
               showable1 = new List<bool>();
@@ -889,19 +889,19 @@ namespace com.obrevel.xy.proto
               continue;
             }
             global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
               showable1.Add(source.ReadBoolean());
             global::ProtoBuf.ProtoReader.EndSubItem(token4, source);
             continue;
           default:
             if (instance == null)
-              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallItem(), source);
+              global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallItem(), source);
             source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
             continue;
         }
       }
       if (instance == null)
-        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.model.FallItem(), source);
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallItem(), source);
       return instance;
     }
   }

@@ -7,7 +7,7 @@ namespace com.obrevel.xy.proto {
     /// Merges FunctionOpen fields into value, which may be null. Fields may arrive in any order,
     /// and a field that appears twice keeps the last value.
     /// </summary>
-    private static global::FunctionOpen Read(global::FunctionOpen value, ProtoReader source)
+    private static global::com.obrevel.xy.proto.FunctionOpen Read(global::com.obrevel.xy.proto.FunctionOpen value, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
@@ -17,7 +17,7 @@ namespace com.obrevel.xy.proto {
             // reader as soon as it exists.
             if ((object)value == null)
             {
-                value = new global::FunctionOpen();
+                value = new global::com.obrevel.xy.proto.FunctionOpen();
                 ProtoReader.NoteObject((object)value, source);
             }
             int val;
@@ -28,7 +28,7 @@ namespace com.obrevel.xy.proto {
         case 2: {
             if ((object)value == null)
             {
-                value = new global::FunctionOpen();
+                value = new global::com.obrevel.xy.proto.FunctionOpen();
                 ProtoReader.NoteObject((object)value, source);
             }
             string val;
@@ -41,7 +41,7 @@ namespace com.obrevel.xy.proto {
         case 3: {
             if ((object)value == null)
             {
-                value = new global::FunctionOpen();
+                value = new global::com.obrevel.xy.proto.FunctionOpen();
                 ProtoReader.NoteObject((object)value, source);
             }
             int val;
@@ -52,7 +52,7 @@ namespace com.obrevel.xy.proto {
         case 5: {
             if ((object)value == null)
             {
-                value = new global::FunctionOpen();
+                value = new global::com.obrevel.xy.proto.FunctionOpen();
                 ProtoReader.NoteObject((object)value, source);
             }
             string val;
@@ -64,7 +64,7 @@ namespace com.obrevel.xy.proto {
         case 6: {
             if ((object)value == null)
             {
-                value = new global::FunctionOpen();
+                value = new global::com.obrevel.xy.proto.FunctionOpen();
                 ProtoReader.NoteObject((object)value, source);
             }
             bool val;
@@ -75,7 +75,7 @@ namespace com.obrevel.xy.proto {
         case 7: {
             if ((object)value == null)
             {
-                value = new global::FunctionOpen();
+                value = new global::com.obrevel.xy.proto.FunctionOpen();
                 ProtoReader.NoteObject((object)value, source);
             }
             int val;
@@ -86,7 +86,7 @@ namespace com.obrevel.xy.proto {
         default: {
             if ((object)value == null)
             {
-                value = new global::FunctionOpen();
+                value = new global::com.obrevel.xy.proto.FunctionOpen();
                 ProtoReader.NoteObject((object)value, source);
             }
             // Any field number without a case, including 4, which this type does not handle, is
@@ -100,17 +100,17 @@ namespace com.obrevel.xy.proto {
         // created, so this method never returns null.
         if ((object)value == null)
         {
-            value = new global::FunctionOpen();
+            value = new global::com.obrevel.xy.proto.FunctionOpen();
             ProtoReader.NoteObject((object)value, source);
         }
         return value;
     }
 
-    private static void Write(global::GameActionSelect value, ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.GameActionSelect value, ProtoWriter dest)
     {
         // Only the exact type is accepted. A subclass throws here because this writer knows only
         // the base type's fields.
-        if ((object)value.GetType() != (object)typeof(global::GameActionSelect)) TypeModel.ThrowUnexpectedSubtype(typeof(global::GameActionSelect), value.GetType());
+        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameActionSelect)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameActionSelect), value.GetType());
         int num = value.id;
         // Zero is the field default and is not written. A reader that sees no field 1 leaves id at
         // its prior value, which is 0 for a new instance.
@@ -145,14 +145,14 @@ namespace com.obrevel.xy.proto {
         // followed by a write preserves them.
         ProtoWriter.AppendExtensionData((IExtensible)value, dest);
     }
-    private static global::GameActionSelect Read(global::GameActionSelect value, ProtoReader source)
+    private static global::com.obrevel.xy.proto.GameActionSelect Read(global::com.obrevel.xy.proto.GameActionSelect value, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
         case 1: {
             if ((object)value == null)
             {
-                value = new global::GameActionSelect();
+                value = new global::com.obrevel.xy.proto.GameActionSelect();
                 ProtoReader.NoteObject((object)value, source);
             }
             int val;
@@ -163,7 +163,7 @@ namespace com.obrevel.xy.proto {
         case 2: {
             if ((object)value == null)
             {
-                value = new global::GameActionSelect();
+                value = new global::com.obrevel.xy.proto.GameActionSelect();
                 ProtoReader.NoteObject((object)value, source);
             }
             string val;
@@ -175,7 +175,7 @@ namespace com.obrevel.xy.proto {
         default: {
             if ((object)value == null)
             {
-                value = new global::GameActionSelect();
+                value = new global::com.obrevel.xy.proto.GameActionSelect();
                 ProtoReader.NoteObject((object)value, source);
             }
             source.AppendExtensionData((IExtensible)value);
@@ -185,7 +185,7 @@ namespace com.obrevel.xy.proto {
         
         if ((object)value == null)
         {
-            value = new global::GameActionSelect();
+            value = new global::com.obrevel.xy.proto.GameActionSelect();
             ProtoReader.NoteObject((object)value, source);
         }
         return value;
@@ -195,9 +195,9 @@ namespace com.obrevel.xy.proto {
     /// Fields are written in ascending field-number order (1 to 6), each only when it differs from
     /// its default.
     /// </summary>
-    private static void Write(global::GameAi value, ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.GameAi value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::GameAi)) TypeModel.ThrowUnexpectedSubtype(typeof(global::GameAi), value.GetType());
+        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameAi)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameAi), value.GetType());
         int num = value.id;
         if (num != (int)0)
         {
@@ -267,7 +267,7 @@ namespace com.obrevel.xy.proto {
         }
         ProtoWriter.AppendExtensionData((IExtensible)value, dest);
     }
-    private static global::GameAi Read(global::GameAi value, ProtoReader source)
+    private static global::com.obrevel.xy.proto.GameAi Read(global::com.obrevel.xy.proto.GameAi value, ProtoReader source)
     {
         int num;
         // GameAi fields 1 to 6 each map to one member. Anything else goes to extension data.
@@ -275,7 +275,7 @@ namespace com.obrevel.xy.proto {
         case 1: {
             if ((object)value == null)
             {
-                value = new global::GameAi();
+                value = new global::com.obrevel.xy.proto.GameAi();
                 ProtoReader.NoteObject((object)value, source);
             }
             int val;
@@ -286,7 +286,7 @@ namespace com.obrevel.xy.proto {
         case 2: {
             if ((object)value == null)
             {
-                value = new global::GameAi();
+                value = new global::com.obrevel.xy.proto.GameAi();
                 ProtoReader.NoteObject((object)value, source);
             }
             string val;
@@ -298,7 +298,7 @@ namespace com.obrevel.xy.proto {
         case 3: {
             if ((object)value == null)
             {
-                value = new global::GameAi();
+                value = new global::com.obrevel.xy.proto.GameAi();
                 ProtoReader.NoteObject((object)value, source);
             }
             string val;
@@ -310,7 +310,7 @@ namespace com.obrevel.xy.proto {
         case 4: {
             if ((object)value == null)
             {
-                value = new global::GameAi();
+                value = new global::com.obrevel.xy.proto.GameAi();
                 ProtoReader.NoteObject((object)value, source);
             }
             int val;
@@ -321,7 +321,7 @@ namespace com.obrevel.xy.proto {
         case 5: {
             if ((object)value == null)
             {
-                value = new global::GameAi();
+                value = new global::com.obrevel.xy.proto.GameAi();
                 ProtoReader.NoteObject((object)value, source);
             }
             int val;
@@ -332,7 +332,7 @@ namespace com.obrevel.xy.proto {
         case 6: {
             if ((object)value == null)
             {
-                value = new global::GameAi();
+                value = new global::com.obrevel.xy.proto.GameAi();
                 ProtoReader.NoteObject((object)value, source);
             }
             bool val;
@@ -343,7 +343,7 @@ namespace com.obrevel.xy.proto {
         default: {
             if ((object)value == null)
             {
-                value = new global::GameAi();
+                value = new global::com.obrevel.xy.proto.GameAi();
                 ProtoReader.NoteObject((object)value, source);
             }
             source.AppendExtensionData((IExtensible)value);
@@ -353,20 +353,20 @@ namespace com.obrevel.xy.proto {
         
         if ((object)value == null)
         {
-            value = new global::GameAi();
+            value = new global::com.obrevel.xy.proto.GameAi();
             ProtoReader.NoteObject((object)value, source);
         }
         return value;
     }
 
-    private static void Write(global::GameDestroyNotify value, ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.GameDestroyNotify value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::GameDestroyNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::GameDestroyNotify), value.GetType());
+        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameDestroyNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameDestroyNotify), value.GetType());
         // GameDestroyNotify has no known fields, so its whole encoding is whatever extension data
         // it carries. With none, it is zero bytes.
         ProtoWriter.AppendExtensionData((IExtensible)value, dest);
     }
-    private static global::GameDestroyNotify Read(global::GameDestroyNotify value, ProtoReader source)
+    private static global::com.obrevel.xy.proto.GameDestroyNotify Read(global::com.obrevel.xy.proto.GameDestroyNotify value, ProtoReader source)
     {
         int num;
         // With no known field numbers, every field read goes to extension data.
@@ -374,7 +374,7 @@ namespace com.obrevel.xy.proto {
         default: {
             if ((object)value == null)
             {
-                value = new global::GameDestroyNotify();
+                value = new global::com.obrevel.xy.proto.GameDestroyNotify();
                 ProtoReader.NoteObject((object)value, source);
             }
             source.AppendExtensionData((IExtensible)value);
@@ -384,15 +384,15 @@ namespace com.obrevel.xy.proto {
         
         if ((object)value == null)
         {
-            value = new global::GameDestroyNotify();
+            value = new global::com.obrevel.xy.proto.GameDestroyNotify();
             ProtoReader.NoteObject((object)value, source);
         }
         return value;
     }
 
-    private static void Write(global::GameFactor value, ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.GameFactor value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::GameFactor)) TypeModel.ThrowUnexpectedSubtype(typeof(global::GameFactor), value.GetType());
+        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameFactor)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameFactor), value.GetType());
         // All three integers follow the same rule: zero is skipped, and anything else is written
         // as a varint under fields 1, 2 and 3.
         int num = value.id;
@@ -424,7 +424,7 @@ namespace com.obrevel.xy.proto {
         }
         ProtoWriter.AppendExtensionData((IExtensible)value, dest);
     }
-    private static global::GameFactor Read(global::GameFactor value, ProtoReader source)
+    private static global::com.obrevel.xy.proto.GameFactor Read(global::com.obrevel.xy.proto.GameFactor value, ProtoReader source)
     {
         int num;
         // Each factor field is read as a plain int32; no range is enforced here.
@@ -432,7 +432,7 @@ namespace com.obrevel.xy.proto {
         case 1: {
             if ((object)value == null)
             {
-                value = new global::GameFactor();
+                value = new global::com.obrevel.xy.proto.GameFactor();
                 ProtoReader.NoteObject((object)value, source);
             }
             int val;
@@ -443,7 +443,7 @@ namespace com.obrevel.xy.proto {
         case 2: {
             if ((object)value == null)
             {
-                value = new global::GameFactor();
+                value = new global::com.obrevel.xy.proto.GameFactor();
                 ProtoReader.NoteObject((object)value, source);
             }
             int val;
@@ -454,7 +454,7 @@ namespace com.obrevel.xy.proto {
         case 3: {
             if ((object)value == null)
             {
-                value = new global::GameFactor();
+                value = new global::com.obrevel.xy.proto.GameFactor();
                 ProtoReader.NoteObject((object)value, source);
             }
             int val;
@@ -465,7 +465,7 @@ namespace com.obrevel.xy.proto {
         default: {
             if ((object)value == null)
             {
-                value = new global::GameFactor();
+                value = new global::com.obrevel.xy.proto.GameFactor();
                 ProtoReader.NoteObject((object)value, source);
             }
             source.AppendExtensionData((IExtensible)value);
@@ -475,15 +475,15 @@ namespace com.obrevel.xy.proto {
         
         if ((object)value == null)
         {
-            value = new global::GameFactor();
+            value = new global::com.obrevel.xy.proto.GameFactor();
             ProtoReader.NoteObject((object)value, source);
         }
         return value;
     }
 
-    private static void Write(global::GameFinishFocusNotify value, ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.GameFinishFocusNotify value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::GameFinishFocusNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::GameFinishFocusNotify), value.GetType());
+        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameFinishFocusNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameFinishFocusNotify), value.GetType());
         string str = value.gamePlayerId;
         if (str != null)
         {
@@ -503,14 +503,14 @@ namespace com.obrevel.xy.proto {
         }
         ProtoWriter.AppendExtensionData((IExtensible)value, dest);
     }
-    private static global::GameFinishFocusNotify Read(global::GameFinishFocusNotify value, ProtoReader source)
+    private static global::com.obrevel.xy.proto.GameFinishFocusNotify Read(global::com.obrevel.xy.proto.GameFinishFocusNotify value, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
         case 1: {
             if ((object)value == null)
             {
-                value = new global::GameFinishFocusNotify();
+                value = new global::com.obrevel.xy.proto.GameFinishFocusNotify();
                 ProtoReader.NoteObject((object)value, source);
             }
             string val;
@@ -523,7 +523,7 @@ namespace com.obrevel.xy.proto {
         default: {
             if ((object)value == null)
             {
-                value = new global::GameFinishFocusNotify();
+                value = new global::com.obrevel.xy.proto.GameFinishFocusNotify();
                 ProtoReader.NoteObject((object)value, source);
             }
             source.AppendExtensionData((IExtensible)value);
@@ -533,15 +533,15 @@ namespace com.obrevel.xy.proto {
         
         if ((object)value == null)
         {
-            value = new global::GameFinishFocusNotify();
+            value = new global::com.obrevel.xy.proto.GameFinishFocusNotify();
             ProtoReader.NoteObject((object)value, source);
         }
         return value;
     }
 
-    private static void Write(global::GameMap value, ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.GameMap value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::GameMap)) TypeModel.ThrowUnexpectedSubtype(typeof(global::GameMap), value.GetType());
+        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameMap)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameMap), value.GetType());
         int num = value.id;
         if (num != (int)0)
         {
@@ -568,14 +568,14 @@ namespace com.obrevel.xy.proto {
         }
         ProtoWriter.AppendExtensionData((IExtensible)value, dest);
     }
-    private static global::GameMap Read(global::GameMap value, ProtoReader source)
+    private static global::com.obrevel.xy.proto.GameMap Read(global::com.obrevel.xy.proto.GameMap value, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
         case 1: {
             if ((object)value == null)
             {
-                value = new global::GameMap();
+                value = new global::com.obrevel.xy.proto.GameMap();
                 ProtoReader.NoteObject((object)value, source);
             }
             int val;
@@ -586,7 +586,7 @@ namespace com.obrevel.xy.proto {
         case 2: {
             if ((object)value == null)
             {
-                value = new global::GameMap();
+                value = new global::com.obrevel.xy.proto.GameMap();
                 ProtoReader.NoteObject((object)value, source);
             }
             string val;
@@ -598,7 +598,7 @@ namespace com.obrevel.xy.proto {
         default: {
             if ((object)value == null)
             {
-                value = new global::GameMap();
+                value = new global::com.obrevel.xy.proto.GameMap();
                 ProtoReader.NoteObject((object)value, source);
             }
             source.AppendExtensionData((IExtensible)value);
@@ -608,15 +608,15 @@ namespace com.obrevel.xy.proto {
         
         if ((object)value == null)
         {
-            value = new global::GameMap();
+            value = new global::com.obrevel.xy.proto.GameMap();
             ProtoReader.NoteObject((object)value, source);
         }
         return value;
     }
 
-    private static void Write(global::GameObjectFieldOptions value, ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.GameObjectFieldOptions value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::GameObjectFieldOptions)) TypeModel.ThrowUnexpectedSubtype(typeof(global::GameObjectFieldOptions), value.GetType());
+        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameObjectFieldOptions)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameObjectFieldOptions), value.GetType());
         GameObjectFieldOptions.FieldRoleType num = value.role_type;
         // 0 is the enum default and is left out. Any value other than 0, 1 or 2 throws instead of
         // being written as a raw number.
@@ -648,39 +648,39 @@ namespace com.obrevel.xy.proto {
         }
         ProtoWriter.AppendExtensionData((IExtensible)value, dest);
     }
-    private static global::GameObjectFieldOptions Read(global::GameObjectFieldOptions value, ProtoReader source)
+    private static global::com.obrevel.xy.proto.GameObjectFieldOptions Read(global::com.obrevel.xy.proto.GameObjectFieldOptions value, ProtoReader source)
     {
         // Declared outside the loop and defaulted to 0. If field 1 appears more than once, the
         // last valid value is stored.
-        GameObjectFieldOptions.FieldRoleType val = default(global::GameObjectFieldOptions.FieldRoleType);
+        GameObjectFieldOptions.FieldRoleType val = default(global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType);
         int num;
         // Every field other than 1 is kept as extension data, as in the other readers.
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
         case 1: {
             if ((object)value == null)
             {
-                value = new global::GameObjectFieldOptions();
+                value = new global::com.obrevel.xy.proto.GameObjectFieldOptions();
                 ProtoReader.NoteObject((object)value, source);
             }
             int num2;
             num2 = source.ReadInt32();
             switch (num2) {
             case (int)0: {
-                val = (global::GameObjectFieldOptions.FieldRoleType)0;
+                val = (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)0;
                 break;
             }
             case (int)1: {
-                val = (global::GameObjectFieldOptions.FieldRoleType)1;
+                val = (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)1;
                 break;
             }
             case (int)2: {
-                val = (global::GameObjectFieldOptions.FieldRoleType)2;
+                val = (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)2;
                 break;
             }
             default: {
                 // An unknown role number throws instead of storing an undefined enum value. After
                 // a successful read, role_type is therefore only ever 0, 1 or 2.
-                source.ThrowEnumException(typeof(global::GameObjectFieldOptions.FieldRoleType), num2);
+                source.ThrowEnumException(typeof(global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType), num2);
                 break;
             }
             }
@@ -691,7 +691,7 @@ namespace com.obrevel.xy.proto {
         default: {
             if ((object)value == null)
             {
-                value = new global::GameObjectFieldOptions();
+                value = new global::com.obrevel.xy.proto.GameObjectFieldOptions();
                 ProtoReader.NoteObject((object)value, source);
             }
             source.AppendExtensionData((IExtensible)value);
@@ -701,28 +701,28 @@ namespace com.obrevel.xy.proto {
         
         if ((object)value == null)
         {
-            value = new global::GameObjectFieldOptions();
+            value = new global::com.obrevel.xy.proto.GameObjectFieldOptions();
             ProtoReader.NoteObject((object)value, source);
         }
         return value;
     }
 
 
-    private static void Write(global::GameObjectFieldOptions.FieldRoleType value, ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType value, ProtoWriter dest)
     {
         // This standalone enum writer always emits field 1, including for value 0, unlike the
         // GameObjectFieldOptions writer, which skips 0.
         ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
         switch (value) {
-        case (global::GameObjectFieldOptions.FieldRoleType)0: {
+        case (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)0: {
             ProtoWriter.WriteInt32((int)0, dest);
             break;
         }
-        case (global::GameObjectFieldOptions.FieldRoleType)1: {
+        case (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)1: {
             ProtoWriter.WriteInt32((int)1, dest);
             break;
         }
-        case (global::GameObjectFieldOptions.FieldRoleType)2: {
+        case (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)2: {
             ProtoWriter.WriteInt32((int)2, dest);
             break;
         }
@@ -736,28 +736,28 @@ namespace com.obrevel.xy.proto {
     /// <summary>
     /// The value parameter is not used; the result depends only on the number read.
     /// </summary>
-    private static global::GameObjectFieldOptions.FieldRoleType Read(global::GameObjectFieldOptions.FieldRoleType value, ProtoReader source)
+    private static global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType Read(global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType value, ProtoReader source)
     {
-        global::GameObjectFieldOptions.FieldRoleType result = default(global::GameObjectFieldOptions.FieldRoleType);
+        global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType result = default(global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType);
         // Reads the raw number with no field header of its own, so the caller must already have
         // consumed the header.
         int val = source.ReadInt32();
         switch (val) {
         case (int)0: {
-            result = (global::GameObjectFieldOptions.FieldRoleType)0;
+            result = (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)0;
             break;
         }
         case (int)1: {
-            result = (global::GameObjectFieldOptions.FieldRoleType)1;
+            result = (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)1;
             break;
         }
         case (int)2: {
-            result = (global::GameObjectFieldOptions.FieldRoleType)2;
+            result = (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)2;
             break;
         }
         // Numbers outside 0 to 2 throw, so result is never an undefined enum value.
         default: {
-            source.ThrowEnumException(typeof(global::GameObjectFieldOptions.FieldRoleType), val);
+            source.ThrowEnumException(typeof(global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType), val);
             break;
         }
         }
@@ -765,9 +765,9 @@ namespace com.obrevel.xy.proto {
         return result;
     }
 
-    private static void Write(global::GameObjectMessageOptions value, ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.GameObjectMessageOptions value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::GameObjectMessageOptions)) TypeModel.ThrowUnexpectedSubtype(typeof(global::GameObjectMessageOptions), value.GetType());
+        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameObjectMessageOptions)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameObjectMessageOptions), value.GetType());
         int num = value.message_type_id;
         if (num != (int)0)
         {
@@ -779,14 +779,14 @@ namespace com.obrevel.xy.proto {
         }
         ProtoWriter.AppendExtensionData((IExtensible)value, dest);
     }
-    private static global::GameObjectMessageOptions Read(global::GameObjectMessageOptions value, ProtoReader source)
+    private static global::com.obrevel.xy.proto.GameObjectMessageOptions Read(global::com.obrevel.xy.proto.GameObjectMessageOptions value, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
         case 1: {
             if ((object)value == null)
             {
-                value = new global::GameObjectMessageOptions();
+                value = new global::com.obrevel.xy.proto.GameObjectMessageOptions();
                 ProtoReader.NoteObject((object)value, source);
             }
             int val;
@@ -797,7 +797,7 @@ namespace com.obrevel.xy.proto {
         default: {
             if ((object)value == null)
             {
-                value = new global::GameObjectMessageOptions();
+                value = new global::com.obrevel.xy.proto.GameObjectMessageOptions();
                 ProtoReader.NoteObject((object)value, source);
             }
             source.AppendExtensionData((IExtensible)value);
@@ -807,15 +807,15 @@ namespace com.obrevel.xy.proto {
         
         if ((object)value == null)
         {
-            value = new global::GameObjectMessageOptions();
+            value = new global::com.obrevel.xy.proto.GameObjectMessageOptions();
             ProtoReader.NoteObject((object)value, source);
         }
         return value;
     }
 
-    private static void Write(global::GameObjectTypedMessage value, ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.GameObjectTypedMessage value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::GameObjectTypedMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::GameObjectTypedMessage), value.GetType());
+        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameObjectTypedMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameObjectTypedMessage), value.GetType());
         // Unlike the other integer fields here, message_type_id is written even when it is 0.
         // Every encoded typed message therefore contains field 1, including type 0.
         int val = value.message_type_id;
@@ -835,7 +835,7 @@ namespace com.obrevel.xy.proto {
         }
         ProtoWriter.AppendExtensionData((IExtensible)value, dest);
     }
-    private static global::GameObjectTypedMessage Read(global::GameObjectTypedMessage value, ProtoReader source)
+    private static global::com.obrevel.xy.proto.GameObjectTypedMessage Read(global::com.obrevel.xy.proto.GameObjectTypedMessage value, ProtoReader source)
     {
         int num;
         // Field 1 is stored even when it is 0, matching the writer, which always emits it.
@@ -843,7 +843,7 @@ namespace com.obrevel.xy.proto {
         case 1: {
             if ((object)value == null)
             {
-                value = new global::GameObjectTypedMessage();
+                value = new global::com.obrevel.xy.proto.GameObjectTypedMessage();
                 ProtoReader.NoteObject((object)value, source);
             }
             int val;
@@ -854,7 +854,7 @@ namespace com.obrevel.xy.proto {
         case 2: {
             if ((object)value == null)
             {
-                value = new global::GameObjectTypedMessage();
+                value = new global::com.obrevel.xy.proto.GameObjectTypedMessage();
                 ProtoReader.NoteObject((object)value, source);
             }
             byte[] obj;
@@ -869,7 +869,7 @@ namespace com.obrevel.xy.proto {
         default: {
             if ((object)value == null)
             {
-                value = new global::GameObjectTypedMessage();
+                value = new global::com.obrevel.xy.proto.GameObjectTypedMessage();
                 ProtoReader.NoteObject((object)value, source);
             }
             source.AppendExtensionData((IExtensible)value);
@@ -879,15 +879,15 @@ namespace com.obrevel.xy.proto {
         
         if ((object)value == null)
         {
-            value = new global::GameObjectTypedMessage();
+            value = new global::com.obrevel.xy.proto.GameObjectTypedMessage();
             ProtoReader.NoteObject((object)value, source);
         }
         return value;
     }
 
-    private static void Write(global::GameOnHookTimesUpdNotify value, ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::GameOnHookTimesUpdNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::GameOnHookTimesUpdNotify), value.GetType());
+        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify), value.GetType());
         // An empty playerId is omitted, so the notify may carry only field 2 or nothing at all.
         string str = value.playerId;
         if (str != null)
@@ -917,14 +917,14 @@ namespace com.obrevel.xy.proto {
         }
         ProtoWriter.AppendExtensionData((IExtensible)value, dest);
     }
-    private static global::GameOnHookTimesUpdNotify Read(global::GameOnHookTimesUpdNotify value, ProtoReader source)
+    private static global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify Read(global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify value, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
         case 1: {
             if ((object)value == null)
             {
-                value = new global::GameOnHookTimesUpdNotify();
+                value = new global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify();
                 ProtoReader.NoteObject((object)value, source);
             }
             string val;
@@ -936,7 +936,7 @@ namespace com.obrevel.xy.proto {
         case 2: {
             if ((object)value == null)
             {
-                value = new global::GameOnHookTimesUpdNotify();
+                value = new global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify();
                 ProtoReader.NoteObject((object)value, source);
             }
             int val;
@@ -947,7 +947,7 @@ namespace com.obrevel.xy.proto {
         default: {
             if ((object)value == null)
             {
-                value = new global::GameOnHookTimesUpdNotify();
+                value = new global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify();
                 ProtoReader.NoteObject((object)value, source);
             }
             source.AppendExtensionData((IExtensible)value);
@@ -957,16 +957,16 @@ namespace com.obrevel.xy.proto {
         
         if ((object)value == null)
         {
-            value = new global::GameOnHookTimesUpdNotify();
+            value = new global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify();
             ProtoReader.NoteObject((object)value, source);
         }
         return value;
     }
 
-    private static void Write(global::GameReport value, ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.GameReport value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::GameReport)) TypeModel.ThrowUnexpectedSubtype(typeof(global::GameReport), value.GetType());
-        global::GameVideoResult obj;
+        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameReport)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameReport), value.GetType());
+        global::com.obrevel.xy.proto.GameVideoResult obj;
         obj = value.parentGameReport;
         // A null parentGameReport writes nothing for field 1. The reader then leaves the field as
         // it was.
@@ -977,25 +977,25 @@ namespace com.obrevel.xy.proto {
             // the same token. The pair must enclose exactly the nested Write, or the outer
             // stream's framing breaks.
             SubItemToken val = ProtoWriter.StartSubItem((object)obj, dest);
-            Write((global::GameVideoResult)obj, (ProtoWriter)dest);
+            Write((global::com.obrevel.xy.proto.GameVideoResult)obj, (ProtoWriter)dest);
             ProtoWriter.EndSubItem((SubItemToken)val, (ProtoWriter)dest);
         }
         else
         {
         }
-        System.Collections.Generic.List<global::GameObjectTypedMessage> obj2;
+        System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> obj2;
         obj2 = value.reports;
         if (obj2 != null)
         {
-            System.Collections.Generic.List<global::GameObjectTypedMessage> reports;
+            System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> reports;
             reports = obj2;
             // The repeated field is written unpacked: each report gets its own field-2 header and
             // length prefix. A null list and an empty list both write nothing.
-            foreach (global::GameObjectTypedMessage report in reports)
+            foreach (global::com.obrevel.xy.proto.GameObjectTypedMessage report in reports)
             {
                 ProtoWriter.WriteFieldHeader((int)2, WireType.String, dest);
                 SubItemToken val2 = ProtoWriter.StartSubItem((object)report, dest);
-                Write((global::GameObjectTypedMessage)report, (ProtoWriter)dest);
+                Write((global::com.obrevel.xy.proto.GameObjectTypedMessage)report, (ProtoWriter)dest);
                 ProtoWriter.EndSubItem((SubItemToken)val2, (ProtoWriter)dest);
             }
         }
@@ -1004,7 +1004,7 @@ namespace com.obrevel.xy.proto {
         }
         ProtoWriter.AppendExtensionData((IExtensible)value, dest);
     }
-    private static global::GameReport Read(global::GameReport value, ProtoReader source)
+    private static global::com.obrevel.xy.proto.GameReport Read(global::com.obrevel.xy.proto.GameReport value, ProtoReader source)
     {
         int num;
         // Field 1 holds one nested GameVideoResult and field 2 holds repeated typed messages. Any
@@ -1013,57 +1013,57 @@ namespace com.obrevel.xy.proto {
         case 1: {
             if ((object)value == null)
             {
-                value = new global::GameReport();
+                value = new global::com.obrevel.xy.proto.GameReport();
                 ProtoReader.NoteObject((object)value, source);
             }
-            global::GameVideoResult obj;
+            global::com.obrevel.xy.proto.GameVideoResult obj;
             // The current parentGameReport is handed to the nested reader, so a repeated field 1
             // is read on top of that existing object rather than into a fresh one.
             obj = value.parentGameReport;
             // Limits the nested read to this field's length. EndSubItem must follow with the same
             // token, even when the nested message is empty.
             SubItemToken val = ProtoReader.StartSubItem((ProtoReader)source);
-            obj = Read((global::GameVideoResult)obj, (ProtoReader)source);
+            obj = Read((global::com.obrevel.xy.proto.GameVideoResult)obj, (ProtoReader)source);
             ProtoReader.EndSubItem((SubItemToken)val, (ProtoReader)source);
             // Only a non-null nested result replaces the stored parentGameReport.
             object obj3 = (object)obj;
             if (obj3 != null)
-            value.parentGameReport = (global::GameVideoResult)obj3;
+            value.parentGameReport = (global::com.obrevel.xy.proto.GameVideoResult)obj3;
             break;
         }
         case 2: {
             if ((object)value == null)
             {
-                value = new global::GameReport();
+                value = new global::com.obrevel.xy.proto.GameReport();
                 ProtoReader.NoteObject((object)value, source);
             }
-            System.Collections.Generic.List<global::GameObjectTypedMessage> obj;
+            System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> obj;
             obj = value.reports;
             // A null reports list is replaced by a new list before any elements are added to it.
             if (obj == null)
             {
-                obj = new System.Collections.Generic.List<global::GameObjectTypedMessage>();
+                obj = new System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
             }
             // Remembers the current field number so that TryReadFieldHeader below consumes only
             // directly following field-2 headers. Any other field ends this run and goes back to
             // the outer switch.
             int num2 = source.FieldNumber;
             do {
-                System.Collections.Generic.List<global::GameObjectTypedMessage> list;
+                System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> list;
                 list = obj;
                 SubItemToken val2 = ProtoReader.StartSubItem((ProtoReader)source);
                 // Each element starts from null, so every report is read into its own new instance
                 // instead of being merged into an earlier one.
-                global::GameObjectTypedMessage report = Read((global::GameObjectTypedMessage)null, (ProtoReader)source);
+                global::com.obrevel.xy.proto.GameObjectTypedMessage report = Read((global::com.obrevel.xy.proto.GameObjectTypedMessage)null, (ProtoReader)source);
                 ProtoReader.EndSubItem((SubItemToken)val2, (ProtoReader)source);
-                list.Add((global::GameObjectTypedMessage)report);
+                list.Add((global::com.obrevel.xy.proto.GameObjectTypedMessage)report);
             } while (source.TryReadFieldHeader((int)num2));
             break;
         }
         default: {
             if ((object)value == null)
             {
-                value = new global::GameReport();
+                value = new global::com.obrevel.xy.proto.GameReport();
                 ProtoReader.NoteObject((object)value, source);
             }
             source.AppendExtensionData((IExtensible)value);
@@ -1073,15 +1073,15 @@ namespace com.obrevel.xy.proto {
         
         if ((object)value == null)
         {
-            value = new global::GameReport();
+            value = new global::com.obrevel.xy.proto.GameReport();
             ProtoReader.NoteObject((object)value, source);
         }
         return value;
     }
 
-    private static void Write(global::GameStartFocusNotify value, ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.GameStartFocusNotify value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::GameStartFocusNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::GameStartFocusNotify), value.GetType());
+        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameStartFocusNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameStartFocusNotify), value.GetType());
         string str = value.gamePlayerId;
         if (str != null)
         {

@@ -86,7 +86,7 @@ namespace com.obrevel.xy.proto {
 				if(num != 0) {
 					// Field numbers 1 to 15 fit a one-byte tag; here (1 << 3) | 0 = 0x08. A
 					// negative id is sign-extended to ten varint bytes, while 300 takes two.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 				}
 			}
@@ -151,14 +151,14 @@ namespace com.obrevel.xy.proto {
 			{
 				int num = (int)instance.id;
 				if(num != 0) {
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 				}
 			}
 			{
 				int num = (int)instance.grade;
 				if(num != 0) {
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 				}
 			}
@@ -299,7 +299,7 @@ namespace com.obrevel.xy.proto {
 				// A negative map id would cost ten varint bytes.
 				int num = (int)instance.gameMapId;
 				if(num != 0) {
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 				}
 			}
@@ -308,14 +308,14 @@ namespace com.obrevel.xy.proto {
 				// integers.
 				bool b = instance.auto;
 				if(b) {
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteBoolean(b, dest);
 				}
 			}
 			{
 				int num = (int)instance.maxRound;
 				if(num != 0) {
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 				}
 			}
@@ -323,7 +323,7 @@ namespace com.obrevel.xy.proto {
 				int num = (int)instance.commandTime;
 				if(num != 0) {
 					// Field 10 still fits a one-byte tag: (10 << 3) | 0 = 80.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 				}
 			}

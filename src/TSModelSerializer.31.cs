@@ -16,7 +16,7 @@ namespace com.obrevel.xy.proto {
             // Zero is never written. As a result, reading into an existing object cannot reset a
             // non-zero value back to 0, because the absent field leaves the old value in place.
             if (varInt327 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // WriteInt32 sign-extends negative values. For example, 300 takes two bytes (0xAC
                 // 0x02), but -1 takes ten.
                 ProtoBuf.ProtoWriter.WriteInt32(varInt327, writer);
@@ -30,79 +30,79 @@ namespace com.obrevel.xy.proto {
             }
             int varInt332 = obj.isUpGrade;
             if (varInt332 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt332, writer);
             }
             int varInt338 = obj.isUpNotice;
             if (varInt338 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt338, writer);
             }
             int varInt344 = obj.isApproval;
             if (varInt344 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt344, writer);
             }
             int varInt350 = obj.isAppointPosition;
             if (varInt350 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt350, writer);
             }
             int varInt356 = obj.isInvita;
             if (varInt356 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt356, writer);
             }
             int varInt362 = obj.isExpel;
             if (varInt362 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt362, writer);
             }
             int varInt368 = obj.isTransferBoss;
             if (varInt368 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt368, writer);
             }
             int varInt374 = obj.isLeave;
             if (varInt374 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt374, writer);
             }
             int varInt380 = obj.idDismiss;
             if (varInt380 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt380, writer);
             }
             int varInt386 = obj.isEnterScene;
             if (varInt386 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt386, writer);
             }
             int varInt392 = obj.isDonate;
             if (varInt392 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt392, writer);
             }
             int varInt398 = obj.playersLimit;
             if (varInt398 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt398, writer);
             }
             int varInt404 = obj.dayDonatelimit;
             if (varInt404 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt404, writer);
             }
             int varInt410 = obj.isHolyTreeUpGrade;
             if (varInt410 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt410, writer);
             }
             int varInt416 = obj.ally;
             if (varInt416 != 0) {
                 // Field numbers above 15 need a two-byte key. Field 17 with wire type Varint
                 // encodes as (17 << 3) | 0 = 136, which is the bytes 0x88 0x01.
-                ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt416, writer);
             }
             // Unknown fields kept during Read are written back after all known fields. This lets a
@@ -323,7 +323,7 @@ namespace com.obrevel.xy.proto {
             }
             int varInt670 = obj.position;
             if (varInt670 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt670, writer);
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -386,7 +386,7 @@ namespace com.obrevel.xy.proto {
                 ThrowUnexpectedSubtype(typeof(GuildUpGrade), obj.GetType());
             int varInt116 = obj.id;
             if (varInt116 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt116, writer);
             }
             // Field number 2 is neither written nor read for this type. A field 2 arriving on the
@@ -394,7 +394,7 @@ namespace com.obrevel.xy.proto {
             int varInt120 = obj.capacity;
             // A capacity of 0 is indistinguishable on the wire from an unset capacity.
             if (varInt120 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt120, writer);
             }
             string varString122 = obj.attachEffect;
@@ -404,7 +404,7 @@ namespace com.obrevel.xy.proto {
             }
             int varInt128 = obj.consumeGuildAssets;
             if (varInt128 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt128, writer);
             }
             string varString134 = obj.channelMsg;
@@ -468,12 +468,12 @@ namespace com.obrevel.xy.proto {
                 ThrowUnexpectedSubtype(typeof(Help), obj.GetType());
             int varInt562 = obj.id;
             if (varInt562 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt562, writer);
             }
             int varInt566 = obj.index;
             if (varInt566 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt566, writer);
             }
             string varString568 = obj.title;
@@ -483,12 +483,12 @@ namespace com.obrevel.xy.proto {
             }
             int varInt574 = obj.type;
             if (varInt574 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt574, writer);
             }
             int varInt580 = obj.param;
             if (varInt580 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt580, writer);
             }
             var varList586 = obj.content;
@@ -578,7 +578,7 @@ namespace com.obrevel.xy.proto {
                 ThrowUnexpectedSubtype(typeof(HelpDesc), obj.GetType());
             int varInt596 = obj.id;
             if (varInt596 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(varInt596, writer);
             }
             string varString600 = obj.name;

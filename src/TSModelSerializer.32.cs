@@ -23,7 +23,7 @@ namespace com.obrevel.xy.proto
 			int id = obj.id;
 			if (id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(id, writer);
 			}
 			string name = obj.name;
@@ -35,7 +35,7 @@ namespace com.obrevel.xy.proto
 			int gender = obj.gender;
 			if (gender != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(gender, writer);
 			}
 			string style = obj.style;
@@ -53,13 +53,13 @@ namespace com.obrevel.xy.proto
 			int icon = obj.icon;
 			if (icon != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(icon, writer);
 			}
 			int moveSpeed = obj.moveSpeed;
 			if (moveSpeed != 0)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(moveSpeed, writer);
 			}
 			List<int> petIds = obj.petId;
@@ -72,20 +72,20 @@ namespace com.obrevel.xy.proto
 				while (petIdEnumerator.MoveNext())
 				{
 					int petId = petIdEnumerator.Current;
-					ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(petId, writer);
 				}
 			}
 			int silver = obj.silver;
 			if (silver != 0)
 			{
-				ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(silver, writer);
 			}
 			int sceneId = obj.sceneId;
 			if (sceneId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(sceneId, writer);
 			}
 			// Because -0f equals 0f, negative zero is dropped and reads back as the target's
@@ -236,7 +236,7 @@ namespace com.obrevel.xy.proto
 					if (reader.WireType == WireType.String)
 					{
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							petIds.Add(reader.ReadInt32());
 						}
@@ -362,25 +362,25 @@ namespace com.obrevel.xy.proto
 			int id = obj.id;
 			if (id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(id, writer);
 			}
 			int eventType = obj.eventType;
 			if (eventType != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(eventType, writer);
 			}
 			int rate = obj.rate;
 			if (rate != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(rate, writer);
 			}
 			int channel = obj.channel;
 			if (channel != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(channel, writer);
 			}
 			string notice = obj.notice;
@@ -399,7 +399,7 @@ namespace com.obrevel.xy.proto
 					while (itemIdEnumerator.MoveNext())
 					{
 						int itemId = itemIdEnumerator.Current;
-						ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+						ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 						ProtoWriter.WriteInt32(itemId, writer);
 					}
 				}
@@ -412,7 +412,7 @@ namespace com.obrevel.xy.proto
 					while (itemCountEnumerator.MoveNext())
 					{
 						int itemCount = itemCountEnumerator.Current;
-						ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+						ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 						ProtoWriter.WriteInt32(itemCount, writer);
 					}
 				}
@@ -494,7 +494,7 @@ namespace com.obrevel.xy.proto
 					if (reader.WireType == WireType.String)
 					{
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							itemIds.Add(reader.ReadInt32());
 						}
@@ -527,7 +527,7 @@ namespace com.obrevel.xy.proto
 					if (reader.WireType == WireType.String)
 					{
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							itemCounts.Add(reader.ReadInt32());
 						}
@@ -573,7 +573,7 @@ namespace com.obrevel.xy.proto
 			int value = obj.value;
 			if (value != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(value, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);
@@ -629,7 +629,7 @@ namespace com.obrevel.xy.proto
 			// object.
 			if (value != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				// Negative values take the full ten-byte varint form. The same holds for negative
 				// Int32 values elsewhere in this file, because they are sign-extended to 64 bits.
 				ProtoWriter.WriteInt64(value, writer);
@@ -687,7 +687,7 @@ namespace com.obrevel.xy.proto
 			int id = obj.id;
 			if (id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(id, writer);
 			}
 			string description = obj.description;
@@ -704,7 +704,7 @@ namespace com.obrevel.xy.proto
 					while (itemIdEnumerator.MoveNext())
 					{
 						int itemId = itemIdEnumerator.Current;
-						ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+						ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 						ProtoWriter.WriteInt32(itemId, writer);
 					}
 				}
@@ -717,7 +717,7 @@ namespace com.obrevel.xy.proto
 					while (itemCountEnumerator.MoveNext())
 					{
 						int itemCount = itemCountEnumerator.Current;
-						ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+						ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 						ProtoWriter.WriteInt32(itemCount, writer);
 					}
 				}
@@ -772,7 +772,7 @@ namespace com.obrevel.xy.proto
 					if (reader.WireType == WireType.String)
 					{
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							itemIds.Add(reader.ReadInt32());
 						}
@@ -805,7 +805,7 @@ namespace com.obrevel.xy.proto
 					if (reader.WireType == WireType.String)
 					{
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							itemCounts.Add(reader.ReadInt32());
 						}
@@ -853,37 +853,37 @@ namespace com.obrevel.xy.proto
 			int id = obj.id;
 			if (id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(id, writer);
 			}
 			int goodsId = obj.goodsId;
 			if (goodsId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(goodsId, writer);
 			}
 			int countLimit = obj.countLimit;
 			if (countLimit != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(countLimit, writer);
 			}
 			int rate = obj.rate;
 			if (rate != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(rate, writer);
 			}
 			int type = obj.type;
 			if (type != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(type, writer);
 			}
 			int enable = obj.enable;
 			if (enable != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(enable, writer);
 			}
 			ProtoWriter.AppendExtensionData(obj, writer);
@@ -983,13 +983,13 @@ namespace com.obrevel.xy.proto
 			int itemId = obj.itemId;
 			if (itemId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(itemId, writer);
 			}
 			int itemCount = obj.itemCount;
 			if (itemCount != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(itemCount, writer);
 			}
 			GeneralResponse parentItemDto = obj.parentItemDto;

@@ -24,7 +24,7 @@ namespace com.obrevel.xy.proto
             // id 300 gives header byte 0x08, then 0xAC 0x02.
             if ((id != (default(int))))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 // WriteInt32 sign-extends negative values, so a negative id takes ten bytes on the
                 // wire.
                 ProtoBuf.ProtoWriter.WriteInt32(id, writer);
@@ -63,7 +63,7 @@ namespace com.obrevel.xy.proto
             int sceneId = instance.sceneId;
             if ((sceneId != (default(int))))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(sceneId, writer);
             }
 
@@ -102,7 +102,7 @@ namespace com.obrevel.xy.proto
             int type = instance.type;
             if ((type != (default(int))))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(type, writer);
             }
 
@@ -125,7 +125,7 @@ namespace com.obrevel.xy.proto
             // the field is header 0x58 followed by 0x01.
             if ((miniable == true))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(miniable, writer);
             }
 
@@ -155,7 +155,7 @@ namespace com.obrevel.xy.proto
             // Same rule as miniable: header 0x70, written only when true.
             if ((hideable == true))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(hideable, writer);
             }
 
@@ -381,7 +381,7 @@ namespace com.obrevel.xy.proto
             int sceneId = instance.sceneId;
             if ((sceneId != (default(int))))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(sceneId, writer);
             }
 
@@ -483,7 +483,7 @@ namespace com.obrevel.xy.proto
             int npcMonsterId = instance.npcMonsterId;
             if ((npcMonsterId != (default(int))))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(npcMonsterId, writer);
             }
 
@@ -492,7 +492,7 @@ namespace com.obrevel.xy.proto
             // reader merging into an object where busy is true keeps it true.
             if ((busy == true))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(busy, writer);
             }
 
@@ -578,14 +578,14 @@ namespace com.obrevel.xy.proto
             int waitTime = instance.waitTime;
             if ((waitTime != (default(int))))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(waitTime, writer);
             }
 
             int logicId = instance.logicId;
             if ((logicId != (default(int))))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(logicId, writer);
             }
 
@@ -620,7 +620,7 @@ namespace com.obrevel.xy.proto
             // Only true is written, and false is sent as the absence of field 7.
             if ((missionLimit == true))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(missionLimit, writer);
             }
 
@@ -845,14 +845,14 @@ namespace com.obrevel.xy.proto
             // A zero item id is not written and reads back as whatever itemId already held.
             if ((itemId != (default(int))))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(itemId, writer);
             }
 
             int fallItemId = instance.fallItemId;
             if ((fallItemId != (default(int))))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(fallItemId, writer);
             }
 
@@ -1103,7 +1103,7 @@ namespace com.obrevel.xy.proto
             int cycleMissionTypeId = instance.cycleMissionTypeId;
             if ((cycleMissionTypeId != (default(int))))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(cycleMissionTypeId, writer);
             }
 

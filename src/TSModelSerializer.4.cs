@@ -435,7 +435,7 @@ namespace com.obrevel.xy.proto {
               // Elements are read with null, so every entry on the wire becomes a new
               // AnnouncementDto and is appended. Entries are never merged into existing list
               // items.
-              AnnouncementDto item = Read(null, reader);
+              AnnouncementDto item = Read((AnnouncementDto)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
               items.Add(item);
             } while (reader.TryReadFieldHeader(field));
@@ -729,7 +729,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               // Every scene entry is read into a new AreaMapSceneDto, never merged into an
               // existing one.
-              AreaMapSceneDto item = Read(null, reader);
+              AreaMapSceneDto item = Read((AreaMapSceneDto)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
               items.Add(item);
             } while (reader.TryReadFieldHeader(field));

@@ -143,7 +143,7 @@ namespace com.obrevel.xy.proto
             if (((object)obj).GetType() != (type = typeof(PetCallPlatform))) { TypeModel.ThrowUnexpectedSubtype(typeof(PetCallPlatform), ((object)obj).GetType()); }
             int diffid;
             if ((diffid = obj.id) != default(int)) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(diffid, dest);
             }
             string diffname;
@@ -155,37 +155,37 @@ namespace com.obrevel.xy.proto
             }
             int diffotherType;
             if ((diffotherType = obj.type) != default(int)) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(diffotherType, dest);
             }
             int diffparam;
             if ((diffparam = obj.param) != default(int)) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(diffparam, dest);
             }
             int diffdefaultFreeTimes;
             if ((diffdefaultFreeTimes = obj.defaultFreeTimes) != default(int)) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(diffdefaultFreeTimes, dest);
             }
             int diffmaxTimes;
             if ((diffmaxTimes = obj.maxTimes) != default(int)) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(diffmaxTimes, dest);
             }
             int diffrestoreInterval;
             if ((diffrestoreInterval = obj.restoreInterval) != default(int)) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(diffrestoreInterval, dest);
             }
             int diffrestorePerTimes;
             if ((diffrestorePerTimes = obj.restorePerTimes) != default(int)) {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(diffrestorePerTimes, dest);
             }
             int diffrefreshCycle;
             if ((diffrefreshCycle = obj.refreshCycle) != default(int)) {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(diffrefreshCycle, dest);
             }
             string diffmemo;
@@ -198,34 +198,34 @@ namespace com.obrevel.xy.proto
             // list both produce no bytes. For example, rates {5, 0} gives two field-11 entries,
             // and the 0 is kept because list elements are not default-filtered.
             if ((diffrates = obj.rates) != null) {
-                foreach(int item in diffrates) { ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest); ProtoWriter.WriteInt32(item, dest); }
+                foreach(int item in diffrates) { ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest); ProtoWriter.WriteInt32(item, dest); }
             }
             int difflogicId;
             if ((difflogicId = obj.logicId) != default(int)) {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(difflogicId, dest);
             }
             int diffpropId;
             if ((diffpropId = obj.propId) != default(int)) {
-                ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(diffpropId, dest);
             }
             List<int> diffpetIds;
             if ((diffpetIds = obj.petIds) != null) {
-                foreach(int item in diffpetIds) { ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest); ProtoWriter.WriteInt32(item, dest); }
+                foreach(int item in diffpetIds) { ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest); ProtoWriter.WriteInt32(item, dest); }
             }
             int diffgoodsDropRates;
             if ((diffgoodsDropRates = obj.goodsDropRates) != default(int)) {
-                ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(diffgoodsDropRates, dest);
             }
             List<int> diffgoodsRates;
             if ((diffgoodsRates = obj.goodsRates) != null) {
-                foreach(int item in diffgoodsRates) { ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest); ProtoWriter.WriteInt32(item, dest); }
+                foreach(int item in diffgoodsRates) { ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest); ProtoWriter.WriteInt32(item, dest); }
             }
             List<int> diffgoodsIds;
             if ((diffgoodsIds = obj.goodsIds) != null) {
-                foreach(int item in diffgoodsIds) { ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest); ProtoWriter.WriteInt32(item, dest); }
+                foreach(int item in diffgoodsIds) { ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest); ProtoWriter.WriteInt32(item, dest); }
             }
             // Unknown fields captured on read are written last, after all known fields.
             ProtoWriter.AppendExtensionData(obj, dest);
@@ -365,7 +365,7 @@ namespace com.obrevel.xy.proto
                                 // varints. They are read until the block's length is used up, and
                                 // then the sub-item is closed.
                                 SubItemToken token = ProtoReader.StartSubItem(source);
-                                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                                while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 {
                                     _rates.Add(source.ReadInt32());
                                 }
@@ -409,7 +409,7 @@ namespace com.obrevel.xy.proto
                                 } while (source.TryReadFieldHeader(diffpetIds));
                             } else {
                                 SubItemToken token = ProtoReader.StartSubItem(source);
-                                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                                while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 {
                                     _petIds.Add(source.ReadInt32());
                                 }
@@ -444,7 +444,7 @@ namespace com.obrevel.xy.proto
                                 } while (source.TryReadFieldHeader(diffgoodsRates));
                             } else {
                                 SubItemToken token = ProtoReader.StartSubItem(source);
-                                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                                while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 {
                                     _goodsRates.Add(source.ReadInt32());
                                 }
@@ -470,7 +470,7 @@ namespace com.obrevel.xy.proto
                                 } while (source.TryReadFieldHeader(diffgoodsIds));
                             } else {
                                 SubItemToken token = ProtoReader.StartSubItem(source);
-                                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                                while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 {
                                     _goodsIds.Add(source.ReadInt32());
                                 }
@@ -520,12 +520,12 @@ namespace com.obrevel.xy.proto
             int difffreeTimesCd;
             // A cooldown or remaining count of 0 is not written, and it reads back as 0.
             if ((difffreeTimesCd = obj.freeTimesCd) != default(int)) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(difffreeTimesCd, dest);
             }
             int diffremainFreeTimes;
             if ((diffremainFreeTimes = obj.remainFreeTimes) != default(int)) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(diffremainFreeTimes, dest);
             }
             List<ItemDto> diffgoodsItem;
@@ -656,7 +656,7 @@ namespace com.obrevel.xy.proto
             // still reads back as false.
             if (obj.success)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(true, dest);
             }
             PetAddNotify diffaddPlayerPets;
@@ -786,7 +786,7 @@ namespace com.obrevel.xy.proto
             int diffoldCultivationId;
             // An old cultivation id of 0 is not written, and it reads back as 0.
             if ((diffoldCultivationId = obj.oldCultivationId) != default(int)) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(diffoldCultivationId, dest);
             }
             ProtoWriter.AppendExtensionData(obj, dest);

@@ -50,9 +50,9 @@ namespace com.obrevel.xy.proto
     // Zero is not written, and the reader leaves an absent field at 0, so the value round-trips.
     // For example, quantity 5 goes out as header byte 0x10, from (2 << 3) | 0, followed by 0x05. A
     // negative Int32 takes 10 bytes as a varint.
-    if (field != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(field, dest); }
+    if (field != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(field, dest); }
     field = obj.id;
-    if (field != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(field, dest); }
+    if (field != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(field, dest); }
             // Unknown fields kept from an earlier Read are written after the known ones.
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -93,15 +93,15 @@ namespace com.obrevel.xy.proto
     field = obj.id;
     // Int64 zero is skipped just like Int32 zero. Because both long fields share one local, each
     // one is reassigned before it is tested.
-    if (field != default(long)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt64(field, dest); }
+    if (field != default(long)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt64(field, dest); }
     field = obj.playerId;
-    if (field != default(long)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt64(field, dest); }
+    if (field != default(long)) { ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt64(field, dest); }
     string s = obj.playerName;
     // Both null and the empty string are left out, so the reader cannot tell them apart. Either
     // one comes back as the property's initial value.
     if (s != null && s != "") { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest); ProtoBuf.ProtoWriter.WriteString(s, dest); }
     int petId = obj.petId;
-    if (petId != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(petId, dest); }
+    if (petId != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(petId, dest); }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
@@ -225,7 +225,7 @@ var tmpFB = ProtoBuf.ProtoReader.StartSubItem(source);
     }
     int field = default(int);
     field = obj.nextId;
-    if (field != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(field, dest); }
+    if (field != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(field, dest); }
     // The nested item is written only when it is present. Its own Write overload decides which of
     // its fields go out.
     global::com.obrevel.xy.proto.PetItem tmpFB = obj.petItem;
@@ -234,11 +234,11 @@ var tmpFB = ProtoBuf.ProtoReader.StartSubItem(source);
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);token = ProtoBuf.ProtoWriter.StartSubItem(tmpFB, dest); Write(tmpFB, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest);
     }
     field = obj.freeTimesCd;
-    if (field != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(field, dest); }
+    if (field != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(field, dest); }
     // A remainFreeTimes of 0 is not sent, so the reader falls back to the default of 0, which
     // gives the same value.
     field = obj.remainFreeTimes;
-    if (field != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest); ProtoBuf.ProtoWriter.WriteInt32(field, dest); }
+    if (field != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(field, dest); }
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>

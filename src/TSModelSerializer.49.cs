@@ -144,7 +144,7 @@ namespace com.obrevel.xy.proto
             // A zero id is skipped. The tag for field 1 as a varint is (1 << 3) | 0 = 0x08.
             if (id != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(id, dest);
             }
             List<int> raceId = instance.raceId;
@@ -157,7 +157,7 @@ namespace com.obrevel.xy.proto
                 {
                     // Each element gets its own header (unpacked form). Three ids make three tag
                     // bytes 0x12 plus three varints. The reader also accepts the packed form.
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(item, dest);
                 }
             }
@@ -218,7 +218,7 @@ namespace com.obrevel.xy.proto
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             // HasSubValue is false once the packed byte length is used up, so an
                             // empty packed run adds nothing.
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 raceId.Add(source.ReadInt32());
                             }
@@ -256,7 +256,7 @@ namespace com.obrevel.xy.proto
             int id = instance.id;
             if (id != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(id, dest);
             }
             // needExp is 64-bit and goes through WriteInt64. The reader must use ReadInt64 for
@@ -268,7 +268,7 @@ namespace com.obrevel.xy.proto
                 foreach (long item in list)
                 {
                     // Field 2 as a varint has the tag (2 << 3) | 0 = 0x10.
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt64(item, dest);
                 }
             }
@@ -278,14 +278,14 @@ namespace com.obrevel.xy.proto
                 List<int> list2 = skillPoint;
                 foreach (int item2 in list2)
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(item2, dest);
                 }
             }
             int petGrowBaseExp = instance.petGrowBaseExp;
             if (petGrowBaseExp != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(petGrowBaseExp, dest);
             }
             List<int> openEquipmentPart = instance.openEquipmentPart;
@@ -294,7 +294,7 @@ namespace com.obrevel.xy.proto
                 List<int> list3 = openEquipmentPart;
                 foreach (int item3 in list3)
                 {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(item3, dest);
                 }
             }
@@ -345,7 +345,7 @@ namespace com.obrevel.xy.proto
                                 continue;
                             }
                             SubItemToken token = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 needExp.Add(source.ReadInt64());
                             }
@@ -376,7 +376,7 @@ namespace com.obrevel.xy.proto
                                 continue;
                             }
                             SubItemToken token2 = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 skillPoint.Add(source.ReadInt32());
                             }
@@ -418,7 +418,7 @@ namespace com.obrevel.xy.proto
                                 continue;
                             }
                             SubItemToken token3 = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                             {
                                 openEquipmentPart.Add(source.ReadInt32());
                             }
@@ -456,7 +456,7 @@ namespace com.obrevel.xy.proto
             int id = instance.id;
             if (id != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(id, dest);
             }
             string desc = instance.desc;
@@ -472,25 +472,25 @@ namespace com.obrevel.xy.proto
             int openConsumeGold = instance.openConsumeGold;
             if (openConsumeGold != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(openConsumeGold, dest);
             }
             int preHoleId = instance.preHoleId;
             if (preHoleId != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(preHoleId, dest);
             }
             int cdTime = instance.cdTime;
             if (cdTime != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(cdTime, dest);
             }
             int addRateMulit = instance.addRateMulit;
             if (addRateMulit != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(addRateMulit, dest);
             }
             int resetGold = instance.resetGold;
@@ -498,14 +498,14 @@ namespace com.obrevel.xy.proto
             {
                 // Field 8 follows 6 with no 7. An unknown field 7 from another writer goes to
                 // extension data on read.
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(resetGold, dest);
             }
             int intimate = instance.intimate;
             if (intimate != 0)
             {
                 // Field 10 needs tag (10 << 3) | 0 = 80, which still fits in one byte.
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(intimate, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -641,7 +641,7 @@ namespace com.obrevel.xy.proto
             int id = instance.id;
             if (id != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(id, dest);
             }
             string desc = instance.desc;
@@ -653,13 +653,13 @@ namespace com.obrevel.xy.proto
             int consumeGold = instance.consumeGold;
             if (consumeGold != 0)
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(consumeGold, dest);
             }
             int rateMulit = instance.rateMulit;
             if (rateMulit != 0)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(rateMulit, dest);
             }
             bool vip = instance.vip;
@@ -667,19 +667,19 @@ namespace com.obrevel.xy.proto
             // when the field is absent.
             if (vip)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(vip, dest);
             }
             int intimateMulit = instance.intimateMulit;
             if (intimateMulit != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(intimateMulit, dest);
             }
             int consumeSilver = instance.consumeSilver;
             if (consumeSilver != 0)
             {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(consumeSilver, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -801,13 +801,13 @@ namespace com.obrevel.xy.proto
             int id = instance.id;
             if (id != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(id, dest);
             }
             int status = instance.status;
             if (status != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(status, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -876,7 +876,7 @@ namespace com.obrevel.xy.proto
             int intimate = instance.intimate;
             if (intimate != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(intimate, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -943,13 +943,13 @@ namespace com.obrevel.xy.proto
             int petId = instance.petId;
             if (petId != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(petId, dest);
             }
             int petCount = instance.petCount;
             if (petCount != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(petCount, dest);
             }
             // The nested GeneralResponse is written as a length-delimited sub-message under field
@@ -1053,13 +1053,13 @@ namespace com.obrevel.xy.proto
             int id = instance.id;
             if (id != 0)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(id, dest);
             }
             int propsCount = instance.propsCount;
             if (propsCount != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(propsCount, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);

@@ -119,7 +119,7 @@ namespace com.obrevel.xy.proto
 						SubItemToken token1 = ProtoReader.StartSubItem(source);
 						// Each element is read fresh from null and is never merged into an
 						// existing buff.
-						BuffDto val6 = Read(null, source);
+						BuffDto val6 = Read((BuffDto)null, source);
 						ProtoReader.EndSubItem(token1, source);
 						val5.Add(val6);
 					} 
@@ -441,7 +441,7 @@ namespace com.obrevel.xy.proto
 						SubItemToken token1 = ProtoReader.StartSubItem(source);
 						// Items are always read as new objects, never merged with existing list
 						// entries.
-						PlayerBuyMallItemDto val2 = Read(null, source);
+						PlayerBuyMallItemDto val2 = Read((PlayerBuyMallItemDto)null, source);
 						ProtoReader.EndSubItem(token1, source);
 						val1.Add(val2);
 					} 

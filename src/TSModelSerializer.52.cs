@@ -137,32 +137,32 @@ namespace com.obrevel.xy.proto {
             }
             int prop19 = instance.copyId;
             if (prop19 != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(prop19, dest);
             }
             int prop20 = instance.lastTimes;
             if (prop20 != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(prop20, dest);
             }
             bool prop2 = instance.hasPassedBase;
             if (prop2) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteBoolean(prop2, dest);
             }
             int prop21 = instance.keepCopyId;
             if (prop21 != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(prop21, dest);
             }
             int prop22 = instance.challengeType;
             if (prop22 != 0) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(prop22, dest);
             }
             int prop23 = instance.buyVipChannengeTime;
             if (prop23 != 0) {
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(prop23, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -280,7 +280,7 @@ namespace com.obrevel.xy.proto {
             }
             int prop32 = instance.keepCopyId;
             if (prop32 != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(prop32, dest);
             }
             List<PlayerSimpleCopyDto> list24 = instance.copys;
@@ -389,7 +389,7 @@ namespace com.obrevel.xy.proto {
             }
             int prop41 = instance.id;
             if (prop41 != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(prop41, dest);
             }
             List<int> list43 = instance.finishs;
@@ -399,7 +399,7 @@ namespace com.obrevel.xy.proto {
                     int item45 = en44.Current;
                     // Values in the lists are written even when zero, so list length and order
                     // survive a round trip.
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(item45, dest);
                 }
             }
@@ -408,13 +408,13 @@ namespace com.obrevel.xy.proto {
                 List<int>.Enumerator en47 = list46.GetEnumerator();
                 while (en47.MoveNext()) {
                     int item48 = en47.Current;
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(item48, dest);
                 }
             }
             int prop49 = instance.activityDay;
             if (prop49 != 0) {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(prop49, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -468,7 +468,7 @@ namespace com.obrevel.xy.proto {
                             tok = ProtoReader.StartSubItem(source);
                             // Reads varints until the packed block's length is used up; an empty
                             // block adds nothing.
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 list56.Add(source.ReadInt32());
                             ProtoReader.EndSubItem(tok, source);
                         } else
@@ -497,7 +497,7 @@ namespace com.obrevel.xy.proto {
                         if(source.WireType == WireType.String)
                         {
                             tok = ProtoReader.StartSubItem(source);
-                            while (ProtoReader.HasSubValue(WireType.Varint, source))
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
                                 list57.Add(source.ReadInt32());
                             ProtoReader.EndSubItem(tok, source);
                         } else
@@ -564,7 +564,7 @@ namespace com.obrevel.xy.proto {
             // Zero is the default and is omitted; any other value, negative included, is written
             // as a 64-bit varint.
             if (prop61 != 0L) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
                 ProtoWriter.WriteInt64(prop61, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -656,12 +656,12 @@ namespace com.obrevel.xy.proto {
             }
             int prop70 = instance.rewardLevel;
             if (prop70 != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(prop70, dest);
             }
             int prop71 = instance.orderId;
             if (prop71 != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(prop71, dest);
             }
             ProtoWriter.AppendExtensionData(instance, dest);
@@ -740,7 +740,7 @@ namespace com.obrevel.xy.proto {
             }
             int prop77 = instance.lastPvpTimes;
             if (prop77 != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(prop77, dest);
             }
             List<string> list78 = instance.debris;

@@ -2,7 +2,7 @@ namespace com.obrevel.xy.proto
 {
   public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel
   {
-    private static global::PlayerMissionList Read(global::PlayerMissionList a, ProtoBuf.ProtoReader b)
+    private static global::com.obrevel.xy.proto.PlayerMissionList Read(global::com.obrevel.xy.proto.PlayerMissionList a, ProtoBuf.ProtoReader b)
     {
       int fieldNumber;
       while ((fieldNumber = b.ReadFieldHeader()) > 0)
@@ -13,7 +13,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerMissionList();
+                var obj = new global::com.obrevel.xy.proto.PlayerMissionList();
                 // NoteObject registers the instance with the reader before any of its fields are
                 // read, so reference tracking sees it as the object under construction.
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
@@ -23,9 +23,9 @@ namespace com.obrevel.xy.proto
               var var_subItemToken_32 = ProtoBuf.ProtoReader.StartSubItem(b);
               // Passing the existing value lets a repeated field 1 merge into the same object
               // instead of replacing it, which is protobuf merge semantics.
-              global::GeneralResponse var_current_33 = Read(var_parentPlayerMissionList_33, b);
+              global::com.obrevel.xy.proto.GeneralResponse var_current_33 = Read(var_parentPlayerMissionList_33, b);
               ProtoBuf.ProtoReader.EndSubItem(var_subItemToken_32, b);
-              global::GeneralResponse var_parentPlayerMissionList = (global::GeneralResponse)var_current_33;
+              global::com.obrevel.xy.proto.GeneralResponse var_parentPlayerMissionList = (global::com.obrevel.xy.proto.GeneralResponse)var_current_33;
               // The existing value is overwritten only with a non-null result, so a failed or
               // empty sub-read never clears a value already present.
               if (var_parentPlayerMissionList != null)
@@ -38,7 +38,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerMissionList();
+                var obj = new global::com.obrevel.xy.proto.PlayerMissionList();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -47,7 +47,7 @@ namespace com.obrevel.xy.proto
               // object, so the parsed items only survive when the property already holds a list.
               if (var_acceptables_1 == null)
               {
-                var_acceptables_1 = new System.Collections.Generic.List<global::GameObjectTypedMessage>();
+                var_acceptables_1 = new System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
               }
               // The current field number is kept so the do-while keeps consuming only consecutive
               // headers for this same repeated field.
@@ -58,7 +58,7 @@ namespace com.obrevel.xy.proto
                 var var_subItemToken_1 = ProtoBuf.ProtoReader.StartSubItem(b);
                 // Each element is read into a fresh object (null seed), so list entries never
                 // reuse earlier instances; repeated occurrences across the message keep appending.
-                global::GameObjectTypedMessage var_current_3 = Read((global::GameObjectTypedMessage)null, b);
+                global::com.obrevel.xy.proto.GameObjectTypedMessage var_current_3 = Read((global::com.obrevel.xy.proto.GameObjectTypedMessage)null, b);
                 ProtoBuf.ProtoReader.EndSubItem(var_subItemToken_1, b);
                 var_current_2.Add(var_current_3);
               } while (b.TryReadFieldHeader(num));
@@ -68,21 +68,21 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerMissionList();
+                var obj = new global::com.obrevel.xy.proto.PlayerMissionList();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
               var var_acceptedmissions_1 = a.acceptedmissions;
               if (var_acceptedmissions_1 == null)
               {
-                var_acceptedmissions_1 = new System.Collections.Generic.List<global::GameObjectTypedMessage>();
+                var_acceptedmissions_1 = new System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
               }
               var num = b.FieldNumber;
               do
               {
                 var var_current_2 = var_acceptedmissions_1;
                 var var_subItemToken_1 = ProtoBuf.ProtoReader.StartSubItem(b);
-                global::GameObjectTypedMessage var_current_3 = Read((global::GameObjectTypedMessage)null, b);
+                global::com.obrevel.xy.proto.GameObjectTypedMessage var_current_3 = Read((global::com.obrevel.xy.proto.GameObjectTypedMessage)null, b);
                 ProtoBuf.ProtoReader.EndSubItem(var_subItemToken_1, b);
                 var_current_2.Add(var_current_3);
               } while (b.TryReadFieldHeader(num));
@@ -92,15 +92,15 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerMissionList();
+                var obj = new global::com.obrevel.xy.proto.PlayerMissionList();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
               var var_cycleMissionProgresses_27 = a.cycleMissionProgresses;
               var var_subItemToken_26 = ProtoBuf.ProtoReader.StartSubItem(b);
-              global::CycleMissionProgressNotify var_current_27 = Read(var_cycleMissionProgresses_27, b);
+              global::com.obrevel.xy.proto.CycleMissionProgressNotify var_current_27 = Read(var_cycleMissionProgresses_27, b);
               ProtoBuf.ProtoReader.EndSubItem(var_subItemToken_26, b);
-              global::CycleMissionProgressNotify var_cycleMissionProgresses = (global::CycleMissionProgressNotify)var_current_27;
+              global::com.obrevel.xy.proto.CycleMissionProgressNotify var_cycleMissionProgresses = (global::com.obrevel.xy.proto.CycleMissionProgressNotify)var_current_27;
               if (var_cycleMissionProgresses != null)
               {
                 a.cycleMissionProgresses = var_cycleMissionProgresses;
@@ -111,15 +111,15 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerMissionList();
+                var obj = new global::com.obrevel.xy.proto.PlayerMissionList();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
               var var_cycleRefreshMissions_26 = a.cycleRefreshMissions;
               var var_subItemToken_25 = ProtoBuf.ProtoReader.StartSubItem(b);
-              global::CycleRefreshMissonDto var_current_26 = Read(var_cycleRefreshMissions_26, b);
+              global::com.obrevel.xy.proto.CycleRefreshMissonDto var_current_26 = Read(var_cycleRefreshMissions_26, b);
               ProtoBuf.ProtoReader.EndSubItem(var_subItemToken_25, b);
-              global::CycleRefreshMissonDto var_cycleRefreshMissions = (global::CycleRefreshMissonDto)var_current_26;
+              global::com.obrevel.xy.proto.CycleRefreshMissonDto var_cycleRefreshMissions = (global::com.obrevel.xy.proto.CycleRefreshMissonDto)var_current_26;
               if (var_cycleRefreshMissions != null)
               {
                 a.cycleRefreshMissions = var_cycleRefreshMissions;
@@ -130,7 +130,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerMissionList();
+                var obj = new global::com.obrevel.xy.proto.PlayerMissionList();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -145,7 +145,7 @@ namespace com.obrevel.xy.proto
       // the returned object.
       if (a == null)
       {
-        var obj = new global::PlayerMissionList();
+        var obj = new global::com.obrevel.xy.proto.PlayerMissionList();
         ProtoBuf.ProtoReader.NoteObject(obj, b);
         a = obj;
       }
@@ -155,13 +155,13 @@ namespace com.obrevel.xy.proto
     /// Writes a PlayerMountDto: field 1 the nested GeneralResponse, field 7 the riding pet id,
     /// field 8 each ridden pet id, then any preserved unknown fields.
     /// </summary>
-    private static void Write(global::PlayerMountDto a, ProtoBuf.ProtoWriter b)
+    private static void Write(global::com.obrevel.xy.proto.PlayerMountDto a, ProtoBuf.ProtoWriter b)
     {
       // Only the exact type is serialized; a subclass would lose its extra members, so it is
       // rejected up front.
-      if (((global::PlayerMountDto)a).GetType() != typeof(global::PlayerMountDto))
+      if (((global::com.obrevel.xy.proto.PlayerMountDto)a).GetType() != typeof(global::com.obrevel.xy.proto.PlayerMountDto))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerMountDto), ((global::PlayerMountDto)a).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PlayerMountDto), ((global::com.obrevel.xy.proto.PlayerMountDto)a).GetType());
       }
       var var_parentPlayerMountDto = a.parentPlayerMountDto;
       if (var_parentPlayerMountDto != null)
@@ -205,7 +205,7 @@ namespace com.obrevel.xy.proto
     /// Reads a PlayerMountDto, creating the instance lazily on the first field; fields repeated in
     /// the stream overwrite scalars and append to the list.
     /// </summary>
-    private static global::PlayerMountDto Read(global::PlayerMountDto a, ProtoBuf.ProtoReader b)
+    private static global::com.obrevel.xy.proto.PlayerMountDto Read(global::com.obrevel.xy.proto.PlayerMountDto a, ProtoBuf.ProtoReader b)
     {
       int fieldNumber;
       while ((fieldNumber = b.ReadFieldHeader()) > 0)
@@ -216,15 +216,15 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerMountDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerMountDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
               var var_parentPlayerMountDto_1 = a.parentPlayerMountDto;
               var var_subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
-              global::GeneralResponse var_current_1 = Read(var_parentPlayerMountDto_1, b);
+              global::com.obrevel.xy.proto.GeneralResponse var_current_1 = Read(var_parentPlayerMountDto_1, b);
               ProtoBuf.ProtoReader.EndSubItem(var_subItemToken, b);
-              global::GeneralResponse var_parentPlayerMountDto = (global::GeneralResponse)var_current_1;
+              global::com.obrevel.xy.proto.GeneralResponse var_parentPlayerMountDto = (global::com.obrevel.xy.proto.GeneralResponse)var_current_1;
               if (var_parentPlayerMountDto != null)
               {
                 a.parentPlayerMountDto = var_parentPlayerMountDto;
@@ -235,7 +235,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerMountDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerMountDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -249,7 +249,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerMountDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerMountDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -293,7 +293,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerMountDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerMountDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -304,7 +304,7 @@ namespace com.obrevel.xy.proto
       }
       if (a == null)
       {
-        var obj = new global::PlayerMountDto();
+        var obj = new global::com.obrevel.xy.proto.PlayerMountDto();
         ProtoBuf.ProtoReader.NoteObject(obj, b);
         a = obj;
       }
@@ -314,11 +314,11 @@ namespace com.obrevel.xy.proto
     /// Writes field 1 the nested GeneralResponse, field 2 one sub-message per achievement, field 3
     /// the expiry, then unknown fields.
     /// </summary>
-    private static void Write(global::PlayerNewGuyAchievementDto a, ProtoBuf.ProtoWriter b)
+    private static void Write(global::com.obrevel.xy.proto.PlayerNewGuyAchievementDto a, ProtoBuf.ProtoWriter b)
     {
-      if (((global::PlayerNewGuyAchievementDto)a).GetType() != typeof(global::PlayerNewGuyAchievementDto))
+      if (((global::com.obrevel.xy.proto.PlayerNewGuyAchievementDto)a).GetType() != typeof(global::com.obrevel.xy.proto.PlayerNewGuyAchievementDto))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerNewGuyAchievementDto), ((global::PlayerNewGuyAchievementDto)a).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PlayerNewGuyAchievementDto), ((global::com.obrevel.xy.proto.PlayerNewGuyAchievementDto)a).GetType());
       }
       var var_parentPlayerNewGuyAchievementDto = a.parentPlayerNewGuyAchievementDto;
       if (var_parentPlayerNewGuyAchievementDto != null)
@@ -357,7 +357,7 @@ namespace com.obrevel.xy.proto
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
-    private static global::PlayerNewGuyAchievementDto Read(global::PlayerNewGuyAchievementDto a, ProtoBuf.ProtoReader b)
+    private static global::com.obrevel.xy.proto.PlayerNewGuyAchievementDto Read(global::com.obrevel.xy.proto.PlayerNewGuyAchievementDto a, ProtoBuf.ProtoReader b)
     {
       int fieldNumber;
       while ((fieldNumber = b.ReadFieldHeader()) > 0)
@@ -368,15 +368,15 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerNewGuyAchievementDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerNewGuyAchievementDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
               var var_parentPlayerNewGuyAchievementDto_1 = a.parentPlayerNewGuyAchievementDto;
               var var_subItemToken_1 = ProtoBuf.ProtoReader.StartSubItem(b);
-              global::GeneralResponse var_current_1 = Read(var_parentPlayerNewGuyAchievementDto_1, b);
+              global::com.obrevel.xy.proto.GeneralResponse var_current_1 = Read(var_parentPlayerNewGuyAchievementDto_1, b);
               ProtoBuf.ProtoReader.EndSubItem(var_subItemToken_1, b);
-              global::GeneralResponse var_parentPlayerNewGuyAchievementDto = (global::GeneralResponse)var_current_1;
+              global::com.obrevel.xy.proto.GeneralResponse var_parentPlayerNewGuyAchievementDto = (global::com.obrevel.xy.proto.GeneralResponse)var_current_1;
               if (var_parentPlayerNewGuyAchievementDto != null)
               {
                 a.parentPlayerNewGuyAchievementDto = var_parentPlayerNewGuyAchievementDto;
@@ -387,7 +387,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerNewGuyAchievementDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerNewGuyAchievementDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -396,14 +396,14 @@ namespace com.obrevel.xy.proto
               // decoded entries are kept only when the list already exists.
               if (var_achievements_1 == null)
               {
-                var_achievements_1 = new System.Collections.Generic.List<global::NewGuyAchievementDto>();
+                var_achievements_1 = new System.Collections.Generic.List<global::com.obrevel.xy.proto.NewGuyAchievementDto>();
               }
               var num = b.FieldNumber;
               do
               {
                 var var_current_2 = var_achievements_1;
                 var var_subItemToken_1 = ProtoBuf.ProtoReader.StartSubItem(b);
-                global::NewGuyAchievementDto var_current_3 = Read((global::NewGuyAchievementDto)null, b);
+                global::com.obrevel.xy.proto.NewGuyAchievementDto var_current_3 = Read((global::com.obrevel.xy.proto.NewGuyAchievementDto)null, b);
                 ProtoBuf.ProtoReader.EndSubItem(var_subItemToken_1, b);
                 var_current_2.Add(var_current_3);
               } while (b.TryReadFieldHeader(num));
@@ -413,7 +413,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerNewGuyAchievementDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerNewGuyAchievementDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -425,7 +425,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerNewGuyAchievementDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerNewGuyAchievementDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -436,7 +436,7 @@ namespace com.obrevel.xy.proto
       }
       if (a == null)
       {
-        var obj = new global::PlayerNewGuyAchievementDto();
+        var obj = new global::com.obrevel.xy.proto.PlayerNewGuyAchievementDto();
         ProtoBuf.ProtoReader.NoteObject(obj, b);
         a = obj;
       }
@@ -445,11 +445,11 @@ namespace com.obrevel.xy.proto
     /// <summary>
     /// Writes field 1 the nested GeneralResponse and field 2 the nickname, then unknown fields.
     /// </summary>
-    private static void Write(global::PlayerNickNameDto a, ProtoBuf.ProtoWriter b)
+    private static void Write(global::com.obrevel.xy.proto.PlayerNickNameDto a, ProtoBuf.ProtoWriter b)
     {
-      if (((global::PlayerNickNameDto)a).GetType() != typeof(global::PlayerNickNameDto))
+      if (((global::com.obrevel.xy.proto.PlayerNickNameDto)a).GetType() != typeof(global::com.obrevel.xy.proto.PlayerNickNameDto))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerNickNameDto), ((global::PlayerNickNameDto)a).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PlayerNickNameDto), ((global::com.obrevel.xy.proto.PlayerNickNameDto)a).GetType());
       }
       var var_parentPlayerNickNameDto = a.parentPlayerNickNameDto;
       if (var_parentPlayerNickNameDto != null)
@@ -472,7 +472,7 @@ namespace com.obrevel.xy.proto
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
-    private static global::PlayerNickNameDto Read(global::PlayerNickNameDto a, ProtoBuf.ProtoReader b)
+    private static global::com.obrevel.xy.proto.PlayerNickNameDto Read(global::com.obrevel.xy.proto.PlayerNickNameDto a, ProtoBuf.ProtoReader b)
     {
       int fieldNumber;
       while ((fieldNumber = b.ReadFieldHeader()) > 0)
@@ -483,15 +483,15 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerNickNameDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerNickNameDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
               var var_parentPlayerNickNameDto_1 = a.parentPlayerNickNameDto;
               var var_subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
-              global::GeneralResponse var_current_1 = Read(var_parentPlayerNickNameDto_1, b);
+              global::com.obrevel.xy.proto.GeneralResponse var_current_1 = Read(var_parentPlayerNickNameDto_1, b);
               ProtoBuf.ProtoReader.EndSubItem(var_subItemToken, b);
-              global::GeneralResponse var_parentPlayerNickNameDto = (global::GeneralResponse)var_current_1;
+              global::com.obrevel.xy.proto.GeneralResponse var_parentPlayerNickNameDto = (global::com.obrevel.xy.proto.GeneralResponse)var_current_1;
               if (var_parentPlayerNickNameDto != null)
               {
                 a.parentPlayerNickNameDto = var_parentPlayerNickNameDto;
@@ -502,7 +502,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerNickNameDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerNickNameDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -519,7 +519,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerNickNameDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerNickNameDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -530,7 +530,7 @@ namespace com.obrevel.xy.proto
       }
       if (a == null)
       {
-        var obj = new global::PlayerNickNameDto();
+        var obj = new global::com.obrevel.xy.proto.PlayerNickNameDto();
         ProtoBuf.ProtoReader.NoteObject(obj, b);
         a = obj;
       }
@@ -540,11 +540,11 @@ namespace com.obrevel.xy.proto
     /// Writes field 1 the nested GeneralResponse, field 2 the player id string, field 3
     /// onHookLastTimes, then unknown fields.
     /// </summary>
-    private static void Write(global::PlayerOnHookDto a, ProtoBuf.ProtoWriter b)
+    private static void Write(global::com.obrevel.xy.proto.PlayerOnHookDto a, ProtoBuf.ProtoWriter b)
     {
-      if (((global::PlayerOnHookDto)a).GetType() != typeof(global::PlayerOnHookDto))
+      if (((global::com.obrevel.xy.proto.PlayerOnHookDto)a).GetType() != typeof(global::com.obrevel.xy.proto.PlayerOnHookDto))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerOnHookDto), ((global::PlayerOnHookDto)a).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PlayerOnHookDto), ((global::com.obrevel.xy.proto.PlayerOnHookDto)a).GetType());
       }
       var var_parentPlayerOnHookDto = a.parentPlayerOnHookDto;
       if (var_parentPlayerOnHookDto != null)
@@ -575,7 +575,7 @@ namespace com.obrevel.xy.proto
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
-    private static global::PlayerOnHookDto Read(global::PlayerOnHookDto a, ProtoBuf.ProtoReader b)
+    private static global::com.obrevel.xy.proto.PlayerOnHookDto Read(global::com.obrevel.xy.proto.PlayerOnHookDto a, ProtoBuf.ProtoReader b)
     {
       int fieldNumber;
       while ((fieldNumber = b.ReadFieldHeader()) > 0)
@@ -586,15 +586,15 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerOnHookDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerOnHookDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
               var var_parentPlayerOnHookDto_1 = a.parentPlayerOnHookDto;
               var var_subItemToken_1 = ProtoBuf.ProtoReader.StartSubItem(b);
-              global::GeneralResponse var_current_1 = Read(var_parentPlayerOnHookDto_1, b);
+              global::com.obrevel.xy.proto.GeneralResponse var_current_1 = Read(var_parentPlayerOnHookDto_1, b);
               ProtoBuf.ProtoReader.EndSubItem(var_subItemToken_1, b);
-              global::GeneralResponse var_parentPlayerOnHookDto = (global::GeneralResponse)var_current_1;
+              global::com.obrevel.xy.proto.GeneralResponse var_parentPlayerOnHookDto = (global::com.obrevel.xy.proto.GeneralResponse)var_current_1;
               if (var_parentPlayerOnHookDto != null)
               {
                 a.parentPlayerOnHookDto = var_parentPlayerOnHookDto;
@@ -605,7 +605,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerOnHookDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerOnHookDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -620,7 +620,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerOnHookDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerOnHookDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -632,7 +632,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerOnHookDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerOnHookDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -643,7 +643,7 @@ namespace com.obrevel.xy.proto
       }
       if (a == null)
       {
-        var obj = new global::PlayerOnHookDto();
+        var obj = new global::com.obrevel.xy.proto.PlayerOnHookDto();
         ProtoBuf.ProtoReader.NoteObject(obj, b);
         a = obj;
       }
@@ -653,11 +653,11 @@ namespace com.obrevel.xy.proto
     /// Writes field 1 the nested GeneralResponse, field 2 onlineBonusDataId and field 3 remainTime,
     /// skipping zeros, then unknown fields.
     /// </summary>
-    private static void Write(global::PlayerOnlineBonusDto a, ProtoBuf.ProtoWriter b)
+    private static void Write(global::com.obrevel.xy.proto.PlayerOnlineBonusDto a, ProtoBuf.ProtoWriter b)
     {
-      if (((global::PlayerOnlineBonusDto)a).GetType() != typeof(global::PlayerOnlineBonusDto))
+      if (((global::com.obrevel.xy.proto.PlayerOnlineBonusDto)a).GetType() != typeof(global::com.obrevel.xy.proto.PlayerOnlineBonusDto))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerOnlineBonusDto), ((global::PlayerOnlineBonusDto)a).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PlayerOnlineBonusDto), ((global::com.obrevel.xy.proto.PlayerOnlineBonusDto)a).GetType());
       }
       var var_parentPlayerOnlineBonusDto = a.parentPlayerOnlineBonusDto;
       if (var_parentPlayerOnlineBonusDto != null)
@@ -685,7 +685,7 @@ namespace com.obrevel.xy.proto
     /// Reads a PlayerOnlineBonusDto; fields 2 and 3 left out by the writer keep the instance's
     /// current values, which is zero on a new object.
     /// </summary>
-    private static global::PlayerOnlineBonusDto Read(global::PlayerOnlineBonusDto a, ProtoBuf.ProtoReader b)
+    private static global::com.obrevel.xy.proto.PlayerOnlineBonusDto Read(global::com.obrevel.xy.proto.PlayerOnlineBonusDto a, ProtoBuf.ProtoReader b)
     {
       int fieldNumber;
       while ((fieldNumber = b.ReadFieldHeader()) > 0)
@@ -696,15 +696,15 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerOnlineBonusDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerOnlineBonusDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
               var var_parentPlayerOnlineBonusDto_1 = a.parentPlayerOnlineBonusDto;
               var var_subItemToken = ProtoBuf.ProtoReader.StartSubItem(b);
-              global::GeneralResponse var_current_1 = Read(var_parentPlayerOnlineBonusDto_1, b);
+              global::com.obrevel.xy.proto.GeneralResponse var_current_1 = Read(var_parentPlayerOnlineBonusDto_1, b);
               ProtoBuf.ProtoReader.EndSubItem(var_subItemToken, b);
-              global::GeneralResponse var_parentPlayerOnlineBonusDto = (global::GeneralResponse)var_current_1;
+              global::com.obrevel.xy.proto.GeneralResponse var_parentPlayerOnlineBonusDto = (global::com.obrevel.xy.proto.GeneralResponse)var_current_1;
               if (var_parentPlayerOnlineBonusDto != null)
               {
                 a.parentPlayerOnlineBonusDto = var_parentPlayerOnlineBonusDto;
@@ -715,7 +715,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerOnlineBonusDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerOnlineBonusDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -727,7 +727,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerOnlineBonusDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerOnlineBonusDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -739,7 +739,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerOnlineBonusDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerOnlineBonusDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -750,7 +750,7 @@ namespace com.obrevel.xy.proto
       }
       if (a == null)
       {
-        var obj = new global::PlayerOnlineBonusDto();
+        var obj = new global::com.obrevel.xy.proto.PlayerOnlineBonusDto();
         ProtoBuf.ProtoReader.NoteObject(obj, b);
         a = obj;
       }
@@ -760,11 +760,11 @@ namespace com.obrevel.xy.proto
     /// Writes the pet draw state: field 1 GeneralResponse, 2 petDrawId, 3 petDrawInfo, 4 records, 5
     /// to 8 normal and advance free-draw counts and cooldowns, then unknown fields.
     /// </summary>
-    private static void Write(global::PlayerPetDrawDto a, ProtoBuf.ProtoWriter b)
+    private static void Write(global::com.obrevel.xy.proto.PlayerPetDrawDto a, ProtoBuf.ProtoWriter b)
     {
-      if (((global::PlayerPetDrawDto)a).GetType() != typeof(global::PlayerPetDrawDto))
+      if (((global::com.obrevel.xy.proto.PlayerPetDrawDto)a).GetType() != typeof(global::com.obrevel.xy.proto.PlayerPetDrawDto))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerPetDrawDto), ((global::PlayerPetDrawDto)a).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PlayerPetDrawDto), ((global::com.obrevel.xy.proto.PlayerPetDrawDto)a).GetType());
       }
       var var_parentPlayerPetDrawDto = a.parentPlayerPetDrawDto;
       if (var_parentPlayerPetDrawDto != null)
@@ -828,7 +828,7 @@ namespace com.obrevel.xy.proto
     /// Reads a PlayerPetDrawDto; nested messages 3 and 4 merge into any existing instances, and
     /// scalar fields take the last value seen.
     /// </summary>
-    private static global::PlayerPetDrawDto Read(global::PlayerPetDrawDto a, ProtoBuf.ProtoReader b)
+    private static global::com.obrevel.xy.proto.PlayerPetDrawDto Read(global::com.obrevel.xy.proto.PlayerPetDrawDto a, ProtoBuf.ProtoReader b)
     {
       int fieldNumber;
       while ((fieldNumber = b.ReadFieldHeader()) > 0)
@@ -839,15 +839,15 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerPetDrawDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerPetDrawDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
               var var_parentPlayerPetDrawDto_1 = a.parentPlayerPetDrawDto;
               var var_subItemToken_1 = ProtoBuf.ProtoReader.StartSubItem(b);
-              global::GeneralResponse var_current_1 = Read(var_parentPlayerPetDrawDto_1, b);
+              global::com.obrevel.xy.proto.GeneralResponse var_current_1 = Read(var_parentPlayerPetDrawDto_1, b);
               ProtoBuf.ProtoReader.EndSubItem(var_subItemToken_1, b);
-              global::GeneralResponse var_parentPlayerPetDrawDto = (global::GeneralResponse)var_current_1;
+              global::com.obrevel.xy.proto.GeneralResponse var_parentPlayerPetDrawDto = (global::com.obrevel.xy.proto.GeneralResponse)var_current_1;
               if (var_parentPlayerPetDrawDto != null)
               {
                 a.parentPlayerPetDrawDto = var_parentPlayerPetDrawDto;
@@ -858,7 +858,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerPetDrawDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerPetDrawDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -870,15 +870,15 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerPetDrawDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerPetDrawDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
               var var_petDrawInfo_1 = a.petDrawInfo;
               var var_subItemToken_1 = ProtoBuf.ProtoReader.StartSubItem(b);
-              global::PetDrawDto var_current_1 = Read(var_petDrawInfo_1, b);
+              global::com.obrevel.xy.proto.PetDrawDto var_current_1 = Read(var_petDrawInfo_1, b);
               ProtoBuf.ProtoReader.EndSubItem(var_subItemToken_1, b);
-              global::PetDrawDto var_petDrawInfo = (global::PetDrawDto)var_current_1;
+              global::com.obrevel.xy.proto.PetDrawDto var_petDrawInfo = (global::com.obrevel.xy.proto.PetDrawDto)var_current_1;
               if (var_petDrawInfo != null)
               {
                 a.petDrawInfo = var_petDrawInfo;
@@ -889,15 +889,15 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerPetDrawDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerPetDrawDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
               var var_records_1 = a.records;
               var var_subItemToken_1 = ProtoBuf.ProtoReader.StartSubItem(b);
-              global::PetDrawRecordListDto var_current_1 = Read(var_records_1, b);
+              global::com.obrevel.xy.proto.PetDrawRecordListDto var_current_1 = Read(var_records_1, b);
               ProtoBuf.ProtoReader.EndSubItem(var_subItemToken_1, b);
-              global::PetDrawRecordListDto var_records = (global::PetDrawRecordListDto)var_current_1;
+              global::com.obrevel.xy.proto.PetDrawRecordListDto var_records = (global::com.obrevel.xy.proto.PetDrawRecordListDto)var_current_1;
               if (var_records != null)
               {
                 a.records = var_records;
@@ -908,7 +908,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerPetDrawDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerPetDrawDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -920,7 +920,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerPetDrawDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerPetDrawDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -932,7 +932,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerPetDrawDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerPetDrawDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -944,7 +944,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerPetDrawDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerPetDrawDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -956,7 +956,7 @@ namespace com.obrevel.xy.proto
             {
               if (a == null)
               {
-                var obj = new global::PlayerPetDrawDto();
+                var obj = new global::com.obrevel.xy.proto.PlayerPetDrawDto();
                 ProtoBuf.ProtoReader.NoteObject(obj, b);
                 a = obj;
               }
@@ -967,7 +967,7 @@ namespace com.obrevel.xy.proto
       }
       if (a == null)
       {
-        var obj = new global::PlayerPetDrawDto();
+        var obj = new global::com.obrevel.xy.proto.PlayerPetDrawDto();
         ProtoBuf.ProtoReader.NoteObject(obj, b);
         a = obj;
       }
@@ -978,11 +978,11 @@ namespace com.obrevel.xy.proto
     /// PlayerPetDrawDto carries in fields 5 to 8, so the two messages cannot be decoded as each
     /// other.
     /// </summary>
-    private static void Write(global::PlayerPetDrawUpdateNotify a, ProtoBuf.ProtoWriter b)
+    private static void Write(global::com.obrevel.xy.proto.PlayerPetDrawUpdateNotify a, ProtoBuf.ProtoWriter b)
     {
-      if (((global::PlayerPetDrawUpdateNotify)a).GetType() != typeof(global::PlayerPetDrawUpdateNotify))
+      if (((global::com.obrevel.xy.proto.PlayerPetDrawUpdateNotify)a).GetType() != typeof(global::com.obrevel.xy.proto.PlayerPetDrawUpdateNotify))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::PlayerPetDrawUpdateNotify), ((global::PlayerPetDrawUpdateNotify)a).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PlayerPetDrawUpdateNotify), ((global::com.obrevel.xy.proto.PlayerPetDrawUpdateNotify)a).GetType());
       }
       var var_normalRemainFreeTimes = a.normalRemainFreeTimes;
       if (var_normalRemainFreeTimes != default(int))

@@ -182,7 +182,7 @@ namespace com.obrevel.xy.proto
       }
       int id = message.id;
       if (id != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
       }
       string name = message.name;
@@ -200,7 +200,7 @@ namespace com.obrevel.xy.proto
       System.Collections.Generic.List<int> parameters = message.param;
       if (parameters != null) {
         foreach (int current in parameters) {
-          ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
           // WriteInt32 sign-extends negatives, so a negative element takes ten varint bytes, while
           // a value such as 3 takes one.
           ProtoWriter.WriteInt32(current, writer);
@@ -209,29 +209,29 @@ namespace com.obrevel.xy.proto
       System.Collections.Generic.List<int> types = message.type;
       if (types != null) {
         foreach (int current in types) {
-          ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
           ProtoWriter.WriteInt32(current, writer);
         }
       }
       // Bools are written only when true. A missing field 6 reads back as false.
       bool ignoreable = message.ignoreable;
       if (ignoreable) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(ignoreable, writer);
       }
       int triggerType = message.triggerType;
       if (triggerType != 0) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(triggerType, writer);
       }
       int triggerParam = message.triggerParam;
       if (triggerParam != 0) {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(triggerParam, writer);
       }
       bool play = message.play;
       if (play) {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteBoolean(play, writer);
       }
       string plotScene = message.plotScene;
@@ -345,7 +345,7 @@ namespace com.obrevel.xy.proto
                   SubItemToken token = ProtoReader.StartSubItem(reader);
                   // HasSubValue is true until the packed block's length is used up, so an empty
                   // block adds nothing.
-                  while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                  while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
                     values.Add(reader.ReadInt32());
                   }
                   ProtoReader.EndSubItem(token, reader);
@@ -370,7 +370,7 @@ namespace com.obrevel.xy.proto
                   while (reader.TryReadFieldHeader(field));
                 } else {
                   SubItemToken token = ProtoReader.StartSubItem(reader);
-                  while (ProtoReader.HasSubValue(WireType.Varint, reader)) {
+                  while (ProtoReader.HasSubValue(WireType.Variant, reader)) {
                     values.Add(reader.ReadInt32());
                   }
                   ProtoReader.EndSubItem(token, reader);
@@ -551,7 +551,7 @@ namespace com.obrevel.xy.proto
       }
       int shotId = message.shotId;
       if (shotId != 0) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(shotId, writer);
       }
       string playerId = message.playerId;
@@ -640,12 +640,12 @@ namespace com.obrevel.xy.proto
       }
       int id = message.id;
       if (id != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
       }
       int point = message.point;
       if (point != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(point, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) message, writer);
@@ -710,7 +710,7 @@ namespace com.obrevel.xy.proto
       }
       int sceneId = message.sceneId;
       if (sceneId != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(sceneId, writer);
       }
       float x = message.x;
@@ -725,7 +725,7 @@ namespace com.obrevel.xy.proto
       }
       int moveSpeed = message.moveSpeed;
       if (moveSpeed != 0) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(moveSpeed, writer);
       }
       ProtoWriter.AppendExtensionData((IExtensible) message, writer);
@@ -818,77 +818,77 @@ namespace com.obrevel.xy.proto
       }
       int id = message.id;
       if (id != 0) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(id, writer);
       }
       int physique = message.physique;
       if (physique != 0) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(physique, writer);
       }
       int power = message.power;
       if (power != 0) {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(power, writer);
       }
       int spirituality = message.spirituality;
       if (spirituality != 0) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(spirituality, writer);
       }
       int shenfa = message.shenfa;
       if (shenfa != 0) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(shenfa, writer);
       }
       int hp = message.hp;
       if (hp != 0) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(hp, writer);
       }
       int maxHp = message.maxHp;
       if (maxHp != 0) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(maxHp, writer);
       }
       int phyAttack = message.phyAttack;
       if (phyAttack != 0) {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(phyAttack, writer);
       }
       int phyDefense = message.phyDefense;
       if (phyDefense != 0) {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
         ProtoWriter.WriteInt32(phyDefense, writer);
       }
       int magicAttack = message.magicAttack;
       if (magicAttack != 0) {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
         ProtoWriter.WriteInt32(magicAttack, writer);
       }
       int magicDefense = message.magicDefense;
       if (magicDefense != 0) {
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
         ProtoWriter.WriteInt32(magicDefense, writer);
       }
       int hit = message.hit;
       if (hit != 0) {
-        ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
         ProtoWriter.WriteInt32(hit, writer);
       }
       int escape = message.escape;
       if (escape != 0) {
-        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
         ProtoWriter.WriteInt32(escape, writer);
       }
       int crit = message.crit;
       if (crit != 0) {
-        ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
         ProtoWriter.WriteInt32(crit, writer);
       }
       int uprising = message.uprising;
       if (uprising != 0) {
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
         ProtoWriter.WriteInt32(uprising, writer);
       }
       // Unknown fields come after field 15. Readers accept any order, so this placement does not

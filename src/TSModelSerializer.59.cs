@@ -9,14 +9,14 @@ public sealed partial class TSModelSerializer : TypeModel {
 	/// 2 is hp. Null and zero members are left out, so an all-default record encodes to nothing
 	/// beyond its stored unknown fields.
 	/// </summary>
-	private static void Write(global::PropsParam_1 obj, ProtoWriter dest) {
+	private static void Write(global::com.obrevel.xy.proto.PropsParam_1 obj, ProtoWriter dest) {
 		// The type match is exact rather than assignable. This writer knows only PropsParam_1's
 		// own fields, so a derived instance would lose its extra members; it is rejected instead.
-		if(obj.GetType() != typeof(global::PropsParam_1))
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::PropsParam_1), obj.GetType());
+		if(obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_1))
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_1), obj.GetType());
 		{
-			global::PropsParam obj2 = obj.parentPropsParam_1;
-			if(obj2 != (global::PropsParam)null)
+			global::com.obrevel.xy.proto.PropsParam obj2 = obj.parentPropsParam_1;
+			if(obj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 			{
 				// Wire type String makes field 1 length-prefixed; its header byte is (1 << 3) | 2
 				// = 0x0A.
@@ -49,7 +49,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 	/// sub-item. When obj is passed in, fields merge into it. Values absent from the stream keep
 	/// what obj already held, including a nonzero hp when the writer dropped a zero.
 	/// </summary>
-	private static global::PropsParam_1 Read(global::PropsParam_1 obj, ProtoReader source) {
+	private static global::com.obrevel.xy.proto.PropsParam_1 Read(global::com.obrevel.xy.proto.PropsParam_1 obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
 			switch(num) {
@@ -58,24 +58,24 @@ public sealed partial class TSModelSerializer : TypeModel {
 				// NoteObject registers the new instance with the reader before any nested data is
 				// read.
 				if(obj == null) {
-					global::PropsParam_1 newObj = new global::PropsParam_1();
+					global::com.obrevel.xy.proto.PropsParam_1 newObj = new global::com.obrevel.xy.proto.PropsParam_1();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
 				// The current parent is passed to the nested Read, so a second field 1 in the same
 				// stream merges into the earlier parent instead of replacing it.
-				global::PropsParam newObj2 = obj.parentPropsParam_1;
+				global::com.obrevel.xy.proto.PropsParam newObj2 = obj.parentPropsParam_1;
 				SubItemToken subToken = ProtoReader.StartSubItem(source);
 				newObj2 = TSModelSerializer.Read(newObj2, source);
 				ProtoReader.EndSubItem(subToken, source);
 				// The parent is assigned only when the nested read yields an object; a null result
 				// leaves the existing value in place.
-				if(newObj2 != (global::PropsParam)null)
+				if(newObj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 				obj.parentPropsParam_1 = newObj2;
 				break; }
 				case 2: {
 				if(obj == null) {
-					global::PropsParam_1 newObj = new global::PropsParam_1();
+					global::com.obrevel.xy.proto.PropsParam_1 newObj = new global::com.obrevel.xy.proto.PropsParam_1();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -86,7 +86,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				// than skipped; that stored data is what Write appends again.
 				default: {
 				if(obj == null) {
-					global::PropsParam_1 newObj = new global::PropsParam_1();
+					global::com.obrevel.xy.proto.PropsParam_1 newObj = new global::com.obrevel.xy.proto.PropsParam_1();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -97,7 +97,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 		// A message with no fields still yields a fresh instance, so this method never returns
 		// null.
 		if(obj == null) {
-			global::PropsParam_1 newObj = new global::PropsParam_1();
+			global::com.obrevel.xy.proto.PropsParam_1 newObj = new global::com.obrevel.xy.proto.PropsParam_1();
 			ProtoReader.NoteObject(newObj, source);
 			obj = newObj;
 		}
@@ -108,12 +108,12 @@ public sealed partial class TSModelSerializer : TypeModel {
 	/// round, 4 = buffId, each left out when zero. PropsParam_11, _12 and _13 use the identical
 	/// field map.
 	/// </summary>
-	private static void Write(global::PropsParam_10 obj, ProtoWriter dest) {
-		if(obj.GetType() != typeof(global::PropsParam_10))
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::PropsParam_10), obj.GetType());
+	private static void Write(global::com.obrevel.xy.proto.PropsParam_10 obj, ProtoWriter dest) {
+		if(obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_10))
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_10), obj.GetType());
 		{
-			global::PropsParam obj2 = obj.parentPropsParam_10;
-			if(obj2 != (global::PropsParam)null)
+			global::com.obrevel.xy.proto.PropsParam obj2 = obj.parentPropsParam_10;
+			if(obj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken tokObj2 = ProtoWriter.StartSubItem(obj2, dest);
@@ -152,26 +152,26 @@ public sealed partial class TSModelSerializer : TypeModel {
 	/// goes to extension data. The merge, null-parent and empty-message rules match the
 	/// PropsParam_1 reader.
 	/// </summary>
-	private static global::PropsParam_10 Read(global::PropsParam_10 obj, ProtoReader source) {
+	private static global::com.obrevel.xy.proto.PropsParam_10 Read(global::com.obrevel.xy.proto.PropsParam_10 obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 1: {
 				if(obj == null) {
-					global::PropsParam_10 newObj = new global::PropsParam_10();
+					global::com.obrevel.xy.proto.PropsParam_10 newObj = new global::com.obrevel.xy.proto.PropsParam_10();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				global::PropsParam newObj2 = obj.parentPropsParam_10;
+				global::com.obrevel.xy.proto.PropsParam newObj2 = obj.parentPropsParam_10;
 				SubItemToken subToken = ProtoReader.StartSubItem(source);
 				newObj2 = TSModelSerializer.Read(newObj2, source);
 				ProtoReader.EndSubItem(subToken, source);
-				if(newObj2 != (global::PropsParam)null)
+				if(newObj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 				obj.parentPropsParam_10 = newObj2;
 				break; }
 				case 2: {
 				if(obj == null) {
-					global::PropsParam_10 newObj = new global::PropsParam_10();
+					global::com.obrevel.xy.proto.PropsParam_10 newObj = new global::com.obrevel.xy.proto.PropsParam_10();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -180,7 +180,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				break; }
 				case 3: {
 				if(obj == null) {
-					global::PropsParam_10 newObj = new global::PropsParam_10();
+					global::com.obrevel.xy.proto.PropsParam_10 newObj = new global::com.obrevel.xy.proto.PropsParam_10();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -189,7 +189,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				break; }
 				case 4: {
 				if(obj == null) {
-					global::PropsParam_10 newObj = new global::PropsParam_10();
+					global::com.obrevel.xy.proto.PropsParam_10 newObj = new global::com.obrevel.xy.proto.PropsParam_10();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -198,7 +198,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				break; }
 				default: {
 				if(obj == null) {
-					global::PropsParam_10 newObj = new global::PropsParam_10();
+					global::com.obrevel.xy.proto.PropsParam_10 newObj = new global::com.obrevel.xy.proto.PropsParam_10();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -207,7 +207,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 			}
 		}
 		if(obj == null) {
-			global::PropsParam_10 newObj = new global::PropsParam_10();
+			global::com.obrevel.xy.proto.PropsParam_10 newObj = new global::com.obrevel.xy.proto.PropsParam_10();
 			ProtoReader.NoteObject(newObj, source);
 			obj = newObj;
 		}
@@ -217,12 +217,12 @@ public sealed partial class TSModelSerializer : TypeModel {
 	/// Field map is identical to PropsParam_10, so bytes written for either type read back into the
 	/// other with the same rate, round and buffId.
 	/// </summary>
-	private static void Write(global::PropsParam_11 obj, ProtoWriter dest) {
-		if(obj.GetType() != typeof(global::PropsParam_11))
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::PropsParam_11), obj.GetType());
+	private static void Write(global::com.obrevel.xy.proto.PropsParam_11 obj, ProtoWriter dest) {
+		if(obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_11))
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_11), obj.GetType());
 		{
-			global::PropsParam obj2 = obj.parentPropsParam_11;
-			if(obj2 != (global::PropsParam)null)
+			global::com.obrevel.xy.proto.PropsParam obj2 = obj.parentPropsParam_11;
+			if(obj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken tokObj2 = ProtoWriter.StartSubItem(obj2, dest);
@@ -259,26 +259,26 @@ public sealed partial class TSModelSerializer : TypeModel {
 	/// <summary>
 	/// Same field handling as the PropsParam_10 reader.
 	/// </summary>
-	private static global::PropsParam_11 Read(global::PropsParam_11 obj, ProtoReader source) {
+	private static global::com.obrevel.xy.proto.PropsParam_11 Read(global::com.obrevel.xy.proto.PropsParam_11 obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 1: {
 				if(obj == null) {
-					global::PropsParam_11 newObj = new global::PropsParam_11();
+					global::com.obrevel.xy.proto.PropsParam_11 newObj = new global::com.obrevel.xy.proto.PropsParam_11();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				global::PropsParam newObj2 = obj.parentPropsParam_11;
+				global::com.obrevel.xy.proto.PropsParam newObj2 = obj.parentPropsParam_11;
 				SubItemToken subToken = ProtoReader.StartSubItem(source);
 				newObj2 = TSModelSerializer.Read(newObj2, source);
 				ProtoReader.EndSubItem(subToken, source);
-				if(newObj2 != (global::PropsParam)null)
+				if(newObj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 				obj.parentPropsParam_11 = newObj2;
 				break; }
 				case 2: {
 				if(obj == null) {
-					global::PropsParam_11 newObj = new global::PropsParam_11();
+					global::com.obrevel.xy.proto.PropsParam_11 newObj = new global::com.obrevel.xy.proto.PropsParam_11();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -287,7 +287,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				break; }
 				case 3: {
 				if(obj == null) {
-					global::PropsParam_11 newObj = new global::PropsParam_11();
+					global::com.obrevel.xy.proto.PropsParam_11 newObj = new global::com.obrevel.xy.proto.PropsParam_11();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -296,7 +296,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				break; }
 				case 4: {
 				if(obj == null) {
-					global::PropsParam_11 newObj = new global::PropsParam_11();
+					global::com.obrevel.xy.proto.PropsParam_11 newObj = new global::com.obrevel.xy.proto.PropsParam_11();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -305,7 +305,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				break; }
 				default: {
 				if(obj == null) {
-					global::PropsParam_11 newObj = new global::PropsParam_11();
+					global::com.obrevel.xy.proto.PropsParam_11 newObj = new global::com.obrevel.xy.proto.PropsParam_11();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -314,7 +314,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 			}
 		}
 		if(obj == null) {
-			global::PropsParam_11 newObj = new global::PropsParam_11();
+			global::com.obrevel.xy.proto.PropsParam_11 newObj = new global::com.obrevel.xy.proto.PropsParam_11();
 			ProtoReader.NoteObject(newObj, source);
 			obj = newObj;
 		}
@@ -323,12 +323,12 @@ public sealed partial class TSModelSerializer : TypeModel {
 	/// <summary>
 	/// Field map is identical to PropsParam_10: 2 = rate, 3 = round, 4 = buffId.
 	/// </summary>
-	private static void Write(global::PropsParam_12 obj, ProtoWriter dest) {
-		if(obj.GetType() != typeof(global::PropsParam_12))
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::PropsParam_12), obj.GetType());
+	private static void Write(global::com.obrevel.xy.proto.PropsParam_12 obj, ProtoWriter dest) {
+		if(obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_12))
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_12), obj.GetType());
 		{
-			global::PropsParam obj2 = obj.parentPropsParam_12;
-			if(obj2 != (global::PropsParam)null)
+			global::com.obrevel.xy.proto.PropsParam obj2 = obj.parentPropsParam_12;
+			if(obj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken tokObj2 = ProtoWriter.StartSubItem(obj2, dest);
@@ -362,26 +362,26 @@ public sealed partial class TSModelSerializer : TypeModel {
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
 	}
-	private static global::PropsParam_12 Read(global::PropsParam_12 obj, ProtoReader source) {
+	private static global::com.obrevel.xy.proto.PropsParam_12 Read(global::com.obrevel.xy.proto.PropsParam_12 obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 1: {
 				if(obj == null) {
-					global::PropsParam_12 newObj = new global::PropsParam_12();
+					global::com.obrevel.xy.proto.PropsParam_12 newObj = new global::com.obrevel.xy.proto.PropsParam_12();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				global::PropsParam newObj2 = obj.parentPropsParam_12;
+				global::com.obrevel.xy.proto.PropsParam newObj2 = obj.parentPropsParam_12;
 				SubItemToken subToken = ProtoReader.StartSubItem(source);
 				newObj2 = TSModelSerializer.Read(newObj2, source);
 				ProtoReader.EndSubItem(subToken, source);
-				if(newObj2 != (global::PropsParam)null)
+				if(newObj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 				obj.parentPropsParam_12 = newObj2;
 				break; }
 				case 2: {
 				if(obj == null) {
-					global::PropsParam_12 newObj = new global::PropsParam_12();
+					global::com.obrevel.xy.proto.PropsParam_12 newObj = new global::com.obrevel.xy.proto.PropsParam_12();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -390,7 +390,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				break; }
 				case 3: {
 				if(obj == null) {
-					global::PropsParam_12 newObj = new global::PropsParam_12();
+					global::com.obrevel.xy.proto.PropsParam_12 newObj = new global::com.obrevel.xy.proto.PropsParam_12();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -399,7 +399,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				break; }
 				case 4: {
 				if(obj == null) {
-					global::PropsParam_12 newObj = new global::PropsParam_12();
+					global::com.obrevel.xy.proto.PropsParam_12 newObj = new global::com.obrevel.xy.proto.PropsParam_12();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -408,7 +408,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				break; }
 				default: {
 				if(obj == null) {
-					global::PropsParam_12 newObj = new global::PropsParam_12();
+					global::com.obrevel.xy.proto.PropsParam_12 newObj = new global::com.obrevel.xy.proto.PropsParam_12();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -417,7 +417,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 			}
 		}
 		if(obj == null) {
-			global::PropsParam_12 newObj = new global::PropsParam_12();
+			global::com.obrevel.xy.proto.PropsParam_12 newObj = new global::com.obrevel.xy.proto.PropsParam_12();
 			ProtoReader.NoteObject(newObj, source);
 			obj = newObj;
 		}
@@ -426,12 +426,12 @@ public sealed partial class TSModelSerializer : TypeModel {
 	/// <summary>
 	/// Field map is identical to PropsParam_10: 2 = rate, 3 = round, 4 = buffId.
 	/// </summary>
-	private static void Write(global::PropsParam_13 obj, ProtoWriter dest) {
-		if(obj.GetType() != typeof(global::PropsParam_13))
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::PropsParam_13), obj.GetType());
+	private static void Write(global::com.obrevel.xy.proto.PropsParam_13 obj, ProtoWriter dest) {
+		if(obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_13))
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_13), obj.GetType());
 		{
-			global::PropsParam obj2 = obj.parentPropsParam_13;
-			if(obj2 != (global::PropsParam)null)
+			global::com.obrevel.xy.proto.PropsParam obj2 = obj.parentPropsParam_13;
+			if(obj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken tokObj2 = ProtoWriter.StartSubItem(obj2, dest);
@@ -465,26 +465,26 @@ public sealed partial class TSModelSerializer : TypeModel {
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
 	}
-	private static global::PropsParam_13 Read(global::PropsParam_13 obj, ProtoReader source) {
+	private static global::com.obrevel.xy.proto.PropsParam_13 Read(global::com.obrevel.xy.proto.PropsParam_13 obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 1: {
 				if(obj == null) {
-					global::PropsParam_13 newObj = new global::PropsParam_13();
+					global::com.obrevel.xy.proto.PropsParam_13 newObj = new global::com.obrevel.xy.proto.PropsParam_13();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				global::PropsParam newObj2 = obj.parentPropsParam_13;
+				global::com.obrevel.xy.proto.PropsParam newObj2 = obj.parentPropsParam_13;
 				SubItemToken subToken = ProtoReader.StartSubItem(source);
 				newObj2 = TSModelSerializer.Read(newObj2, source);
 				ProtoReader.EndSubItem(subToken, source);
-				if(newObj2 != (global::PropsParam)null)
+				if(newObj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 				obj.parentPropsParam_13 = newObj2;
 				break; }
 				case 2: {
 				if(obj == null) {
-					global::PropsParam_13 newObj = new global::PropsParam_13();
+					global::com.obrevel.xy.proto.PropsParam_13 newObj = new global::com.obrevel.xy.proto.PropsParam_13();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -493,7 +493,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				break; }
 				case 3: {
 				if(obj == null) {
-					global::PropsParam_13 newObj = new global::PropsParam_13();
+					global::com.obrevel.xy.proto.PropsParam_13 newObj = new global::com.obrevel.xy.proto.PropsParam_13();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -502,7 +502,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				break; }
 				case 4: {
 				if(obj == null) {
-					global::PropsParam_13 newObj = new global::PropsParam_13();
+					global::com.obrevel.xy.proto.PropsParam_13 newObj = new global::com.obrevel.xy.proto.PropsParam_13();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -511,7 +511,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				break; }
 				default: {
 				if(obj == null) {
-					global::PropsParam_13 newObj = new global::PropsParam_13();
+					global::com.obrevel.xy.proto.PropsParam_13 newObj = new global::com.obrevel.xy.proto.PropsParam_13();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -520,7 +520,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 			}
 		}
 		if(obj == null) {
-			global::PropsParam_13 newObj = new global::PropsParam_13();
+			global::com.obrevel.xy.proto.PropsParam_13 newObj = new global::com.obrevel.xy.proto.PropsParam_13();
 			ProtoReader.NoteObject(newObj, source);
 			obj = newObj;
 		}
@@ -529,12 +529,12 @@ public sealed partial class TSModelSerializer : TypeModel {
 	/// <summary>
 	/// Same layout as PropsParam_1: base record in field 1, hp in field 2.
 	/// </summary>
-	private static void Write(global::PropsParam_14 obj, ProtoWriter dest) {
-		if(obj.GetType() != typeof(global::PropsParam_14))
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::PropsParam_14), obj.GetType());
+	private static void Write(global::com.obrevel.xy.proto.PropsParam_14 obj, ProtoWriter dest) {
+		if(obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_14))
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_14), obj.GetType());
 		{
-			global::PropsParam obj2 = obj.parentPropsParam_14;
-			if(obj2 != (global::PropsParam)null)
+			global::com.obrevel.xy.proto.PropsParam obj2 = obj.parentPropsParam_14;
+			if(obj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken tokObj2 = ProtoWriter.StartSubItem(obj2, dest);
@@ -552,26 +552,26 @@ public sealed partial class TSModelSerializer : TypeModel {
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
 	}
-	private static global::PropsParam_14 Read(global::PropsParam_14 obj, ProtoReader source) {
+	private static global::com.obrevel.xy.proto.PropsParam_14 Read(global::com.obrevel.xy.proto.PropsParam_14 obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 1: {
 				if(obj == null) {
-					global::PropsParam_14 newObj = new global::PropsParam_14();
+					global::com.obrevel.xy.proto.PropsParam_14 newObj = new global::com.obrevel.xy.proto.PropsParam_14();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				global::PropsParam newObj2 = obj.parentPropsParam_14;
+				global::com.obrevel.xy.proto.PropsParam newObj2 = obj.parentPropsParam_14;
 				SubItemToken subToken = ProtoReader.StartSubItem(source);
 				newObj2 = TSModelSerializer.Read(newObj2, source);
 				ProtoReader.EndSubItem(subToken, source);
-				if(newObj2 != (global::PropsParam)null)
+				if(newObj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 				obj.parentPropsParam_14 = newObj2;
 				break; }
 				case 2: {
 				if(obj == null) {
-					global::PropsParam_14 newObj = new global::PropsParam_14();
+					global::com.obrevel.xy.proto.PropsParam_14 newObj = new global::com.obrevel.xy.proto.PropsParam_14();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -580,7 +580,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				break; }
 				default: {
 				if(obj == null) {
-					global::PropsParam_14 newObj = new global::PropsParam_14();
+					global::com.obrevel.xy.proto.PropsParam_14 newObj = new global::com.obrevel.xy.proto.PropsParam_14();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -589,7 +589,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 			}
 		}
 		if(obj == null) {
-			global::PropsParam_14 newObj = new global::PropsParam_14();
+			global::com.obrevel.xy.proto.PropsParam_14 newObj = new global::com.obrevel.xy.proto.PropsParam_14();
 			ProtoReader.NoteObject(newObj, source);
 			obj = newObj;
 		}
@@ -598,12 +598,12 @@ public sealed partial class TSModelSerializer : TypeModel {
 	/// <summary>
 	/// Base record in field 1, mp in field 2, left out when zero.
 	/// </summary>
-	private static void Write(global::PropsParam_15 obj, ProtoWriter dest) {
-		if(obj.GetType() != typeof(global::PropsParam_15))
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::PropsParam_15), obj.GetType());
+	private static void Write(global::com.obrevel.xy.proto.PropsParam_15 obj, ProtoWriter dest) {
+		if(obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_15))
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_15), obj.GetType());
 		{
-			global::PropsParam obj2 = obj.parentPropsParam_15;
-			if(obj2 != (global::PropsParam)null)
+			global::com.obrevel.xy.proto.PropsParam obj2 = obj.parentPropsParam_15;
+			if(obj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken tokObj2 = ProtoWriter.StartSubItem(obj2, dest);
@@ -621,26 +621,26 @@ public sealed partial class TSModelSerializer : TypeModel {
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
 	}
-	private static global::PropsParam_15 Read(global::PropsParam_15 obj, ProtoReader source) {
+	private static global::com.obrevel.xy.proto.PropsParam_15 Read(global::com.obrevel.xy.proto.PropsParam_15 obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 1: {
 				if(obj == null) {
-					global::PropsParam_15 newObj = new global::PropsParam_15();
+					global::com.obrevel.xy.proto.PropsParam_15 newObj = new global::com.obrevel.xy.proto.PropsParam_15();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				global::PropsParam newObj2 = obj.parentPropsParam_15;
+				global::com.obrevel.xy.proto.PropsParam newObj2 = obj.parentPropsParam_15;
 				SubItemToken subToken = ProtoReader.StartSubItem(source);
 				newObj2 = TSModelSerializer.Read(newObj2, source);
 				ProtoReader.EndSubItem(subToken, source);
-				if(newObj2 != (global::PropsParam)null)
+				if(newObj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 				obj.parentPropsParam_15 = newObj2;
 				break; }
 				case 2: {
 				if(obj == null) {
-					global::PropsParam_15 newObj = new global::PropsParam_15();
+					global::com.obrevel.xy.proto.PropsParam_15 newObj = new global::com.obrevel.xy.proto.PropsParam_15();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -649,7 +649,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				break; }
 				default: {
 				if(obj == null) {
-					global::PropsParam_15 newObj = new global::PropsParam_15();
+					global::com.obrevel.xy.proto.PropsParam_15 newObj = new global::com.obrevel.xy.proto.PropsParam_15();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -658,7 +658,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 			}
 		}
 		if(obj == null) {
-			global::PropsParam_15 newObj = new global::PropsParam_15();
+			global::com.obrevel.xy.proto.PropsParam_15 newObj = new global::com.obrevel.xy.proto.PropsParam_15();
 			ProtoReader.NoteObject(newObj, source);
 			obj = newObj;
 		}
@@ -668,12 +668,12 @@ public sealed partial class TSModelSerializer : TypeModel {
 	/// Here buffId travels as field 2, while PropsParam_10 carries it as field 4; field numbers are
 	/// fixed per type, not shared across types.
 	/// </summary>
-	private static void Write(global::PropsParam_16 obj, ProtoWriter dest) {
-		if(obj.GetType() != typeof(global::PropsParam_16))
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::PropsParam_16), obj.GetType());
+	private static void Write(global::com.obrevel.xy.proto.PropsParam_16 obj, ProtoWriter dest) {
+		if(obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_16))
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_16), obj.GetType());
 		{
-			global::PropsParam obj2 = obj.parentPropsParam_16;
-			if(obj2 != (global::PropsParam)null)
+			global::com.obrevel.xy.proto.PropsParam obj2 = obj.parentPropsParam_16;
+			if(obj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken tokObj2 = ProtoWriter.StartSubItem(obj2, dest);
@@ -691,26 +691,26 @@ public sealed partial class TSModelSerializer : TypeModel {
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
 	}
-	private static global::PropsParam_16 Read(global::PropsParam_16 obj, ProtoReader source) {
+	private static global::com.obrevel.xy.proto.PropsParam_16 Read(global::com.obrevel.xy.proto.PropsParam_16 obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 1: {
 				if(obj == null) {
-					global::PropsParam_16 newObj = new global::PropsParam_16();
+					global::com.obrevel.xy.proto.PropsParam_16 newObj = new global::com.obrevel.xy.proto.PropsParam_16();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				global::PropsParam newObj2 = obj.parentPropsParam_16;
+				global::com.obrevel.xy.proto.PropsParam newObj2 = obj.parentPropsParam_16;
 				SubItemToken subToken = ProtoReader.StartSubItem(source);
 				newObj2 = TSModelSerializer.Read(newObj2, source);
 				ProtoReader.EndSubItem(subToken, source);
-				if(newObj2 != (global::PropsParam)null)
+				if(newObj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 				obj.parentPropsParam_16 = newObj2;
 				break; }
 				case 2: {
 				if(obj == null) {
-					global::PropsParam_16 newObj = new global::PropsParam_16();
+					global::com.obrevel.xy.proto.PropsParam_16 newObj = new global::com.obrevel.xy.proto.PropsParam_16();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -719,7 +719,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				break; }
 				default: {
 				if(obj == null) {
-					global::PropsParam_16 newObj = new global::PropsParam_16();
+					global::com.obrevel.xy.proto.PropsParam_16 newObj = new global::com.obrevel.xy.proto.PropsParam_16();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -728,7 +728,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 			}
 		}
 		if(obj == null) {
-			global::PropsParam_16 newObj = new global::PropsParam_16();
+			global::com.obrevel.xy.proto.PropsParam_16 newObj = new global::com.obrevel.xy.proto.PropsParam_16();
 			ProtoReader.NoteObject(newObj, source);
 			obj = newObj;
 		}
@@ -737,12 +737,12 @@ public sealed partial class TSModelSerializer : TypeModel {
 	/// <summary>
 	/// Only the base record is declared; anything else written comes from stored extension data.
 	/// </summary>
-	private static void Write(global::PropsParam_17 obj, ProtoWriter dest) {
-		if(obj.GetType() != typeof(global::PropsParam_17))
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::PropsParam_17), obj.GetType());
+	private static void Write(global::com.obrevel.xy.proto.PropsParam_17 obj, ProtoWriter dest) {
+		if(obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_17))
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_17), obj.GetType());
 		{
-			global::PropsParam obj2 = obj.parentPropsParam_17;
-			if(obj2 != (global::PropsParam)null)
+			global::com.obrevel.xy.proto.PropsParam obj2 = obj.parentPropsParam_17;
+			if(obj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken tokObj2 = ProtoWriter.StartSubItem(obj2, dest);
@@ -756,26 +756,26 @@ public sealed partial class TSModelSerializer : TypeModel {
 	/// With only field 1 declared, every other field number, including 2, lands in extension data
 	/// and is written back unchanged.
 	/// </summary>
-	private static global::PropsParam_17 Read(global::PropsParam_17 obj, ProtoReader source) {
+	private static global::com.obrevel.xy.proto.PropsParam_17 Read(global::com.obrevel.xy.proto.PropsParam_17 obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 1: {
 				if(obj == null) {
-					global::PropsParam_17 newObj = new global::PropsParam_17();
+					global::com.obrevel.xy.proto.PropsParam_17 newObj = new global::com.obrevel.xy.proto.PropsParam_17();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				global::PropsParam newObj2 = obj.parentPropsParam_17;
+				global::com.obrevel.xy.proto.PropsParam newObj2 = obj.parentPropsParam_17;
 				SubItemToken subToken = ProtoReader.StartSubItem(source);
 				newObj2 = TSModelSerializer.Read(newObj2, source);
 				ProtoReader.EndSubItem(subToken, source);
-				if(newObj2 != (global::PropsParam)null)
+				if(newObj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 				obj.parentPropsParam_17 = newObj2;
 				break; }
 				default: {
 				if(obj == null) {
-					global::PropsParam_17 newObj = new global::PropsParam_17();
+					global::com.obrevel.xy.proto.PropsParam_17 newObj = new global::com.obrevel.xy.proto.PropsParam_17();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -784,7 +784,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 			}
 		}
 		if(obj == null) {
-			global::PropsParam_17 newObj = new global::PropsParam_17();
+			global::com.obrevel.xy.proto.PropsParam_17 newObj = new global::com.obrevel.xy.proto.PropsParam_17();
 			ProtoReader.NoteObject(newObj, source);
 			obj = newObj;
 		}
@@ -793,12 +793,12 @@ public sealed partial class TSModelSerializer : TypeModel {
 	/// <summary>
 	/// Base record in field 1, itemConfigId in field 2, left out when zero.
 	/// </summary>
-	private static void Write(global::PropsParam_18 obj, ProtoWriter dest) {
-		if(obj.GetType() != typeof(global::PropsParam_18))
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::PropsParam_18), obj.GetType());
+	private static void Write(global::com.obrevel.xy.proto.PropsParam_18 obj, ProtoWriter dest) {
+		if(obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_18))
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_18), obj.GetType());
 		{
-			global::PropsParam obj2 = obj.parentPropsParam_18;
-			if(obj2 != (global::PropsParam)null)
+			global::com.obrevel.xy.proto.PropsParam obj2 = obj.parentPropsParam_18;
+			if(obj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken tokObj2 = ProtoWriter.StartSubItem(obj2, dest);
@@ -820,26 +820,26 @@ public sealed partial class TSModelSerializer : TypeModel {
 	/// A zero itemConfigId never appears on the wire, so an absent field 2 leaves the value already
 	/// on obj.
 	/// </summary>
-	private static global::PropsParam_18 Read(global::PropsParam_18 obj, ProtoReader source) {
+	private static global::com.obrevel.xy.proto.PropsParam_18 Read(global::com.obrevel.xy.proto.PropsParam_18 obj, ProtoReader source) {
 		int num;
 		while((num = source.ReadFieldHeader()) > 0) {
 			switch(num) {
 				case 1: {
 				if(obj == null) {
-					global::PropsParam_18 newObj = new global::PropsParam_18();
+					global::com.obrevel.xy.proto.PropsParam_18 newObj = new global::com.obrevel.xy.proto.PropsParam_18();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				global::PropsParam newObj2 = obj.parentPropsParam_18;
+				global::com.obrevel.xy.proto.PropsParam newObj2 = obj.parentPropsParam_18;
 				SubItemToken subToken = ProtoReader.StartSubItem(source);
 				newObj2 = TSModelSerializer.Read(newObj2, source);
 				ProtoReader.EndSubItem(subToken, source);
-				if(newObj2 != (global::PropsParam)null)
+				if(newObj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 				obj.parentPropsParam_18 = newObj2;
 				break; }
 				case 2: {
 				if(obj == null) {
-					global::PropsParam_18 newObj = new global::PropsParam_18();
+					global::com.obrevel.xy.proto.PropsParam_18 newObj = new global::com.obrevel.xy.proto.PropsParam_18();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -848,7 +848,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				break; }
 				default: {
 				if(obj == null) {
-					global::PropsParam_18 newObj = new global::PropsParam_18();
+					global::com.obrevel.xy.proto.PropsParam_18 newObj = new global::com.obrevel.xy.proto.PropsParam_18();
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
@@ -857,7 +857,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 			}
 		}
 		if(obj == null) {
-			global::PropsParam_18 newObj = new global::PropsParam_18();
+			global::com.obrevel.xy.proto.PropsParam_18 newObj = new global::com.obrevel.xy.proto.PropsParam_18();
 			ProtoReader.NoteObject(newObj, source);
 			obj = newObj;
 		}
@@ -866,12 +866,12 @@ public sealed partial class TSModelSerializer : TypeModel {
 	/// <summary>
 	/// Base record in field 1, fallItemId in field 2, left out when zero.
 	/// </summary>
-	private static void Write(global::PropsParam_19 obj, ProtoWriter dest) {
-		if(obj.GetType() != typeof(global::PropsParam_19))
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::PropsParam_19), obj.GetType());
+	private static void Write(global::com.obrevel.xy.proto.PropsParam_19 obj, ProtoWriter dest) {
+		if(obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_19))
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_19), obj.GetType());
 		{
-			global::PropsParam obj2 = obj.parentPropsParam_19;
-			if(obj2 != (global::PropsParam)null)
+			global::com.obrevel.xy.proto.PropsParam obj2 = obj.parentPropsParam_19;
+			if(obj2 != (global::com.obrevel.xy.proto.PropsParam)null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken tokObj2 = ProtoWriter.StartSubItem(obj2, dest);

@@ -80,10 +80,10 @@ namespace com.obrevel.xy.proto
                 // Zero is the protobuf default and is skipped. Negative values are still written.
                 // WriteInt32 sign-extends them to a 10-byte varint, so id = -1 costs 11 bytes with
                 // the header, while id = 1 costs 2.
-                if (id != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);ProtoWriter.WriteInt32(id, dest); }
+                if (id != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteInt32(id, dest); }
                 else {  }
         int typeId = obj.typeId;
-                if (typeId != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);ProtoWriter.WriteInt32(typeId, dest); }
+                if (typeId != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);ProtoWriter.WriteInt32(typeId, dest); }
                 else {  }
                 string answerOfA = obj.answerOfA;
         // Null and "" are both treated as absent, so after a round trip the reader cannot tell
@@ -100,7 +100,7 @@ namespace com.obrevel.xy.proto
         if(answerOfD == null) {  }
                 else { if (!(answerOfD == "")) { ProtoWriter.WriteFieldHeader(7, WireType.String, dest);ProtoWriter.WriteString(answerOfD, dest); } else {  } }
         int key = obj.key;
-                if (key != 0) { ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);ProtoWriter.WriteInt32(key, dest); }
+                if (key != 0) { ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);ProtoWriter.WriteInt32(key, dest); }
                 else {  }
                 string questionDesc = obj.questionDesc;
         if(questionDesc == null) {  }
@@ -175,13 +175,13 @@ namespace com.obrevel.xy.proto
     {
         if(((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.QuestionAnswerResultDto)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.QuestionAnswerResultDto), ((object)obj).GetType());
         bool right = obj.right;
-                if (right) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);ProtoWriter.WriteBoolean(right, dest); }
+                if (right) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteBoolean(right, dest); }
                 else {  }
         int rightTotal = obj.rightTotal;
-                if (rightTotal != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);ProtoWriter.WriteInt32(rightTotal, dest); }
+                if (rightTotal != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);ProtoWriter.WriteInt32(rightTotal, dest); }
                 else {  }
         bool end = obj.end;
-                if (end) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);ProtoWriter.WriteBoolean(end, dest); }
+                if (end) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);ProtoWriter.WriteBoolean(end, dest); }
                 else {  }
         // The GeneralResponse parent is carried as a nested message in field 4 rather than by
         // inheritance. A null parent writes nothing.
@@ -243,28 +243,28 @@ namespace com.obrevel.xy.proto
     {
         if(((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.QuestionType)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.QuestionType), ((object)obj).GetType());
         int id = obj.id;
-                if (id != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);ProtoWriter.WriteInt32(id, dest); }
+                if (id != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteInt32(id, dest); }
                 else {  }
         int rightNum = obj.rightNum;
-                if (rightNum != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);ProtoWriter.WriteInt32(rightNum, dest); }
+                if (rightNum != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);ProtoWriter.WriteInt32(rightNum, dest); }
                 else {  }
         bool repeat = obj.repeat;
-                if (repeat) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);ProtoWriter.WriteBoolean(repeat, dest); }
+                if (repeat) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);ProtoWriter.WriteBoolean(repeat, dest); }
                 else {  }
         int type = obj.type;
-                if (type != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);ProtoWriter.WriteInt32(type, dest); }
+                if (type != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);ProtoWriter.WriteInt32(type, dest); }
                 else {  }
         int answerEvent = obj.answerEvent;
-                if (answerEvent != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);ProtoWriter.WriteInt32(answerEvent, dest); }
+                if (answerEvent != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);ProtoWriter.WriteInt32(answerEvent, dest); }
                 else {  }
         int rewardValue = obj.rewardValue;
-                if (rewardValue != 0) { ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);ProtoWriter.WriteInt32(rewardValue, dest); }
+                if (rewardValue != 0) { ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);ProtoWriter.WriteInt32(rewardValue, dest); }
                 else {  }
         int chooesType = obj.chooesType;
-                if (chooesType != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);ProtoWriter.WriteInt32(chooesType, dest); }
+                if (chooesType != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);ProtoWriter.WriteInt32(chooesType, dest); }
                 else {  }
         int questionNum = obj.questionNum;
-                if (questionNum != 0) { ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);ProtoWriter.WriteInt32(questionNum, dest); }
+                if (questionNum != 0) { ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);ProtoWriter.WriteInt32(questionNum, dest); }
                 else {  }
                 ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -333,7 +333,7 @@ namespace com.obrevel.xy.proto
     {
         if(((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.QueueInNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.QueueInNotify), ((object)obj).GetType());
         int npcId = obj.npcId;
-                if (npcId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);ProtoWriter.WriteInt32(npcId, dest); }
+                if (npcId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteInt32(npcId, dest); }
                 else {  }
         // A null playerInfo writes nothing for field 2, and Read then leaves its playerInfo at the
         // type's default.
@@ -343,7 +343,7 @@ namespace com.obrevel.xy.proto
             Write(val, dest);
             ProtoWriter.EndSubItem(token, dest); }
         int pos = obj.pos;
-                if (pos != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);ProtoWriter.WriteInt32(pos, dest); }
+                if (pos != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);ProtoWriter.WriteInt32(pos, dest); }
                 else {  }
                 ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -390,7 +390,7 @@ namespace com.obrevel.xy.proto
     {
         if(((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.QueueOutNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.QueueOutNotify), ((object)obj).GetType());
         int npcId = obj.npcId;
-                if (npcId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);ProtoWriter.WriteInt32(npcId, dest); }
+                if (npcId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteInt32(npcId, dest); }
                 else {  }
         global::com.obrevel.xy.proto.SeatPlayerInfoDto val = obj.playerInfo;
         if((object)val == null) {  }
@@ -398,7 +398,7 @@ namespace com.obrevel.xy.proto
             Write(val, dest);
             ProtoWriter.EndSubItem(token, dest); }
         int pos = obj.pos;
-                if (pos != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);ProtoWriter.WriteInt32(pos, dest); }
+                if (pos != 0) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);ProtoWriter.WriteInt32(pos, dest); }
                 else {  }
                 ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -445,7 +445,7 @@ namespace com.obrevel.xy.proto
     {
         if(((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.Race)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.Race), ((object)obj).GetType());
         int id = obj.id;
-                if (id != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);ProtoWriter.WriteInt32(id, dest); }
+                if (id != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteInt32(id, dest); }
                 else {  }
                 string name = obj.name;
         if(name == null) {  }
@@ -486,22 +486,22 @@ namespace com.obrevel.xy.proto
     {
         if(((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.RandomNpcStateDto)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.RandomNpcStateDto), ((object)obj).GetType());
         int npcId = obj.npcId;
-                if (npcId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);ProtoWriter.WriteInt32(npcId, dest); }
+                if (npcId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteInt32(npcId, dest); }
                 else {  }
         bool acceptable = obj.acceptable;
-                if (acceptable) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);ProtoWriter.WriteBoolean(acceptable, dest); }
+                if (acceptable) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);ProtoWriter.WriteBoolean(acceptable, dest); }
                 else {  }
         bool progress = obj.progress;
-                if (progress) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);ProtoWriter.WriteBoolean(progress, dest); }
+                if (progress) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);ProtoWriter.WriteBoolean(progress, dest); }
                 else {  }
         bool submitable = obj.submitable;
-                if (submitable) { ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);ProtoWriter.WriteBoolean(submitable, dest); }
+                if (submitable) { ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);ProtoWriter.WriteBoolean(submitable, dest); }
                 else {  }
         int x = obj.x;
-                if (x != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);ProtoWriter.WriteInt32(x, dest); }
+                if (x != 0) { ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);ProtoWriter.WriteInt32(x, dest); }
                 else {  }
         int y = obj.y;
-                if (y != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);ProtoWriter.WriteInt32(y, dest); }
+                if (y != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);ProtoWriter.WriteInt32(y, dest); }
                 else {  }
                 ProtoWriter.AppendExtensionData(obj, dest);
     }

@@ -23,7 +23,7 @@ public sealed partial class TSModelSerializer : TypeModel
         {
             // Int32 goes out as a varint. For example, 5 takes 1 byte and 300 takes 2, but any
             // negative value such as -1 takes 10 bytes, because it is sign-extended to 64 bits.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val1, writer);
         }
         else
@@ -32,7 +32,7 @@ public sealed partial class TSModelSerializer : TypeModel
         System.Int32 val2 = obj.sceneId;
         if (val2 != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val2, writer);
         }
         else
@@ -72,7 +72,7 @@ public sealed partial class TSModelSerializer : TypeModel
         System.Int32 val6 = obj.minGrade;
         if (val6 != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val6, writer);
         }
         else
@@ -81,7 +81,7 @@ public sealed partial class TSModelSerializer : TypeModel
         System.Int32 val7 = obj.maxGrade;
         if (val7 != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val7, writer);
         }
         else
@@ -189,7 +189,7 @@ public sealed partial class TSModelSerializer : TypeModel
         System.Int32 val1 = obj.shopId;
         if (val1 != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val1, writer);
         }
         else
@@ -198,7 +198,7 @@ public sealed partial class TSModelSerializer : TypeModel
         System.Int32 val2 = obj.refreshRemainTime;
         if (val2 != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val2, writer);
         }
         else
@@ -334,7 +334,7 @@ public sealed partial class TSModelSerializer : TypeModel
         System.Int32 val2 = obj.rate;
         if (val2 != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val2, writer);
         }
         else
@@ -343,7 +343,7 @@ public sealed partial class TSModelSerializer : TypeModel
         System.Int32 val3 = obj.maxBuyTimes;
         if (val3 != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val3, writer);
         }
         else
@@ -354,7 +354,7 @@ public sealed partial class TSModelSerializer : TypeModel
         // field is absent.
         if (val4)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteBoolean(val4, writer);
         }
         else
@@ -430,7 +430,7 @@ public sealed partial class TSModelSerializer : TypeModel
         System.Int32 val1 = obj.shopItemId;
         if (val1 != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val1, writer);
         }
         else
@@ -439,7 +439,7 @@ public sealed partial class TSModelSerializer : TypeModel
         System.Int32 val2 = obj.remainBuyTimes;
         if (val2 != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val2, writer);
         }
         else
@@ -494,7 +494,7 @@ public sealed partial class TSModelSerializer : TypeModel
         System.Int32 val1 = obj.id;
         if (val1 != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val1, writer);
         }
         else
@@ -509,7 +509,7 @@ public sealed partial class TSModelSerializer : TypeModel
                 System.Int32 val = enumerator.Current;
                 // Values are written unpacked, with one header per element. For example, the list
                 // [3, 4] becomes two field-7 varints rather than one length-prefixed block.
-                ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -558,7 +558,7 @@ public sealed partial class TSModelSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     // In the packed form, values are read until the block's declared length is
                     // used up. An empty block adds nothing.
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
                         System.Int32 val6 = reader.ReadInt32();
                         list.Add(val6);
@@ -621,7 +621,7 @@ public sealed partial class TSModelSerializer : TypeModel
         System.Int32 val4 = obj.radmonTollgateId;
         if (val4 != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val4, writer);
         }
         else
@@ -630,7 +630,7 @@ public sealed partial class TSModelSerializer : TypeModel
         System.Int32 val5 = obj.rate;
         if (val5 != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val5, writer);
         }
         else
@@ -639,7 +639,7 @@ public sealed partial class TSModelSerializer : TypeModel
         System.Int32 val6 = obj.addRate;
         if (val6 != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val6, writer);
         }
         else
@@ -657,7 +657,7 @@ public sealed partial class TSModelSerializer : TypeModel
         System.Int32 val8 = obj.interval;
         if (val8 != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val8, writer);
         }
         else
@@ -795,7 +795,7 @@ public sealed partial class TSModelSerializer : TypeModel
         System.Int32 val1 = obj.missionID;
         if (val1 != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val1, writer);
         }
         else
@@ -810,7 +810,7 @@ public sealed partial class TSModelSerializer : TypeModel
             while (enumerator.MoveNext())
             {
                 System.Int32 val = enumerator.Current;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -855,7 +855,7 @@ public sealed partial class TSModelSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Values are read only while bytes remain inside the packed block's length.
                     // The reader is then left just past the block.
-                    while (ProtoReader.HasSubValue(WireType.Varint, reader))
+                    while (ProtoReader.HasSubValue(WireType.Variant, reader))
                     {
                         System.Int32 val6 = reader.ReadInt32();
                         list.Add(val6);
@@ -889,7 +889,7 @@ public sealed partial class TSModelSerializer : TypeModel
         System.Int32 val1 = obj.id;
         if (val1 != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val1, writer);
         }
         else
@@ -902,7 +902,7 @@ public sealed partial class TSModelSerializer : TypeModel
             while (enumerator.MoveNext())
             {
                 System.Int32 val = enumerator.Current;
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -915,7 +915,7 @@ public sealed partial class TSModelSerializer : TypeModel
             while (enumerator.MoveNext())
             {
                 System.Int32 val = enumerator.Current;
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -926,7 +926,7 @@ public sealed partial class TSModelSerializer : TypeModel
             while (enumerator.MoveNext())
             {
                 System.Int32 val = enumerator.Current;
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
@@ -934,7 +934,7 @@ public sealed partial class TSModelSerializer : TypeModel
         // A dayNightType of 0 is left out, so 0 and "not set" look the same on the wire.
         if (val5 != default(System.Int32))
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val5, writer);
         }
         else

@@ -8,7 +8,7 @@ namespace com.obrevel.xy.proto
       // and come back as a plain SceneMap, so a subtype throws rather than being written partly.
       if (((object) (value).GetType()) != typeof (SceneMap))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SceneMap), ((object) (value).GetType()));
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SceneMap), ((object) value).GetType());
       }
       // Each member is skipped when it holds its default: 0, 0f, a null or empty string, or a null
       // list. The reader leaves an absent field at the constructor's value, so a round trip only
@@ -633,7 +633,7 @@ namespace com.obrevel.xy.proto
       // base fields and could not be told apart when read back, so it throws instead.
       if (((object) (value).GetType()) != typeof (SceneWeather))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SceneWeather), ((object) (value).GetType()));
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SceneWeather), ((object) value).GetType());
       }
       int id = value.id;
       if (id != (0))
@@ -727,7 +727,7 @@ namespace com.obrevel.xy.proto
       // would be dropped without notice.
       if (((object) (value).GetType()) != typeof (SceneWeatherNotify))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SceneWeatherNotify), ((object) (value).GetType()));
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SceneWeatherNotify), ((object) value).GetType());
       }
       int weatherId = value.weatherId;
       if (weatherId != (0))
@@ -891,7 +891,7 @@ namespace com.obrevel.xy.proto
       // part of its data missing.
       if (((object) (value).GetType()) != typeof (SceneWeatherPercent))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SceneWeatherPercent), ((object) (value).GetType()));
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SceneWeatherPercent), ((object) value).GetType());
       }
       int id = value.id;
       if (id != (0))
@@ -1021,7 +1021,7 @@ namespace com.obrevel.xy.proto
       // data missing.
       if (((object) (value).GetType()) != typeof (Score))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Score), ((object) (value).GetType()));
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Score), ((object) value).GetType());
       }
       int id = value.id;
       if (id != (0))

@@ -2,9 +2,6 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
-using com.game.module.TSModel;
-using assets.script.game.fight.module.logic;
-using com.game.module.targetSelect;
 
 namespace com.obrevel.xy.proto
 {

@@ -92,14 +92,14 @@ namespace com.obrevel.xy.proto {
 				// Zero is never written, so a reader cannot tell zero from an absent field. A
 				// negative value takes ten bytes as an int32 varint (for example -1).
 				if (value != default(int)) {
-					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 				}
 			}
 			{
 				int value = obj.round;
 				if (value != default(int)) {
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 				}
 			}
@@ -195,7 +195,7 @@ namespace com.obrevel.xy.proto {
 			{
 				int value = obj.rate;
 				if (value != default(int)) {
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 				}
 			}
@@ -206,7 +206,7 @@ namespace com.obrevel.xy.proto {
 					// example, race [4, 7] writes tag 24 ((3 << 3) | 0) twice, each followed by
 					// one varint.
 					foreach (var value in list) {
-						ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 						ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 					}
 				}
@@ -277,7 +277,7 @@ namespace com.obrevel.xy.proto {
 							// In the packed form, varints are read until the block's length is
 							// used up.
 							var token = ProtoBuf.ProtoReader.StartSubItem(source);
-							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
 								subValue = source.ReadInt32();
 								obj.Add(subValue);
 							}
@@ -337,7 +337,7 @@ namespace com.obrevel.xy.proto {
 				var list = obj.buffId;
 				if (list != null) {
 					foreach (var value in list) {
-						ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 						ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 					}
 				}
@@ -346,7 +346,7 @@ namespace com.obrevel.xy.proto {
 				var list = obj.round;
 				if (list != null) {
 					foreach (var value in list) {
-						ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 						ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 					}
 				}
@@ -362,7 +362,7 @@ namespace com.obrevel.xy.proto {
 				var list = obj.effect;
 				if (list != null) {
 					foreach (var value in list) {
-						ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 						ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 					}
 				}
@@ -371,7 +371,7 @@ namespace com.obrevel.xy.proto {
 				var list = obj.skillAiType;
 				if (list != null) {
 					foreach (var value in list) {
-						ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 						ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 					}
 				}
@@ -420,7 +420,7 @@ namespace com.obrevel.xy.proto {
 							} while (source.TryReadFieldHeader(lastFieldNumber));
 						} else {
 							var token = ProtoBuf.ProtoReader.StartSubItem(source);
-							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
 								subValue = source.ReadInt32();
 								obj.Add(subValue);
 							}
@@ -447,7 +447,7 @@ namespace com.obrevel.xy.proto {
 							} while (source.TryReadFieldHeader(lastFieldNumber));
 						} else {
 							var token = ProtoBuf.ProtoReader.StartSubItem(source);
-							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
 								subValue = source.ReadInt32();
 								obj.Add(subValue);
 							}
@@ -490,7 +490,7 @@ namespace com.obrevel.xy.proto {
 							} while (source.TryReadFieldHeader(lastFieldNumber));
 						} else {
 							var token = ProtoBuf.ProtoReader.StartSubItem(source);
-							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
 								subValue = source.ReadInt32();
 								obj.Add(subValue);
 							}
@@ -517,7 +517,7 @@ namespace com.obrevel.xy.proto {
 							} while (source.TryReadFieldHeader(lastFieldNumber));
 						} else {
 							var token = ProtoBuf.ProtoReader.StartSubItem(source);
-							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
 								subValue = source.ReadInt32();
 								obj.Add(subValue);
 							}
@@ -557,7 +557,7 @@ namespace com.obrevel.xy.proto {
 				var list = obj.propertyId;
 				if (list != null) {
 					foreach (var value in list) {
-						ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+						ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 						ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 					}
 				}
@@ -617,7 +617,7 @@ namespace com.obrevel.xy.proto {
 							} while (source.TryReadFieldHeader(lastFieldNumber));
 						} else {
 							var token = ProtoBuf.ProtoReader.StartSubItem(source);
-							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) {
+							while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
 								subValue = source.ReadInt32();
 								obj.Add(subValue);
 							}
@@ -844,14 +844,14 @@ namespace com.obrevel.xy.proto {
 			{
 				int value = obj.rate1;
 				if (value != default(int)) {
-					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 				}
 			}
 			{
 				int value = obj.rate2;
 				if (value != default(int)) {
-					ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+					ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(value, dest);
 				}
 			}

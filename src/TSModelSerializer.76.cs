@@ -29,43 +29,43 @@ namespace com.obrevel.xy.proto
 			int mp = value.mp;
 			if (mp != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(mp, writer);
 			}
 			int hp = value.hp;
 			if (hp != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(hp, writer);
 			}
 			int phyAttack = value.phyAttack;
 			if (phyAttack != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(phyAttack, writer);
 			}
 			int phyDefense = value.phyDefense;
 			if (phyDefense != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(phyDefense, writer);
 			}
 			int magicAttack = value.magicAttack;
 			if (magicAttack != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(magicAttack, writer);
 			}
 			int magicDefense = value.magicDefense;
 			if (magicDefense != 0)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(magicDefense, writer);
 			}
 			int actionSpeed = value.actionSpeed;
 			if (actionSpeed != 0)
 			{
-				ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(actionSpeed, writer);
 			}
 			string name = value.name;
@@ -78,31 +78,31 @@ namespace com.obrevel.xy.proto
 			bool dead = value.dead;
 			if (dead)
 			{
-				ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(dead, writer);
 			}
 			int maxHp = value.maxHp;
 			if (maxHp != 0)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(maxHp, writer);
 			}
 			int petId = value.petId;
 			if (petId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(petId, writer);
 			}
 			int skillPoint = value.skillPoint;
 			if (skillPoint != 0)
 			{
-				ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(skillPoint, writer);
 			}
 			int maxMp = value.maxMp;
 			if (maxMp != 0)
 			{
-				ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(maxMp, writer);
 			}
 			// Each element gets its own header (unpacked). A null list and an empty list both
@@ -113,7 +113,7 @@ namespace com.obrevel.xy.proto
 				List<int> s32 = list;
 				foreach (int item in s32)
 				{
-					ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(item, writer);
 				}
 			}
@@ -123,14 +123,14 @@ namespace com.obrevel.xy.proto
 				List<int> s32 = list2;
 				foreach (int item2 in s32)
 				{
-					ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(item2, writer);
 				}
 			}
 			int gameAiId = value.gameAiId;
 			if (gameAiId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(gameAiId, writer);
 			}
 			List<RoundBuffState> list3 = value.buffStates;
@@ -150,19 +150,19 @@ namespace com.obrevel.xy.proto
 			int grade = value.grade;
 			if (grade != 0)
 			{
-				ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(grade, writer);
 			}
 			int monsterId = value.monsterId;
 			if (monsterId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(monsterId, writer);
 			}
 			int cultivationId = value.cultivationId;
 			if (cultivationId != 0)
 			{
-				ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(cultivationId, writer);
 			}
 			// Fields that were read but not recognised by this model are written back after the
@@ -377,7 +377,7 @@ namespace com.obrevel.xy.proto
 					else
 					{
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							list.Add(reader.ReadInt32());
 						}
@@ -411,7 +411,7 @@ namespace com.obrevel.xy.proto
 					else
 					{
 						SubItemToken token2 = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							list2.Add(reader.ReadInt32());
 						}
@@ -545,7 +545,7 @@ namespace com.obrevel.xy.proto
 			int hp = value.hp;
 			if (hp != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(hp, writer);
 			}
 			ProtoWriter.AppendExtensionData(value, writer);
@@ -641,7 +641,7 @@ namespace com.obrevel.xy.proto
 			int id = value.id;
 			if (id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(id, writer);
 			}
 			string name = value.name;
@@ -653,13 +653,13 @@ namespace com.obrevel.xy.proto
 			int minScore = value.minScore;
 			if (minScore != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(minScore, writer);
 			}
 			int minJoinCount = value.minJoinCount;
 			if (minJoinCount != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(minJoinCount, writer);
 			}
 			ProtoWriter.AppendExtensionData(value, writer);
@@ -753,7 +753,7 @@ namespace com.obrevel.xy.proto
 			int id = value.id;
 			if (id != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(id, writer);
 			}
 			string code = value.code;
@@ -956,7 +956,7 @@ namespace com.obrevel.xy.proto
 				List<int> s32 = list;
 				foreach (int item in s32)
 				{
-					ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(item, writer);
 				}
 			}

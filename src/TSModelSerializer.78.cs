@@ -1,7 +1,6 @@
 using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
-using TSModel;
 namespace com.obrevel.xy.proto
 {
 	public sealed partial class TSModelSerializer : TypeModel

@@ -9,7 +9,7 @@ namespace com.obrevel.xy.proto {
                     // Each element gets its own header (unpacked form). For field 1 as a varint,
                     // the tag is (1 << 3) | 0 = 8, so the list [5, 7] is written as the bytes 8,
                     // 5, 8, 7.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                     // WriteInt32 writes a negative value as a sign-extended varint, so -1 takes 10
                     // bytes rather than 1.
                     global::ProtoBuf.ProtoWriter.WriteInt32(x, writer);
@@ -18,7 +18,7 @@ namespace com.obrevel.xy.proto {
             // Zero is never written, so after a round trip an explicit 0 and an absent id look the
             // same to the reader.
             if(obj.id != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(obj.id, writer);
             }
             // A null string and an empty string are both omitted, so a reader cannot tell them
@@ -29,19 +29,19 @@ namespace com.obrevel.xy.proto {
             }
             if (obj.needCount != null) {
                 foreach(var x in (global::System.Collections.Generic.List<int>)obj.needCount) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(x, writer);
                 }
             }
             if (obj.propertyId != null) {
                 foreach(var x in (global::System.Collections.Generic.List<int>)obj.propertyId) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(x, writer);
                 }
             }
             if (obj.propertyEffect != null) {
                 foreach(var x in (global::System.Collections.Generic.List<int>)obj.propertyEffect) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(x, writer);
                 }
             }
@@ -72,7 +72,7 @@ namespace com.obrevel.xy.proto {
                         // varints. Both the packed and the unpacked form are accepted.
                         if(reader.WireType == global::ProtoBuf.WireType.String) {
                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) list.Add(reader.ReadInt32());
+                            while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
                             global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                         } else {
                             int fieldNumber = reader.FieldNumber;
@@ -112,7 +112,7 @@ namespace com.obrevel.xy.proto {
                         // needCount.
                         if(reader.WireType == global::ProtoBuf.WireType.String) {
                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) list.Add(reader.ReadInt32());
+                            while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
                             global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                         } else {
                             int fieldNumber = reader.FieldNumber;
@@ -128,7 +128,7 @@ namespace com.obrevel.xy.proto {
                         {var list = obj.propertyId; if(list == null) list = new global::System.Collections.Generic.List<int>();
                         if(reader.WireType == global::ProtoBuf.WireType.String) {
                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) list.Add(reader.ReadInt32());
+                            while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
                             global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                         } else {
                             int fieldNumber = reader.FieldNumber;
@@ -144,7 +144,7 @@ namespace com.obrevel.xy.proto {
                         {var list = obj.propertyEffect; if(list == null) list = new global::System.Collections.Generic.List<int>();
                         if(reader.WireType == global::ProtoBuf.WireType.String) {
                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) list.Add(reader.ReadInt32());
+                            while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
                             global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                         } else {
                             int fieldNumber = reader.FieldNumber;
@@ -177,7 +177,7 @@ namespace com.obrevel.xy.proto {
         private static void Write(global::com.obrevel.xy.proto.SystemNotice obj, global::ProtoBuf.ProtoWriter writer) {
             if(obj.GetType() != typeof(global::com.obrevel.xy.proto.SystemNotice)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SystemNotice), obj.GetType());
             if(obj.id != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(obj.id, writer);
             }
             // As with name in Suit, null and empty text are both dropped on write.
@@ -188,7 +188,7 @@ namespace com.obrevel.xy.proto {
             // A channelType of 0 is not written, so 0 is what the reader sees when the field is
             // absent.
             if(obj.channelType != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(obj.channelType, writer);
             }
             if(obj.showContent != null && !"".Equals(obj.showContent)) {
@@ -203,7 +203,7 @@ namespace com.obrevel.xy.proto {
             // reader restores them in the same order.
             if (obj.param != null) {
                 foreach(var x in (global::System.Collections.Generic.List<int>)obj.param) {
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
                     global::ProtoBuf.ProtoWriter.WriteInt32(x, writer);
                 }
             }
@@ -271,7 +271,7 @@ namespace com.obrevel.xy.proto {
                         // Both the packed and the unpacked encodings of param are accepted.
                         if(reader.WireType == global::ProtoBuf.WireType.String) {
                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader)) list.Add(reader.ReadInt32());
+                            while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
                             global::ProtoBuf.ProtoReader.EndSubItem(tok, reader);
                         } else {
                             int fieldNumber = reader.FieldNumber;
@@ -393,7 +393,7 @@ namespace com.obrevel.xy.proto {
             }
             // A petId of 0 is omitted and reads back as 0.
             if(obj.petId != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(obj.petId, writer);
             }
             if(obj.playerInfo != null) {
@@ -404,7 +404,7 @@ namespace com.obrevel.xy.proto {
             }
             // petDrawId uses field 4, after playerInfo at field 3.
             if(obj.petDrawId != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(obj.petDrawId, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -483,7 +483,7 @@ namespace com.obrevel.xy.proto {
             if(obj.petId != default(int)) {
                 // The field number is 3 and not 2, so it must match the case 3 in the reader
                 // below.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(obj.petId, writer);
             }
             if(obj.playerInfo != null) {
@@ -563,7 +563,7 @@ namespace com.obrevel.xy.proto {
             }
             // An npcMonsterId of 0 is not written.
             if(obj.npcMonsterId != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(obj.npcMonsterId, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -626,7 +626,7 @@ namespace com.obrevel.xy.proto {
             }
             // An npcMonsterId of 0 is omitted, matching the rule in the other messages.
             if(obj.npcMonsterId != default(int)) {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(obj.npcMonsterId, writer);
             }
             // When playerInfo is null, no header is written at all; nothing marks the field as an

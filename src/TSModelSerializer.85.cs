@@ -4,7 +4,6 @@ namespace com.obrevel.xy.proto
     using System.Collections.Generic;
     using ProtoBuf;
     using ProtoBuf.Meta;
-    using TSProto;
     
     
     /// <summary>
@@ -14,7 +13,7 @@ namespace com.obrevel.xy.proto
     /// recognise. Read and Write must stay in step on field numbers and wire types, or existing
     /// payloads will stop decoding.
     /// </summary>
-    public sealed class TSModelSerializer : TypeModel
+    public sealed partial class TSModelSerializer : TypeModel
     {
         
         /// <summary>

@@ -12,7 +12,7 @@ namespace com.obrevel.xy.proto
     /// existing instance, the fields found are merged into it and members absent on the wire are
     /// left as they were.
     /// </summary>
-    private static global::SystemNoticeNotify_4 Read(global::SystemNoticeNotify_4 instance, pb::ProtoReader source)
+    private static global::com.obrevel.xy.proto.SystemNoticeNotify_4 Read(global::com.obrevel.xy.proto.SystemNoticeNotify_4 instance, pb::ProtoReader source)
     {
       int fieldNumber;
       // A return of 0 ends the loop both at the end of the stream and at the end of an enclosing
@@ -25,21 +25,21 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_4();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_4();
               // The new object is registered with the reader as soon as it exists, before any
               // nested field is read into it.
               pb::ProtoReader.NoteObject(instance, source);
             }
             // The current parent is passed into Read so a repeated field 1 merges into the same
             // object rather than replacing it. A null result leaves the existing value untouched.
-            global::SystemNotify parent = instance.parentSystemNoticeNotify_4;
+            global::com.obrevel.xy.proto.SystemNotify parent = instance.parentSystemNoticeNotify_4;
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
-            global::SystemNotify readParent = Read(parent, source);
+            global::com.obrevel.xy.proto.SystemNotify readParent = Read(parent, source);
             // Each StartSubItem must be paired with an EndSubItem. This call returns the reader to
             // the outer message's bounds; without it, the following fields of this message would
             // be read as part of the parent.
             pb::ProtoReader.EndSubItem(token, source);
-            global::SystemNotify tmp = readParent;
+            global::com.obrevel.xy.proto.SystemNotify tmp = readParent;
             if (tmp != null)
             {
               instance.parentSystemNoticeNotify_4 = tmp;
@@ -49,7 +49,7 @@ namespace com.obrevel.xy.proto
           case 2:
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_4();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_4();
               pb::ProtoReader.NoteObject(instance, source);
             }
             // If the same field number appears twice, each read overwrites the previous one, so
@@ -59,7 +59,7 @@ namespace com.obrevel.xy.proto
           case 3:
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_4();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_4();
               pb::ProtoReader.NoteObject(instance, source);
             }
             instance.sceneId = source.ReadInt32();
@@ -68,16 +68,16 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_4();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_4();
               pb::ProtoReader.NoteObject(instance, source);
             }
             // playerInfo is field 4 in this type but field 5 or 3 in the others, so the number
             // alone does not identify the member across notice types.
-            global::PlayerInfoNotify playerInfo = instance.playerInfo;
+            global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo = instance.playerInfo;
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
-            global::PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
+            global::com.obrevel.xy.proto.PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::PlayerInfoNotify tmp1 = readPlayerInfo;
+            global::com.obrevel.xy.proto.PlayerInfoNotify tmp1 = readPlayerInfo;
             if (tmp1 != null)
             {
               instance.playerInfo = tmp1;
@@ -88,7 +88,7 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_4();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_4();
               pb::ProtoReader.NoteObject(instance, source);
             }
             // Any field number not listed above is kept as extension data instead of being
@@ -101,7 +101,7 @@ namespace com.obrevel.xy.proto
       // Reached only when the message carried no fields at all.
       if (instance == null)
       {
-        instance = new global::SystemNoticeNotify_4();
+        instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_4();
         pb::ProtoReader.NoteObject(instance, source);
       }
       return instance;
@@ -110,18 +110,18 @@ namespace com.obrevel.xy.proto
     /// This type uses field numbers 1, 3, 5 and 6. A field 2 or 4 arriving in Read matches no
     /// member and goes to extension data.
     /// </summary>
-    private static void Write(global::SystemNoticeNotify_5 instance, pb::ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.SystemNoticeNotify_5 instance, pb::ProtoWriter dest)
     {
       // Only the exact type is accepted. A derived instance throws here instead of being written
       // with only this type's fields.
-      if (instance.GetType() != typeof(global::SystemNoticeNotify_5))
+      if (instance.GetType() != typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_5))
       {
-        pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SystemNoticeNotify_5), instance.GetType());
+        pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_5), instance.GetType());
       }
       if (instance.parentSystemNoticeNotify_5 != null)
       {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
-        global::SystemNotify parent = instance.parentSystemNoticeNotify_5;
+        global::com.obrevel.xy.proto.SystemNotify parent = instance.parentSystemNoticeNotify_5;
         // StartSubItem reserves room for the length of this length-delimited field. EndSubItem
         // fills that length in after Write has emitted the parent's bytes, so the two calls must
         // bracket exactly one nested Write.
@@ -136,7 +136,7 @@ namespace com.obrevel.xy.proto
       if (tmpInt32 != default(int))
       {
         // The header for a varint in field 3 is one byte: (3 << 3) | 0 = 24.
-        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(tmpInt32, dest);
       }
       if (instance.playerInfo != null)
@@ -144,7 +144,7 @@ namespace com.obrevel.xy.proto
         // The header for length-delimited field 5 is (5 << 3) | 2 = 42, followed by the nested
         // message's length and then its bytes.
         pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.String, dest);
-        global::PlayerInfoNotify playerInfo = instance.playerInfo;
+        global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo = instance.playerInfo;
         pb::SubItemToken token = pb::ProtoWriter.StartSubItem(playerInfo, dest);
         Write(playerInfo, dest);
         pb::ProtoWriter.EndSubItem(token, dest);
@@ -152,7 +152,7 @@ namespace com.obrevel.xy.proto
       int tmpInt1 = instance.equipmentId;
       if (tmpInt1 != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(tmpInt1, dest);
       }
       // Unknown fields captured by Read are written after the known ones, so they survive a
@@ -163,7 +163,7 @@ namespace com.obrevel.xy.proto
     /// Mirrors Write for this type, including the gaps at 2 and 4. A sub-message in field 5 merges
     /// into the existing playerInfo.
     /// </summary>
-    private static global::SystemNoticeNotify_5 Read(global::SystemNoticeNotify_5 instance, pb::ProtoReader source)
+    private static global::com.obrevel.xy.proto.SystemNoticeNotify_5 Read(global::com.obrevel.xy.proto.SystemNoticeNotify_5 instance, pb::ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -174,14 +174,14 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_5();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_5();
               pb::ProtoReader.NoteObject(instance, source);
             }
-            global::SystemNotify parent = instance.parentSystemNoticeNotify_5;
+            global::com.obrevel.xy.proto.SystemNotify parent = instance.parentSystemNoticeNotify_5;
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
-            global::SystemNotify readParent = Read(parent, source);
+            global::com.obrevel.xy.proto.SystemNotify readParent = Read(parent, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::SystemNotify tmp = readParent;
+            global::com.obrevel.xy.proto.SystemNotify tmp = readParent;
             if (tmp != null)
             {
               instance.parentSystemNoticeNotify_5 = tmp;
@@ -191,7 +191,7 @@ namespace com.obrevel.xy.proto
           case 3:
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_5();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_5();
               pb::ProtoReader.NoteObject(instance, source);
             }
             instance.sceneId = source.ReadInt32();
@@ -200,14 +200,14 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_5();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_5();
               pb::ProtoReader.NoteObject(instance, source);
             }
-            global::PlayerInfoNotify playerInfo = instance.playerInfo;
+            global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo = instance.playerInfo;
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
-            global::PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
+            global::com.obrevel.xy.proto.PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::PlayerInfoNotify tmp1 = readPlayerInfo;
+            global::com.obrevel.xy.proto.PlayerInfoNotify tmp1 = readPlayerInfo;
             if (tmp1 != null)
             {
               instance.playerInfo = tmp1;
@@ -217,7 +217,7 @@ namespace com.obrevel.xy.proto
           case 6:
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_5();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_5();
               pb::ProtoReader.NoteObject(instance, source);
             }
             instance.equipmentId = source.ReadInt32();
@@ -226,7 +226,7 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_5();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_5();
               pb::ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((pb::IExtensible) instance);
@@ -237,7 +237,7 @@ namespace com.obrevel.xy.proto
       // An empty message, or one holding only unknown numbers, still returns a non-null object.
       if (instance == null)
       {
-        instance = new global::SystemNoticeNotify_5();
+        instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_5();
         pb::ProtoReader.NoteObject(instance, source);
       }
       return instance;
@@ -246,16 +246,16 @@ namespace com.obrevel.xy.proto
     /// Field order on the wire is parent, passiveId, passiveNickName, level, playerInfo, then
     /// extension data. Each field is skipped when it holds zero, null or an empty string.
     /// </summary>
-    private static void Write(global::SystemNoticeNotify_6 instance, pb::ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.SystemNoticeNotify_6 instance, pb::ProtoWriter dest)
     {
-      if (instance.GetType() != typeof(global::SystemNoticeNotify_6))
+      if (instance.GetType() != typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_6))
       {
-        pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SystemNoticeNotify_6), instance.GetType());
+        pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_6), instance.GetType());
       }
       if (instance.parentSystemNoticeNotify_6 != null)
       {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
-        global::SystemNotify parent = instance.parentSystemNoticeNotify_6;
+        global::com.obrevel.xy.proto.SystemNotify parent = instance.parentSystemNoticeNotify_6;
         pb::SubItemToken token = pb::ProtoWriter.StartSubItem(parent, dest);
         Write(parent, dest);
         pb::ProtoWriter.EndSubItem(token, dest);
@@ -265,7 +265,7 @@ namespace com.obrevel.xy.proto
       long tmpInt64 = instance.passiveId;
       if (tmpInt64 != default(long))
       {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt64(tmpInt64, dest);
       }
       string tmpString = instance.passiveNickName;
@@ -279,13 +279,13 @@ namespace com.obrevel.xy.proto
       int tmpInt321 = instance.level;
       if (tmpInt321 != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(tmpInt321, dest);
       }
       if (instance.playerInfo != null)
       {
         pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.String, dest);
-        global::PlayerInfoNotify playerInfo = instance.playerInfo;
+        global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo = instance.playerInfo;
         pb::SubItemToken token = pb::ProtoWriter.StartSubItem(playerInfo, dest);
         Write(playerInfo, dest);
         pb::ProtoWriter.EndSubItem(token, dest);
@@ -296,7 +296,7 @@ namespace com.obrevel.xy.proto
     /// Field numbers here match Write for this type: 1 parent, 2 passiveId, 3 passiveNickName, 4
     /// level, 5 playerInfo.
     /// </summary>
-    private static global::SystemNoticeNotify_6 Read(global::SystemNoticeNotify_6 instance, pb::ProtoReader source)
+    private static global::com.obrevel.xy.proto.SystemNoticeNotify_6 Read(global::com.obrevel.xy.proto.SystemNoticeNotify_6 instance, pb::ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -307,14 +307,14 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_6();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_6();
               pb::ProtoReader.NoteObject(instance, source);
             }
-            global::SystemNotify parent = instance.parentSystemNoticeNotify_6;
+            global::com.obrevel.xy.proto.SystemNotify parent = instance.parentSystemNoticeNotify_6;
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
-            global::SystemNotify readParent = Read(parent, source);
+            global::com.obrevel.xy.proto.SystemNotify readParent = Read(parent, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::SystemNotify tmp = readParent;
+            global::com.obrevel.xy.proto.SystemNotify tmp = readParent;
             if (tmp != null)
             {
               instance.parentSystemNoticeNotify_6 = tmp;
@@ -324,7 +324,7 @@ namespace com.obrevel.xy.proto
           case 2:
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_6();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_6();
               pb::ProtoReader.NoteObject(instance, source);
             }
             instance.passiveId = source.ReadInt64();
@@ -332,7 +332,7 @@ namespace com.obrevel.xy.proto
           case 3:
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_6();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_6();
               pb::ProtoReader.NoteObject(instance, source);
             }
             string tmpString = source.ReadString();
@@ -346,7 +346,7 @@ namespace com.obrevel.xy.proto
           case 4:
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_6();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_6();
               pb::ProtoReader.NoteObject(instance, source);
             }
             instance.level = source.ReadInt32();
@@ -355,14 +355,14 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_6();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_6();
               pb::ProtoReader.NoteObject(instance, source);
             }
-            global::PlayerInfoNotify playerInfo = instance.playerInfo;
+            global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo = instance.playerInfo;
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
-            global::PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
+            global::com.obrevel.xy.proto.PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::PlayerInfoNotify tmp1 = readPlayerInfo;
+            global::com.obrevel.xy.proto.PlayerInfoNotify tmp1 = readPlayerInfo;
             if (tmp1 != null)
             {
               instance.playerInfo = tmp1;
@@ -373,7 +373,7 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_6();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_6();
               pb::ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((pb::IExtensible) instance);
@@ -383,7 +383,7 @@ namespace com.obrevel.xy.proto
       }
       if (instance == null)
       {
-        instance = new global::SystemNoticeNotify_6();
+        instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_6();
         pb::ProtoReader.NoteObject(instance, source);
       }
       return instance;
@@ -392,16 +392,16 @@ namespace com.obrevel.xy.proto
     /// Fields are numbered 1 parent, 2 level and 3 playerInfo. These numbers differ from the notice
     /// types that put playerInfo at 4 or 5, so each type must be read with its own Read.
     /// </summary>
-    private static void Write(global::SystemNoticeNotify_7 instance, pb::ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.SystemNoticeNotify_7 instance, pb::ProtoWriter dest)
     {
-      if (instance.GetType() != typeof(global::SystemNoticeNotify_7))
+      if (instance.GetType() != typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_7))
       {
-        pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SystemNoticeNotify_7), instance.GetType());
+        pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_7), instance.GetType());
       }
       if (instance.parentSystemNoticeNotify_7 != null)
       {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
-        global::SystemNotify parent = instance.parentSystemNoticeNotify_7;
+        global::com.obrevel.xy.proto.SystemNotify parent = instance.parentSystemNoticeNotify_7;
         pb::SubItemToken token = pb::ProtoWriter.StartSubItem(parent, dest);
         Write(parent, dest);
         pb::ProtoWriter.EndSubItem(token, dest);
@@ -409,13 +409,13 @@ namespace com.obrevel.xy.proto
       int tmpInt32 = instance.level;
       if (tmpInt32 != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(tmpInt32, dest);
       }
       if (instance.playerInfo != null)
       {
         pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, dest);
-        global::PlayerInfoNotify playerInfo = instance.playerInfo;
+        global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo = instance.playerInfo;
         pb::SubItemToken token = pb::ProtoWriter.StartSubItem(playerInfo, dest);
         Write(playerInfo, dest);
         pb::ProtoWriter.EndSubItem(token, dest);
@@ -426,7 +426,7 @@ namespace com.obrevel.xy.proto
     /// Mirrors Write for this type. Field 2 is level and field 3 is a nested PlayerInfoNotify
     /// merged into any existing one.
     /// </summary>
-    private static global::SystemNoticeNotify_7 Read(global::SystemNoticeNotify_7 instance, pb::ProtoReader source)
+    private static global::com.obrevel.xy.proto.SystemNoticeNotify_7 Read(global::com.obrevel.xy.proto.SystemNoticeNotify_7 instance, pb::ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -437,14 +437,14 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_7();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_7();
               pb::ProtoReader.NoteObject(instance, source);
             }
-            global::SystemNotify parent = instance.parentSystemNoticeNotify_7;
+            global::com.obrevel.xy.proto.SystemNotify parent = instance.parentSystemNoticeNotify_7;
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
-            global::SystemNotify readParent = Read(parent, source);
+            global::com.obrevel.xy.proto.SystemNotify readParent = Read(parent, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::SystemNotify tmp = readParent;
+            global::com.obrevel.xy.proto.SystemNotify tmp = readParent;
             if (tmp != null)
             {
               instance.parentSystemNoticeNotify_7 = tmp;
@@ -454,7 +454,7 @@ namespace com.obrevel.xy.proto
           case 2:
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_7();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_7();
               pb::ProtoReader.NoteObject(instance, source);
             }
             instance.level = source.ReadInt32();
@@ -463,14 +463,14 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_7();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_7();
               pb::ProtoReader.NoteObject(instance, source);
             }
-            global::PlayerInfoNotify playerInfo = instance.playerInfo;
+            global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo = instance.playerInfo;
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
-            global::PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
+            global::com.obrevel.xy.proto.PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::PlayerInfoNotify tmp1 = readPlayerInfo;
+            global::com.obrevel.xy.proto.PlayerInfoNotify tmp1 = readPlayerInfo;
             if (tmp1 != null)
             {
               instance.playerInfo = tmp1;
@@ -481,7 +481,7 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_7();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_7();
               pb::ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((pb::IExtensible) instance);
@@ -491,7 +491,7 @@ namespace com.obrevel.xy.proto
       }
       if (instance == null)
       {
-        instance = new global::SystemNoticeNotify_7();
+        instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_7();
         pb::ProtoReader.NoteObject(instance, source);
       }
       return instance;
@@ -500,16 +500,16 @@ namespace com.obrevel.xy.proto
     /// Same layout as SystemNoticeNotify_7: 1 parent, 2 level, 3 playerInfo. A zero level is not
     /// written.
     /// </summary>
-    private static void Write(global::SystemNoticeNotify_8 instance, pb::ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.SystemNoticeNotify_8 instance, pb::ProtoWriter dest)
     {
-      if (instance.GetType() != typeof(global::SystemNoticeNotify_8))
+      if (instance.GetType() != typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_8))
       {
-        pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SystemNoticeNotify_8), instance.GetType());
+        pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_8), instance.GetType());
       }
       if (instance.parentSystemNoticeNotify_8 != null)
       {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
-        global::SystemNotify parent = instance.parentSystemNoticeNotify_8;
+        global::com.obrevel.xy.proto.SystemNotify parent = instance.parentSystemNoticeNotify_8;
         pb::SubItemToken token = pb::ProtoWriter.StartSubItem(parent, dest);
         Write(parent, dest);
         pb::ProtoWriter.EndSubItem(token, dest);
@@ -517,20 +517,20 @@ namespace com.obrevel.xy.proto
       int tmpInt32 = instance.level;
       if (tmpInt32 != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(tmpInt32, dest);
       }
       if (instance.playerInfo != null)
       {
         pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, dest);
-        global::PlayerInfoNotify playerInfo = instance.playerInfo;
+        global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo = instance.playerInfo;
         pb::SubItemToken token = pb::ProtoWriter.StartSubItem(playerInfo, dest);
         Write(playerInfo, dest);
         pb::ProtoWriter.EndSubItem(token, dest);
       }
       pb::ProtoWriter.AppendExtensionData((pb::IExtensible) instance, dest);
     }
-    private static global::SystemNoticeNotify_8 Read(global::SystemNoticeNotify_8 instance, pb::ProtoReader source)
+    private static global::com.obrevel.xy.proto.SystemNoticeNotify_8 Read(global::com.obrevel.xy.proto.SystemNoticeNotify_8 instance, pb::ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -541,14 +541,14 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_8();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_8();
               pb::ProtoReader.NoteObject(instance, source);
             }
-            global::SystemNotify parent = instance.parentSystemNoticeNotify_8;
+            global::com.obrevel.xy.proto.SystemNotify parent = instance.parentSystemNoticeNotify_8;
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
-            global::SystemNotify readParent = Read(parent, source);
+            global::com.obrevel.xy.proto.SystemNotify readParent = Read(parent, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::SystemNotify tmp = readParent;
+            global::com.obrevel.xy.proto.SystemNotify tmp = readParent;
             if (tmp != null)
             {
               instance.parentSystemNoticeNotify_8 = tmp;
@@ -558,7 +558,7 @@ namespace com.obrevel.xy.proto
           case 2:
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_8();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_8();
               pb::ProtoReader.NoteObject(instance, source);
             }
             instance.level = source.ReadInt32();
@@ -567,14 +567,14 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_8();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_8();
               pb::ProtoReader.NoteObject(instance, source);
             }
-            global::PlayerInfoNotify playerInfo = instance.playerInfo;
+            global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo = instance.playerInfo;
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
-            global::PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
+            global::com.obrevel.xy.proto.PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::PlayerInfoNotify tmp1 = readPlayerInfo;
+            global::com.obrevel.xy.proto.PlayerInfoNotify tmp1 = readPlayerInfo;
             if (tmp1 != null)
             {
               instance.playerInfo = tmp1;
@@ -585,7 +585,7 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_8();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_8();
               pb::ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((pb::IExtensible) instance);
@@ -595,7 +595,7 @@ namespace com.obrevel.xy.proto
       }
       if (instance == null)
       {
-        instance = new global::SystemNoticeNotify_8();
+        instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_8();
         pb::ProtoReader.NoteObject(instance, source);
       }
       return instance;
@@ -603,16 +603,16 @@ namespace com.obrevel.xy.proto
     /// <summary>
     /// Fields are numbered 1 parent, 2 npcMasterId and 3 playerInfo. A zero npcMasterId is omitted.
     /// </summary>
-    private static void Write(global::SystemNoticeNotify_9 instance, pb::ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.SystemNoticeNotify_9 instance, pb::ProtoWriter dest)
     {
-      if (instance.GetType() != typeof(global::SystemNoticeNotify_9))
+      if (instance.GetType() != typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_9))
       {
-        pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SystemNoticeNotify_9), instance.GetType());
+        pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SystemNoticeNotify_9), instance.GetType());
       }
       if (instance.parentSystemNoticeNotify_9 != null)
       {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
-        global::SystemNotify parent = instance.parentSystemNoticeNotify_9;
+        global::com.obrevel.xy.proto.SystemNotify parent = instance.parentSystemNoticeNotify_9;
         pb::SubItemToken token = pb::ProtoWriter.StartSubItem(parent, dest);
         Write(parent, dest);
         pb::ProtoWriter.EndSubItem(token, dest);
@@ -620,20 +620,20 @@ namespace com.obrevel.xy.proto
       int tmpInt32 = instance.npcMasterId;
       if (tmpInt32 != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(tmpInt32, dest);
       }
       if (instance.playerInfo != null)
       {
         pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, dest);
-        global::PlayerInfoNotify playerInfo = instance.playerInfo;
+        global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo = instance.playerInfo;
         pb::SubItemToken token = pb::ProtoWriter.StartSubItem(playerInfo, dest);
         Write(playerInfo, dest);
         pb::ProtoWriter.EndSubItem(token, dest);
       }
       pb::ProtoWriter.AppendExtensionData((pb::IExtensible) instance, dest);
     }
-    private static global::SystemNoticeNotify_9 Read(global::SystemNoticeNotify_9 instance, pb::ProtoReader source)
+    private static global::com.obrevel.xy.proto.SystemNoticeNotify_9 Read(global::com.obrevel.xy.proto.SystemNoticeNotify_9 instance, pb::ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -644,14 +644,14 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_9();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_9();
               pb::ProtoReader.NoteObject(instance, source);
             }
-            global::SystemNotify parent = instance.parentSystemNoticeNotify_9;
+            global::com.obrevel.xy.proto.SystemNotify parent = instance.parentSystemNoticeNotify_9;
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
-            global::SystemNotify readParent = Read(parent, source);
+            global::com.obrevel.xy.proto.SystemNotify readParent = Read(parent, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::SystemNotify tmp = readParent;
+            global::com.obrevel.xy.proto.SystemNotify tmp = readParent;
             if (tmp != null)
             {
               instance.parentSystemNoticeNotify_9 = tmp;
@@ -661,7 +661,7 @@ namespace com.obrevel.xy.proto
           case 2:
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_9();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_9();
               pb::ProtoReader.NoteObject(instance, source);
             }
             instance.npcMasterId = source.ReadInt32();
@@ -670,14 +670,14 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_9();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_9();
               pb::ProtoReader.NoteObject(instance, source);
             }
-            global::PlayerInfoNotify playerInfo = instance.playerInfo;
+            global::com.obrevel.xy.proto.PlayerInfoNotify playerInfo = instance.playerInfo;
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
-            global::PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
+            global::com.obrevel.xy.proto.PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::PlayerInfoNotify tmp1 = readPlayerInfo;
+            global::com.obrevel.xy.proto.PlayerInfoNotify tmp1 = readPlayerInfo;
             if (tmp1 != null)
             {
               instance.playerInfo = tmp1;
@@ -688,7 +688,7 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNoticeNotify_9();
+              instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_9();
               pb::ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((pb::IExtensible) instance);
@@ -698,7 +698,7 @@ namespace com.obrevel.xy.proto
       }
       if (instance == null)
       {
-        instance = new global::SystemNoticeNotify_9();
+        instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_9();
         pb::ProtoReader.NoteObject(instance, source);
       }
       return instance;
@@ -707,17 +707,17 @@ namespace com.obrevel.xy.proto
     /// The only field written is type, at field 1. Notice messages carry this as a nested message
     /// in their own field 1.
     /// </summary>
-    private static void Write(global::SystemNotify instance, pb::ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.SystemNotify instance, pb::ProtoWriter dest)
     {
-      if (instance.GetType() != typeof(global::SystemNotify))
+      if (instance.GetType() != typeof(global::com.obrevel.xy.proto.SystemNotify))
       {
-        pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::SystemNotify), instance.GetType());
+        pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SystemNotify), instance.GetType());
       }
       int tmpInt32 = instance.type;
       // A type of 0 is not written and reads back as the unset default.
       if (tmpInt32 != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(tmpInt32, dest);
       }
       pb::ProtoWriter.AppendExtensionData((pb::IExtensible) instance, dest);
@@ -726,7 +726,7 @@ namespace com.obrevel.xy.proto
     /// Reads field 1 as type. Everything else goes to extension data, so fields added later by a
     /// sender survive a round trip through this type.
     /// </summary>
-    private static global::SystemNotify Read(global::SystemNotify instance, pb::ProtoReader source)
+    private static global::com.obrevel.xy.proto.SystemNotify Read(global::com.obrevel.xy.proto.SystemNotify instance, pb::ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -736,7 +736,7 @@ namespace com.obrevel.xy.proto
           case 1:
             if (instance == null)
             {
-              instance = new global::SystemNotify();
+              instance = new global::com.obrevel.xy.proto.SystemNotify();
               pb::ProtoReader.NoteObject(instance, source);
             }
             instance.type = source.ReadInt32();
@@ -745,7 +745,7 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::SystemNotify();
+              instance = new global::com.obrevel.xy.proto.SystemNotify();
               pb::ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((pb::IExtensible) instance);
@@ -755,7 +755,7 @@ namespace com.obrevel.xy.proto
       }
       if (instance == null)
       {
-        instance = new global::SystemNotify();
+        instance = new global::com.obrevel.xy.proto.SystemNotify();
         pb::ProtoReader.NoteObject(instance, source);
       }
       return instance;
@@ -764,22 +764,22 @@ namespace com.obrevel.xy.proto
     /// Writes fields 1 to 6 in ascending order: id, tagId, name, type, order, key. Zero numbers and
     /// null or empty strings are omitted.
     /// </summary>
-    private static void Write(global::Tab instance, pb::ProtoWriter dest)
+    private static void Write(global::com.obrevel.xy.proto.Tab instance, pb::ProtoWriter dest)
     {
-      if (instance.GetType() != typeof(global::Tab))
+      if (instance.GetType() != typeof(global::com.obrevel.xy.proto.Tab))
       {
-        pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Tab), instance.GetType());
+        pb::Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.Tab), instance.GetType());
       }
       int tmpInt32 = instance.id;
       if (tmpInt32 != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(tmpInt32, dest);
       }
       int tmpInt321 = instance.tagId;
       if (tmpInt321 != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(tmpInt321, dest);
       }
       string tmpString = instance.name;
@@ -792,13 +792,13 @@ namespace com.obrevel.xy.proto
       int tmpInt322 = instance.type;
       if (tmpInt322 != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(tmpInt322, dest);
       }
       int tmpInt323 = instance.order;
       if (tmpInt323 != default(int))
       {
-        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Varint, dest);
+        pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, dest);
         pb::ProtoWriter.WriteInt32(tmpInt323, dest);
       }
       string tmpString1 = instance.key;
@@ -814,7 +814,7 @@ namespace com.obrevel.xy.proto
     /// Field numbers match Write: 1 id, 2 tagId, 3 name, 4 type, 5 order, 6 key. Numbers not sent
     /// keep their prior or default values.
     /// </summary>
-    private static global::Tab Read(global::Tab instance, pb::ProtoReader source)
+    private static global::com.obrevel.xy.proto.Tab Read(global::com.obrevel.xy.proto.Tab instance, pb::ProtoReader source)
     {
       int fieldNumber;
       while ((fieldNumber = source.ReadFieldHeader()) > 0)
@@ -824,7 +824,7 @@ namespace com.obrevel.xy.proto
           case 1:
             if (instance == null)
             {
-              instance = new global::Tab();
+              instance = new global::com.obrevel.xy.proto.Tab();
               pb::ProtoReader.NoteObject(instance, source);
             }
             instance.id = source.ReadInt32();
@@ -832,7 +832,7 @@ namespace com.obrevel.xy.proto
           case 2:
             if (instance == null)
             {
-              instance = new global::Tab();
+              instance = new global::com.obrevel.xy.proto.Tab();
               pb::ProtoReader.NoteObject(instance, source);
             }
             instance.tagId = source.ReadInt32();
@@ -840,7 +840,7 @@ namespace com.obrevel.xy.proto
           case 3:
             if (instance == null)
             {
-              instance = new global::Tab();
+              instance = new global::com.obrevel.xy.proto.Tab();
               pb::ProtoReader.NoteObject(instance, source);
             }
             // Assigned only when non-null, so merging into an existing Tab does not clear its
@@ -854,7 +854,7 @@ namespace com.obrevel.xy.proto
           case 4:
             if (instance == null)
             {
-              instance = new global::Tab();
+              instance = new global::com.obrevel.xy.proto.Tab();
               pb::ProtoReader.NoteObject(instance, source);
             }
             instance.type = source.ReadInt32();
@@ -862,7 +862,7 @@ namespace com.obrevel.xy.proto
           case 5:
             if (instance == null)
             {
-              instance = new global::Tab();
+              instance = new global::com.obrevel.xy.proto.Tab();
               pb::ProtoReader.NoteObject(instance, source);
             }
             instance.order = source.ReadInt32();
@@ -871,7 +871,7 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::Tab();
+              instance = new global::com.obrevel.xy.proto.Tab();
               pb::ProtoReader.NoteObject(instance, source);
             }
             // Same rule for key: a null read leaves the current value in place.
@@ -886,7 +886,7 @@ namespace com.obrevel.xy.proto
           {
             if (instance == null)
             {
-              instance = new global::Tab();
+              instance = new global::com.obrevel.xy.proto.Tab();
               pb::ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((pb::IExtensible) instance);
@@ -896,7 +896,7 @@ namespace com.obrevel.xy.proto
       }
       if (instance == null)
       {
-        instance = new global::Tab();
+        instance = new global::com.obrevel.xy.proto.Tab();
         pb::ProtoReader.NoteObject(instance, source);
       }
       return instance;

@@ -84,7 +84,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             // absent field look the same. For example, propId 5 becomes the bytes 0x10 0x05
             // (header (2 << 3) | 0, then the varint), while propId 0 adds nothing.
             if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
             // Under int32 varint encoding, negative values are sign-extended to 64 bits, so -1
             // takes 10 bytes on the wire.
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
@@ -146,7 +146,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
             int fieldValue = value.deposit;
             if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -204,7 +204,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
             int fieldValue = value.petsTotal;
             if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -262,7 +262,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
             int fieldValue = value.missionId;
             if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -320,7 +320,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
             int fieldValue = value.winStreak;
             if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -378,7 +378,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
             int fieldValue = value.winTimes;
             if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -436,7 +436,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
             int fieldValue = value.times;
             if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -494,7 +494,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
             int fieldValue = value.continueCheckInTimes;
             if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -552,7 +552,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
             int fieldValue = value.level;
             if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Varint, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }

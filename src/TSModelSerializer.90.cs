@@ -18,19 +18,19 @@ namespace com.obrevel.xy.proto {
             if(value.GetType() != typeof(Tollgate)) ThrowUnexpectedSubtype(typeof(Tollgate), value.GetType());
             int id = value.id;
             if(id != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 // WriteInt32 sign-extends negative values to 64 bits, so -1 takes 10 bytes while
                 // 300 takes 2 (0xAC 0x02).
                 ProtoWriter.WriteInt32(id, writer);
             }
             int grade = value.grade;
             if(grade != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(grade, writer);
             }
             int reliveSceneId = value.reliveSceneId;
             if(reliveSceneId != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(reliveSceneId, writer);
             }
             float reliveX = value.reliveX;
@@ -48,28 +48,28 @@ namespace com.obrevel.xy.proto {
             }
             int fleeRate = value.fleeRate;
             if(fleeRate != 0) {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(fleeRate, writer);
             }
             int minGrade = value.minGrade;
             if(minGrade != 0) {
-                ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(minGrade, writer);
             }
             int maxGrade = value.maxGrade;
             if(maxGrade != 0) {
-                ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(maxGrade, writer);
             }
             bool catchable = value.catchable;
             // Only true is written. False is represented by the field being absent.
             if(catchable) {
-                ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(catchable, writer);
             }
             int firstPopu = value.firstPopu;
             if(firstPopu != 0) {
-                ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(firstPopu, writer);
             }
             // Elements are written unpacked, each with its own field header. The header for field
@@ -83,7 +83,7 @@ namespace com.obrevel.xy.proto {
                 try {
                     while(benchPopuEnumerator.MoveNext()) {
                         int item = benchPopuEnumerator.Current;
-                        ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
                         ProtoWriter.WriteInt32(item, writer);
                     }
                 } finally {
@@ -92,14 +92,14 @@ namespace com.obrevel.xy.proto {
             }
             int gameMapId = value.gameMapId;
             if(gameMapId != 0) {
-                ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(gameMapId, writer);
             }
             int point = value.point;
             if(point != 0) {
                 // Field numbers of 16 and above need a two-byte header. For example, (16 << 3) | 0
                 // = 128 encodes as 0x80 0x01, while fields 1 to 15 fit in one byte.
-                ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(point, writer);
             }
             string style = value.style;
@@ -110,7 +110,7 @@ namespace com.obrevel.xy.proto {
             }
             int tollgateOverGuideId = value.tollgateOverGuideId;
             if(tollgateOverGuideId != 0) {
-                ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(tollgateOverGuideId, writer);
             }
             // The nested message is length-prefixed. Its header is (19 << 3) | 2 = 154, two bytes.
@@ -135,7 +135,7 @@ namespace com.obrevel.xy.proto {
             }
             int reliveShotId = value.reliveShotId;
             if(reliveShotId != 0) {
-                ProtoWriter.WriteFieldHeader(22, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(reliveShotId, writer);
             }
             List<int> firstMonsterId = value.firstMonsterId;
@@ -144,7 +144,7 @@ namespace com.obrevel.xy.proto {
                 try {
                     while(firstMonsterIdEnumerator.MoveNext()) {
                         int item = firstMonsterIdEnumerator.Current;
-                        ProtoWriter.WriteFieldHeader(23, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
                         ProtoWriter.WriteInt32(item, writer);
                     }
                 } finally {
@@ -153,7 +153,7 @@ namespace com.obrevel.xy.proto {
             }
             int alertRate = value.alertRate;
             if(alertRate != 0) {
-                ProtoWriter.WriteFieldHeader(24, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(alertRate, writer);
             }
             // Unknown fields captured on read are appended after all known fields. Their original
@@ -300,7 +300,7 @@ namespace com.obrevel.xy.proto {
                             // elements.
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             while(true) {
-                                if(!(ProtoReader.HasSubValue(WireType.Varint, reader))) break;
+                                if(!(ProtoReader.HasSubValue(WireType.Variant, reader))) break;
                                 benchPopu.Add(reader.ReadInt32());
                             }
                             ProtoReader.EndSubItem(token, reader);
@@ -415,7 +415,7 @@ namespace com.obrevel.xy.proto {
                         else {
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             while(true) {
-                                if(!(ProtoReader.HasSubValue(WireType.Varint, reader))) break;
+                                if(!(ProtoReader.HasSubValue(WireType.Variant, reader))) break;
                                 firstMonsterId.Add(reader.ReadInt32());
                             }
                             ProtoReader.EndSubItem(token, reader);
@@ -449,22 +449,22 @@ namespace com.obrevel.xy.proto {
             if(value.GetType() != typeof(TollgateEvent)) ThrowUnexpectedSubtype(typeof(TollgateEvent), value.GetType());
             int condId = value.condId;
             if(condId != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(condId, writer);
             }
             int condRound = value.condRound;
             if(condRound != 0) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(condRound, writer);
             }
             int condMonsterId = value.condMonsterId;
             if(condMonsterId != 0) {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(condMonsterId, writer);
             }
             int evtId = value.evtId;
             if(evtId != 0) {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(evtId, writer);
             }
             List<int> evtParams = value.evtParams;
@@ -473,7 +473,7 @@ namespace com.obrevel.xy.proto {
                 try {
                     while(evtParamsEnumerator.MoveNext()) {
                         int item = evtParamsEnumerator.Current;
-                        ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                         ProtoWriter.WriteInt32(item, writer);
                     }
                 } finally {
@@ -561,7 +561,7 @@ namespace com.obrevel.xy.proto {
                         else {
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             while(true) {
-                                if(!(ProtoReader.HasSubValue(WireType.Varint, reader))) break;
+                                if(!(ProtoReader.HasSubValue(WireType.Variant, reader))) break;
                                 evtParams.Add(reader.ReadInt32());
                             }
                             ProtoReader.EndSubItem(token, reader);
@@ -662,7 +662,7 @@ namespace com.obrevel.xy.proto {
             if(value.GetType() != typeof(TollgateOverGuide)) ThrowUnexpectedSubtype(typeof(TollgateOverGuide), value.GetType());
             int id = value.id;
             if(id != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(id, writer);
             }
             string failTip = value.failTip;
@@ -725,12 +725,12 @@ namespace com.obrevel.xy.proto {
             if(value.GetType() != typeof(Tower)) ThrowUnexpectedSubtype(typeof(Tower), value.GetType());
             int id = value.id;
             if(id != 0) {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(id, writer);
             }
             bool open = value.open;
             if(open) {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(open, writer);
             }
             List<int> npcMonsterId = value.npcMonsterId;
@@ -739,7 +739,7 @@ namespace com.obrevel.xy.proto {
                 try {
                     while(npcMonsterIdEnumerator.MoveNext()) {
                         int item = npcMonsterIdEnumerator.Current;
-                        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                         ProtoWriter.WriteInt32(item, writer);
                     }
                 } finally {
@@ -752,7 +752,7 @@ namespace com.obrevel.xy.proto {
                 try {
                     while(fallGroupIdEnumerator.MoveNext()) {
                         int item = fallGroupIdEnumerator.Current;
-                        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                         ProtoWriter.WriteInt32(item, writer);
                     }
                 } finally {
@@ -815,7 +815,7 @@ namespace com.obrevel.xy.proto {
                         else {
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             while(true) {
-                                if(!(ProtoReader.HasSubValue(WireType.Varint, reader))) break;
+                                if(!(ProtoReader.HasSubValue(WireType.Variant, reader))) break;
                                 npcMonsterId.Add(reader.ReadInt32());
                             }
                             ProtoReader.EndSubItem(token, reader);
@@ -841,7 +841,7 @@ namespace com.obrevel.xy.proto {
                         else {
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             while(true) {
-                                if(!(ProtoReader.HasSubValue(WireType.Varint, reader))) break;
+                                if(!(ProtoReader.HasSubValue(WireType.Variant, reader))) break;
                                 fallGroupId.Add(reader.ReadInt32());
                             }
                             ProtoReader.EndSubItem(token, reader);
@@ -877,7 +877,7 @@ namespace com.obrevel.xy.proto {
                 try {
                     while(rewardPetsEnumerator.MoveNext()) {
                         int item = rewardPetsEnumerator.Current;
-                        ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                         ProtoWriter.WriteInt32(item, writer);
                     }
                 } finally {
@@ -905,7 +905,7 @@ namespace com.obrevel.xy.proto {
             // number, so this position does not change how it is decoded.
             int towerId = value.towerId;
             if(towerId != 0) {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(towerId, writer);
             }
             ProtoWriter.AppendExtensionData(value, writer);

@@ -152,7 +152,7 @@ namespace com.obrevel.xy.proto
 			// decode to the CLR default.
 			if ((tmpval = obj.id) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			string tmpstr;
@@ -165,62 +165,62 @@ namespace com.obrevel.xy.proto
 			} // end if
 			if ((tmpval = obj.gold) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.appendPlayerPoint) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.buyCopyChallengeTime) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.buyPointTime) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.buyAddPoint) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.buyTowerChallengeTime) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.challengeCd) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.pvePlayerExpRate) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.pvePetExpRate) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.freeTransmitTimes) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.gameOnHookTime) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.gameOverTime) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpstr = obj.description) != null && tmpstr != "")
@@ -230,33 +230,33 @@ namespace com.obrevel.xy.proto
 			} // end if
 			if ((tmpval = obj.towerChallengeTime) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(28, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(28, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.catchPetRate) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(29, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(29, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.gemMixRate) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(30, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(30, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			bool tmpbool;
 			if ((tmpbool = obj.openVipHole) != false)
 			{
-				ProtoWriter.WriteFieldHeader(31, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(31, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(tmpbool, dest);
 			} // end if
 			if ((tmpval = obj.pact) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(32, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(32, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.extraRewardTaskCount) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(33, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(33, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			global::System.Collections.Generic.List<bool> tmplist;
@@ -268,48 +268,48 @@ namespace com.obrevel.xy.proto
 				global::System.Collections.Generic.List<bool> validate1 = tmplist;
 				foreach (bool item1 in validate1)
 				{
-					ProtoWriter.WriteFieldHeader(34, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
 					ProtoWriter.WriteBoolean(item1, dest);
 				} // end foreach
 			} // end if
 			if ((tmpbool = obj.openVipMall) != false)
 			{
-				ProtoWriter.WriteFieldHeader(35, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(tmpbool, dest);
 			} // end if
 			if ((tmpbool = obj.openTowerGlod) != false)
 			{
-				ProtoWriter.WriteFieldHeader(36, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(36, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(tmpbool, dest);
 			} // end if
 			if ((tmpbool = obj.ingoreStair) != false)
 			{
-				ProtoWriter.WriteFieldHeader(37, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(37, WireType.Variant, dest);
 				ProtoWriter.WriteBoolean(tmpbool, dest);
 			} // end if
 			if ((tmpval = obj.refineCritRate) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(38, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.maxStarId) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(39, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(39, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.maxRefineCount) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(40, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(40, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.maxWaterCount) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(41, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(41, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.restoreWaterCount) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(42, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			// Append extension data
@@ -621,7 +621,7 @@ namespace com.obrevel.xy.proto
 								SubItemToken token = ProtoReader.StartSubItem(source);
 								// Booleans are read until the packed block's length is used up. An
 								// empty block adds nothing.
-								while (ProtoReader.HasSubValue(WireType.Varint, source))
+								while (ProtoReader.HasSubValue(WireType.Variant, source))
 								{
 									list.Add(source.ReadBoolean());
 								} // end while
@@ -776,7 +776,7 @@ namespace com.obrevel.xy.proto
 			} // end if
 			if ((tmpval = obj.vipId) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			string tmpstr;
@@ -973,39 +973,39 @@ namespace com.obrevel.xy.proto
 			int tmpval;
 			if ((tmpval = obj.silver) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 				// Negative Int32 values are written as plain varints, not zigzag, so each one
 				// takes ten bytes. For example, -1 encodes as ten bytes while 1 encodes as one.
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.gold) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.point) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.traceTypeId) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.copper) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.pact) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			if ((tmpval = obj.letter) != 0)
 			{
-				ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(tmpval, dest);
 			} // end if
 			// Append extension data

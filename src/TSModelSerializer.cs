@@ -14,21 +14,21 @@ namespace com.obrevel.xy.proto
         /// in parentAbsorbDamageState, and unknown fields kept from an earlier read are written
         /// after it.
         /// </summary>
-        static void Write(global::AbsorbDamageState value, global::ProtoBuf.ProtoWriter writer)
+        static void Write(global::com.obrevel.xy.proto.AbsorbDamageState value, global::ProtoBuf.ProtoWriter writer)
         {
             // Only the exact type passes this check. A subclass would carry state this method
             // never writes, so it is rejected instead of being silently cut down to the base
             // fields.
-            if (!typeof(global::AbsorbDamageState).Equals(value.GetType()))
+            if (!typeof(global::com.obrevel.xy.proto.AbsorbDamageState).Equals(value.GetType()))
             {
                 // ThrowUnexpectedSubtype throws, so the return that follows is never reached. It
                 // only satisfies the compiler's flow analysis.
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AbsorbDamageState), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.AbsorbDamageState), value.GetType());
                 return;
             }
             // A null parent is left out of the stream entirely. On read the field is then absent,
             // and the target's existing parentAbsorbDamageState stays as it was.
-            global::GameVideoTargetState parent = value.parentAbsorbDamageState;
+            global::com.obrevel.xy.proto.GameVideoTargetState parent = value.parentAbsorbDamageState;
             if (!(parent is null))
             {
                 // Field 1 with WireType.String marks a length-prefixed nested message. Its header
@@ -52,7 +52,7 @@ namespace com.obrevel.xy.proto
         /// Reads an AbsorbDamageState, merging into value when one is passed in. This method never
         /// returns null: an empty message still produces a new instance.
         /// </summary>
-        static global::AbsorbDamageState Read(global::AbsorbDamageState value, global::ProtoBuf.ProtoReader reader)
+        static global::com.obrevel.xy.proto.AbsorbDamageState Read(global::com.obrevel.xy.proto.AbsorbDamageState value, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends
@@ -68,7 +68,7 @@ namespace com.obrevel.xy.proto
                             // into.
                             if (value is null)
                             {
-                                value = new global::AbsorbDamageState();
+                                value = new global::com.obrevel.xy.proto.AbsorbDamageState();
                                 // The new instance is registered with the reader before any nested
                                 // read, so the reader's object tracking sees it in creation order.
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -91,7 +91,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AbsorbDamageState();
+                                value = new global::com.obrevel.xy.proto.AbsorbDamageState();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             // Fields this type does not know are stored on the instance rather
@@ -106,7 +106,7 @@ namespace com.obrevel.xy.proto
             // instance rather than null.
             if (value is null)
             {
-                value = new global::AbsorbDamageState();
+                value = new global::com.obrevel.xy.proto.AbsorbDamageState();
                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             return value;
@@ -116,14 +116,14 @@ namespace com.obrevel.xy.proto
         /// Writes an AbsorbState: the parent in field 1, hp in field 2 and mp in field 3. Each
         /// follows the same zero-skipping rule.
         /// </summary>
-        static void Write(global::AbsorbState value, global::ProtoBuf.ProtoWriter writer)
+        static void Write(global::com.obrevel.xy.proto.AbsorbState value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (!typeof(global::AbsorbState).Equals(value.GetType()))
+            if (!typeof(global::com.obrevel.xy.proto.AbsorbState).Equals(value.GetType()))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AbsorbState), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.AbsorbState), value.GetType());
                 return;
             }
-            global::GameVideoTargetState parent = value.parentAbsorbState;
+            global::com.obrevel.xy.proto.GameVideoTargetState parent = value.parentAbsorbState;
             if (!(parent is null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -139,7 +139,7 @@ namespace com.obrevel.xy.proto
             {
                 // A varint header for field 2 is (2 << 3) | 0 = 0x10. An hp of 5 encodes as the
                 // two bytes 0x10 0x05.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 // Under protobuf varint rules, a negative int32 is sign-extended and takes 10
                 // bytes. Small positive values take 1 to 2 bytes.
                 global::ProtoBuf.ProtoWriter.WriteInt32(hp, writer);
@@ -147,7 +147,7 @@ namespace com.obrevel.xy.proto
             int mp = value.mp;
             if (mp != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(mp, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -157,7 +157,7 @@ namespace com.obrevel.xy.proto
         /// Reads an AbsorbState. The field numbers here must match Write: 1 is the parent, 2 is hp,
         /// 3 is mp.
         /// </summary>
-        static global::AbsorbState Read(global::AbsorbState value, global::ProtoBuf.ProtoReader reader)
+        static global::com.obrevel.xy.proto.AbsorbState Read(global::com.obrevel.xy.proto.AbsorbState value, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
@@ -171,7 +171,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AbsorbState();
+                                value = new global::com.obrevel.xy.proto.AbsorbState();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             var current = value.parentAbsorbState;
@@ -188,7 +188,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AbsorbState();
+                                value = new global::com.obrevel.xy.proto.AbsorbState();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             // A later occurrence of field 2 overwrites an earlier one, so the last
@@ -201,7 +201,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AbsorbState();
+                                value = new global::com.obrevel.xy.proto.AbsorbState();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             num = reader.ReadInt32();
@@ -212,7 +212,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AbsorbState();
+                                value = new global::com.obrevel.xy.proto.AbsorbState();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             reader.AppendExtensionData(value);
@@ -222,7 +222,7 @@ namespace com.obrevel.xy.proto
             }
             if (value is null)
             {
-                value = new global::AbsorbState();
+                value = new global::com.obrevel.xy.proto.AbsorbState();
                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             return value;
@@ -232,16 +232,16 @@ namespace com.obrevel.xy.proto
         /// Writes an AcceptCondition, with its LogicParamAdapter parent in field 1 and id in field
         /// 2.
         /// </summary>
-        static void Write(global::AcceptCondition value, global::ProtoBuf.ProtoWriter writer)
+        static void Write(global::com.obrevel.xy.proto.AcceptCondition value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (!typeof(global::AcceptCondition).Equals(value.GetType()))
+            if (!typeof(global::com.obrevel.xy.proto.AcceptCondition).Equals(value.GetType()))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AcceptCondition), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.AcceptCondition), value.GetType());
                 return;
             }
             // The chain runs upward: AcceptCondition_N nests an AcceptCondition, which in turn
             // nests a LogicParamAdapter. Each level is its own length-prefixed sub-message.
-            global::LogicParamAdapter parent = value.parentAcceptCondition;
+            global::com.obrevel.xy.proto.LogicParamAdapter parent = value.parentAcceptCondition;
             if (!(parent is null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -254,7 +254,7 @@ namespace com.obrevel.xy.proto
             int id = value.id;
             if (id != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(id, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -264,7 +264,7 @@ namespace com.obrevel.xy.proto
         /// Reads an AcceptCondition: field 1 is the parent LogicParamAdapter and field 2 is id.
         /// Other field numbers are kept as extension data.
         /// </summary>
-        static global::AcceptCondition Read(global::AcceptCondition value, global::ProtoBuf.ProtoReader reader)
+        static global::com.obrevel.xy.proto.AcceptCondition Read(global::com.obrevel.xy.proto.AcceptCondition value, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
@@ -276,7 +276,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             var current = value.parentAcceptCondition;
@@ -293,7 +293,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             num = reader.ReadInt32();
@@ -304,7 +304,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             reader.AppendExtensionData(value);
@@ -314,7 +314,7 @@ namespace com.obrevel.xy.proto
             }
             if (value is null)
             {
-                value = new global::AcceptCondition();
+                value = new global::com.obrevel.xy.proto.AcceptCondition();
                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             return value;
@@ -324,16 +324,16 @@ namespace com.obrevel.xy.proto
         /// Writes an AcceptCondition_1. Its shared AcceptCondition part goes in field 1 and
         /// minGrade in field 2.
         /// </summary>
-        static void Write(global::AcceptCondition_1 value, global::ProtoBuf.ProtoWriter writer)
+        static void Write(global::com.obrevel.xy.proto.AcceptCondition_1 value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (!typeof(global::AcceptCondition_1).Equals(value.GetType()))
+            if (!typeof(global::com.obrevel.xy.proto.AcceptCondition_1).Equals(value.GetType()))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AcceptCondition_1), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.AcceptCondition_1), value.GetType());
                 return;
             }
             // The AcceptCondition part travels as a nested message. Its own id is written inside
             // that message, not at this level.
-            global::AcceptCondition parent = value.parentAcceptCondition_1;
+            global::com.obrevel.xy.proto.AcceptCondition parent = value.parentAcceptCondition_1;
             if (!(parent is null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -346,7 +346,7 @@ namespace com.obrevel.xy.proto
             int minGrade = value.minGrade;
             if (minGrade != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(minGrade, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -356,7 +356,7 @@ namespace com.obrevel.xy.proto
         /// Reads an AcceptCondition_1, rebuilding its AcceptCondition parent through the nested
         /// Read so that parent's own fields and extension data come back too.
         /// </summary>
-        static global::AcceptCondition_1 Read(global::AcceptCondition_1 value, global::ProtoBuf.ProtoReader reader)
+        static global::com.obrevel.xy.proto.AcceptCondition_1 Read(global::com.obrevel.xy.proto.AcceptCondition_1 value, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
@@ -368,7 +368,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_1();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_1();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             var current = value.parentAcceptCondition_1;
@@ -385,7 +385,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_1();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_1();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             num = reader.ReadInt32();
@@ -396,7 +396,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_1();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_1();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             reader.AppendExtensionData(value);
@@ -406,7 +406,7 @@ namespace com.obrevel.xy.proto
             }
             if (value is null)
             {
-                value = new global::AcceptCondition_1();
+                value = new global::com.obrevel.xy.proto.AcceptCondition_1();
                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             return value;
@@ -416,14 +416,14 @@ namespace com.obrevel.xy.proto
         /// Writes an AcceptCondition_2: the AcceptCondition parent in field 1 and maxGrade in field
         /// 2.
         /// </summary>
-        static void Write(global::AcceptCondition_2 value, global::ProtoBuf.ProtoWriter writer)
+        static void Write(global::com.obrevel.xy.proto.AcceptCondition_2 value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (!typeof(global::AcceptCondition_2).Equals(value.GetType()))
+            if (!typeof(global::com.obrevel.xy.proto.AcceptCondition_2).Equals(value.GetType()))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AcceptCondition_2), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.AcceptCondition_2), value.GetType());
                 return;
             }
-            global::AcceptCondition parent = value.parentAcceptCondition_2;
+            global::com.obrevel.xy.proto.AcceptCondition parent = value.parentAcceptCondition_2;
             if (!(parent is null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -436,7 +436,7 @@ namespace com.obrevel.xy.proto
             int maxGrade = value.maxGrade;
             if (maxGrade != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(maxGrade, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -446,7 +446,7 @@ namespace com.obrevel.xy.proto
         /// Reads an AcceptCondition_2. Field 2 is maxGrade, which must match the number used in
         /// Write.
         /// </summary>
-        static global::AcceptCondition_2 Read(global::AcceptCondition_2 value, global::ProtoBuf.ProtoReader reader)
+        static global::com.obrevel.xy.proto.AcceptCondition_2 Read(global::com.obrevel.xy.proto.AcceptCondition_2 value, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
@@ -458,7 +458,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_2();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_2();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             var current = value.parentAcceptCondition_2;
@@ -475,7 +475,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_2();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_2();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             num = reader.ReadInt32();
@@ -486,7 +486,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_2();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_2();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             reader.AppendExtensionData(value);
@@ -496,7 +496,7 @@ namespace com.obrevel.xy.proto
             }
             if (value is null)
             {
-                value = new global::AcceptCondition_2();
+                value = new global::com.obrevel.xy.proto.AcceptCondition_2();
                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             return value;
@@ -506,14 +506,14 @@ namespace com.obrevel.xy.proto
         /// Writes an AcceptCondition_3: the AcceptCondition parent in field 1 and requireGuild in
         /// field 2.
         /// </summary>
-        static void Write(global::AcceptCondition_3 value, global::ProtoBuf.ProtoWriter writer)
+        static void Write(global::com.obrevel.xy.proto.AcceptCondition_3 value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (!typeof(global::AcceptCondition_3).Equals(value.GetType()))
+            if (!typeof(global::com.obrevel.xy.proto.AcceptCondition_3).Equals(value.GetType()))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AcceptCondition_3), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.AcceptCondition_3), value.GetType());
                 return;
             }
-            global::AcceptCondition parent = value.parentAcceptCondition_3;
+            global::com.obrevel.xy.proto.AcceptCondition parent = value.parentAcceptCondition_3;
             if (!(parent is null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -526,7 +526,7 @@ namespace com.obrevel.xy.proto
             int requireGuild = value.requireGuild;
             if (requireGuild != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(requireGuild, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -535,7 +535,7 @@ namespace com.obrevel.xy.proto
         /// <summary>
         /// Reads an AcceptCondition_3. Field 2 is requireGuild.
         /// </summary>
-        static global::AcceptCondition_3 Read(global::AcceptCondition_3 value, global::ProtoBuf.ProtoReader reader)
+        static global::com.obrevel.xy.proto.AcceptCondition_3 Read(global::com.obrevel.xy.proto.AcceptCondition_3 value, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
@@ -547,7 +547,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_3();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_3();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             var current = value.parentAcceptCondition_3;
@@ -564,7 +564,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_3();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_3();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             num = reader.ReadInt32();
@@ -575,7 +575,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_3();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_3();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             reader.AppendExtensionData(value);
@@ -585,7 +585,7 @@ namespace com.obrevel.xy.proto
             }
             if (value is null)
             {
-                value = new global::AcceptCondition_3();
+                value = new global::com.obrevel.xy.proto.AcceptCondition_3();
                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             return value;
@@ -595,14 +595,14 @@ namespace com.obrevel.xy.proto
         /// Writes an AcceptCondition_4: the AcceptCondition parent in field 1 and propsId in field
         /// 2.
         /// </summary>
-        static void Write(global::AcceptCondition_4 value, global::ProtoBuf.ProtoWriter writer)
+        static void Write(global::com.obrevel.xy.proto.AcceptCondition_4 value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (!typeof(global::AcceptCondition_4).Equals(value.GetType()))
+            if (!typeof(global::com.obrevel.xy.proto.AcceptCondition_4).Equals(value.GetType()))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AcceptCondition_4), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.AcceptCondition_4), value.GetType());
                 return;
             }
-            global::AcceptCondition parent = value.parentAcceptCondition_4;
+            global::com.obrevel.xy.proto.AcceptCondition parent = value.parentAcceptCondition_4;
             if (!(parent is null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -614,7 +614,7 @@ namespace com.obrevel.xy.proto
             int propsId = value.propsId;
             if (propsId != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(propsId, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -623,7 +623,7 @@ namespace com.obrevel.xy.proto
         /// <summary>
         /// Reads an AcceptCondition_4. Field 2 is propsId.
         /// </summary>
-        static global::AcceptCondition_4 Read(global::AcceptCondition_4 value, global::ProtoBuf.ProtoReader reader)
+        static global::com.obrevel.xy.proto.AcceptCondition_4 Read(global::com.obrevel.xy.proto.AcceptCondition_4 value, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
@@ -635,7 +635,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_4();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_4();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             var current = value.parentAcceptCondition_4;
@@ -652,7 +652,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_4();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_4();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             num = reader.ReadInt32();
@@ -663,7 +663,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_4();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_4();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             reader.AppendExtensionData(value);
@@ -673,7 +673,7 @@ namespace com.obrevel.xy.proto
             }
             if (value is null)
             {
-                value = new global::AcceptCondition_4();
+                value = new global::com.obrevel.xy.proto.AcceptCondition_4();
                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             return value;
@@ -683,14 +683,14 @@ namespace com.obrevel.xy.proto
         /// Writes an AcceptCondition_5: the AcceptCondition parent in field 1 and perMissionId in
         /// field 2.
         /// </summary>
-        static void Write(global::AcceptCondition_5 value, global::ProtoBuf.ProtoWriter writer)
+        static void Write(global::com.obrevel.xy.proto.AcceptCondition_5 value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (!typeof(global::AcceptCondition_5).Equals(value.GetType()))
+            if (!typeof(global::com.obrevel.xy.proto.AcceptCondition_5).Equals(value.GetType()))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AcceptCondition_5), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.AcceptCondition_5), value.GetType());
                 return;
             }
-            global::AcceptCondition parent = value.parentAcceptCondition_5;
+            global::com.obrevel.xy.proto.AcceptCondition parent = value.parentAcceptCondition_5;
             if (!(parent is null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -702,7 +702,7 @@ namespace com.obrevel.xy.proto
             int perMissionId = value.perMissionId;
             if (perMissionId != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(perMissionId, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -711,7 +711,7 @@ namespace com.obrevel.xy.proto
         /// <summary>
         /// Reads an AcceptCondition_5. Field 2 is perMissionId.
         /// </summary>
-        static global::AcceptCondition_5 Read(global::AcceptCondition_5 value, global::ProtoBuf.ProtoReader reader)
+        static global::com.obrevel.xy.proto.AcceptCondition_5 Read(global::com.obrevel.xy.proto.AcceptCondition_5 value, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
@@ -723,7 +723,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_5();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_5();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             var current = value.parentAcceptCondition_5;
@@ -740,7 +740,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_5();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_5();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             num = reader.ReadInt32();
@@ -751,7 +751,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_5();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_5();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             reader.AppendExtensionData(value);
@@ -761,7 +761,7 @@ namespace com.obrevel.xy.proto
             }
             if (value is null)
             {
-                value = new global::AcceptCondition_5();
+                value = new global::com.obrevel.xy.proto.AcceptCondition_5();
                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             return value;
@@ -771,14 +771,14 @@ namespace com.obrevel.xy.proto
         /// Writes an AcceptCondition_6. Field 1 is the parent; fields 2 to 5 are sceneId, x, y and
         /// radius, each skipped when 0.
         /// </summary>
-        static void Write(global::AcceptCondition_6 value, global::ProtoBuf.ProtoWriter writer)
+        static void Write(global::com.obrevel.xy.proto.AcceptCondition_6 value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (!typeof(global::AcceptCondition_6).Equals(value.GetType()))
+            if (!typeof(global::com.obrevel.xy.proto.AcceptCondition_6).Equals(value.GetType()))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AcceptCondition_6), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.AcceptCondition_6), value.GetType());
                 return;
             }
-            global::AcceptCondition parent = value.parentAcceptCondition_6;
+            global::com.obrevel.xy.proto.AcceptCondition parent = value.parentAcceptCondition_6;
             if (!(parent is null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -789,7 +789,7 @@ namespace com.obrevel.xy.proto
             int sceneId = value.sceneId;
             if (sceneId != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(sceneId, writer);
             }
             // An x or y of 0 is omitted just like any other zero. A point on an axis reads back as
@@ -799,7 +799,7 @@ namespace com.obrevel.xy.proto
             if (x != default(int))
             {
                 // Field 3 varint header is (3 << 3) | 0 = 0x18. An x of 1 encodes as 0x18 0x01.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(x, writer);
             }
             int y = value.y;
@@ -807,13 +807,13 @@ namespace com.obrevel.xy.proto
             {
                 // A negative y, such as -1, takes 10 bytes of varint after its header under
                 // protobuf int32 rules.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(y, writer);
             }
             int radius = value.radius;
             if (radius != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(radius, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -823,7 +823,7 @@ namespace com.obrevel.xy.proto
         /// Reads an AcceptCondition_6. Field numbers 2 to 5 map to sceneId, x, y and radius,
         /// matching Write.
         /// </summary>
-        static global::AcceptCondition_6 Read(global::AcceptCondition_6 value, global::ProtoBuf.ProtoReader reader)
+        static global::com.obrevel.xy.proto.AcceptCondition_6 Read(global::com.obrevel.xy.proto.AcceptCondition_6 value, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
@@ -835,7 +835,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_6();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_6();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             var current = value.parentAcceptCondition_6;
@@ -852,7 +852,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_6();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_6();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             num = reader.ReadInt32();
@@ -863,7 +863,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_6();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_6();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             num = reader.ReadInt32();
@@ -874,7 +874,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_6();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_6();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             num = reader.ReadInt32();
@@ -885,7 +885,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_6();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_6();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             num = reader.ReadInt32();
@@ -896,7 +896,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_6();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_6();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             reader.AppendExtensionData(value);
@@ -906,7 +906,7 @@ namespace com.obrevel.xy.proto
             }
             if (value is null)
             {
-                value = new global::AcceptCondition_6();
+                value = new global::com.obrevel.xy.proto.AcceptCondition_6();
                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             return value;
@@ -916,14 +916,14 @@ namespace com.obrevel.xy.proto
         /// Writes an AcceptCondition_7. Here maxGrade is field 2 and minGrade is field 3, the
         /// reverse of the order of the names in the Read switch below.
         /// </summary>
-        static void Write(global::AcceptCondition_7 value, global::ProtoBuf.ProtoWriter writer)
+        static void Write(global::com.obrevel.xy.proto.AcceptCondition_7 value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (!typeof(global::AcceptCondition_7).Equals(value.GetType()))
+            if (!typeof(global::com.obrevel.xy.proto.AcceptCondition_7).Equals(value.GetType()))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AcceptCondition_7), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.AcceptCondition_7), value.GetType());
                 return;
             }
-            global::AcceptCondition parent = value.parentAcceptCondition_7;
+            global::com.obrevel.xy.proto.AcceptCondition parent = value.parentAcceptCondition_7;
             if (!(parent is null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -937,13 +937,13 @@ namespace com.obrevel.xy.proto
             int maxGrade = value.maxGrade;
             if (maxGrade != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(maxGrade, writer);
             }
             int minGrade = value.minGrade;
             if (minGrade != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(minGrade, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
@@ -952,7 +952,7 @@ namespace com.obrevel.xy.proto
         /// <summary>
         /// Reads an AcceptCondition_7: field 2 is maxGrade and field 3 is minGrade.
         /// </summary>
-        static global::AcceptCondition_7 Read(global::AcceptCondition_7 value, global::ProtoBuf.ProtoReader reader)
+        static global::com.obrevel.xy.proto.AcceptCondition_7 Read(global::com.obrevel.xy.proto.AcceptCondition_7 value, global::ProtoBuf.ProtoReader reader)
         {
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
@@ -964,7 +964,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_7();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_7();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             var current = value.parentAcceptCondition_7;
@@ -981,7 +981,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_7();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_7();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             num = reader.ReadInt32();
@@ -992,7 +992,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_7();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_7();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             num = reader.ReadInt32();
@@ -1003,7 +1003,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (value is null)
                             {
-                                value = new global::AcceptCondition_7();
+                                value = new global::com.obrevel.xy.proto.AcceptCondition_7();
                                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
                             }
                             reader.AppendExtensionData(value);
@@ -1013,7 +1013,7 @@ namespace com.obrevel.xy.proto
             }
             if (value is null)
             {
-                value = new global::AcceptCondition_7();
+                value = new global::com.obrevel.xy.proto.AcceptCondition_7();
                 global::ProtoBuf.ProtoReader.NoteObject(value, reader);
             }
             return value;
@@ -1023,14 +1023,14 @@ namespace com.obrevel.xy.proto
         /// Writes an AcceptCondition_8: the AcceptCondition parent in field 1, petId in field 2 and
         /// petCount in field 3.
         /// </summary>
-        static void Write(global::AcceptCondition_8 value, global::ProtoBuf.ProtoWriter writer)
+        static void Write(global::com.obrevel.xy.proto.AcceptCondition_8 value, global::ProtoBuf.ProtoWriter writer)
         {
-            if (!typeof(global::AcceptCondition_8).Equals(value.GetType()))
+            if (!typeof(global::com.obrevel.xy.proto.AcceptCondition_8).Equals(value.GetType()))
             {
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::AcceptCondition_8), value.GetType());
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.AcceptCondition_8), value.GetType());
                 return;
             }
-            global::AcceptCondition parent = value.parentAcceptCondition_8;
+            global::com.obrevel.xy.proto.AcceptCondition parent = value.parentAcceptCondition_8;
             if (!(parent is null))
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -1041,14 +1041,14 @@ namespace com.obrevel.xy.proto
             int petId = value.petId;
             if (petId != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(petId, writer);
             }
             // A petCount of 0 is not written, so after a read it is the same as a missing count.
             int petCount = value.petCount;
             if (petCount != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(petCount, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
