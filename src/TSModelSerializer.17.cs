@@ -129,8 +129,8 @@ namespace com.obrevel.xy.proto
         }
 
         /// <summary>
-        /// Writes a DefaultSkillParam whose only known field is a nested message of the same type,
-        /// so this recurses once per nesting level.
+        /// Writes a DefaultSkillParam whose only known field is its nested SkillParam parent, so
+        /// this recurses once per nesting level.
         /// </summary>
         private static void Write(global::com.obrevel.xy.proto.DefaultSkillParam obj, ProtoWriter writer)
         {
@@ -193,7 +193,7 @@ namespace com.obrevel.xy.proto
 
         /// <summary>
         /// Writes a DemoGameVideo. It has the same shape as DefaultSkillParam: one optional nested
-        /// message of its own type as field 1, then extension data.
+        /// GameVideo parent as field 1, then extension data.
         /// </summary>
         private static void Write(global::com.obrevel.xy.proto.DemoGameVideo obj, ProtoWriter writer)
         {
@@ -410,7 +410,8 @@ namespace com.obrevel.xy.proto
         }
 
         /// <summary>
-        /// Writes a DodgeState: one optional nested DodgeState as field 1, then extension data.
+        /// Writes a DodgeState: one optional nested GameVideoTargetState parent as field 1, then
+        /// extension data.
         /// </summary>
         private static void Write(global::com.obrevel.xy.proto.DodgeState obj, ProtoWriter writer)
         {

@@ -40,5 +40,51 @@ namespace TSModelSerializer.Tests
             }
             Assert.True(failures.Count == 0, failures.Count + " types failed:\n" + string.Join("\n", failures));
         }
+
+        [Fact]
+        public void EncodesTheWireFormatThatWriteDescribes()
+        {
+            var stream = new MemoryStream();
+            model.Serialize(stream, new LoginQueuePlayerDto { token = "abc", waitCd = 300 });
+            Assert.Equal("0A03616263 10AC02".Replace(" ", ""), Convert.ToHexString(stream.ToArray()));
+        }
+
+        // A BackpackDto: parent (serial 7), two items (the second with uniqueId "sword-1"),
+        // capability 2 and maxCapability 40.
+        static readonly byte[] Backpack = Convert.FromHexString("0A0208071205180320E90712101001180120D20F320773776F72642D3118022028");
+
+        [Fact]
+        public void DecodesNestedMessagesListsStringsAndNumbers()
+        {
+            var backpack = (BackpackDto)model.Deserialize(new MemoryStream(Backpack), null, typeof(BackpackDto));
+            Assert.Equal(7, backpack.parentBackpackDto.serial);
+            Assert.Equal(2, backpack.capability);
+            Assert.Equal(40, backpack.maxCapability);
+            Assert.Equal(new[] { 1001, 2002 }, backpack.dtos.Select(d => d.itemId));
+            Assert.Equal(new[] { 3, 1 }, backpack.dtos.Select(d => d.count));
+            Assert.Equal("sword-1", backpack.dtos[1].uniqueId);
+
+            var empty = model.Deserialize(new MemoryStream(), null, typeof(BackpackDto));
+            MessageFiller.AssertEqual(new BackpackDto(), empty, "empty");
+        }
+
+        [Fact]
+        public void DecodingIntoAnInstanceKeepsWhatTheBytesDoNotCarry()
+        {
+            var existing = new BackpackDto { parentBackpackDto = new GeneralResponse { serial = 1 }, capability = 9 };
+            existing.dtos.Add(new PackItemDto { itemId = 5 });
+            var bytes = Convert.FromHexString("18022028"); // capability 2, maxCapability 40
+
+            var merged = (BackpackDto)model.Deserialize(new MemoryStream(bytes), existing, typeof(BackpackDto));
+            Assert.Same(existing, merged);
+            Assert.Equal(2, merged.capability);
+            Assert.Equal(40, merged.maxCapability);
+            Assert.Equal(1, merged.parentBackpackDto.serial);
+            Assert.Equal(5, Assert.Single(merged.dtos).itemId);
+
+            model.Deserialize(new MemoryStream(Backpack), existing, typeof(BackpackDto));
+            Assert.Equal(new[] { 5, 1001, 2002 }, existing.dtos.Select(d => d.itemId));
+            Assert.Equal(7, existing.parentBackpackDto.serial);
+        }
     }
 }
