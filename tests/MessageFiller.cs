@@ -59,6 +59,22 @@ namespace TSModelSerializer.Tests
             return depth < MaxDepth ? Create(t, ref seed, depth + 1) : null;
         }
 
+        /// <summary>A new instance of full's type that holds only field's value from full.</summary>
+        public static object WithOnly(object full, FieldInfo field)
+        {
+            var single = Activator.CreateInstance(full.GetType());
+            var value = field.GetValue(full);
+            if (value is IList list && !(value is byte[]))
+            {
+                foreach (var item in list) ((IList)field.GetValue(single)).Add(item);
+            }
+            else
+            {
+                field.SetValue(single, value);
+            }
+            return single;
+        }
+
         /// <summary>The last declared member, or 2 for an enum that names none.</summary>
         public static object EnumValue(Type t)
         {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using com.obrevel.xy.proto;
 using Xunit;
 
@@ -32,6 +33,13 @@ namespace TSModelSerializer.Tests
                     int seed = 0;
                     object value = type.IsEnum ? MessageFiller.EnumValue(type) : MessageFiller.Create(type, ref seed);
                     MessageFiller.AssertEqual(value, RoundTrip(value), type.FullName);
+                    // Each member alone too, so that two members with equal values (two true
+                    // flags, say) can't stand in for each other.
+                    foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.Instance))
+                    {
+                        var single = MessageFiller.WithOnly(value, field);
+                        MessageFiller.AssertEqual(single, RoundTrip(single), type.FullName + " with only " + field.Name);
+                    }
                 }
                 catch (Exception e)
                 {
