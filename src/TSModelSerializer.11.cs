@@ -308,6 +308,7 @@ namespace com.obrevel.xy.proto {
                                         List<ItemDto> bonusList = obj.bonusList;
                                         if (bonusList == null) {
                                             bonusList = new List<ItemDto>();
+                                            obj.bonusList = bonusList;
                                         }
                                         // Every consecutive field-6 header is read inside this
                                         // loop, so a repeated field becomes one run of list items.
