@@ -1096,6 +1096,7 @@ namespace com.obrevel.xy.proto
 								list.Add(roundSoldierDto);
 							}
 							while (reader.TryReadFieldHeader(fieldNumber));
+							obj.benchs = benchs;
 						}
 					}
 					else
