@@ -437,6 +437,7 @@ namespace com.obrevel.xy.proto
                         if (prop0 == null)
                         {
                             prop0 = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.SeatPlayerInfoDto>();
+                            a.@queue = prop0;
                         }
                         // The current field number is kept so the loop below can take consecutive
                         // field 2 records in one pass.
@@ -776,6 +777,7 @@ namespace com.obrevel.xy.proto
                         if (prop1 == null)
                         {
                             prop1 = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>();
+                            a.@items = prop1;
                         }
                         // The field number is kept so that consecutive field 2 records are read in
                         // one pass, as for the gate queue.
