@@ -47,10 +47,11 @@ namespace com.obrevel.xy.proto {
           case 6:
             if (instance == null) { instance = new com.obrevel.xy.proto.GoldWelfareDto(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             List<com.obrevel.xy.proto.ItemDto> items = instance.items;
-            // A missing list is replaced by a fresh local list. When a list already exists, its
-            // entries are kept and new ones are appended after them.
+            // A missing list is replaced by a fresh list stored on the instance. When a list already
+            // exists, its entries are kept and new ones are appended after them.
             if (items == null) {
               items = new List<com.obrevel.xy.proto.ItemDto>();
+              instance.items = items;
             }
             // The field number is kept so that TryReadFieldHeader below consumes only consecutive
             // headers for this same field. Each pass reads one length-prefixed ItemDto, and the
