@@ -545,7 +545,7 @@ namespace com.obrevel.xy.proto {
                     case 6: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new Help(), reader);
                         var list = obj.content;
-                        if(list is null) list = new global::System.Collections.Generic.List<string>();
+                        if(list is null) obj.content = list = new global::System.Collections.Generic.List<string>();
                         // The field number is captured so the loop below keeps consuming entries
                         // only while the next header repeats it. TryReadFieldHeader consumes a
                         // header only when it matches, so any other field is left for the outer
