@@ -560,6 +560,7 @@ namespace com.obrevel.xy.proto
 					if (list == null)
 					{
 						list = new System.Collections.Generic.List<int>();
+						instance.monsterGroupIds = list;
 					}
 					// Both encodings of a repeated int are accepted. A length-delimited wire type
 					// means the values arrive packed in one block; any other wire type means one
@@ -776,6 +777,7 @@ namespace com.obrevel.xy.proto
 					if (list == null)
 					{
 						list = new System.Collections.Generic.List<int>();
+						instance.monsterIds = list;
 					}
 					// Packed and unpacked input are both accepted here, as in MazeData field 10.
 					if (source.WireType != ProtoBuf.WireType.String)
