@@ -140,7 +140,7 @@ namespace com.obrevel.xy.proto{
             if(instance == null) { instance = new PropsParam_20(); ProtoReader.NoteObject(instance, source); }
             System.Collections.Generic.List<MapObjectMessage> gradeMapList = instance.gradeMap;
             if(gradeMapList == null)
-            gradeMapList = new System.Collections.Generic.List<MapObjectMessage>();
+            instance.gradeMap = gradeMapList = new System.Collections.Generic.List<MapObjectMessage>();
             // The field number is kept so the do/while drains only a consecutive run of field 2
             // elements. TryReadFieldHeader consumes the next header only when it matches; any
             // other header is left for the outer loop, and a later field 2 enters this case again.
@@ -218,7 +218,7 @@ namespace com.obrevel.xy.proto{
             if(instance == null) { instance = new PropsParam_21(); ProtoReader.NoteObject(instance, source); }
             System.Collections.Generic.List<MapObjectMessage> gradeMapList = instance.gradeMap;
             if(gradeMapList == null)
-            gradeMapList = new System.Collections.Generic.List<MapObjectMessage>();
+            instance.gradeMap = gradeMapList = new System.Collections.Generic.List<MapObjectMessage>();
             int field = source.FieldNumber;
             do {
               SubItemToken __pbn__gradeMap = ProtoReader.StartSubItem(source);
