@@ -41,7 +41,7 @@ namespace com.obrevel.xy.proto
                     {
                         if (obj == null) { ResourceSeatDto instance = new ResourceSeatDto(); ProtoReader.NoteObject(instance, reader); obj = instance; }
                         var __tmp = obj.playerInfos;
-                        if (__tmp == null) __tmp = new global::System.Collections.Generic.List<SeatPlayerInfoDto>();
+                        if (__tmp == null) { __tmp = new global::System.Collections.Generic.List<SeatPlayerInfoDto>(); obj.playerInfos = __tmp; }
                         // The field number is kept so that TryReadFieldHeader only consumes the
                         // next header when it repeats this field. Any other header is left for the
                         // outer loop. Items separated by other fields come back through this case.
@@ -274,7 +274,7 @@ namespace com.obrevel.xy.proto
                     {
                         if (obj == null) { RoundCustomer instance = new RoundCustomer(); ProtoReader.NoteObject(instance, reader); obj = instance; }
                         var __tmp = obj.rates;
-                        if (__tmp == null) __tmp = new global::System.Collections.Generic.List<int>();
+                        if (__tmp == null) { __tmp = new global::System.Collections.Generic.List<int>(); obj.rates = __tmp; }
                         // Packed form: one length-delimited block of back-to-back varints, read
                         // until the block is used up.
                         if (reader.WireType == WireType.String)
@@ -299,7 +299,7 @@ namespace com.obrevel.xy.proto
                     {
                         if (obj == null) { RoundCustomer instance = new RoundCustomer(); ProtoReader.NoteObject(instance, reader); obj = instance; }
                         var __tmp = obj.skillIds;
-                        if (__tmp == null) __tmp = new global::System.Collections.Generic.List<int>();
+                        if (__tmp == null) { __tmp = new global::System.Collections.Generic.List<int>(); obj.skillIds = __tmp; }
                         if (reader.WireType == WireType.String)
                         {
                             var __token = ProtoReader.StartSubItem(reader);
@@ -320,7 +320,7 @@ namespace com.obrevel.xy.proto
                     {
                         if (obj == null) { RoundCustomer instance = new RoundCustomer(); ProtoReader.NoteObject(instance, reader); obj = instance; }
                         var __tmp = obj.targetSelectId;
-                        if (__tmp == null) __tmp = new global::System.Collections.Generic.List<int>();
+                        if (__tmp == null) { __tmp = new global::System.Collections.Generic.List<int>(); obj.targetSelectId = __tmp; }
                         if (reader.WireType == WireType.String)
                         {
                             var __token = ProtoReader.StartSubItem(reader);
@@ -386,7 +386,7 @@ namespace com.obrevel.xy.proto
                     {
                         if (obj == null) { RoundSoldierDto instance = new RoundSoldierDto(); ProtoReader.NoteObject(instance, reader); obj = instance; }
                         var __tmp = obj.soldiers;
-                        if (__tmp == null) __tmp = new global::System.Collections.Generic.List<SoldierDto>();
+                        if (__tmp == null) { __tmp = new global::System.Collections.Generic.List<SoldierDto>(); obj.soldiers = __tmp; }
                         int __fieldNumber = reader.FieldNumber;
                         do
                         {
@@ -724,7 +724,7 @@ namespace com.obrevel.xy.proto
                     {
                         if (obj == null) { SceneDto instance = new SceneDto(); ProtoReader.NoteObject(instance, reader); obj = instance; }
                         var __tmp = obj.playerDtos;
-                        if (__tmp == null) __tmp = new global::System.Collections.Generic.List<SimpleXYPlayerDto>();
+                        if (__tmp == null) { __tmp = new global::System.Collections.Generic.List<SimpleXYPlayerDto>(); obj.playerDtos = __tmp; }
                         int __fieldNumber = reader.FieldNumber;
                         do
                         {
@@ -742,7 +742,7 @@ namespace com.obrevel.xy.proto
                         var __tmp = obj.personalNpcStates;
                         // Personal NPC entries are read one by one, each starting from null. Read
                         // for GameObjectTypedMessage chooses the instance it returns.
-                        if (__tmp == null) __tmp = new global::System.Collections.Generic.List<GameObjectTypedMessage>();
+                        if (__tmp == null) { __tmp = new global::System.Collections.Generic.List<GameObjectTypedMessage>(); obj.personalNpcStates = __tmp; }
                         int __fieldNumber = reader.FieldNumber;
                         do
                         {
@@ -759,7 +759,7 @@ namespace com.obrevel.xy.proto
                         if (obj == null) { SceneDto instance = new SceneDto(); ProtoReader.NoteObject(instance, reader); obj = instance; }
                         var __tmp = obj.commonNpcStates;
                         // Same element type as field 7, but read into the common NPC list.
-                        if (__tmp == null) __tmp = new global::System.Collections.Generic.List<GameObjectTypedMessage>();
+                        if (__tmp == null) { __tmp = new global::System.Collections.Generic.List<GameObjectTypedMessage>(); obj.commonNpcStates = __tmp; }
                         int __fieldNumber = reader.FieldNumber;
                         do
                         {
