@@ -158,6 +158,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                     global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ShortcutDto> list = obj.shortcuts;
                     if (list == null) {
                         list = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ShortcutDto>();
+                        obj.shortcuts = list;
                     }
                     // Remembers which field number started this run so the loop below keeps
                     // consuming consecutive entries with the same tag. Each ShortcutDto in the run
@@ -245,6 +246,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                     list = obj.first;
                     if (list == null) {
                         list = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ShortLineupPetDto>();
+                        obj.first = list;
                     }
                     // Consecutive field-1 entries are read as a single run. If field 1 comes back
                     // after a field-2 run, this case is entered again for the new run.
@@ -268,6 +270,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                     list = obj.bench;
                     if (list == null) {
                         list = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ShortLineupPetDto>();
+                        obj.bench = list;
                     }
                     num2 = source.FieldNumber;
                     do {
@@ -670,6 +673,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                     tmp = obj.soldiers;
                     if (tmp == null) {
                         tmp = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ShortSoldierDto>();
+                        obj.soldiers = tmp;
                     }
                     // The run of field-1 soldier entries is consumed together. The loop stops at
                     // the first header with another field number.
