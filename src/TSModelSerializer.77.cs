@@ -60,6 +60,7 @@ namespace com.obrevel.xy.proto {
             global::System.Collections.Generic.List<int> delSkill = value.delSkill;
             if(delSkill == null) {
               delSkill = new global::System.Collections.Generic.List<int>();
+              value.delSkill = delSkill;
             }
             // A length-delimited header means the packed form, with every value back to back as
             // varints in one block. Any other wire type means each value came with its own header.
@@ -91,6 +92,7 @@ namespace com.obrevel.xy.proto {
             global::System.Collections.Generic.List<global::com.obrevel.xy.proto.SkillSeriesDto> studySkills = value.studySkills;
             if(studySkills == null) {
               studySkills = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.SkillSeriesDto>();
+              value.studySkills = studySkills;
             }
             // Each entry arrives as its own length-delimited field 4. Adjacent entries are read in
             // this loop, and a later non-adjacent one re-enters the case.
