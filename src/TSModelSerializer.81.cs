@@ -572,7 +572,7 @@ namespace com.obrevel.xy.proto {
                     obj = tmp1;
                 }
                 System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> tmp2 = obj.submitConditionArray;
-                if(tmp2 == null) tmp2 = new System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
+                if(tmp2 == null) obj.submitConditionArray = tmp2 = new System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
                 int tmp3 = reader.FieldNumber;
                 // Consecutive field 1 entries are taken in one pass. TryReadFieldHeader advances
                 // only when the next header has the same field number; anything else is left for
@@ -671,7 +671,7 @@ namespace com.obrevel.xy.proto {
                     obj = tmp6;
                 }
                 System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> tmp7 = obj.rewardArray;
-                if(tmp7 == null) tmp7 = new System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>();
+                if(tmp7 == null) obj.rewardArray = tmp7 = new System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>();
                 int tmp8 = reader.FieldNumber;
                 // Only consecutive field 2 headers are consumed here. A field 4 entry in between
                 // ends this run.
@@ -701,7 +701,7 @@ namespace com.obrevel.xy.proto {
                     obj = tmp14;
                 }
                 System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> tmp15 = obj.maleRewardArray;
-                if(tmp15 == null) tmp15 = new System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>();
+                if(tmp15 == null) obj.maleRewardArray = tmp15 = new System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>();
                 int tmp16 = reader.FieldNumber;
                 // Same run-reading as field 2, but for maleRewardArray.
                 do {
