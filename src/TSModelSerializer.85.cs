@@ -350,6 +350,7 @@ namespace com.obrevel.xy.proto
                         if ((itemIds == null))
                         {
                             itemIds = new List<int>();
+                            obj.itemIds = itemIds;
                         }
                         // Both repeated encodings are accepted. Unpacked elements each have their
                         // own Variant header. Packed elements arrive as one length-delimited
