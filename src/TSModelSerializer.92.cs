@@ -242,6 +242,7 @@ namespace com.obrevel.xy.proto {
                     eventRate = instance.eventRate;
                     if ((eventRate == null)) {
                         eventRate = new System.Collections.Generic.List<int>();
+                        instance.eventRate = eventRate;
                     }
                     // Both encodings are accepted for a repeated int. A varint header means one
                     // element per header. WireType.String means a packed, length-prefixed run of
@@ -274,6 +275,7 @@ namespace com.obrevel.xy.proto {
                     eventId = instance.eventId;
                     if ((eventId == null)) {
                         eventId = new System.Collections.Generic.List<int>();
+                        instance.eventId = eventId;
                     }
                     if ((reader.WireType != ProtoBuf.WireType.String)) {
                         int fieldNumber;
