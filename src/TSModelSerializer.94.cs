@@ -64,10 +64,10 @@ namespace com.obrevel.xy.proto
 							global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> list = existing.allTargetState;
 							if (list == null)
 							{
-								// The list is created here but never assigned back to
-								// existing.allTargetState, so when that field starts null the
-								// decoded targets are added to a list nothing else refers to.
+								// The list is created here and assigned back to
+								// existing.allTargetState, so the decoded targets are kept.
 								list = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
+								existing.allTargetState = list;
 							}
 							// Repeated entries of field 2 that sit next to each other on the wire
 							// are read in one pass. TryReadFieldHeader consumes the next header
@@ -596,13 +596,13 @@ namespace com.obrevel.xy.proto
 								ProtoReader.NoteObject(newObj, source);
 								existing = newObj;
 							}
-							// As with allTargetState, a newly created list is not stored back onto
-							// existing.cornucopia, so booleans decoded while the field is null end
-							// up in an unreferenced list.
+							// As with allTargetState, a newly created list is stored back onto
+							// existing.cornucopia, so booleans decoded while the field is null are kept.
 							global::System.Collections.Generic.List<bool> list = existing.cornucopia;
 							if (list == null)
 							{
 								list = new global::System.Collections.Generic.List<bool>();
+								existing.cornucopia = list;
 							}
 							// Field 34 may arrive either unpacked, as a run of varints, or packed,
 							// as one length-delimited block of varints. Both forms must be
