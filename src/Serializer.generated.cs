@@ -475,6 +475,7 @@ namespace com.obrevel.xy.proto {
                         System.Collections.Generic.List<int> tmpTriggerBuffId = obj.triggerBuffId;
                         if ((tmpTriggerBuffId == null)) {
                             tmpTriggerBuffId = new System.Collections.Generic.List<int>();
+                            obj.triggerBuffId = tmpTriggerBuffId;
                         }
                         // Integer lists accept both list encodings here. A varint header means one
                         // element per header (the form Write emits); a length-delimited header
@@ -509,6 +510,7 @@ namespace com.obrevel.xy.proto {
                         System.Collections.Generic.List<string> tmpTriggerBuffEffect = obj.triggerBuffEffect;
                         if ((tmpTriggerBuffEffect == null)) {
                             tmpTriggerBuffEffect = new System.Collections.Generic.List<string>();
+                            obj.triggerBuffEffect = tmpTriggerBuffEffect;
                         }
                         // Strings cannot be packed, so field 21 has only the
                         // one-header-per-element form and no length-delimited branch.
@@ -526,6 +528,7 @@ namespace com.obrevel.xy.proto {
                         System.Collections.Generic.List<int> tmpTriggerBuffRound = obj.triggerBuffRound;
                         if ((tmpTriggerBuffRound == null)) {
                             tmpTriggerBuffRound = new System.Collections.Generic.List<int>();
+                            obj.triggerBuffRound = tmpTriggerBuffRound;
                         }
                         // Same dual handling as field 20: one element per header, or a packed
                         // block.
@@ -582,6 +585,7 @@ namespace com.obrevel.xy.proto {
                         System.Collections.Generic.List<int> tmpTargetBuffId = obj.targetBuffId;
                         if ((tmpTargetBuffId == null)) {
                             tmpTargetBuffId = new System.Collections.Generic.List<int>();
+                            obj.targetBuffId = tmpTargetBuffId;
                         }
                         // Same dual handling as field 20.
                         if ((reader.WireType != global::ProtoBuf.WireType.String)) {
@@ -607,6 +611,7 @@ namespace com.obrevel.xy.proto {
                         System.Collections.Generic.List<string> tmpTargetBuffEffect = obj.targetBuffEffect;
                         if ((tmpTargetBuffEffect == null)) {
                             tmpTargetBuffEffect = new System.Collections.Generic.List<string>();
+                            obj.targetBuffEffect = tmpTargetBuffEffect;
                         }
                         // Same single form as field 21: each string carries its own header and its
                         // own length prefix.
@@ -624,6 +629,7 @@ namespace com.obrevel.xy.proto {
                         System.Collections.Generic.List<int> tmpTargetBuffRound = obj.targetBuffRound;
                         if ((tmpTargetBuffRound == null)) {
                             tmpTargetBuffRound = new System.Collections.Generic.List<int>();
+                            obj.targetBuffRound = tmpTargetBuffRound;
                         }
                         // Same dual handling as field 20.
                         if ((reader.WireType != global::ProtoBuf.WireType.String)) {
@@ -697,6 +703,7 @@ namespace com.obrevel.xy.proto {
                         System.Collections.Generic.List<int> tmpSkillAiType = obj.skillAiType;
                         if ((tmpSkillAiType == null)) {
                             tmpSkillAiType = new System.Collections.Generic.List<int>();
+                            obj.skillAiType = tmpSkillAiType;
                         }
                         // Same dual handling as field 20.
                         if ((reader.WireType != global::ProtoBuf.WireType.String)) {

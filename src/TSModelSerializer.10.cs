@@ -142,7 +142,7 @@ namespace com.obrevel.xy.proto
                         // already holds records adds to them, and a new list is made only when
                         // recordDtos is null.
                         List<ChallengeRecordDto> tmp5 = obj.recordDtos;
-                        if(tmp5 == null) tmp5 = new List<ChallengeRecordDto>();
+                        if(tmp5 == null) obj.recordDtos = tmp5 = new List<ChallengeRecordDto>();
                         // Saves the field number so that the loop takes in every consecutive
                         // field-5 entry. It stops at the first different header, which is then
                         // handled by the outer loop.
@@ -153,9 +153,6 @@ namespace com.obrevel.xy.proto
 // Each element starts from null, so list items are always new objects and never merged.
 ChallengeRecordDto tmp7 = Read((ChallengeRecordDto)null, reader);
                             ProtoReader.EndSubItem(tmpToken5, reader);
-                            // tmp6 is a local alias of tmp5. obj.recordDtos is never assigned
-                            // here, so a newly created list is kept only if obj.recordDtos already
-                            // refers to it.
                             tmp6.Add(tmp7);
                         } while(reader.TryReadFieldHeader(i));
                         continue;
@@ -395,10 +392,9 @@ ChallengeRecordDto tmp7 = Read((ChallengeRecordDto)null, reader);
                     }
                     case 2: {
                         if(obj == null) { obj = new ChallengeList(); ProtoReader.NoteObject(obj, reader); }
-                        // Same append rule as recordDtos. A null playerDtos gets a new list that
-                        // is only local, and obj.playerDtos is not set to it.
+                        // Same append rule as recordDtos. A null playerDtos gets a new list.
                         List<ChallengePlayerDto> tmp5 = obj.playerDtos;
-                        if(tmp5 == null) tmp5 = new List<ChallengePlayerDto>();
+                        if(tmp5 == null) obj.playerDtos = tmp5 = new List<ChallengePlayerDto>();
                         i = reader.FieldNumber;
                         do {
                             List<ChallengePlayerDto> tmp6 = tmp5; 

@@ -60,6 +60,7 @@ namespace com.obrevel.xy.proto
 					if (list == null)
 					{
 						list = new global::System.Collections.Generic.List<global::google.protobuf.UninterpretedOption>();
+						obj.uninterpreted_option = list;
 					}
 					// The field number is captured once, before the loop. TryReadFieldHeader then
 					// consumes the next header only when it carries this same number. Consecutive
@@ -309,6 +310,7 @@ namespace com.obrevel.xy.proto
 					if (list == null)
 					{
 						list = new global::System.Collections.Generic.List<global::google.protobuf.UninterpretedOption>();
+						obj.uninterpreted_option = list;
 					}
 					int fieldNumber = source.FieldNumber;
 					do
@@ -413,6 +415,7 @@ namespace com.obrevel.xy.proto
 					if (list == null)
 					{
 						list = new global::System.Collections.Generic.List<global::google.protobuf.MethodDescriptorProto>();
+						obj.method = list;
 					}
 					int fieldNumber = source.FieldNumber;
 					do
@@ -502,6 +505,7 @@ namespace com.obrevel.xy.proto
 					if (list == null)
 					{
 						list = new global::System.Collections.Generic.List<global::google.protobuf.UninterpretedOption>();
+						obj.uninterpreted_option = list;
 					}
 					int fieldNumber = source.FieldNumber;
 					do
@@ -575,6 +579,7 @@ namespace com.obrevel.xy.proto
 					if (list == null)
 					{
 						list = new global::System.Collections.Generic.List<global::google.protobuf.SourceCodeInfo.Location>();
+						obj.location = list;
 					}
 					int fieldNumber = source.FieldNumber;
 					do
@@ -660,6 +665,7 @@ namespace com.obrevel.xy.proto
 					if (list == null)
 					{
 						list = new global::System.Collections.Generic.List<int>();
+						obj.path = list;
 					}
 					// A packed encoding arrives as one length-delimited block holding all the
 					// varints, while the unpacked form repeats the field header before every
@@ -699,6 +705,7 @@ namespace com.obrevel.xy.proto
 					if (list2 == null)
 					{
 						list2 = new global::System.Collections.Generic.List<int>();
+						obj.span = list2;
 					}
 					if (source.WireType != global::ProtoBuf.WireType.String)
 					{
@@ -829,6 +836,7 @@ namespace com.obrevel.xy.proto
 					if (list == null)
 					{
 						list = new global::System.Collections.Generic.List<global::google.protobuf.UninterpretedOption.NamePart>();
+						obj.name = list;
 					}
 					int fieldNumber = source.FieldNumber;
 					do

@@ -245,6 +245,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if ((list = a.easy) == null) {
                         list = new List<int>();
+                        a.easy = list;
                     }
                     // A length-delimited wire type means a packed block of varints. Any other wire
                     // type is a single unpacked element. Both forms are accepted, so either
@@ -277,6 +278,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if ((list = a.hard) == null) {
                         list = new List<int>();
+                        a.hard = list;
                     }
                     if (b.WireType == WireType.String) {
                         SubItemToken token2 = ProtoReader.StartSubItem(b);
@@ -341,6 +343,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if ((list = a.easyTeleport) == null) {
                         list = new List<int>();
+                        a.easyTeleport = list;
                     }
                     // The same packed or unpacked handling as field 8 applies to every repeated
                     // int field in this method.
@@ -367,6 +370,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if ((list = a.hardTeleport) == null) {
                         list = new List<int>();
+                        a.hardTeleport = list;
                     }
                     if (b.WireType == WireType.String) {
                         SubItemToken token4 = ProtoReader.StartSubItem(b);
@@ -391,6 +395,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if ((list = a.passPets) == null) {
                         list = new List<int>();
+                        a.passPets = list;
                     }
                     if (b.WireType == WireType.String) {
                         SubItemToken token5 = ProtoReader.StartSubItem(b);
@@ -445,6 +450,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if ((list = a.easyItemIdShowcase) == null) {
                         list = new List<int>();
+                        a.easyItemIdShowcase = list;
                     }
                     if (b.WireType == WireType.String) {
                         SubItemToken token6 = ProtoReader.StartSubItem(b);
@@ -469,6 +475,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if ((list = a.hardItemIdShowcase) == null) {
                         list = new List<int>();
+                        a.hardItemIdShowcase = list;
                     }
                     if (b.WireType == WireType.String) {
                         SubItemToken token7 = ProtoReader.StartSubItem(b);
@@ -503,6 +510,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if ((list = a.hardPassPets) == null) {
                         list = new List<int>();
+                        a.hardPassPets = list;
                     }
                     if (b.WireType == WireType.String) {
                         SubItemToken token8 = ProtoReader.StartSubItem(b);
@@ -576,6 +584,7 @@ namespace com.obrevel.xy.proto {
                     List<ItemDto> items = a.items;
                     if (items == null) {
                         items = new List<ItemDto>();
+                        a.items = items;
                     }
                     // A run of consecutive field-1 entries is read in one pass. A different field
                     // number ends the run and is handled by the outer loop.
@@ -725,6 +734,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if ((list = a.days) == null) {
                         list = new List<int>();
+                        a.days = list;
                     }
                     // Accepts both the packed block and repeated single entries. This applies to
                     // fields 5, 6 and 7.
@@ -753,6 +763,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if ((list = a.takeGold) == null) {
                         list = new List<int>();
+                        a.takeGold = list;
                     }
                     if (b.WireType == WireType.String) {
                         SubItemToken token2 = ProtoReader.StartSubItem(b);
@@ -777,6 +788,7 @@ namespace com.obrevel.xy.proto {
                     }
                     if ((list = a.daysID) == null) {
                         list = new List<int>();
+                        a.daysID = list;
                     }
                     if (b.WireType == WireType.String) {
                         SubItemToken token3 = ProtoReader.StartSubItem(b);

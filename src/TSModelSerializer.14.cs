@@ -396,6 +396,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 						System.Collections.Generic.List<CrossPlayerScoreRankDto> list = obj.rankList;
 						if (object.Equals(null,list) == true) {
 							list= new System.Collections.Generic.List<CrossPlayerScoreRankDto>();
+							obj.rankList = list;
 						}
 						// Remembers the field number so the loop below can consume a run of
 						// consecutive field-2 entries without going back through the switch.

@@ -68,6 +68,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                     List<int> list = obj.randomTargetId;
                     if (list == null) {
                         list = new List<int>();
+                        obj.randomTargetId = list;
                     }
                     // Packed encoding arrives as one length-delimited block (wire type String)
                     // holding all values back to back. Any other wire type is the unpacked form,
@@ -197,6 +198,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                 List<CycleMissionTypeNotify> list = obj.cycleMissionType;
                 if (list == null) {
                     list = new List<CycleMissionTypeNotify>();
+                    obj.cycleMissionType = list;
                 }
                 // Adjacent field 1 entries are read in one pass. An entry appearing later
                 // re-enters this branch and is appended to the same list.
@@ -817,6 +819,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                     List<PlayerCycleRefreshMissonDto> list = obj.missions;
                     if (list == null) {
                         list = new List<PlayerCycleRefreshMissonDto>();
+                        obj.missions = list;
                     }
                     // Adjacent field 4 entries are read in one pass. Later ones re-enter this case
                     // and are appended.

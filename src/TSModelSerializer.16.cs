@@ -387,7 +387,7 @@ namespace com.obrevel.xy.proto
                     obj = new DataList();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                System.Collections.Generic.List<GameObjectTypedMessage> list = obj.items ?? new System.Collections.Generic.List<GameObjectTypedMessage>();
+                System.Collections.Generic.List<GameObjectTypedMessage> list = obj.items ?? (obj.items = new System.Collections.Generic.List<GameObjectTypedMessage>());
           
 										// The do/while keeps consuming entries while the next
 										// header has the same field number, so a run of
@@ -658,7 +658,7 @@ namespace com.obrevel.xy.proto
                     obj = new DebrisItem();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                System.Collections.Generic.List<int> debrisId = obj.debrisId ?? new System.Collections.Generic.List<int>();
+                System.Collections.Generic.List<int> debrisId = obj.debrisId ?? (obj.debrisId = new System.Collections.Generic.List<int>());
           
 								// Write emits one Variant header per element, but this case also
 								// accepts the packed form: one String-typed block holding all
@@ -684,7 +684,7 @@ namespace com.obrevel.xy.proto
                     obj = new DebrisItem();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                System.Collections.Generic.List<int> debrisRate = obj.debrisRate ?? new System.Collections.Generic.List<int>();
+                System.Collections.Generic.List<int> debrisRate = obj.debrisRate ?? (obj.debrisRate = new System.Collections.Generic.List<int>());
           
 								if (source.WireType != ProtoBuf.WireType.String) {
 										int fieldNumber = source.FieldNumber;
@@ -774,7 +774,7 @@ namespace com.obrevel.xy.proto
                     obj = new DebrisPvpPlayersDto();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-                System.Collections.Generic.List<string> list = obj.players ?? new System.Collections.Generic.List<string>();
+                System.Collections.Generic.List<string> list = obj.players ?? (obj.players = new System.Collections.Generic.List<string>());
           
 										int fieldNumber = source.FieldNumber;
 										do {

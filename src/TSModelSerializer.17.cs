@@ -40,7 +40,7 @@ namespace com.obrevel.xy.proto
                             if (obj == null) ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.DebrisPvpReward(), reader);
                             global::System.Collections.Generic.List<int> arr_itemId;
                             arr_itemId = (global::System.Collections.Generic.List<int>)obj.itemId;
-                            if (arr_itemId == null) arr_itemId = new global::System.Collections.Generic.List<int>();
+                            if (arr_itemId == null) obj.itemId = arr_itemId = new global::System.Collections.Generic.List<int>();
 
                             // A repeated scalar can arrive packed (one length-delimited block of
                             // varints, wire type String) or unpacked (one header per element).
@@ -69,7 +69,7 @@ namespace com.obrevel.xy.proto
                             if (obj == null) ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.DebrisPvpReward(), reader);
                             global::System.Collections.Generic.List<int> arr_itemCount;
                             arr_itemCount = (global::System.Collections.Generic.List<int>)obj.itemCount;
-                            if (arr_itemCount == null) arr_itemCount = new global::System.Collections.Generic.List<int>();
+                            if (arr_itemCount == null) obj.itemCount = arr_itemCount = new global::System.Collections.Generic.List<int>();
 
                             // Same packed or unpacked handling as itemId. itemCount is read
                             // independently, so the two lists can differ in length.
@@ -692,7 +692,7 @@ namespace com.obrevel.xy.proto
                             if (obj == null) ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.DrawAction(), reader);
                             global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> arr_items;
                             arr_items = (global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>)obj.items;
-                            if (arr_items == null) arr_items = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>();
+                            if (arr_items == null) obj.items = arr_items = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>();
 
                             // Captures field 3 so that consecutive ItemDto headers are read in one
                             // pass. Headers separated by other fields re-enter this case later.
@@ -796,7 +796,7 @@ namespace com.obrevel.xy.proto
                             if (obj == null) ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.DrawResult(), reader);
                             global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> arr_items;
                             arr_items = (global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>)obj.items;
-                            if (arr_items == null) arr_items = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>();
+                            if (arr_items == null) obj.items = arr_items = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>();
 
                             int field = reader.FieldNumber;
 

@@ -220,7 +220,7 @@ namespace com.obrevel.xy.proto
             // When mainPropertyId is already non-null, read values are added to that same list, so
             // reading into an existing instance appends rather than replaces.
             if((object) (list = instance.mainPropertyId) == null)
-              list = new global::System.Collections.Generic.List<int>();
+              instance.mainPropertyId = list = new global::System.Collections.Generic.List<int>();
             // A String wire type means a packed block: many numbers under one length prefix. Any
             // other wire type means one number per header. Both forms are accepted whatever the
             // writer used, so a packed sender still decodes here.
@@ -256,7 +256,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             if((object) (list = instance.mainPropertyValue) == null)
-              list = new global::System.Collections.Generic.List<int>();
+              instance.mainPropertyValue = list = new global::System.Collections.Generic.List<int>();
             if(reader.WireType != global::ProtoBuf.WireType.String)
             {
               int exp;
@@ -286,7 +286,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             if((object) (list_ = instance.factor1) == null)
-              list_ = new global::System.Collections.Generic.List<float>();
+              instance.factor1 = list_ = new global::System.Collections.Generic.List<float>();
             if(reader.WireType != global::ProtoBuf.WireType.String)
             {
               int exp;
@@ -317,7 +317,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             if((object) (list_ = instance.factor2) == null)
-              list_ = new global::System.Collections.Generic.List<float>();
+              instance.factor2 = list_ = new global::System.Collections.Generic.List<float>();
             if(reader.WireType != global::ProtoBuf.WireType.String)
             {
               int exp;
@@ -346,7 +346,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             if((object) (list = instance.formula) == null)
-              list = new global::System.Collections.Generic.List<int>();
+              instance.formula = list = new global::System.Collections.Generic.List<int>();
             if(reader.WireType != global::ProtoBuf.WireType.String)
             {
               int exp;
@@ -784,7 +784,7 @@ namespace com.obrevel.xy.proto
             // When an instance is passed in whose descreaseArray is non-null, new items are
             // appended to that list.
             if((object) (list = instance.descreaseArray) == null)
-              list = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>();
+              instance.descreaseArray = list = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>();
             // Nested messages always carry a length prefix, so unlike the number lists there is no
             // packed branch. Consecutive field-2 entries are taken one by one until a different
             // field number follows.

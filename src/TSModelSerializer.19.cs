@@ -331,6 +331,7 @@ namespace com.obrevel.xy.proto {
             if(tmpRef == null)
             {
               tmpRef = new List<int>();
+              obj.mainPropertyId = tmpRef;
             }
             // Both encodings are accepted. Unpacked has one header per value. Packed arrives as
             // WireType.String: one header, a length, then a run of varints.
@@ -359,6 +360,7 @@ namespace com.obrevel.xy.proto {
             if(tmpRef == null)
             {
               tmpRef = new List<int>();
+              obj.mainPropertyEffect = tmpRef;
             }
             if(reader.WireType != WireType.String)
             {
@@ -380,6 +382,7 @@ namespace com.obrevel.xy.proto {
             if(tmpRef == null)
             {
               tmpRef = new List<int>();
+              obj.shapeType = tmpRef;
             }
             if(reader.WireType != WireType.String)
             {
@@ -408,6 +411,7 @@ namespace com.obrevel.xy.proto {
             if(tmpRef == null)
             {
               tmpRef = new List<double>();
+              obj.factor1 = tmpRef;
             }
             if(reader.WireType != WireType.String)
             {
@@ -430,6 +434,7 @@ namespace com.obrevel.xy.proto {
             if(tmpRef == null)
             {
               tmpRef = new List<int>();
+              obj.factor2 = tmpRef;
             }
             if(reader.WireType != WireType.String)
             {
@@ -451,6 +456,7 @@ namespace com.obrevel.xy.proto {
             if(tmpRef == null)
             {
               tmpRef = new List<double>();
+              obj.factor3 = tmpRef;
             }
             if(reader.WireType != WireType.String)
             {
@@ -507,6 +513,7 @@ namespace com.obrevel.xy.proto {
             if(tmpRef == null)
             {
               tmpRef = new List<int>();
+              obj.ignoreStarId = tmpRef;
             }
             if(reader.WireType != WireType.String)
             {
@@ -528,6 +535,7 @@ namespace com.obrevel.xy.proto {
             if(tmpRef == null)
             {
               tmpRef = new List<string>();
+              obj.raceCollection = tmpRef;
             }
             // Strings cannot be packed, so only the one-header-per-value form is read for this
             // field.
@@ -542,6 +550,7 @@ namespace com.obrevel.xy.proto {
             if(tmpRef == null)
             {
               tmpRef = new List<string>();
+              obj.petCollection = tmpRef;
             }
             int fieldNumber = reader.FieldNumber;
             do { tmpRef.Add(reader.ReadString()); } while(reader.TryReadFieldHeader(fieldNumber));
@@ -554,6 +563,7 @@ namespace com.obrevel.xy.proto {
             if(tmpRef == null)
             {
               tmpRef = new List<string>();
+              obj.skillCollection = tmpRef;
             }
             int fieldNumber = reader.FieldNumber;
             do { tmpRef.Add(reader.ReadString()); } while(reader.TryReadFieldHeader(fieldNumber));
@@ -566,6 +576,7 @@ namespace com.obrevel.xy.proto {
             if(tmpRef == null)
             {
               tmpRef = new List<int>();
+              obj.increaseGrade = tmpRef;
             }
             if(reader.WireType != WireType.String)
             {

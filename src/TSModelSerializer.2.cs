@@ -145,6 +145,7 @@ namespace com.obrevel.xy.proto
                         if (acceptConditionArray == null)
                         {
                             acceptConditionArray = new List<GameObjectTypedMessage>();
+                            a.acceptConditionArray = acceptConditionArray;
                         }
                         // The field number is saved so the loop below can take every directly
                         // following entry with the same number without going back to the outer
@@ -225,6 +226,7 @@ namespace com.obrevel.xy.proto
                         if (rewardArray == null)
                         {
                             rewardArray = new List<ItemDto>();
+                            a.rewardArray = rewardArray;
                         }
                         int fieldNumber = b.FieldNumber;
                         do
@@ -544,6 +546,7 @@ namespace com.obrevel.xy.proto
                         if (param == null)
                         {
                             param = new List<int>();
+                            a.param = param;
                         }
                         // Field 7 is accepted in both encodings. A Variant header means one int
                         // per header; a String header means a packed, length-prefixed block of

@@ -363,11 +363,11 @@ namespace com.obrevel.xy.proto
                         }
                         List<ItemDto> newTailVal;
                         newTailVal = value.items;
-                        // A new list is built when items is null, but this method never assigns it
-                        // back to value.items.
+                        // A new list is built and stored when items is null.
                         if (newTailVal == null)
                         {
                             newTailVal = new List<ItemDto>();
+                            value.items = newTailVal;
                         }
                         // The current field number is remembered so that the do-while can go on
                         // reading directly following field-3 entries without going back to the

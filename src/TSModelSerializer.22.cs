@@ -614,7 +614,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallGroup(), source);
             List<int> fallItemId1 = instance.fallItemId;
             if (fallItemId1 == null)
-              fallItemId1 = new List<int>();
+              instance.fallItemId = fallItemId1 = new List<int>();
             // A non-string wire type means unpacked encoding: one value per header.
             // TryReadFieldHeader consumes the following headers only while they carry the same
             // tag.
@@ -640,7 +640,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallGroup(), source);
             List<int> fallItemRate1 = instance.fallItemRate;
             if (fallItemRate1 == null)
-              fallItemRate1 = new List<int>();
+              instance.fallItemRate = fallItemRate1 = new List<int>();
             if (source.WireType != global::ProtoBuf.WireType.String)
             {
               int fieldNumber2 = source.FieldNumber;
@@ -672,7 +672,7 @@ namespace com.obrevel.xy.proto
             // drawPrices uses the same packed-or-unpacked handling as tags 3 and 4.
             List<int> drawPrices1 = instance.drawPrices;
             if (drawPrices1 == null)
-              drawPrices1 = new List<int>();
+              instance.drawPrices = drawPrices1 = new List<int>();
             if (source.WireType != global::ProtoBuf.WireType.String)
             {
               int fieldNumber3 = source.FieldNumber;
@@ -809,7 +809,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallItem(), source);
             List<int> itemId1 = instance.itemId;
             if (itemId1 == null)
-              itemId1 = new List<int>();
+              instance.itemId = itemId1 = new List<int>();
             // For unpacked input, consecutive same-tag entries are consumed in one pass. Entries
             // of that tag separated by other fields are handled when their header comes up again
             // in the main loop.
@@ -833,7 +833,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallItem(), source);
             List<int> itemCount1 = instance.itemCount;
             if (itemCount1 == null)
-              itemCount1 = new List<int>();
+              instance.itemCount = itemCount1 = new List<int>();
             if (source.WireType != global::ProtoBuf.WireType.String)
             {
               int fieldNumber2 = source.FieldNumber;
@@ -854,7 +854,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallItem(), source);
             List<int> itemRate1 = instance.itemRate;
             if (itemRate1 == null)
-              itemRate1 = new List<int>();
+              instance.itemRate = itemRate1 = new List<int>();
             if (source.WireType != global::ProtoBuf.WireType.String)
             {
               int fieldNumber3 = source.FieldNumber;
@@ -875,7 +875,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallItem(), source);
             List<bool> showable1 = instance.showable;
             if (showable1 == null)
-              showable1 = new List<bool>();
+              instance.showable = showable1 = new List<bool>();
             // Packed bools arrive as a run of varints inside one length-delimited block, so
             // HasSubValue is asked for the varint type here too.
             if (source.WireType != global::ProtoBuf.WireType.String)

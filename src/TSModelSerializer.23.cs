@@ -149,7 +149,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject((object)obj3, reader);
 						value = (FallPet)obj3;
 					}
-					List<int> list9 = value.petId ?? new List<int>();
+					List<int> list9 = value.petId ?? (value.petId = new List<int>());
 					// Both encodings are accepted. A length-delimited field is a packed block of
 					// varints. Otherwise each element has its own header, and consecutive field-3
 					// headers are consumed in one pass.
@@ -181,7 +181,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject((object)obj4, reader);
 						value = (FallPet)obj4;
 					}
-					List<int> list8 = value.petCount ?? new List<int>();
+					List<int> list8 = value.petCount ?? (value.petCount = new List<int>());
 					if (reader.WireType == WireType.String)
 					{
 						SubItemToken token2 = ProtoReader.StartSubItem(reader);
@@ -210,7 +210,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject((object)obj5, reader);
 						value = (FallPet)obj5;
 					}
-					List<int> list7 = value.petRate ?? new List<int>();
+					List<int> list7 = value.petRate ?? (value.petRate = new List<int>());
 					if (reader.WireType == WireType.String)
 					{
 						SubItemToken token = ProtoReader.StartSubItem(reader);

@@ -1043,6 +1043,7 @@ namespace com.obrevel.xy.proto {
             if (obj == null)
             {
                 obj = new System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
+                value.reports = obj;
             }
             // Remembers the current field number so that TryReadFieldHeader below consumes only
             // directly following field-2 headers. Any other field ends this run and goes back to

@@ -505,6 +505,7 @@ namespace com.obrevel.xy.proto {
 						global::System.Collections.Generic.List<com.obrevel.xy.proto.GameObjectTypedMessage> tmp = instance.allTargetState;
 						if(tmp == null) {
 							tmp = new global::System.Collections.Generic.List<com.obrevel.xy.proto.GameObjectTypedMessage>();
+							instance.allTargetState = tmp;
 						}
 						// The field number is captured so the loop keeps consuming headers only
 						// while the next one is the same field. Any other number ends the run and
@@ -587,6 +588,7 @@ namespace com.obrevel.xy.proto {
 						global::System.Collections.Generic.List<com.obrevel.xy.proto.NumberEffectDto> tmp = instance.numberEffectDtos;
 						if(tmp == null) {
 							tmp = new global::System.Collections.Generic.List<com.obrevel.xy.proto.NumberEffectDto>();
+							instance.numberEffectDtos = tmp;
 						}
 						int num2 = source.FieldNumber;
 						do {

@@ -171,7 +171,7 @@ namespace com.obrevel.xy.proto {
             a = p;
           }
           List<string> list = a.originalTargetIdSet;
-          if(list == null) list = new List<string>();
+          if(list == null) a.originalTargetIdSet = list = new List<string>();
           // The field number is saved so the loop takes every item of this list that follows on
           // the wire in an unbroken run. A later, non-adjacent field 4 comes back through this
           // branch.
@@ -346,7 +346,7 @@ namespace com.obrevel.xy.proto {
             a = g;
           }
           List<GameVideoRound> list = a.gameVideoRounds;
-          if(list == null) list = new List<GameVideoRound>();
+          if(list == null) a.gameVideoRounds = list = new List<GameVideoRound>();
           int field = b.FieldNumber;
           do {
             List<GameVideoRound> listValueOfList = list;
@@ -591,7 +591,7 @@ namespace com.obrevel.xy.proto {
             a = o;
           }
           List<GameObjectTypedMessage> list = a.actions;
-          if(list == null) list = new List<GameObjectTypedMessage>();
+          if(list == null) a.actions = list = new List<GameObjectTypedMessage>();
           int field = b.FieldNumber;
           do {
             List<GameObjectTypedMessage> listValueOfList = list;

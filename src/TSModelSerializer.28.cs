@@ -178,10 +178,10 @@ namespace com.obrevel.xy.proto
 			{
 				if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GeneralRequest(), source); }
 				global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> repeationValue = obj.xparams;
-				// When xparams is null a new list is built here, but this branch never assigns it
-				// back to obj.xparams.
+				// When xparams is null a new list is built here and stored in obj.xparams.
 				if(repeationValue == null) {
 					repeationValue = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
+					obj.xparams = repeationValue;
 				}
 				// Each field-4 entry is its own length-prefixed sub-message; the loop reads
 				// adjacent entries in one pass and appends them to whatever the list already held.
@@ -630,10 +630,10 @@ namespace com.obrevel.xy.proto
 			{
 				if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GoldWelfare(), source); }
 				global::System.Collections.Generic.List<int> repeationValue = obj.pondId;
-				// When pondId is null a new list is built here, but this branch never assigns it
-				// back to obj.pondId.
+				// When pondId is null a new list is built here and stored in obj.pondId.
 				if(repeationValue == null) {
 					repeationValue = new global::System.Collections.Generic.List<int>();
+					obj.pondId = repeationValue;
 				}
 				// A length-delimited (String) wire type means the sender packed the numbers into
 				// one block; any other wire type means each number came with its own field-6

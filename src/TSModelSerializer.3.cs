@@ -165,7 +165,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                     // Elements are appended to the list already on obj. Reading into a populated
                     // object therefore extends the list rather than clearing it.
                     List<ActivityRewardItemDto> list = obj.rewardItemDto;
-                    if (list == null) list = new List<ActivityRewardItemDto>();
+                    if (list == null) obj.rewardItemDto = list = new List<ActivityRewardItemDto>();
                     int num = reader.FieldNumber;
                     // Reads a run of consecutive field-18 entries in one pass. TryReadFieldHeader
                     // consumes the next header only when its number matches num. Any other number
@@ -186,7 +186,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         obj = newObj;
                     }
                     List<ActivityPlayerRankDto> list0 = obj.activityPlayerRanks;
-                    if (list0 == null) list0 = new List<ActivityPlayerRankDto>();
+                    if (list0 == null) obj.activityPlayerRanks = list0 = new List<ActivityPlayerRankDto>();
                     int num0 = reader.FieldNumber;
                     do {
                         List<ActivityPlayerRankDto> obj021 = list0;
@@ -303,7 +303,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         obj = newObj;
                     }
                     List<ActivityDto> list = obj.activities;
-                    if (list == null) list = new List<ActivityDto>();
+                    if (list == null) obj.activities = list = new List<ActivityDto>();
                     int num = reader.FieldNumber;
                     do {
                         List<ActivityDto> obj0 = list;
@@ -646,7 +646,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                     }
                     List<int> tmpObj03;
                     tmpObj03 = obj.itemId;
-                    if (tmpObj03 == null) tmpObj03 = new List<int>();
+                    if (tmpObj03 == null) obj.itemId = tmpObj03 = new List<int>();
                     // A length-delimited wire type means the packed form. For 5 and 7 on field 3
                     // that is 0x1A 0x02 0x05 0x07, with header 3<<3|2 = 26. Any other wire type is
                     // the unpacked form, one varint per header.
@@ -675,7 +675,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                     }
                     List<int> tmpObj04;
                     tmpObj04 = obj.itemCount;
-                    if (tmpObj04 == null) tmpObj04 = new List<int>();
+                    if (tmpObj04 == null) obj.itemCount = tmpObj04 = new List<int>();
                     if (reader.WireType != WireType.String) {
                         fieldNumber = reader.FieldNumber;
                         do {

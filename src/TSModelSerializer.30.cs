@@ -369,6 +369,7 @@ namespace com.obrevel.xy.proto{
                         List<int> list = _.itemConfigIds;
                         if (list == null){
                             list = new List<int>();
+                            _.itemConfigIds = list;
                         }
                         // Both encodings of a repeated int are accepted. Packed is one
                         // length-delimited block of varints; unpacked is one varint per field

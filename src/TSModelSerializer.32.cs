@@ -229,6 +229,7 @@ namespace com.obrevel.xy.proto
 					if (petIds == null)
 					{
 						petIds = new List<int>();
+						obj.petId = petIds;
 					}
 					// Wire type String here means a packed block: one length prefix followed by
 					// back-to-back varints, read until the block is used up. Otherwise each
@@ -314,6 +315,7 @@ namespace com.obrevel.xy.proto
 					if (petDescriptions == null)
 					{
 						petDescriptions = new List<string>();
+						obj.petDescription = petDescriptions;
 					}
 					// Repeated strings cannot be packed, so only the one-header-per-element form
 					// is handled.
@@ -488,6 +490,7 @@ namespace com.obrevel.xy.proto
 					if (itemIds == null)
 					{
 						itemIds = new List<int>();
+						obj.itemId = itemIds;
 					}
 					// Packed and unpacked encodings both land in the same list, so a sender may
 					// use either one.
@@ -523,6 +526,7 @@ namespace com.obrevel.xy.proto
 					if (itemCounts == null)
 					{
 						itemCounts = new List<int>();
+						obj.itemCount = itemCounts;
 					}
 					if (reader.WireType == WireType.String)
 					{
@@ -766,6 +770,7 @@ namespace com.obrevel.xy.proto
 					if (itemIds == null)
 					{
 						itemIds = new List<int>();
+						obj.itemId = itemIds;
 					}
 					// Same dual-format rule as in Hero: a length-prefixed packed block, or a run
 					// of individually tagged varints.
@@ -801,6 +806,7 @@ namespace com.obrevel.xy.proto
 					if (itemCounts == null)
 					{
 						itemCounts = new List<int>();
+						obj.itemCount = itemCounts;
 					}
 					if (reader.WireType == WireType.String)
 					{

@@ -155,7 +155,7 @@ namespace com.obrevel.xy.proto
             // only if it carries the same field number; any other header is left for the outer
             // loop.
             if (null == (list1 = obj.content))
-              list1 = new System.Collections.Generic.List<string>();
+              obj.content = list1 = new System.Collections.Generic.List<string>();
             int fieldNumber1 = reader.FieldNumber;
             do
             {
@@ -267,7 +267,7 @@ namespace com.obrevel.xy.proto
             }
             System.Collections.Generic.List<int> list;
             if (null == (list = obj.journals))
-              list = new System.Collections.Generic.List<int>();
+              obj.journals = list = new System.Collections.Generic.List<int>();
             // Field 1 is accepted in two encodings. The first is separate varint entries, which is
             // what the Write above emits. The second is one packed length-delimited block, which
             // other protobuf writers emit for repeated int32 by default. Without either branch,
@@ -377,7 +377,7 @@ namespace com.obrevel.xy.proto
             }
             System.Collections.Generic.List<int> list;
             if (null == (list = obj.journalId))
-              list = new System.Collections.Generic.List<int>();
+              obj.journalId = list = new System.Collections.Generic.List<int>();
             // Same two encodings as JournalDto field 1: separate varint entries, or one packed
             // block.
             if (reader.WireType != global::ProtoBuf.WireType.String)
@@ -693,7 +693,7 @@ namespace com.obrevel.xy.proto
             System.Collections.Generic.List<global::com.obrevel.xy.proto.LineupPetDto> list1;
             // New entries go after any pets already in obj.first.
             if (null == (list1 = obj.first))
-              list1 = new System.Collections.Generic.List<global::com.obrevel.xy.proto.LineupPetDto>();
+              obj.first = list1 = new System.Collections.Generic.List<global::com.obrevel.xy.proto.LineupPetDto>();
             int fieldNumber1 = reader.FieldNumber;
             do
             {
@@ -715,7 +715,7 @@ namespace com.obrevel.xy.proto
             }
             System.Collections.Generic.List<global::com.obrevel.xy.proto.LineupPetDto> list2;
             if (null == (list2 = obj.bench))
-              list2 = new System.Collections.Generic.List<global::com.obrevel.xy.proto.LineupPetDto>();
+              obj.bench = list2 = new System.Collections.Generic.List<global::com.obrevel.xy.proto.LineupPetDto>();
             int fieldNumber2 = reader.FieldNumber;
             do
             {

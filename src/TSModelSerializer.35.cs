@@ -46,12 +46,13 @@ namespace com.obrevel.xy.proto
 									ProtoBuf.ProtoReader.NoteObject(val4, source);
 									instance = val4;
 								}
-								// When the instance has no list yet, a new list is created locally
-								// here; items are added to whichever list this variable refers to.
+								// When the instance has no list yet, a new list is created and stored
+								// on it; items are added to whichever list this variable refers to.
 								global::System.Collections.Generic.List<int> mapIds = instance.mapIds;
 								if (mapIds == null)
 								{ global::System.Collections.Generic.List<int> val5 = new global::System.Collections.Generic.List<int>();
 									mapIds = val5;
+									instance.mapIds = mapIds;
 								}
 								// A packed repeated field arrives as one length-delimited block of
 								// varints, while an unpacked one repeats the field header per
@@ -92,6 +93,7 @@ namespace com.obrevel.xy.proto
 								if (prefix == null)
 								{ global::System.Collections.Generic.List<string> val8 = new global::System.Collections.Generic.List<string>();
 									prefix = val8;
+									instance.prefix = prefix;
 								}
 								// Strings are always length-delimited, so repeated strings cannot
 								// be packed and are read as one header per item.
@@ -697,12 +699,13 @@ namespace com.obrevel.xy.proto
 									ProtoBuf.ProtoReader.NoteObject(val30, source);
 									instance = val30;
 								}
-								// If the list is null, a new list is created locally; items go
+								// If the list is null, a new list is created and stored; items go
 								// into whichever list this variable refers to.
 								global::System.Collections.Generic.List<string> submitPlayerDialog = instance.submitPlayerDialog;
 								if (submitPlayerDialog == null)
 								{ global::System.Collections.Generic.List<string> val31 = new global::System.Collections.Generic.List<string>();
 									submitPlayerDialog = val31;
+									instance.submitPlayerDialog = submitPlayerDialog;
 								}
 								// The header for the first item is already consumed, which is why
 								// a do-while is used.
@@ -724,6 +727,7 @@ namespace com.obrevel.xy.proto
 								if (submitNpcDialog == null)
 								{ global::System.Collections.Generic.List<string> val33 = new global::System.Collections.Generic.List<string>();
 									submitNpcDialog = val33;
+									instance.submitNpcDialog = submitNpcDialog;
 								}
 								int fieldNumber2 = source.FieldNumber;
 								do
@@ -757,6 +761,7 @@ namespace com.obrevel.xy.proto
 								if (acceptPlayerDialog == null)
 								{ global::System.Collections.Generic.List<string> val36 = new global::System.Collections.Generic.List<string>();
 									acceptPlayerDialog = val36;
+									instance.acceptPlayerDialog = acceptPlayerDialog;
 								}
 								int fieldNumber3 = source.FieldNumber;
 								do
@@ -776,6 +781,7 @@ namespace com.obrevel.xy.proto
 								if (acceptNpcDialog == null)
 								{ global::System.Collections.Generic.List<string> val38 = new global::System.Collections.Generic.List<string>();
 									acceptNpcDialog = val38;
+									instance.acceptNpcDialog = acceptNpcDialog;
 								}
 								int fieldNumber4 = source.FieldNumber;
 								do

@@ -224,7 +224,7 @@ namespace com.obrevel.xy.proto {
         case 10:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
           global::System.Collections.Generic.List<global::System.Int32> list = a.trickId;
-          if(list == null) list = new global::System.Collections.Generic.List<global::System.Int32>();
+          if(list == null) a.trickId = list = new global::System.Collections.Generic.List<global::System.Int32>();
           // Both encodings of a repeated field are accepted: separate Variant entries, or one
           // length-delimited packed block of varints.
           if(b.WireType != global::ProtoBuf.WireType.String) {
@@ -249,7 +249,7 @@ namespace com.obrevel.xy.proto {
         case 12:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
           global::System.Collections.Generic.List<global::System.Int32> list2 = a.skillSeriesId;
-          if(list2 == null) list2 = new global::System.Collections.Generic.List<global::System.Int32>();
+          if(list2 == null) a.skillSeriesId = list2 = new global::System.Collections.Generic.List<global::System.Int32>();
           if(b.WireType != global::ProtoBuf.WireType.String) {
             int num21 = b.FieldNumber; do { list2.Add(b.ReadInt32()); } while (b.TryReadFieldHeader(num21));
           }
@@ -302,7 +302,7 @@ namespace com.obrevel.xy.proto {
         case 22:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
           global::System.Collections.Generic.List<global::com.obrevel.xy.proto.RoundCustomer> list3 = a.roundCustomer;
-          if(list3 == null) list3 = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.RoundCustomer>();
+          if(list3 == null) a.roundCustomer = list3 = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.RoundCustomer>();
           // Consecutive field-22 entries are read in one pass, the same way as the unpacked int
           // lists.
           int num22 = b.FieldNumber;

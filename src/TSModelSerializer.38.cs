@@ -195,7 +195,7 @@ namespace com.obrevel.xy.proto {
 								instance = __newinst;
 							}
 						var values = instance.logicParams;
-						if(values == null) values = new global::System.Collections.Generic.List<float>();
+						if(values == null) instance.logicParams = values = new global::System.Collections.Generic.List<float>();
 						// A repeated float can arrive in either of two layouts, and both must be
 						// accepted. Length-delimited means packed: one header, then a length, then
 						// the raw floats. Any other wire type means unpacked, with each value
@@ -442,7 +442,7 @@ namespace com.obrevel.xy.proto {
 								instance = __newinst;
 							}
 						var conditions = instance.conditions;
-						if(conditions == null) conditions = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.NewGuyAchievementConditionDto>();
+						if(conditions == null) instance.conditions = conditions = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.NewGuyAchievementConditionDto>();
 						// The field number is captured so that the do/while gathers only a run of
 						// consecutive field-4 entries. Entries for field 4 that appear later,
 						// after other fields, re-enter this branch through the outer loop.

@@ -425,6 +425,7 @@ namespace com.obrevel.xy.proto {
             System.Collections.Generic.List<AnnouncementDto> announcements = obj.announcements;
             if (announcements == null) {
               announcements = new System.Collections.Generic.List<AnnouncementDto>();
+              obj.announcements = announcements;
             }
             // Each pass reads one element, then TryReadFieldHeader advances only if the next
             // header is field 2 again. Consecutive entries are consumed here without going back
@@ -723,6 +724,7 @@ namespace com.obrevel.xy.proto {
             System.Collections.Generic.List<AreaMapSceneDto> scenes = obj.scenes;
             if (scenes == null) {
               scenes = new System.Collections.Generic.List<AreaMapSceneDto>();
+              obj.scenes = scenes;
             }
             do {
               System.Collections.Generic.List<AreaMapSceneDto> items = scenes;

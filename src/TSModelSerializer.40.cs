@@ -356,7 +356,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					if (obj == null) ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.NpcGeneral(), source);
 					System.Collections.Generic.List<int> list;
 					list = obj.npcFunctionId;
-					if (list == null) list = new System.Collections.Generic.List<int>();
+					if (list == null) obj.npcFunctionId = list = new System.Collections.Generic.List<int>();
 					// Both encodings are accepted. Unpacked elements each carry their own header,
 					// and a packed run arrives as a single length-delimited field.
 					if (source.WireType != WireType.String) {
@@ -452,7 +452,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					if (obj == null) ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.NpcMaze(), source);
 					System.Collections.Generic.List<float> list;
 					list = obj.toX;
-					if (list == null) list = new System.Collections.Generic.List<float>();
+					if (list == null) obj.toX = list = new System.Collections.Generic.List<float>();
 					if (source.WireType != WireType.String) {
 						int fieldNumber2 = source.FieldNumber;
 						do {
@@ -472,7 +472,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					if (obj == null) ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.NpcMaze(), source);
 					System.Collections.Generic.List<float> list;
 					list = obj.toY;
-					if (list == null) list = new System.Collections.Generic.List<float>();
+					if (list == null) obj.toY = list = new System.Collections.Generic.List<float>();
 					if (source.WireType != WireType.String) {
 						int fieldNumber2 = source.FieldNumber;
 						do {
@@ -490,7 +490,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					if (obj == null) ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.NpcMaze(), source);
 					System.Collections.Generic.List<float> list;
 					list = obj.toRadius;
-					if (list == null) list = new System.Collections.Generic.List<float>();
+					if (list == null) obj.toRadius = list = new System.Collections.Generic.List<float>();
 					if (source.WireType != WireType.String) {
 						int fieldNumber2 = source.FieldNumber;
 						do {
@@ -517,7 +517,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					if (obj == null) ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.NpcMaze(), source);
 					System.Collections.Generic.List<int> list2;
 					list2 = obj.toShotId;
-					if (list2 == null) list2 = new System.Collections.Generic.List<int>();
+					if (list2 == null) obj.toShotId = list2 = new System.Collections.Generic.List<int>();
 					if (source.WireType != WireType.String) {
 						int fieldNumber2 = source.FieldNumber;
 						do {

@@ -140,7 +140,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(instance, source);
                         }
                         var __valList = instance.buffId;
-                        if (__valList == null) __valList = new List<int>();
+                        if (__valList == null) instance.buffId = __valList = new List<int>();
                     // Repeated scalars accept both encodings. Unpacked data has one header per
                     // value; packed data is a single WireType.String block of varints. Both forms
                     // may occur for the same field in one message, and every value is appended in
@@ -176,7 +176,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(instance, source);
                         }
                         var __valList2 = instance.buffValue;
-                        if (__valList2 == null) __valList2 = new List<int>();
+                        if (__valList2 == null) instance.buffValue = __valList2 = new List<int>();
                     // buffValue uses the same two-encoding handling as buffId. The two lists are
                     // read independently, and nothing here checks that they have equal lengths.
                     if (source.WireType != WireType.String)
@@ -605,7 +605,7 @@ namespace com.obrevel.xy.proto
                         // toSceneId is read with the same two-encoding logic as the other lists.
                         // Repeated or mixed occurrences of field 2 all append.
                         var __valList = instance.toSceneId;
-                        if (__valList == null) __valList = new List<int>();
+                        if (__valList == null) instance.toSceneId = __valList = new List<int>();
                     if (source.WireType != WireType.String)
                     {
                         int field = source.FieldNumber;
@@ -631,7 +631,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(instance, source);
                         }
                         var __valList2 = instance.toX;
-                        if (__valList2 == null) __valList2 = new List<float>();
+                        if (__valList2 == null) instance.toX = __valList2 = new List<float>();
                     if (source.WireType != WireType.String)
                     {
                         int field = source.FieldNumber;
@@ -660,7 +660,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(instance, source);
                         }
                         var __valList3 = instance.toY;
-                        if (__valList3 == null) __valList3 = new List<float>();
+                        if (__valList3 == null) instance.toY = __valList3 = new List<float>();
                     if (source.WireType != WireType.String)
                     {
                         int field = source.FieldNumber;
@@ -686,7 +686,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(instance, source);
                         }
                         var __valList4 = instance.toRadius;
-                        if (__valList4 == null) __valList4 = new List<float>();
+                        if (__valList4 == null) instance.toRadius = __valList4 = new List<float>();
                     if (source.WireType != WireType.String)
                     {
                         int field = source.FieldNumber;
@@ -712,7 +712,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(instance, source);
                         }
                         var __valList5 = instance.missionId;
-                        if (__valList5 == null) __valList5 = new List<int>();
+                        if (__valList5 == null) instance.missionId = __valList5 = new List<int>();
                     if (source.WireType != WireType.String)
                     {
                         int field = source.FieldNumber;
@@ -740,7 +740,7 @@ namespace com.obrevel.xy.proto
                         // grade is a list in this message, unlike the single int grade on
                         // NpcMonster.
                         var __valList6 = instance.grade;
-                        if (__valList6 == null) __valList6 = new List<int>();
+                        if (__valList6 == null) instance.grade = __valList6 = new List<int>();
                     if (source.WireType != WireType.String)
                     {
                         int field = source.FieldNumber;

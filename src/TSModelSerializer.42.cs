@@ -26,7 +26,7 @@ namespace com.obrevel.xy.proto {
           case (int) 2:
               if (obj==null) {NpcTalkDto created = new NpcTalkDto(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             System.Collections.Generic.List<GameObjectTypedMessage> list = obj.acceptables;
-            if (list==null) list = new System.Collections.Generic.List<GameObjectTypedMessage>();
+            if (list==null) obj.acceptables = list = new System.Collections.Generic.List<GameObjectTypedMessage>();
             // Only headers with this same field number are consumed by the loop below. A later,
             // non-adjacent repeat of field 2 re-enters this case and appends again.
             int tmp0 = (int) source.FieldNumber;
@@ -43,7 +43,7 @@ namespace com.obrevel.xy.proto {
               if (obj==null) {NpcTalkDto created = new NpcTalkDto(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             // Same repeated sub-message pattern as field 2, for field 3.
             System.Collections.Generic.List<GameObjectTypedMessage> list1 = obj.acceptedmissions;
-            if (list1==null) list1 = new System.Collections.Generic.List<GameObjectTypedMessage>();
+            if (list1==null) obj.acceptedmissions = list1 = new System.Collections.Generic.List<GameObjectTypedMessage>();
             int tmp1 = (int) source.FieldNumber;
             do {
               System.Collections.Generic.List<GameObjectTypedMessage> list2 = list1;
@@ -132,6 +132,7 @@ namespace com.obrevel.xy.proto {
             System.Collections.Generic.List<int> list;
             if ((list = obj.weatherId)==null) {
               list = new System.Collections.Generic.List<int>();
+              obj.weatherId = list;
             }
             // Unpacked form: one varint per header. The loop consumes consecutive entries for
             // field 2.
@@ -274,7 +275,7 @@ namespace com.obrevel.xy.proto {
           case (int) 2:
               if (obj==null) {NumberEffectState created = new NumberEffectState(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             System.Collections.Generic.List<NumberEffectDto> list = obj.numberEffectDtos;
-            if (list==null) list = new System.Collections.Generic.List<NumberEffectDto>();
+            if (list==null) obj.numberEffectDtos = list = new System.Collections.Generic.List<NumberEffectDto>();
             // Only consecutive field 2 headers are taken inside the loop. Interleaved entries
             // return here later.
             int tmp2 = (int) source.FieldNumber;

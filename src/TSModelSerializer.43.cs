@@ -58,12 +58,12 @@ namespace com.obrevel.xy.proto
 								ProtoReader.NoteObject(instance, source);
 							}
 							// Items are appended to whatever list the instance already holds. A
-							// list created here because the field was null is filled but never
-							// stored back onto the instance, so those ids are not kept.
+							// list created here because the field was null is stored on the instance.
 							List<int> deleteItems = instance.deleteItems;
 							if (deleteItems == null)
 							{
 								deleteItems = new List<int>();
+								instance.deleteItems = deleteItems;
 							}
 							// Field 3 may arrive unpacked (one varint per header) or packed (a
 							// length-delimited block of varints). Both layouts must be accepted
@@ -109,12 +109,13 @@ namespace com.obrevel.xy.proto
 							instance = new PackItemNotify();
 							ProtoReader.NoteObject(instance, source);
 						}
-						// As with field 3, a list made here for a null updateItems is filled but
-						// not assigned back to the instance.
+						// As with field 3, a list made here for a null updateItems is stored on
+						// the instance.
 						List<PackItemDto> updateItems = instance.updateItems;
 						if (updateItems == null)
 						{
 							updateItems = new List<PackItemDto>();
+							instance.updateItems = updateItems;
 						}
 						// Each updated item is its own length-delimited sub-message. The loop
 						// drains consecutive field-2 entries in one go, and each is read into a

@@ -169,6 +169,7 @@ namespace com.obrevel.xy.proto
                         if (skillSeriesIds == null)
                         {
                             skillSeriesIds = new List<int>();
+                            instance.skillSeriesId = skillSeriesIds;
                         }
                         // A repeated scalar can arrive in two encodings, and both are accepted.
                         // The first is unpacked: one varint per field header, which may repeat.
@@ -215,6 +216,7 @@ namespace com.obrevel.xy.proto
                         if (trickIds == null)
                         {
                             trickIds = new List<int>();
+                            instance.trickId = trickIds;
                         }
                         // Same packed and unpacked handling as field 18, applied to trick ids.
                         if (source.WireType != ProtoBuf.WireType.String)
@@ -378,6 +380,7 @@ namespace com.obrevel.xy.proto
                         if (equipmentIds == null)
                         {
                             equipmentIds = new List<int>();
+                            instance.equipmentIds = equipmentIds;
                         }
                         // Equipment ids use the same two accepted encodings as fields 18 and 19.
                         if (source.WireType != global::ProtoBuf.WireType.String)
@@ -431,6 +434,7 @@ namespace com.obrevel.xy.proto
                         if (effects == null)
                         {
                             effects = new List<string>();
+                            instance.effects = effects;
                         }
                         // Strings cannot be packed, so effects only ever arrive as one header per
                         // element. There is no wire-type branch here. Consecutive field-36 entries
@@ -784,6 +788,7 @@ namespace com.obrevel.xy.proto
                         if (trickGrades == null)
                         {
                             trickGrades = new List<int>();
+                            instance.trickGrade = trickGrades;
                         }
                         // Trick grades use the same packed and unpacked handling as the other
                         // repeated int fields.
@@ -923,6 +928,7 @@ namespace com.obrevel.xy.proto
                         if (pets == null)
                         {
                             pets = new List<PetDto>();
+                            instance.pets = pets;
                         }
                         int petsFieldNumber;
                         // Consecutive field-1 entries are read in this inner loop. Any later ones
@@ -963,6 +969,7 @@ namespace com.obrevel.xy.proto
                         if (lineupPets == null)
                         {
                             lineupPets = new List<SimpleLineupPetDto>();
+                            instance.lineupPets = lineupPets;
                         }
                         // Same per-element sub-message loop as field 1, applied to the lineup
                         // pets.

@@ -80,6 +80,7 @@ namespace com.obrevel.xy.proto
                             List<PetDto> _pets = value.pets;
                             if (_pets == null) {
                              _pets = new List<PetDto>();
+                             value.pets = _pets;
                             }
                             // The field number is remembered so that consecutive entries with the
                             // same number are read in one pass. For example, three back-to-back
@@ -348,6 +349,7 @@ namespace com.obrevel.xy.proto
                             List<int> _rates = value.rates;
                             if (_rates == null) {
                              _rates = new List<int>();
+                             value.rates = _rates;
                             }
                             // Repeated ints are accepted in both encodings. A non-String wire type
                             // means unpacked entries, read one per header. Any of these lists may
@@ -400,6 +402,7 @@ namespace com.obrevel.xy.proto
                             List<int> _petIds = value.petIds;
                             if (_petIds == null) {
                              _petIds = new List<int>();
+                             value.petIds = _petIds;
                             }
                             if (source.WireType != WireType.String)
                             {
@@ -435,6 +438,7 @@ namespace com.obrevel.xy.proto
                             List<int> _goodsRates = value.goodsRates;
                             if (_goodsRates == null) {
                              _goodsRates = new List<int>();
+                             value.goodsRates = _goodsRates;
                             }
                             if (source.WireType != WireType.String)
                             {
@@ -461,6 +465,7 @@ namespace com.obrevel.xy.proto
                             List<int> _goodsIds = value.goodsIds;
                             if (_goodsIds == null) {
                              _goodsIds = new List<int>();
+                             value.goodsIds = _goodsIds;
                             }
                             if (source.WireType != WireType.String)
                             {
@@ -571,6 +576,7 @@ namespace com.obrevel.xy.proto
                             List<PetItem> _petItems = value.petItems;
                             if (_petItems == null) {
                              _petItems = new List<PetItem>();
+                             value.petItems = _petItems;
                             }
                             int diffpetItems = source.FieldNumber;
                             do {
@@ -609,6 +615,7 @@ namespace com.obrevel.xy.proto
                             List<ItemDto> _goodsItem = value.goodsItem;
                             if (_goodsItem == null) {
                              _goodsItem = new List<ItemDto>();
+                             value.goodsItem = _goodsItem;
                             }
                             int diffgoodsItem = source.FieldNumber;
                             do {
@@ -742,6 +749,7 @@ namespace com.obrevel.xy.proto
                             List<string> _removePlayerPetIds = value.removePlayerPetIds;
                             if (_removePlayerPetIds == null) {
                              _removePlayerPetIds = new List<string>();
+                             value.removePlayerPetIds = _removePlayerPetIds;
                             }
                             // Consecutive field-4 strings are read in one loop, keyed on the
                             // remembered field number.

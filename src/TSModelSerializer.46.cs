@@ -88,6 +88,7 @@ namespace com.obrevel.xy.proto {
                     System.Collections.Generic.List<int> values = obj.small;
                     if ((values == null)) {
                         values = new System.Collections.Generic.List<int>();
+                        obj.small = values;
                     }
                     // Repeated ints may arrive unpacked (one header per value, varint wire type)
                     // or packed (one length-delimited block). Both forms are accepted, even though
@@ -124,6 +125,7 @@ namespace com.obrevel.xy.proto {
                     System.Collections.Generic.List<int> values = obj.middle;
                     if ((values == null)) {
                         values = new System.Collections.Generic.List<int>();
+                        obj.middle = values;
                     }
                     if ((reader.WireType != ProtoBuf.WireType.String)) {
                         int fieldNumber = reader.FieldNumber;
@@ -150,6 +152,7 @@ namespace com.obrevel.xy.proto {
                     System.Collections.Generic.List<int> values = obj.big;
                     if ((values == null)) {
                         values = new System.Collections.Generic.List<int>();
+                        obj.big = values;
                     }
                     if ((reader.WireType != ProtoBuf.WireType.String)) {
                         int fieldNumber = reader.FieldNumber;
@@ -223,6 +226,7 @@ namespace com.obrevel.xy.proto {
                     System.Collections.Generic.List<string> values = obj.arrPetIds;
                     if ((values == null)) {
                         values = new System.Collections.Generic.List<string>();
+                        obj.arrPetIds = values;
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
@@ -441,6 +445,7 @@ namespace com.obrevel.xy.proto {
                     System.Collections.Generic.List<int> values = obj.prizeRates;
                     if ((values == null)) {
                         values = new System.Collections.Generic.List<int>();
+                        obj.prizeRates = values;
                     }
                     if ((reader.WireType != ProtoBuf.WireType.String)) {
                         int fieldNumber = reader.FieldNumber;
@@ -748,6 +753,7 @@ namespace com.obrevel.xy.proto {
                     System.Collections.Generic.List<com.obrevel.xy.proto.PetPrizeDto> values = obj.grandPrizes;
                     if ((values == null)) {
                         values = new System.Collections.Generic.List<com.obrevel.xy.proto.PetPrizeDto>();
+                        obj.grandPrizes = values;
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
@@ -772,6 +778,7 @@ namespace com.obrevel.xy.proto {
                     System.Collections.Generic.List<com.obrevel.xy.proto.PetPrizeDto> values = obj.firstPrizes;
                     if ((values == null)) {
                         values = new System.Collections.Generic.List<com.obrevel.xy.proto.PetPrizeDto>();
+                        obj.firstPrizes = values;
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
@@ -793,6 +800,7 @@ namespace com.obrevel.xy.proto {
                     System.Collections.Generic.List<com.obrevel.xy.proto.PetPrizeDto> values = obj.secondPrizes;
                     if ((values == null)) {
                         values = new System.Collections.Generic.List<com.obrevel.xy.proto.PetPrizeDto>();
+                        obj.secondPrizes = values;
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {

@@ -189,7 +189,7 @@ namespace com.obrevel.xy.proto
     if (num == 2) {if (obj == null) {global::com.obrevel.xy.proto.PetDrawRecordListDto __newinvar = new global::com.obrevel.xy.proto.PetDrawRecordListDto(); ProtoBuf.ProtoReader.NoteObject(__newinvar, source); obj = __newinvar;}
  // Items are appended to the list the object already holds, so reading into an existing object
  // adds to its records rather than replacing them.
- var tmp = obj.records ?? new System.Collections.Generic.List<global::com.obrevel.xy.proto.PetDrawRecordDto>();
+ var tmp = obj.records ?? (obj.records = new System.Collections.Generic.List<global::com.obrevel.xy.proto.PetDrawRecordDto>());
         int field = source.FieldNumber;
         // The do-while reads the first item, whose header was already consumed, then keeps taking
         // items while the next header has the same field number. A different number ends the run
@@ -324,7 +324,7 @@ var tmpFB = ProtoBuf.ProtoReader.StartSubItem(source);
             }
         continue;}
     if (num == 2) {if (obj == null) {global::com.obrevel.xy.proto.PetDrawResultListDto __newinvar = new global::com.obrevel.xy.proto.PetDrawResultListDto(); ProtoBuf.ProtoReader.NoteObject(__newinvar, source); obj = __newinvar;}
- var tmp = obj.results ?? new System.Collections.Generic.List<global::com.obrevel.xy.proto.PetDrawResultDto>();
+ var tmp = obj.results ?? (obj.results = new System.Collections.Generic.List<global::com.obrevel.xy.proto.PetDrawResultDto>());
         int field = source.FieldNumber;
         // Same run-reading pattern as the record list. Consecutive field 2 entries are consumed in
         // this one branch.

@@ -346,11 +346,10 @@ namespace com.obrevel.xy.proto
 				continue;
 			case 12:
 				if (obj == null) ProtoReader.NoteObject(obj = new PetDto(), reader);
-				// The list is created locally when absent but is never assigned back to
-				// obj.equipmentDtos in this case. Elements are always read into fresh EquipmentDto
-				// instances.
+				// The list is created and stored in obj.equipmentDtos when absent. Elements are
+				// always read into fresh EquipmentDto instances.
 				List<EquipmentDto> equipmentDtos__List = obj.equipmentDtos;
-				if (equipmentDtos__List == null) equipmentDtos__List = new List<EquipmentDto>();
+				if (equipmentDtos__List == null) obj.equipmentDtos = equipmentDtos__List = new List<EquipmentDto>();
 				// FieldNumber is captured so the do-while loop consumes consecutive field-12
 				// records in one pass; TryReadFieldHeader stops at the first different field,
 				// which the outer loop then handles.
@@ -469,9 +468,9 @@ namespace com.obrevel.xy.proto
 				continue;
 			case 30:
 				if (obj == null) ProtoReader.NoteObject(obj = new PetDto(), reader);
-				// This list is also local when newly created and is not stored back on obj here.
+				// This list is also stored on obj when newly created.
 				List<int> parentPetId__List = obj.parentPetId;
-				if (parentPetId__List == null) parentPetId__List = new List<int>();
+				if (parentPetId__List == null) obj.parentPetId = parentPetId__List = new List<int>();
 				// Field 30 may arrive unpacked, as a varint per header, or packed, as one
 				// length-delimited block of varints. The wire type decides which form is read. For
 				// example, the ids 5 and 7 packed form a single field-30 record of length 2.

@@ -197,6 +197,7 @@ namespace com.obrevel.xy.proto
                             if (raceId == null)
                             {
                                 raceId = new List<int>();
+                                instance.raceId = raceId;
                             }
                             // A non-length-delimited wire type means the unpacked form: one value
                             // per header. The loop keeps reading while the next header has the
@@ -331,6 +332,7 @@ namespace com.obrevel.xy.proto
                             if (needExp == null)
                             {
                                 needExp = new List<long>();
+                                instance.needExp = needExp;
                             }
                             // Both packed and unpacked encodings of needExp are accepted, whatever
                             // form this writer uses.
@@ -364,6 +366,7 @@ namespace com.obrevel.xy.proto
                             if (skillPoint == null)
                             {
                                 skillPoint = new List<int>();
+                                instance.skillPoint = skillPoint;
                             }
                             if (source.WireType != WireType.String)
                             {
@@ -406,6 +409,7 @@ namespace com.obrevel.xy.proto
                             if (openEquipmentPart == null)
                             {
                                 openEquipmentPart = new List<int>();
+                                instance.openEquipmentPart = openEquipmentPart;
                             }
                             if (source.WireType != WireType.String)
                             {

@@ -173,7 +173,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel
                 // Values are appended to whatever the list already holds. Reading into an object
                 // that already has this list extends it instead of replacing it.
                 var r1 = instance.mainPropertyId;
-                if(r1 == null) r1 = new System.Collections.Generic.List<int>();
+                if(r1 == null) instance.mainPropertyId = r1 = new System.Collections.Generic.List<int>();
                 // Both encodings are accepted. A WireType.String field is a packed,
                 // length-prefixed run of values. Any other wire type is a single unpacked element.
                 if(source.WireType != ProtoBuf.WireType.String)
@@ -199,7 +199,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel
             case 7:
                 if (instance == null) { instance = new com.obrevel.xy.proto.PetMount(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 r1 = instance.mainPropertyValue;
-                if(r1 == null) r1 = new System.Collections.Generic.List<int>();
+                if(r1 == null) instance.mainPropertyValue = r1 = new System.Collections.Generic.List<int>();
                 if(source.WireType != ProtoBuf.WireType.String)
                 {
                     int r1f = source.FieldNumber;
@@ -219,7 +219,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel
             case 8:
                 if (instance == null) { instance = new com.obrevel.xy.proto.PetMount(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 System.Collections.Generic.List<float> r2 = instance.factor1;
-                if(r2 == null) r2 = new System.Collections.Generic.List<float>();
+                if(r2 == null) instance.factor1 = r2 = new System.Collections.Generic.List<float>();
                 if(source.WireType != ProtoBuf.WireType.String)
                 {
                     int r2f = source.FieldNumber;
@@ -241,7 +241,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel
             case 9:
                 if (instance == null) { instance = new com.obrevel.xy.proto.PetMount(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 r2 = instance.factor2;
-                if(r2 == null) r2 = new System.Collections.Generic.List<float>();
+                if(r2 == null) instance.factor2 = r2 = new System.Collections.Generic.List<float>();
                 if(source.WireType != ProtoBuf.WireType.String)
                 {
                     int r2f = source.FieldNumber;
@@ -261,7 +261,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel
             case 10:
                 if (instance == null) { instance = new com.obrevel.xy.proto.PetMount(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 r1 = instance.formula;
-                if(r1 == null) r1 = new System.Collections.Generic.List<int>();
+                if(r1 == null) instance.formula = r1 = new System.Collections.Generic.List<int>();
                 if(source.WireType != ProtoBuf.WireType.String)
                 {
                     int r1f = source.FieldNumber;
@@ -417,7 +417,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel
             case 6:
                 if (instance == null) { instance = new com.obrevel.xy.proto.PetPopulation(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 var r1 = instance.parts;
-                if(r1 == null) r1 = new System.Collections.Generic.List<int>();
+                if(r1 == null) instance.parts = r1 = new System.Collections.Generic.List<int>();
                 if(source.WireType != ProtoBuf.WireType.String)
                 {
                     int r1f = source.FieldNumber;

@@ -108,6 +108,7 @@ namespace com.obrevel.xy.proto
 					if(list == null)
 					{
 						list = new List<BuffDto>();
+						value.buffs = list;
 					}
 					// Each repeated entry has its own field header. TryReadFieldHeader consumes
 					// the next header only when it carries this same field number, so a run of
@@ -433,6 +434,7 @@ namespace com.obrevel.xy.proto
 					if(list == null)
 					{
 						list = new List<PlayerBuyMallItemDto>();
+						value.items = list;
 					}
 					int num1 = source.FieldNumber;
 					do
@@ -610,6 +612,7 @@ namespace com.obrevel.xy.proto
 					if(list1 == null)
 					{
 						list1 = new List<int>();
+						value.checkInDays = list1;
 					}
 					// A length-delimited wire type means the values are packed. Any other wire
 					// type means one varint per header.
@@ -675,6 +678,7 @@ namespace com.obrevel.xy.proto
 					if(list2 == null)
 					{
 						list2 = new List<int>();
+						value.receiveAccumulateDays = list2;
 					}
 					if(source.WireType != WireType.String)
 					{
@@ -707,6 +711,7 @@ namespace com.obrevel.xy.proto
 					if(list3 == null)
 					{
 						list3 = new List<int>();
+						value.fallCheckInDays = list3;
 					}
 					if(source.WireType != WireType.String)
 					{

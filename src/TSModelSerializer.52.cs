@@ -333,13 +333,10 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerCopyListDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        // The list is read from the property but, when null, the new list is never
-                        // stored back on the instance, so items read here are kept only if copys
-                        // was already non-null.
+                        // The list is read from the property; when null, a new list is stored back
+                        // on the instance.
                         List<PlayerSimpleCopyDto> list37 = instance.copys;
-                        // A null copys is replaced by a local list only; nothing in this case
-                        // assigns it to instance.copys.
-                        if (list37 == null) list37 = new List<PlayerSimpleCopyDto>();
+                        if (list37 == null) instance.copys = list37 = new List<PlayerSimpleCopyDto>();
                         // The header for the first element is already consumed, so the do-while
                         // reads one element before checking for the next; consecutive field-3
                         // headers all land in the same list.
@@ -456,10 +453,9 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(instance, source);
                         }
                         List<int> list56 = instance.finishs;
-                        // Same as the copy list: a fresh list made here is not assigned to
-                        // instance.finishs, so values land in the object only when the property
-                        // already held a list.
-                        if (list56 == null) list56 = new List<int>();
+                        // Same as the copy list: a fresh list made here is assigned to
+                        // instance.finishs.
+                        if (list56 == null) instance.finishs = list56 = new List<int>();
                         // Field 3 arrives either packed (one length-delimited block of varints) or
                         // unpacked (one varint per header); both encodings are accepted, and the
                         // writer always emits the unpacked form.
@@ -489,9 +485,8 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(instance, source);
                         }
                         List<int> list57 = instance.rewards;
-                        // A fresh list made here is not assigned to instance.rewards, so values
-                        // reach the object only when the property already held a list.
-                        if (list57 == null) list57 = new List<int>();
+                        // A fresh list made here is assigned to instance.rewards.
+                        if (list57 == null) instance.rewards = list57 = new List<int>();
                         // As with field 3, both packed and unpacked encodings of field 4 are
                         // accepted; the writer emits one header per value.
                         if(source.WireType == WireType.String)
@@ -601,9 +596,8 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(instance, source);
                         }
                         List<PlayerCornucopiaBodyDto> list64 = instance.bodyDto;
-                        // A fresh list made here is not assigned to instance.bodyDto, so bodies
-                        // reach the object only when the property already held a list.
-                        if (list64 == null) list64 = new List<PlayerCornucopiaBodyDto>();
+                        // A fresh list made here is assigned to instance.bodyDto.
+                        if (list64 == null) instance.bodyDto = list64 = new List<PlayerCornucopiaBodyDto>();
                         int field64 = source.FieldNumber;
                         do {
                             tok = ProtoReader.StartSubItem(source);
@@ -793,9 +787,8 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(instance, source);
                         }
                         List<string> list84 = instance.debris;
-                        // A fresh list made here is not assigned to instance.debris, so strings
-                        // reach the object only when the property already held a list.
-                        if (list84 == null) list84 = new List<string>();
+                        // A fresh list made here is assigned to instance.debris.
+                        if (list84 == null) instance.debris = list84 = new List<string>();
                         int field84 = source.FieldNumber;
                         do {
                             // Strings are read one per header; consecutive field-3 headers all go

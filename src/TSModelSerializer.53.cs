@@ -77,6 +77,7 @@ namespace com.obrevel.xy.proto {
                             List<DressDto> dress = a.dress;
                             if ((null == dress)) {
                                 dress = new List<DressDto>();
+                                a.dress = dress;
                             }
                             int fieldNumber = b.FieldNumber;
                             // The do/while reads the element whose header was just consumed, then
@@ -298,6 +299,7 @@ namespace com.obrevel.xy.proto {
                             List<FriendRelationDto> friendRelations = a.friendRelations;
                             if ((null == friendRelations)) {
                                 friendRelations = new List<FriendRelationDto>();
+                                a.friendRelations = friendRelations;
                             }
                             int fieldNumber = b.FieldNumber;
                             do {
@@ -544,6 +546,7 @@ namespace com.obrevel.xy.proto {
                         List<ItemDto> items = a.items;
                         if ((null == items)) {
                             items = new List<ItemDto>();
+                            a.items = items;
                         }
                         int fieldNumber = b.FieldNumber;
                         do {
@@ -565,6 +568,7 @@ namespace com.obrevel.xy.proto {
                         List<int> petIds = a.petIds;
                         if ((null == petIds)) {
                             petIds = new List<int>();
+                            a.petIds = petIds;
                         }
                         // Field 3 is accepted in both encodings: a length-delimited wire type
                         // means a packed block of varints, anything else means one varint per
@@ -624,6 +628,7 @@ namespace com.obrevel.xy.proto {
                         List<string> playerPetIds = a.playerPetIds;
                         if ((null == playerPetIds)) {
                             playerPetIds = new List<string>();
+                            a.playerPetIds = playerPetIds;
                         }
                         int fieldNumber1 = b.FieldNumber;
                         do {
@@ -740,6 +745,7 @@ namespace com.obrevel.xy.proto {
                         List<GoldWelfareDto> payWelfares = a.payWelfares;
                         if ((null == payWelfares)) {
                             payWelfares = new List<GoldWelfareDto>();
+                            a.payWelfares = payWelfares;
                         }
                         int fieldNumber = b.FieldNumber;
                         do {
@@ -760,6 +766,7 @@ namespace com.obrevel.xy.proto {
                         List<GoldWelfareDto> consumeWelfares = a.consumeWelfares;
                         if ((null == consumeWelfares)) {
                             consumeWelfares = new List<GoldWelfareDto>();
+                            a.consumeWelfares = consumeWelfares;
                         }
                         // Field number is captured so the loop stops as soon as a header for a
                         // different field appears.

@@ -56,7 +56,7 @@ namespace com.obrevel.xy.proto {
             // field-3 header.
             scg::List<ItemDto> itemDtoList = instance.items;
             if (itemDtoList == null)
-              itemDtoList = new scg::List<ItemDto>();
+              instance.items = itemDtoList = new scg::List<ItemDto>();
             // The field number is captured once so that the loop below keeps consuming entries
             // only while the next header repeats the same number.
             int fieldNumber1 = source.FieldNumber;
@@ -159,11 +159,11 @@ namespace com.obrevel.xy.proto {
               pb::ProtoReader.NoteObject((object) goodsExpiredNotify1, source);
               instance = goodsExpiredNotify1;
             }
-            // Strings collected under consecutive field-1 headers go into this local list in
+            // Strings collected under consecutive field-1 headers go into the instance's list in
             // arrival order.
             scg::List<string> stringList = instance.ids;
             if (stringList == null)
-              stringList = new scg::List<string>();
+              instance.ids = stringList = new scg::List<string>();
             int fieldNumber = source.FieldNumber;
             do
             {

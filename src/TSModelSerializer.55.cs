@@ -43,11 +43,11 @@ namespace com.obrevel.xy.proto
                 a = obj;
               }
               var var_acceptables_1 = a.acceptables;
-              // If the property is null a new list is filled here but never assigned back to the
-              // object, so the parsed items only survive when the property already holds a list.
+              // If the property is null a new list is assigned to it here.
               if (var_acceptables_1 == null)
               {
                 var_acceptables_1 = new System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
+                a.acceptables = var_acceptables_1;
               }
               // The current field number is kept so the do-while keeps consuming only consecutive
               // headers for this same repeated field.
@@ -76,6 +76,7 @@ namespace com.obrevel.xy.proto
               if (var_acceptedmissions_1 == null)
               {
                 var_acceptedmissions_1 = new System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
+                a.acceptedmissions = var_acceptedmissions_1;
               }
               var num = b.FieldNumber;
               do
@@ -254,11 +255,11 @@ namespace com.obrevel.xy.proto
                 a = obj;
               }
               var var_riddenPetIds_1 = a.riddenPetIds;
-              // As with the mission lists, a list created here is not stored back on the object,
-              // so decoded ids are kept only if riddenPetIds was non-null beforehand.
+              // As with the mission lists, a list created here is stored back on the object.
               if (var_riddenPetIds_1 == null)
               {
                 var_riddenPetIds_1 = new System.Collections.Generic.List<int>();
+                a.riddenPetIds = var_riddenPetIds_1;
               }
               // A length-delimited header means the ints arrive packed in one block; any other
               // wire type means one unpacked varint per header. Both forms are accepted and
@@ -392,11 +393,11 @@ namespace com.obrevel.xy.proto
                 a = obj;
               }
               var var_achievements_1 = a.achievements;
-              // The newly created list is local only and is not assigned to achievements, so
-              // decoded entries are kept only when the list already exists.
+              // A newly created list is assigned to achievements.
               if (var_achievements_1 == null)
               {
                 var_achievements_1 = new System.Collections.Generic.List<global::com.obrevel.xy.proto.NewGuyAchievementDto>();
+                a.achievements = var_achievements_1;
               }
               var num = b.FieldNumber;
               do

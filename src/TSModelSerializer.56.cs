@@ -275,6 +275,7 @@ namespace com.obrevel.xy.proto {
             System.Collections.Generic.List<PlayerPetGrowthDto> newLocal5 = instance.growths;
             if ((newLocal5 == null)) {
               newLocal5 = new System.Collections.Generic.List<PlayerPetGrowthDto>();
+              instance.growths = newLocal5;
             }
             {
               // Remembers the field number so the do-while keeps reading elements only while the
@@ -373,6 +374,7 @@ namespace com.obrevel.xy.proto {
             System.Collections.Generic.List<int> newLocal2 = instance.rightQuestionIds;
             if ((newLocal2 == null)) {
               newLocal2 = new System.Collections.Generic.List<int>();
+              instance.rightQuestionIds = newLocal2;
             }
             // A length-delimited wire type on this int field means the packed encoding. Any other
             // wire type is one varint per header. Both forms must be accepted for wire
@@ -744,6 +746,7 @@ namespace com.obrevel.xy.proto {
             System.Collections.Generic.List<PlayerTalentBodyDto> newLocal6 = instance.talents;
             if ((newLocal6 == null)) {
               newLocal6 = new System.Collections.Generic.List<PlayerTalentBodyDto>();
+              instance.talents = newLocal6;
             }
             {
               // Consecutive field-3 headers are read as one run. Elements separated by other

@@ -43,6 +43,7 @@ namespace com.obrevel.xy.proto
           System.Collections.Generic.List<PlayerTreasureDto> treasures = message.playerTreasures;
           if (treasures == null) {
             treasures = new System.Collections.Generic.List<PlayerTreasureDto>();
+            message.playerTreasures = treasures;
           }
           // Repeated elements of field 2 usually arrive back to back. TryReadFieldHeader consumes
           // the next header only if it has the same number, so one pass of the loop reads the
@@ -330,6 +331,7 @@ namespace com.obrevel.xy.proto
                 values = message.type;
                 if (values == null) {
                   values = new System.Collections.Generic.List<int>();
+                  message.type = values;
                 }
                 // Repeated ints are accepted in both encodings. A varint wire type means unpacked
                 // elements, each with its own header. WireType.String means a packed block with
@@ -359,6 +361,7 @@ namespace com.obrevel.xy.proto
                 values = message.param;
                 if (values == null) {
                   values = new System.Collections.Generic.List<int>();
+                  message.param = values;
                 }
                 // Same dual handling as field 5. The writer always emits the unpacked form, but
                 // the packed form from other encoders is also read.

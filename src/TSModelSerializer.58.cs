@@ -270,7 +270,7 @@ namespace com.obrevel.xy.proto {
           if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.PropertyRefresh(), source);
           {
             List<int> list = instance.minEffect;
-            if(list == null) list = new List<int>();
+            if(list == null) instance.minEffect = list = new List<int>();
             // The header is already consumed, so its wire type tells the two list encodings apart:
             // length-delimited means packed, anything else means one value per header. Both are
             // accepted because other writers may pack lists even though Write here does not.
@@ -298,7 +298,7 @@ namespace com.obrevel.xy.proto {
           if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.PropertyRefresh(), source);
           {
             List<int> list = instance.maxEffect;
-            if(list == null) list = new List<int>();
+            if(list == null) instance.maxEffect = list = new List<int>();
             if(source.WireType != ProtoBuf.WireType.String) { // reading unpacked
               int key = source.FieldNumber;
               do {
@@ -317,7 +317,7 @@ namespace com.obrevel.xy.proto {
           if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.PropertyRefresh(), source);
           {
             List<int> list = instance.propertyId;
-            if(list == null) list = new List<int>();
+            if(list == null) instance.propertyId = list = new List<int>();
             if(source.WireType != ProtoBuf.WireType.String) { // reading unpacked
               int key = source.FieldNumber;
               do {
@@ -336,7 +336,7 @@ namespace com.obrevel.xy.proto {
           if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.PropertyRefresh(), source);
           {
             List<int> list = instance.identityMaxEffect;
-            if(list == null) list = new List<int>();
+            if(list == null) instance.identityMaxEffect = list = new List<int>();
             if(source.WireType != ProtoBuf.WireType.String) { // reading unpacked
               int key = source.FieldNumber;
               do {
@@ -359,7 +359,7 @@ namespace com.obrevel.xy.proto {
           if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.PropertyRefresh(), source);
           {
             List<double> list = instance.factor1;
-            if(list == null) list = new List<double>();
+            if(list == null) instance.factor1 = list = new List<double>();
             if(source.WireType != ProtoBuf.WireType.String) { // reading unpacked
               int key = source.FieldNumber;
               do {
@@ -380,7 +380,7 @@ namespace com.obrevel.xy.proto {
           if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.PropertyRefresh(), source);
           {
             List<double> list = instance.factor2;
-            if(list == null) list = new List<double>();
+            if(list == null) instance.factor2 = list = new List<double>();
             if(source.WireType != ProtoBuf.WireType.String) { // reading unpacked
               int key = source.FieldNumber;
               do {
@@ -399,7 +399,7 @@ namespace com.obrevel.xy.proto {
           if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.PropertyRefresh(), source);
           {
             List<int> list = instance.formula;
-            if(list == null) list = new List<int>();
+            if(list == null) instance.formula = list = new List<int>();
             if(source.WireType != ProtoBuf.WireType.String) { // reading unpacked
               int key = source.FieldNumber;
               do {

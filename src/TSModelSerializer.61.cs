@@ -280,11 +280,10 @@ namespace com.obrevel.xy.proto
                 case 4:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.PropsParam_31(), source);
                     {
-                        // The list local is only created when the property is null and is never
-                        // assigned back to disableSceneType in this method. Elements are therefore
-                        // kept only when the property already holds a list.
+                        // A list is created and assigned to disableSceneType only when the
+                        // property is null.
                         var list__10_0 = obj.disableSceneType;
-                        if (list__10_0 == null) list__10_0 = new global::System.Collections.Generic.List<int>();
+                        if (list__10_0 == null) obj.disableSceneType = list__10_0 = new global::System.Collections.Generic.List<int>();
                         // A repeated int may arrive in either encoding. In the unpacked form each
                         // element is its own varint field; in the packed form one length-delimited
                         // blob holds all the varints. Both forms must be accepted.
@@ -627,11 +626,10 @@ namespace com.obrevel.xy.proto
                 case 2:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.PropsParam_34(), source);
                     {
-                        // As with the other list fields, a newly created list is not stored back
-                        // to missionIds here. Values are only retained when the property is
-                        // already non-null.
+                        // As with the other list fields, a newly created list is stored back
+                        // to missionIds.
                         var list__10_0 = obj.missionIds;
-                        if (list__10_0 == null) list__10_0 = new global::System.Collections.Generic.List<int>();
+                        if (list__10_0 == null) obj.missionIds = list__10_0 = new global::System.Collections.Generic.List<int>();
                         if (source.WireType != global::ProtoBuf.WireType.String) {
                             int read;
                             var fieldNumber__10_0 = source.FieldNumber;
@@ -670,7 +668,7 @@ namespace com.obrevel.xy.proto
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.PropsParam_34(), source);
                     {
                         var list__12_0 = obj.buffIds;
-                        if (list__12_0 == null) list__12_0 = new global::System.Collections.Generic.List<int>();
+                        if (list__12_0 == null) obj.buffIds = list__12_0 = new global::System.Collections.Generic.List<int>();
                         // Packed and unpacked encodings for buffIds are both accepted, as with
                         // missionIds.
                         if (source.WireType != global::ProtoBuf.WireType.String) {
@@ -702,7 +700,7 @@ namespace com.obrevel.xy.proto
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.PropsParam_34(), source);
                     {
                         var list__14_0 = obj.sceneTypes;
-                        if (list__14_0 == null) list__14_0 = new global::System.Collections.Generic.List<int>();
+                        if (list__14_0 == null) obj.sceneTypes = list__14_0 = new global::System.Collections.Generic.List<int>();
                         // sceneTypes accepts both the packed and the unpacked encoding.
                         if (source.WireType != global::ProtoBuf.WireType.String) {
                             int read;

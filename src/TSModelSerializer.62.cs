@@ -535,6 +535,7 @@ namespace com.obrevel.xy.proto {
                         System.Collections.Generic.List<int> needItemId = obj.needItemId;
                         if(needItemId == null){
                             needItemId = new System.Collections.Generic.List<int>();
+                            obj.needItemId = needItemId;
                         }
                         // Both encodings are accepted. A non-length-delimited wire type means
                         // unpacked elements. TryReadFieldHeader keeps consuming while the next
@@ -566,6 +567,7 @@ namespace com.obrevel.xy.proto {
                         System.Collections.Generic.List<int> needItemCount = obj.needItemCount;
                         if(needItemCount == null){
                             needItemCount = new System.Collections.Generic.List<int>();
+                            obj.needItemCount = needItemCount;
                         }
                         // Field 3 follows the same dual handling as field 2. Packed and unpacked
                         // runs may be mixed, and they concatenate in wire order.

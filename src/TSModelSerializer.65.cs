@@ -265,7 +265,7 @@ public sealed partial class TSModelSerializer : TypeModel
                     ProtoReader.NoteObject(obj = new com.obrevel.xy.proto.RandomShopDto(), reader);
                 System.Collections.Generic.List<com.obrevel.xy.proto.RandomShopItemDto> list = obj.items;
                 if(list == null)
-                    list = new System.Collections.Generic.List<com.obrevel.xy.proto.RandomShopItemDto>();
+                    obj.items = list = new System.Collections.Generic.List<com.obrevel.xy.proto.RandomShopItemDto>();
                 // The field number is saved so the loop can keep taking further entries with the
                 // same number that come right after this one. A field 3 entry that appears later
                 // in the stream enters this case again.
@@ -537,7 +537,7 @@ public sealed partial class TSModelSerializer : TypeModel
                     ProtoReader.NoteObject(obj = new com.obrevel.xy.proto.RandomTollgate(), reader);
                 System.Collections.Generic.List<System.Int32> list = obj.tollgateRandomMonsterId;
                 if(list == null)
-                    list = new System.Collections.Generic.List<System.Int32>();
+                    obj.tollgateRandomMonsterId = list = new System.Collections.Generic.List<System.Int32>();
                 // The reader accepts both the unpacked form, one varint per header, and the packed
                 // form, one length-delimited block of varints. The WireType of the current header
                 // decides which form is being read.
@@ -758,7 +758,7 @@ public sealed partial class TSModelSerializer : TypeModel
                     ProtoReader.NoteObject(obj = new com.obrevel.xy.proto.RandomTollgateInfo(), reader);
                 System.Collections.Generic.List<com.obrevel.xy.proto.RandomTollgateMissionInfo> list = obj.randomTollgateMissionInfos;
                 if(list == null)
-                    list = new System.Collections.Generic.List<com.obrevel.xy.proto.RandomTollgateMissionInfo>();
+                    obj.randomTollgateMissionInfos = list = new System.Collections.Generic.List<com.obrevel.xy.proto.RandomTollgateMissionInfo>();
                 // Consecutive field-9 entries are read in one pass. Each entry is bounded by its
                 // own length prefix.
                 int field = reader.FieldNumber;
@@ -838,7 +838,7 @@ public sealed partial class TSModelSerializer : TypeModel
                     ProtoReader.NoteObject(obj = new com.obrevel.xy.proto.RandomTollgateMissionInfo(), reader);
                 System.Collections.Generic.List<System.Int32> list = obj.monsterIds;
                 if(list == null)
-                    list = new System.Collections.Generic.List<System.Int32>();
+                    obj.monsterIds = list = new System.Collections.Generic.List<System.Int32>();
                 // The wire type picks the form: String means a packed block, and anything else is
                 // read as single varints.
                 if(reader.WireType != WireType.String)

@@ -33,6 +33,7 @@ namespace com.obrevel.xy.proto
               if(value2 == null)
               {
                 value2 = new global::System.Collections.Generic.List<int>();
+                instance.npcMonsterId = value2;
               }
               // WireType.String on a repeated int means the packed form: one length-prefixed block
               // holding every value. For example, [1, 2, 300] in field 2 is 12 04 01 02 AC 02.
@@ -72,6 +73,7 @@ namespace com.obrevel.xy.proto
               if(value2 == null)
               {
                 value2 = new global::System.Collections.Generic.List<int>();
+                instance.randomRate = value2;
               }
               if(source.WireType == ProtoBuf.WireType.String)
               {
@@ -101,6 +103,7 @@ namespace com.obrevel.xy.proto
               if(value2 == null)
               {
                 value2 = new global::System.Collections.Generic.List<int>();
+                instance.weatherId = value2;
               }
               if(source.WireType == ProtoBuf.WireType.String)
               {
@@ -283,6 +286,7 @@ private static global::com.obrevel.xy.proto.RankAwards Read(global::com.obrevel.
               if(value2 == null)
               {
                 value2 = new global::System.Collections.Generic.List<int>();
+                instance.itemConfigId = value2;
               }
               if(source.WireType == ProtoBuf.WireType.String)
               {
@@ -616,6 +620,7 @@ case 2: {
               if(vals == null)
               {
                 vals = new global::System.Collections.Generic.List<com.obrevel.xy.proto.ResourceSeatDto>();
+                instance.seats = vals;
               }
               // expands collection with "com.obrevel.xy.proto.ResourceSeatDto"
               do
@@ -741,6 +746,7 @@ case 3: {
               if(vals == null)
               {
                 vals = new global::System.Collections.Generic.List<com.obrevel.xy.proto.ResourceSeatDto>();
+                instance.seats = vals;
               }
               // expands collection with "com.obrevel.xy.proto.ResourceSeatDto"
               do

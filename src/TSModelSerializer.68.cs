@@ -410,6 +410,7 @@ namespace com.obrevel.xy.proto
           if (tollgates == (null))
           {
             tollgates = new System.Collections.Generic.List<RandomTollgateInfo>();
+            value.randomTollgateInfo = tollgates;
           }
           // TryReadFieldHeader takes the next header only when it repeats this field number. As a
           // result, a run of consecutive field-15 entries is read in one pass. Entries that come
@@ -818,6 +819,7 @@ namespace com.obrevel.xy.proto
           if (addNpcStates == (null))
           {
             addNpcStates = new System.Collections.Generic.List<GameObjectTypedMessage>();
+            value.addNpcStates = addNpcStates;
           }
           int listFieldNumber = reader.FieldNumber;
           do
@@ -841,6 +843,7 @@ namespace com.obrevel.xy.proto
           if (removeNpcStates == (null))
           {
             removeNpcStates = new System.Collections.Generic.List<int>();
+            value.removeNpcStates = removeNpcStates;
           }
           // Both wire layouts are accepted. A Variant header is a single unpacked int. A String
           // header is a packed block that holds many varints.
@@ -972,6 +975,7 @@ namespace com.obrevel.xy.proto
           if (percent == (null))
           {
             percent = new System.Collections.Generic.List<int>();
+            value.percent = percent;
           }
           // This reads both the unpacked and the packed form of field 3. For example, the values
           // 10, 20 and 70 read the same whether they come as three Variant fields or as one String

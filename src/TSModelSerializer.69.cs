@@ -64,6 +64,7 @@ namespace com.obrevel.xy.proto
                         if (list == null)
                         {
                             list = new System.Collections.Generic.List<int>();
+                            value.itemConfigId = list;
                         }
 
                         // Field 2 arrives in one of two shapes. Unpacked form carries one varint
@@ -278,6 +279,7 @@ namespace com.obrevel.xy.proto
                         if (list == null)
                         {
                             list = new System.Collections.Generic.List<string>();
+                            value.allianceGuildIds = list;
                         }
 
                         // Strings cannot be packed, so field 4 is read only as repeated
@@ -819,6 +821,7 @@ namespace com.obrevel.xy.proto
                         if (list == null)
                         {
                             list = new System.Collections.Generic.List<int>();
+                            value.relationShopId = list;
                         }
 
                         // Field 8 is accepted both packed (a length-delimited block) and unpacked
@@ -1303,6 +1306,7 @@ namespace com.obrevel.xy.proto
                         if (list == null)
                         {
                             list = new System.Collections.Generic.List<com.obrevel.xy.proto.ShortRoundSoldierDto>();
+                            value.benchs = list;
                         }
 
                         // Field 3 items are written one header per soldier, so this loop keeps

@@ -41,7 +41,7 @@ namespace com.obrevel.xy.proto
                     case 3:
                         if(instance == null) { instance = new global::com.obrevel.xy.proto.BossActivityEndNotify(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                         global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PlayerBossActivityInfoDto> herosList = instance.heros;
-                        if (herosList == null) herosList = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PlayerBossActivityInfoDto>();
+                        if (herosList == null) instance.heros = herosList = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PlayerBossActivityInfoDto>();
                         // The field number is pinned so the loop below keeps reading only while
                         // the very next header repeats it. Each hero arrives as its own
                         // length-prefixed field-3 record, not as one packed block.
@@ -300,7 +300,7 @@ namespace com.obrevel.xy.proto
                     case 9:
                         if(instance == null) { instance = new global::com.obrevel.xy.proto.BossActivityInfoDto(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                         global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PlayerBossActivityInfoDto> topListItems = instance.topList;
-                        if (topListItems == null) topListItems = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PlayerBossActivityInfoDto>();
+                        if (topListItems == null) instance.topList = topListItems = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PlayerBossActivityInfoDto>();
                         // As with heros, the field number is pinned so only back-to-back field-9
                         // records are consumed in this pass.
                         fieldNumber = source.FieldNumber;
@@ -449,7 +449,7 @@ namespace com.obrevel.xy.proto
                     case 3:
                         if(instance == null) { instance = new global::com.obrevel.xy.proto.BossActivityPlayerGameReport(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                         global::System.Collections.Generic.List<global::com.obrevel.xy.proto.BuffDto> buffsList = instance.buffs;
-                        if (buffsList == null) buffsList = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.BuffDto>();
+                        if (buffsList == null) instance.buffs = buffsList = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.BuffDto>();
                         // The field number is pinned so only back-to-back field-3 records are
                         // consumed in this pass.
                         fieldNumber = source.FieldNumber;
@@ -707,7 +707,7 @@ namespace com.obrevel.xy.proto
                     case 1:
                         if(instance == null) { instance = new global::com.obrevel.xy.proto.BossActivityTopListUpdateNotify(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
                         global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PlayerBossActivityInfoDto> topListItems = instance.topList;
-                        if (topListItems == null) topListItems = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PlayerBossActivityInfoDto>();
+                        if (topListItems == null) instance.topList = topListItems = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.PlayerBossActivityInfoDto>();
                         // The field number is pinned so only back-to-back field-1 records are
                         // consumed in this pass.
                         fieldNumber = source.FieldNumber;

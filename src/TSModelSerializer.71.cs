@@ -727,6 +727,7 @@ namespace com.obrevel.xy.proto {
                         newm_gameReport = instance.gameReport;
                         if ((newm_gameReport == null)) {
                             newm_gameReport = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameReport>();
+                            instance.gameReport = newm_gameReport;
                         }
                         // The first field-7 header has already been consumed by the outer loop, so
                         // one item is read before checking for more.

@@ -565,7 +565,7 @@ namespace com.obrevel.xy.proto {
             }
             // Elements are appended to the existing list, so reading into an object that already
             // holds title ids adds to them and never clears them.
-            List<int> tmp42 = obj.titleIds ?? new List<int>();
+            List<int> tmp42 = obj.titleIds ?? (obj.titleIds = new List<int>());
             // Packed input, a single length-delimited block of varints, is accepted here, even
             // though Write emits only the unpacked form.
             if (reader.WireType == WireType.String) {

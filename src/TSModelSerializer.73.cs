@@ -238,7 +238,7 @@ namespace com.obrevel.xy.proto
                         // Elements are added after any the list already holds, so reading into an
                         // existing object extends the list rather than replacing it.
                         List<int> list2 = value.skillAiType;
-                        if(list2 == null) { list2 = new List<int>(); }
+                        if(list2 == null) { list2 = new List<int>(); value.skillAiType = list2; }
                         // Both encodings of a repeated int are accepted. A length-delimited header
                         // means a packed block, and any other wire type means single values, one
                         // header each. The writer only produces the unpacked form, but packed data
@@ -323,7 +323,7 @@ namespace com.obrevel.xy.proto
                     case 1:
                         if(value == null) { SkillParam_11 __newObj; value = __newObj = new SkillParam_11(); ProtoReader.NoteObject(__newObj, source); }
                         List<int> list1 = value.skillAiType;
-                        if(list1 == null) { list1 = new List<int>(); }
+                        if(list1 == null) { list1 = new List<int>(); value.skillAiType = list1; }
                         if(source.WireType != WireType.String)
                         {
                             int num = source.FieldNumber;
@@ -529,7 +529,7 @@ namespace com.obrevel.xy.proto
                     case 4:
                         if(value == null) { SkillParam_14 __newObj; value = __newObj = new SkillParam_14(); ProtoReader.NoteObject(__newObj, source); }
                         List<int> list4 = value.buffId;
-                        if(list4 == null) { list4 = new List<int>(); }
+                        if(list4 == null) { list4 = new List<int>(); value.buffId = list4; }
                         // Same packed-or-unpacked handling as the other repeated int fields.
                         if(source.WireType != WireType.String)
                         {
@@ -557,7 +557,7 @@ namespace com.obrevel.xy.proto
                     case 6:
                         if(value == null) { SkillParam_14 __newObj; value = __newObj = new SkillParam_14(); ProtoReader.NoteObject(__newObj, source); }
                         List<int> list6 = value.effect;
-                        if(list6 == null) { list6 = new List<int>(); }
+                        if(list6 == null) { list6 = new List<int>(); value.effect = list6; }
                         if(source.WireType != WireType.String)
                         {
                             int num = source.FieldNumber;

@@ -258,6 +258,7 @@ namespace com.obrevel.xy.proto {
 						var obj = value.race;
 						if (obj == null) {
 							obj = new List<int>();
+							value.race = obj;
 						}
 						int subValue;
 						// Repeated ints may arrive unpacked, with one header per element, or
@@ -408,6 +409,7 @@ namespace com.obrevel.xy.proto {
 						var obj = value.buffId;
 						if (obj == null) {
 							obj = new List<int>();
+							value.buffId = obj;
 						}
 						int subValue;
 						// Any wire type other than length-delimited is treated as one unpacked
@@ -437,6 +439,7 @@ namespace com.obrevel.xy.proto {
 						var obj = value.round;
 						if (obj == null) {
 							obj = new List<int>();
+							value.round = obj;
 						}
 						int subValue;
 						if(source.WireType != ProtoBuf.WireType.String) {
@@ -480,6 +483,7 @@ namespace com.obrevel.xy.proto {
 						var obj = value.effect;
 						if (obj == null) {
 							obj = new List<int>();
+							value.effect = obj;
 						}
 						int subValue;
 						if(source.WireType != ProtoBuf.WireType.String) {
@@ -507,6 +511,7 @@ namespace com.obrevel.xy.proto {
 						var obj = value.skillAiType;
 						if (obj == null) {
 							obj = new List<int>();
+							value.skillAiType = obj;
 						}
 						int subValue;
 						if(source.WireType != ProtoBuf.WireType.String) {
@@ -607,6 +612,7 @@ namespace com.obrevel.xy.proto {
 						var obj = value.propertyId;
 						if (obj == null) {
 							obj = new List<int>();
+							value.propertyId = obj;
 						}
 						int subValue;
 						if(source.WireType != ProtoBuf.WireType.String) {
@@ -634,6 +640,7 @@ namespace com.obrevel.xy.proto {
 						var obj = value.effect;
 						if (obj == null) {
 							obj = new List<string>();
+							value.effect = obj;
 						}
 						// Strings are themselves length-delimited and have no packed form. Only
 						// runs of consecutive field 3 headers are collected, and there is no block

@@ -168,6 +168,7 @@ namespace com.obrevel.xy.proto
                             if (list == null)
                             {
                                 list = new List<Int32>();
+                                value.skillAiType = list;
                             }
                             // Both encodings of a repeated int are accepted. Unpacked items come
                             // as separate Variant fields; packed items come as one
@@ -210,6 +211,7 @@ namespace com.obrevel.xy.proto
                             if (list == null)
                             {
                                 list = new List<Int32>();
+                                value.skillType = list;
                             }
                             if (reader.WireType != WireType.String)
                             {
@@ -441,6 +443,7 @@ namespace com.obrevel.xy.proto
                             if (list == null)
                             {
                                 list = new List<Int32>();
+                                value.skillAiType = list;
                             }
                             // Handles both the unpacked and the packed encoding of field 3.
                             if (reader.WireType != WireType.String)
@@ -872,6 +875,7 @@ namespace com.obrevel.xy.proto
                             if (list == null)
                             {
                                 list = new List<Int32>();
+                                value.skillAiType = list;
                             }
                             // Both the unpacked and the packed encoding are read.
                             if (reader.WireType != WireType.String)
@@ -1027,6 +1031,7 @@ namespace com.obrevel.xy.proto
                             if (list == null)
                             {
                                 list = new List<Int32>();
+                                value.skillId = list;
                             }
                             // Accepts the unpacked or packed form of skillId.
                             if (reader.WireType != WireType.String)
@@ -1065,6 +1070,7 @@ namespace com.obrevel.xy.proto
                             if (list == null)
                             {
                                 list = new List<Int32>();
+                                value.skillPoint = list;
                             }
                             // Accepts the unpacked or packed form of skillPoint.
                             if (reader.WireType != WireType.String)

@@ -353,11 +353,12 @@ namespace com.obrevel.xy.proto
 						value = sSoldierDto15;
 					}
 					List<int> list = value.skillSeriesIds;
-					// A fresh list is built when the property is null, but nothing in this branch
-					// assigns it back to value.skillSeriesIds.
+					// A fresh list is built and assigned to value.skillSeriesIds when the property
+					// is null.
 					if (list == null)
 					{
 						list = new List<int>();
+						value.skillSeriesIds = list;
 					}
 					// Accepts both the unpacked form (one varint per field header) and the packed
 					// form (one length-delimited block of varints) for the same field, so either
@@ -396,6 +397,7 @@ namespace com.obrevel.xy.proto
 					if (list2 == null)
 					{
 						list2 = new List<int>();
+						value.trickIds = list2;
 					}
 					// Same dual handling as skillSeriesIds: unpacked varints repeat their header,
 					// while a String wire type means a packed block.
@@ -441,6 +443,7 @@ namespace com.obrevel.xy.proto
 					if (list3 == null)
 					{
 						list3 = new List<RoundBuffState>();
+						value.buffStates = list3;
 					}
 					// Consecutive field-18 entries are read in one loop; each buff state is a
 					// length-delimited sub-message read into a new object, not merged into an

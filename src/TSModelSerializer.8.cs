@@ -264,7 +264,7 @@ namespace com.obrevel.xy.proto {
           case 2: {
             // Read values are appended to the existing list, so repeated occurrences of field 2
             // accumulate rather than replace.
-            List<int> sceneIds = obj.sceneId ?? new List<int>();
+            List<int> sceneIds = obj.sceneId ?? (obj.sceneId = new List<int>());
             // Wire type String means a packed block. It is read until the length-prefixed block is
             // used up. This accepts senders that pack, even though Write never does.
             if (reader.WireType == WireType.String) {
@@ -288,6 +288,7 @@ namespace com.obrevel.xy.proto {
           // values.
           case 4: {
             List<float> values = (field == 3 ? obj.x : obj.y) ?? new List<float>();
+            if (field == 3) obj.x = values; else obj.y = values;
             if (reader.WireType == WireType.String) {
               SubItemToken token = ProtoReader.StartSubItem(reader);
               // Packed floats must be Fixed32, matching the wire type Write uses.
@@ -557,7 +558,7 @@ namespace com.obrevel.xy.proto {
           case 1: {
             // Values are appended to the current list. Both packed and unpacked encodings of field
             // 1 are accepted.
-            List<int> types = obj.types ?? new List<int>();
+            List<int> types = obj.types ?? (obj.types = new List<int>());
             if (reader.WireType == WireType.String) {
               SubItemToken token = ProtoReader.StartSubItem(reader);
               while (ProtoReader.HasSubValue(WireType.Variant, reader)) {

@@ -67,7 +67,7 @@ namespace com.obrevel.xy.proto {
                             global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
-                        {var list = obj.equipmentId; if(list == null) list = new global::System.Collections.Generic.List<int>();
+                        {var list = obj.equipmentId; if(list == null) obj.equipmentId = list = new global::System.Collections.Generic.List<int>();
                         // A repeated scalar may arrive packed, as one length-delimited block of
                         // varints. Both the packed and the unpacked form are accepted.
                         if(reader.WireType == global::ProtoBuf.WireType.String) {
@@ -107,7 +107,7 @@ namespace com.obrevel.xy.proto {
                             global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
-                        {var list = obj.needCount; if(list == null) list = new global::System.Collections.Generic.List<int>();
+                        {var list = obj.needCount; if(list == null) obj.needCount = list = new global::System.Collections.Generic.List<int>();
                         // The same packed and unpacked handling is used as for field 1, but on
                         // needCount.
                         if(reader.WireType == global::ProtoBuf.WireType.String) {
@@ -125,7 +125,7 @@ namespace com.obrevel.xy.proto {
                             global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
-                        {var list = obj.propertyId; if(list == null) list = new global::System.Collections.Generic.List<int>();
+                        {var list = obj.propertyId; if(list == null) obj.propertyId = list = new global::System.Collections.Generic.List<int>();
                         if(reader.WireType == global::ProtoBuf.WireType.String) {
                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
@@ -141,7 +141,7 @@ namespace com.obrevel.xy.proto {
                             global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
-                        {var list = obj.propertyEffect; if(list == null) list = new global::System.Collections.Generic.List<int>();
+                        {var list = obj.propertyEffect; if(list == null) obj.propertyEffect = list = new global::System.Collections.Generic.List<int>();
                         if(reader.WireType == global::ProtoBuf.WireType.String) {
                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             while(global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadInt32());
@@ -267,7 +267,7 @@ namespace com.obrevel.xy.proto {
                             global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                             obj = tmp;
                         }
-                        {var list = obj.param; if(list == null) list = new global::System.Collections.Generic.List<int>();
+                        {var list = obj.param; if(list == null) obj.param = list = new global::System.Collections.Generic.List<int>();
                         // Both the packed and the unpacked encodings of param are accepted.
                         if(reader.WireType == global::ProtoBuf.WireType.String) {
                             var tok = global::ProtoBuf.ProtoReader.StartSubItem(reader);

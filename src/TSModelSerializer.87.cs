@@ -658,6 +658,7 @@ namespace com.obrevel.xy.proto
                     if (list == null)
                     {
                         list = new List<int>();
+                        obj.triggerBuffId = list;
                     }
                     // A varint wire type means one unpacked element. Further elements with the
                     // same field number that follow directly are picked up by TryReadFieldHeader
@@ -694,6 +695,7 @@ namespace com.obrevel.xy.proto
                     if (list == null)
                     {
                         list = new List<string>();
+                        obj.triggerBuffEffect = list;
                     }
                     // Strings are always length-delimited, so there is no packed form to check
                     // for. Consecutive field 20 entries are read in a single loop.
@@ -714,6 +716,7 @@ namespace com.obrevel.xy.proto
                     if (list == null)
                     {
                         list = new List<int>();
+                        obj.triggerBuffRound = list;
                     }
                     if (reader.WireType != ProtoBuf.WireType.String)
                     {
@@ -808,6 +811,7 @@ namespace com.obrevel.xy.proto
                     if (list == null)
                     {
                         list = new List<int>();
+                        obj.targetBuffId = list;
                     }
                     if (reader.WireType != ProtoBuf.WireType.String)
                     {
@@ -838,6 +842,7 @@ namespace com.obrevel.xy.proto
                     if (list == null)
                     {
                         list = new List<string>();
+                        obj.targetBuffEffect = list;
                     }
                     do
                     {
@@ -856,6 +861,7 @@ namespace com.obrevel.xy.proto
                     if (list == null)
                     {
                         list = new List<int>();
+                        obj.targetBuffRound = list;
                     }
                     if (reader.WireType != ProtoBuf.WireType.String)
                     {

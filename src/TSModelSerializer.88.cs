@@ -197,11 +197,10 @@ namespace com.obrevel.xy.proto {
               instance = minstance = new TalentGradeParam_2();
               ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
             }
-            // A null list gets a new List here, but the code shown never assigns it back to
-            // instance.propertyId, so the values collected into it are not kept on the instance.
+            // A null list gets a new List here, assigned back to instance.propertyId.
             List<int> author2 = instance.propertyId;
             if (author2 == null)
-              author2 = new List<int>();
+              instance.propertyId = author2 = new List<int>();
             // Protobuf allows repeated scalars in two encodings. A non-String wire type means
             // unpacked varints, and String means one packed, length-delimited block.
             if (reader.WireType != ProtoBuf.WireType.String)
@@ -229,11 +228,10 @@ namespace com.obrevel.xy.proto {
               instance = minstance = new TalentGradeParam_2();
               ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
             }
-            // As with field 2, a new list created here is not stored back into instance.effect by
-            // the code shown.
+            // As with field 2, a new list created here is stored back into instance.effect.
             List<int> author3 = instance.effect;
             if (author3 == null)
-              author3 = new List<int>();
+              instance.effect = author3 = new List<int>();
             if (reader.WireType != ProtoBuf.WireType.String)
             {
               int fieldNumber = reader.FieldNumber;

@@ -147,6 +147,7 @@ namespace com.obrevel.xy.proto
             if(r == null)
             {
               r = new global::System.Collections.Generic.List<int>();
+              obj.buffId = r;
             }
             // The list field accepts both encodings of a repeated int. A length-delimited header
             // means one packed block of varints. Any other wire type means one value per header,
@@ -990,6 +991,7 @@ namespace com.obrevel.xy.proto
             if(r == null)
             {
               r = new global::System.Collections.Generic.List<com.obrevel.xy.proto.ChallengePlayerDto>();
+              obj.heroRanks = r;
             }
             // The field number is captured so the do/while can absorb a run of consecutive field-2
             // headers in one pass. A field-2 entry that comes after some other field starts a new

@@ -281,6 +281,7 @@ namespace com.obrevel.xy.proto {
                         List<int> benchPopu = value.benchPopu;
                         if((benchPopu == null)) {
                             benchPopu = new List<int>();
+                            value.benchPopu = benchPopu;
                         }
                         // Repeated ints are accepted in two encodings. Unpacked form has one
                         // header per element, which is what Write emits. Packed form is a single
@@ -404,6 +405,7 @@ namespace com.obrevel.xy.proto {
                         List<int> firstMonsterId = value.firstMonsterId;
                         if((firstMonsterId == null)) {
                             firstMonsterId = new List<int>();
+                            value.firstMonsterId = firstMonsterId;
                         }
                         if((reader.WireType != WireType.String)) {
                             int fieldNumber = reader.FieldNumber;
@@ -548,6 +550,7 @@ namespace com.obrevel.xy.proto {
                         List<int> evtParams = value.evtParams;
                         if((evtParams == null)) {
                             evtParams = new List<int>();
+                            value.evtParams = evtParams;
                         }
                         // Accepts both packed and unpacked forms, as the Tollgate lists do.
                         // Parameters keep their stream order across both forms.
@@ -631,6 +634,7 @@ namespace com.obrevel.xy.proto {
                         List<TollgateEvent> pveEvents = value.pveEvents;
                         if((pveEvents == null)) {
                             pveEvents = new List<TollgateEvent>();
+                            value.pveEvents = pveEvents;
                         }
                         // Each element is read into a fresh object because default is passed as
                         // the target. An element never merges into an event that already exists.
@@ -804,6 +808,7 @@ namespace com.obrevel.xy.proto {
                         List<int> npcMonsterId = value.npcMonsterId;
                         if((npcMonsterId == null)) {
                             npcMonsterId = new List<int>();
+                            value.npcMonsterId = npcMonsterId;
                         }
                         if((reader.WireType != WireType.String)) {
                             int fieldNumber = reader.FieldNumber;
@@ -830,6 +835,7 @@ namespace com.obrevel.xy.proto {
                         List<int> fallGroupId = value.fallGroupId;
                         if((fallGroupId == null)) {
                             fallGroupId = new List<int>();
+                            value.fallGroupId = fallGroupId;
                         }
                         if((reader.WireType != WireType.String)) {
                             int fieldNumber = reader.FieldNumber;

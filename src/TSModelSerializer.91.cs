@@ -70,6 +70,7 @@ namespace com.obrevel.xy.proto
                             if (rewardItems == null)
                             {
                                 rewardItems = new List<ItemDto>();
+                                instance.rewardItems = rewardItems;
                             }
                             // Repeated messages are never packed: each item carries its own
                             // field-5 header and length prefix. TryReadFieldHeader(tag) consumes
@@ -103,6 +104,7 @@ namespace com.obrevel.xy.proto
                         if (rewardPets == null)
                         {
                             rewardPets = new List<int>();
+                            instance.rewardPets = rewardPets;
                         }
                         // Field 4 accepts both encodings of a repeated int32. The unpacked form
                         // has one header per value. The packed form is a single length-delimited
@@ -409,6 +411,7 @@ namespace com.obrevel.xy.proto
                                     if (historyTop == null)
                                     {
                                         historyTop = new List<int>();
+                                        instance.historyTop = historyTop;
                                     }
                                     // Field 5 takes both the unpacked and the packed encodings,
                                     // like the pet ids of TowerAutoGameDto. Writing always uses
@@ -896,6 +899,7 @@ namespace com.obrevel.xy.proto
                         if (ranks == null)
                         {
                             ranks = new List<TowerRankDto>();
+                            instance.ranks = ranks;
                         }
                         // Consecutive field-2 entries are read in one pass. Entries split by other
                         // fields are picked up on later passes of the outer loop.

@@ -144,11 +144,11 @@ namespace com.obrevel.xy.proto
 						}
 						System.Collections.Generic.List<int> tmpList;
 						tmpList = obj.carryId;
-						// If carryId was null, the fresh list is filled here but never assigned
-						// back to obj, so those values are not kept on the object.
+						// If carryId was null, the fresh list is assigned back to obj.
 						if (tmpList == null)
 						{
 							tmpList = new System.Collections.Generic.List<int>();
+							obj.carryId = tmpList;
 						}
 						// A length-delimited wire type marks a packed block and any other wire
 						// type marks one unpacked value. Both arrive under field 31 and are read
@@ -184,6 +184,7 @@ namespace com.obrevel.xy.proto
 						if (tmpList == null)
 						{
 							tmpList = new System.Collections.Generic.List<int>();
+							obj.skillTypeId = tmpList;
 						}
 						if (source.WireType != global::ProtoBuf.WireType.String)
 						{
@@ -216,6 +217,7 @@ namespace com.obrevel.xy.proto
 						if (tmpList == null)
 						{
 							tmpList = new System.Collections.Generic.List<int>();
+							obj.skillId = tmpList;
 						}
 						if (source.WireType != global::ProtoBuf.WireType.String)
 						{
@@ -362,6 +364,7 @@ namespace com.obrevel.xy.proto
 						if (tmpList == null)
 						{
 							tmpList = new System.Collections.Generic.List<int>();
+							obj.triggerRace = tmpList;
 						}
 						if (source.WireType != global::ProtoBuf.WireType.String)
 						{
@@ -405,6 +408,7 @@ namespace com.obrevel.xy.proto
 						if (tmpList == null)
 						{
 							tmpList = new System.Collections.Generic.List<int>();
+							obj.targetRace = tmpList;
 						}
 						if (source.WireType != global::ProtoBuf.WireType.String)
 						{
@@ -465,6 +469,7 @@ namespace com.obrevel.xy.proto
 						if (tmpList == null)
 						{
 							tmpList = new System.Collections.Generic.List<int>();
+							obj.triggerPetId = tmpList;
 						}
 						if (source.WireType != global::ProtoBuf.WireType.String)
 						{
@@ -497,6 +502,7 @@ namespace com.obrevel.xy.proto
 						if (tmpList == null)
 						{
 							tmpList = new System.Collections.Generic.List<int>();
+							obj.targetPetId = tmpList;
 						}
 						if (source.WireType != global::ProtoBuf.WireType.String)
 						{
@@ -753,6 +759,7 @@ namespace com.obrevel.xy.proto
 						if (tmpList == null)
 						{
 							tmpList = new System.Collections.Generic.List<int>();
+							obj.buffId = tmpList;
 						}
 						if (source.WireType != global::ProtoBuf.WireType.String)
 						{
@@ -850,6 +857,7 @@ namespace com.obrevel.xy.proto
 						if (tmpList == null)
 						{
 							tmpList = new System.Collections.Generic.List<string>();
+							obj.effect = tmpList;
 						}
 						{
 							int field5 = source.FieldNumber;
@@ -873,6 +881,7 @@ namespace com.obrevel.xy.proto
 						if (tmpList2 == null)
 						{
 							tmpList2 = new System.Collections.Generic.List<int>();
+							obj.propertyId = tmpList2;
 						}
 						if (source.WireType != global::ProtoBuf.WireType.String)
 						{
@@ -955,6 +964,7 @@ namespace com.obrevel.xy.proto
 						if (tmpList == null)
 						{
 							tmpList = new System.Collections.Generic.List<int>();
+							obj.skillAiType = tmpList;
 						}
 						if (source.WireType != global::ProtoBuf.WireType.String)
 						{
@@ -1067,6 +1077,7 @@ namespace com.obrevel.xy.proto
 						if (tmpList == null)
 						{
 							tmpList = new System.Collections.Generic.List<int>();
+							obj.triggerTrickType = tmpList;
 						}
 						// Field 2 accepts both encodings of a repeated int: a length-delimited
 						// wire type means one packed block, any other wire type means individual

@@ -175,6 +175,7 @@ namespace com.obrevel.xy.proto
 						if (list_itemId == null)
 						{
 							list_itemId = new System.Collections.Generic.List<Int32>();
+							obj.itemId = list_itemId;
 						}
 						// A non-string wire type means unpacked elements: the first value follows
 						// this header directly, and TryReadFieldHeader then takes any immediately
@@ -212,6 +213,7 @@ namespace com.obrevel.xy.proto
 						if (list_itemCount == null)
 						{
 							list_itemCount = new System.Collections.Generic.List<Int32>();
+							obj.itemCount = list_itemCount;
 						}
 						if (source.WireType != WireType.String)
 						{
@@ -241,6 +243,7 @@ namespace com.obrevel.xy.proto
 						if (list_rate == null)
 						{
 							list_rate = new System.Collections.Generic.List<Int32>();
+							obj.rate = list_rate;
 						}
 						if (source.WireType != WireType.String)
 						{
@@ -350,6 +353,7 @@ namespace com.obrevel.xy.proto
 						if (list_scenes == null)
 						{
 							list_scenes = new System.Collections.Generic.List<com.obrevel.xy.proto.WorldMapSceneDto>();
+							obj.scenes = list_scenes;
 						}
 						// Scene entries are always sub-messages, so there is no packed branch;
 						// consecutive field-1 headers are read in one pass.

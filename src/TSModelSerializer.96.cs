@@ -538,10 +538,8 @@ namespace com.obrevel.xy.proto
 						List<int> list = readerValue.titleIds;
 						if (list == null)
 						{
-							// The new list is only ever held locally and is not stored back into
-							// readerValue, so when titleIds starts out null the values read here
-							// are not kept on the record.
 							list = new List<int>();
+							readerValue.titleIds = list;
 						}
 						int num7;
 						// Non-String wire type means the unpacked form: read one value, then keep
@@ -592,6 +590,7 @@ namespace com.obrevel.xy.proto
 						if (list2 == null)
 						{
 							list2 = new List<EquipmentDto>();
+							readerValue.equipmentDtos = list2;
 						}
 						// Consecutive field-12 entries are consumed in one pass;
 						// TryReadFieldHeader only advances when the next header has this same
@@ -721,6 +720,7 @@ namespace com.obrevel.xy.proto
 						if (list3 == null)
 						{
 							list3 = new List<PlayerBuffNotify>();
+							readerValue.buffs = list3;
 						}
 						int num10 = readerProtoReader.FieldNumber;
 						do
@@ -748,6 +748,7 @@ namespace com.obrevel.xy.proto
 						if (list4 == null)
 						{
 							list4 = new List<int>();
+							readerValue.playerPlots = list4;
 						}
 
 						int currentInt;

@@ -330,6 +330,7 @@ namespace com.obrevel.xy.proto {
                         list = instance.@field;
                         if ((list == null)) {
                             list = new System.Collections.Generic.List<google.protobuf.FieldDescriptorProto>();
+                            instance.@field = list;
                         }
                         // The field number is saved so the do-while below keeps reading entries
                         // while the next header repeats it. TryReadFieldHeader advances only on a
@@ -354,6 +355,7 @@ namespace com.obrevel.xy.proto {
                         System.Collections.Generic.List<google.protobuf.DescriptorProto> list0 = instance.nested_type;
                         if ((list0 == null)) {
                             list0 = new System.Collections.Generic.List<google.protobuf.DescriptorProto>();
+                            instance.nested_type = list0;
                         }
                         tmpFieldNo = source.FieldNumber;
                         do {
@@ -375,6 +377,7 @@ namespace com.obrevel.xy.proto {
                         System.Collections.Generic.List<google.protobuf.EnumDescriptorProto> list1 = instance.enum_type;
                         if ((list1 == null)) {
                             list1 = new System.Collections.Generic.List<google.protobuf.EnumDescriptorProto>();
+                            instance.enum_type = list1;
                         }
                         tmpFieldNo = source.FieldNumber;
                         do {
@@ -394,6 +397,7 @@ namespace com.obrevel.xy.proto {
                         System.Collections.Generic.List<google.protobuf.DescriptorProto.ExtensionRange> list2 = instance.extension_range;
                         if ((list2 == null)) {
                             list2 = new System.Collections.Generic.List<google.protobuf.DescriptorProto.ExtensionRange>();
+                            instance.extension_range = list2;
                         }
                         tmpFieldNo = source.FieldNumber;
                         do {
@@ -413,6 +417,7 @@ namespace com.obrevel.xy.proto {
                         list = instance.@extension;
                         if ((list == null)) {
                             list = new System.Collections.Generic.List<google.protobuf.FieldDescriptorProto>();
+                            instance.@extension = list;
                         }
                         tmpFieldNo = source.FieldNumber;
                         do {
@@ -589,6 +594,7 @@ namespace com.obrevel.xy.proto {
                         list = instance.value;
                         if ((list == null)) {
                             list = new System.Collections.Generic.List<google.protobuf.EnumValueDescriptorProto>();
+                            instance.value = list;
                         }
                         tmpFieldNo = source.FieldNumber;
                         do {
@@ -678,6 +684,7 @@ namespace com.obrevel.xy.proto {
                         System.Collections.Generic.List<google.protobuf.UninterpretedOption> list = instance.uninterpreted_option;
                         if ((list == null)) {
                             list = new System.Collections.Generic.List<google.protobuf.UninterpretedOption>();
+                            instance.uninterpreted_option = list;
                         }
                         int tmpFieldNo = source.FieldNumber;
                         do {

@@ -37,6 +37,7 @@ namespace com.obrevel.xy.proto {
                         System.Collections.Generic.List<google.protobuf.UninterpretedOption> options = obj.uninterpreted_option;
                         if((options == null)) {
                             options = new System.Collections.Generic.List<google.protobuf.UninterpretedOption>();
+                            obj.uninterpreted_option = options;
                         }
                         int fieldNumber = source.FieldNumber;
                         // Consecutive option entries with the same field number are read in one
@@ -761,6 +762,7 @@ namespace com.obrevel.xy.proto {
                         System.Collections.Generic.List<google.protobuf.UninterpretedOption> options = obj.uninterpreted_option;
                         if((options == null)) {
                             options = new System.Collections.Generic.List<google.protobuf.UninterpretedOption>();
+                            obj.uninterpreted_option = options;
                         }
                         int fieldNumber = source.FieldNumber;
                         // Each pass reads one length-prefixed UninterpretedOption. The entry is

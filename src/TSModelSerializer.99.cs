@@ -176,7 +176,7 @@ namespace com.obrevel.xy.proto {
             value = created;
           }
           System.Collections.Generic.List<string> dependency = value.dependency;
-          if (dependency == null) dependency = new System.Collections.Generic.List<string>();
+          if (dependency == null) value.dependency = dependency = new System.Collections.Generic.List<string>();
           int fieldNumber = reader.FieldNumber;
           // One pass takes every consecutive entry with the same field number (dependency A, B, C
           // sent back to back). An entry that comes later, after other fields, re-enters the
@@ -193,7 +193,7 @@ namespace com.obrevel.xy.proto {
             value = created;
           }
           System.Collections.Generic.List<google.protobuf.DescriptorProto> messageTypes = value.message_type;
-          if (messageTypes == null) messageTypes = new System.Collections.Generic.List<google.protobuf.DescriptorProto>();
+          if (messageTypes == null) value.message_type = messageTypes = new System.Collections.Generic.List<google.protobuf.DescriptorProto>();
           int fieldNumber = reader.FieldNumber;
           do {
             SubItemToken item = ProtoReader.StartSubItem(reader);
@@ -212,7 +212,7 @@ namespace com.obrevel.xy.proto {
             value = created;
           }
           System.Collections.Generic.List<google.protobuf.EnumDescriptorProto> enumTypes = value.enum_type;
-          if (enumTypes == null) enumTypes = new System.Collections.Generic.List<google.protobuf.EnumDescriptorProto>();
+          if (enumTypes == null) value.enum_type = enumTypes = new System.Collections.Generic.List<google.protobuf.EnumDescriptorProto>();
           int fieldNumber = reader.FieldNumber;
           do {
             SubItemToken item = ProtoReader.StartSubItem(reader);
@@ -229,7 +229,7 @@ namespace com.obrevel.xy.proto {
             value = created;
           }
           System.Collections.Generic.List<google.protobuf.ServiceDescriptorProto> services = value.service;
-          if (services == null) services = new System.Collections.Generic.List<google.protobuf.ServiceDescriptorProto>();
+          if (services == null) value.service = services = new System.Collections.Generic.List<google.protobuf.ServiceDescriptorProto>();
           int fieldNumber = reader.FieldNumber;
           do {
             SubItemToken item = ProtoReader.StartSubItem(reader);
@@ -246,7 +246,7 @@ namespace com.obrevel.xy.proto {
             value = created;
           }
           System.Collections.Generic.List<google.protobuf.FieldDescriptorProto> extensions = value.extension;
-          if (extensions == null) extensions = new System.Collections.Generic.List<google.protobuf.FieldDescriptorProto>();
+          if (extensions == null) value.extension = extensions = new System.Collections.Generic.List<google.protobuf.FieldDescriptorProto>();
           int fieldNumber = reader.FieldNumber;
           do {
             SubItemToken item = ProtoReader.StartSubItem(reader);
@@ -334,7 +334,7 @@ namespace com.obrevel.xy.proto {
             value = created;
           }
           System.Collections.Generic.List<google.protobuf.FileDescriptorProto> files = value.file;
-          if (files == null) files = new System.Collections.Generic.List<google.protobuf.FileDescriptorProto>();
+          if (files == null) value.file = files = new System.Collections.Generic.List<google.protobuf.FileDescriptorProto>();
           int fieldNumber = reader.FieldNumber;
           do {
             SubItemToken item = ProtoReader.StartSubItem(reader);
@@ -532,7 +532,7 @@ namespace com.obrevel.xy.proto {
             value = created;
           }
           System.Collections.Generic.List<google.protobuf.UninterpretedOption> options = value.uninterpreted_option;
-          if (options == null) options = new System.Collections.Generic.List<google.protobuf.UninterpretedOption>();
+          if (options == null) value.uninterpreted_option = options = new System.Collections.Generic.List<google.protobuf.UninterpretedOption>();
           int fieldNumber = reader.FieldNumber;
           do {
             SubItemToken item = ProtoReader.StartSubItem(reader);

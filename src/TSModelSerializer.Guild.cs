@@ -34,6 +34,7 @@ namespace com.obrevel.xy.proto{
                             ProtoBuf.ProtoReader.NoteObject(obj2, protoReader);
                         }
                         List<com.obrevel.xy.proto.GuildPlayerDto> list2 = _.players;
+                        if (list2 == null) _.players = list2 = new List<com.obrevel.xy.proto.GuildPlayerDto>();
                         int fieldNumber2 = protoReader.FieldNumber;
                         do{
                             ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(protoReader);
@@ -49,6 +50,7 @@ namespace com.obrevel.xy.proto{
                             ProtoBuf.ProtoReader.NoteObject(obj3, protoReader);
                         }
                         List<com.obrevel.xy.proto.GuildApprovalPlayerDto> list3 = _.approvalPlayers;
+                        if (list3 == null) _.approvalPlayers = list3 = new List<com.obrevel.xy.proto.GuildApprovalPlayerDto>();
                         int fieldNumber3 = protoReader.FieldNumber;
                         do{
                             ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(protoReader);
@@ -64,6 +66,7 @@ namespace com.obrevel.xy.proto{
                             ProtoBuf.ProtoReader.NoteObject(obj4, protoReader);
                         }
                         List<com.obrevel.xy.proto.SimpleGuildDto> list4 = _.alliances;
+                        if (list4 == null) _.alliances = list4 = new List<com.obrevel.xy.proto.SimpleGuildDto>();
                         int fieldNumber4 = protoReader.FieldNumber;
                         do{
                             ProtoBuf.SubItemToken token4 = ProtoBuf.ProtoReader.StartSubItem(protoReader);
@@ -79,6 +82,7 @@ namespace com.obrevel.xy.proto{
                             ProtoBuf.ProtoReader.NoteObject(obj5, protoReader);
                         }
                         List<com.obrevel.xy.proto.SimpleGuildDto> list5 = _.approvalAlliances;
+                        if (list5 == null) _.approvalAlliances = list5 = new List<com.obrevel.xy.proto.SimpleGuildDto>();
                         int fieldNumber5 = protoReader.FieldNumber;
                         do{
                             ProtoBuf.SubItemToken token5 = ProtoBuf.ProtoReader.StartSubItem(protoReader);
@@ -94,6 +98,7 @@ namespace com.obrevel.xy.proto{
                             ProtoBuf.ProtoReader.NoteObject(obj6, protoReader);
                         }
                         List<long> list6 = _.applyAllianceIds;
+                        if (list6 == null) _.applyAllianceIds = list6 = new List<long>();
                         if (protoReader.WireType != ProtoBuf.WireType.String){
                             int fieldNumber6 = protoReader.FieldNumber;
                             do{

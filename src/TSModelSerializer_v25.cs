@@ -352,7 +352,7 @@ using System.Collections.Generic;
 						// existing MailDto therefore extends its attachments rather than replacing
 						// them.
 						List<MailAttachmentDto> tmp14 = obj.attachment;
-						if(tmp14 == null) { tmp14 = new List<MailAttachmentDto>(); }
+						if(tmp14 == null) { tmp14 = new List<MailAttachmentDto>(); obj.attachment = tmp14; }
 						int field = source.FieldNumber;
 						// Consecutive entries with the same field number are read in one pass.
 						// Entries split by other fields re-enter this case later.

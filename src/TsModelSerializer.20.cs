@@ -144,6 +144,7 @@ namespace com.obrevel.xy.proto {
               List<ExtraPropertyDto> list = obj.extraPropertyList;
               if ((list == null)) {
                 list = new List<ExtraPropertyDto>();
+                obj.extraPropertyList = list;
               }
               // TryReadFieldHeader consumes the following header only when it has this same field
               // number. A run of adjacent field-2 records is read in one pass. Non-adjacent
@@ -172,6 +173,7 @@ namespace com.obrevel.xy.proto {
               List<EmbedGemProertyDto> list0 = obj.embedGemList;
               if ((list0 == null)) {
                 list0 = new List<EmbedGemProertyDto>();
+                obj.embedGemList = list0;
               }
               int field0 = source.FieldNumber;
               do {

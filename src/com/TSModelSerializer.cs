@@ -59,6 +59,7 @@ namespace com
 										if (list == null)
 										{
 											list = new List<SkillSeriesDto>();
+											PetSkillDtoInstance.skillSeriesDtos = list;
 										}
 										// The field number is captured before the loop because
 										// TryReadFieldHeader compares each following header
@@ -100,6 +101,7 @@ namespace com
 									if (list2 == null)
 									{
 										list2 = new List<int>();
+										PetSkillDtoInstance.trickId = list2;
 									}
 									// A wire type of String means the sender used packed encoding:
 									// one length-prefixed block holding every varint back to back.
@@ -662,6 +664,7 @@ namespace com
 												if (list == null)
 												{
 													list = new List<int>();
+													PlanWalkPointNotifyInstance.playerId = list;
 												}
 												if (reader_.WireType != WireType.String)
 												{
@@ -828,6 +831,7 @@ namespace com
 											if (list == null)
 											{
 												list = new List<ActiveProcessNotify>();
+												PlayerActiveDtoInstance.activeProcesses = list;
 											}
 											int fieldNumber = reader_.FieldNumber;
 											do
@@ -853,6 +857,7 @@ namespace com
 										if (list2 == null)
 										{
 											list2 = new List<ActiveEventNotify>();
+											PlayerActiveDtoInstance.activeEvents = list2;
 										}
 										int fieldNumber = reader_.FieldNumber;
 										do
