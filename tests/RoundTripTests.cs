@@ -12,12 +12,12 @@ namespace TSModelSerializer.Tests
     {
         readonly com.obrevel.xy.proto.TSModelSerializer model = new com.obrevel.xy.proto.TSModelSerializer();
 
-        object RoundTrip(object value)
+        object RoundTrip(object value, object into = null)
         {
             var stream = new MemoryStream();
             model.Serialize(stream, value);
             stream.Position = 0;
-            return model.Deserialize(stream, null, value.GetType());
+            return model.Deserialize(stream, into, value.GetType());
         }
 
         [Fact]
@@ -39,6 +39,13 @@ namespace TSModelSerializer.Tests
                     {
                         var single = MessageFiller.WithOnly(value, field);
                         MessageFiller.AssertEqual(single, RoundTrip(single), type.FullName + " with only " + field.Name);
+                        if (field.FieldType.IsGenericType && field.FieldType.GetGenericTypeDefinition() == typeof(List<>))
+                        {
+                            // Decoding into an instance whose list is null stores a new list on it.
+                            var into = Activator.CreateInstance(type);
+                            field.SetValue(into, null);
+                            MessageFiller.AssertEqual(single, RoundTrip(single, into), type.FullName + " into a null " + field.Name);
+                        }
                     }
                 }
                 catch (Exception e)
