@@ -8,7 +8,7 @@ namespace com.obrevel.xy.proto {
         /// Boxed entry point for FieldRoleType: a null value reads against the enum's default,
         /// otherwise the value is unboxed. The cast throws if value is another boxed type.
         /// </summary>
-        internal static object _173(object value, ProtoReader reader) {
+        internal static object ReadBoxedFieldRoleType(object value, ProtoReader reader) {
             if (value != null) {
                 return Read((GameObjectFieldOptions.FieldRoleType)value, reader);
             }
@@ -21,28 +21,28 @@ namespace com.obrevel.xy.proto {
         /// Each of these wrappers keeps the same shape: unbox the value or fall back to default(T),
         /// then return the typed Read result boxed as object.
         /// </summary>
-        internal static object _726(object value, ProtoReader reader) {
+        internal static object ReadBoxedLabel(object value, ProtoReader reader) {
             if (value != null) {
                 return Read((global::google.protobuf.FieldDescriptorProto.Label)value, reader);
             }
             return Read((global::google.protobuf.FieldDescriptorProto.Label)default(global::google.protobuf.FieldDescriptorProto.Label), reader);
         }
         
-        internal static object _727(object value, ProtoReader reader) {
+        internal static object ReadBoxedType(object value, ProtoReader reader) {
             if (value != null) {
                 return Read((global::google.protobuf.FieldDescriptorProto.Type)value, reader);
             }
             return Read((global::google.protobuf.FieldDescriptorProto.Type)default(global::google.protobuf.FieldDescriptorProto.Type), reader);
         }
         
-        internal static object _729(object value, ProtoReader reader) {
+        internal static object ReadBoxedCType(object value, ProtoReader reader) {
             if (value != null) {
                 return Read((global::google.protobuf.FieldOptions.CType)value, reader);
             }
             return Read((global::google.protobuf.FieldOptions.CType)default(global::google.protobuf.FieldOptions.CType), reader);
         }
         
-        internal static object _733(object value, ProtoReader reader) {
+        internal static object ReadBoxedOptimizeMode(object value, ProtoReader reader) {
             if (value != null) {
                 return Read((global::google.protobuf.FileOptions.OptimizeMode)value, reader);
             }

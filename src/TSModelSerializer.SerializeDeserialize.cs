@@ -2660,7 +2660,7 @@ namespace com.obrevel.xy.proto
                 case 172:
                     return Read((GameObjectFieldOptions)value, source);
                 case 173:
-                    return _173(value, source);
+                    return ReadBoxedFieldRoleType(value, source);
                 case 174:
                     return Read((GameObjectMessageOptions)value, source);
                 case 175:
@@ -3766,13 +3766,13 @@ namespace com.obrevel.xy.proto
                 case 725:
                     return Read((global::google.protobuf.FieldDescriptorProto)value, source);
                 case 726:
-                    return _726(value, source);
+                    return ReadBoxedLabel(value, source);
                 case 727:
-                    return _727(value, source);
+                    return ReadBoxedType(value, source);
                 case 728:
                     return Read((global::google.protobuf.FieldOptions)value, source);
                 case 729:
-                    return _729(value, source);
+                    return ReadBoxedCType(value, source);
                 case 730:
                     return Read((global::google.protobuf.FileDescriptorProto)value, source);
                 case 731:
@@ -3780,7 +3780,7 @@ namespace com.obrevel.xy.proto
                 case 732:
                     return Read((global::google.protobuf.FileOptions)value, source);
                 case 733:
-                    return _733(value, source);
+                    return ReadBoxedOptimizeMode(value, source);
                 case 734:
                     return Read((global::google.protobuf.MessageOptions)value, source);
                 case 735:
