@@ -14,12 +14,11 @@ namespace com.obrevel.xy.proto {
         {
           if (instance == null)
           {
-            TalentGradeParam_0 minstance;
-            instance = minstance = new TalentGradeParam_0();
+            instance = new TalentGradeParam_0();
             // NoteObject registers the new object with the reader before its fields are filled, so
             // reference tracking can resolve references back to it while its nested content is
             // still being read.
-            ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           // The existing parent value is passed in so a repeated field 1 merges into the same
           // object instead of replacing it, following protobuf merge rules for embedded messages.
@@ -29,11 +28,10 @@ namespace com.obrevel.xy.proto {
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
           TalentGradeParam talentGradeParam = TSModelSerializer.Read(parentTalentGradeParam0, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
-          TalentGradeParam author = talentGradeParam;
           // A null result leaves the current parent untouched rather than clearing it.
-          if (author != null)
+          if (talentGradeParam != null)
           {
-            instance.parentTalentGradeParam_0 = author;
+            instance.parentTalentGradeParam_0 = talentGradeParam;
             continue;
           }
           continue;
@@ -42,9 +40,8 @@ namespace com.obrevel.xy.proto {
         // senders survive a read and write round trip.
         if (instance == null)
         {
-          TalentGradeParam_0 minstance;
-          instance = minstance = new TalentGradeParam_0();
-          ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+          instance = new TalentGradeParam_0();
+          ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
       }
@@ -52,9 +49,8 @@ namespace com.obrevel.xy.proto {
       // never receive null.
       if (instance == null)
       {
-        TalentGradeParam_0 minstance;
-        instance = minstance = new TalentGradeParam_0();
-        ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+        instance = new TalentGradeParam_0();
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -95,35 +91,31 @@ namespace com.obrevel.xy.proto {
         {
           if (instance == null)
           {
-            TalentGradeParam_1 minstance;
-            instance = minstance = new TalentGradeParam_1();
-            ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+            instance = new TalentGradeParam_1();
+            ProtoBuf.ProtoReader.NoteObject(instance, reader);
           }
           TalentGradeParam parentTalentGradeParam1 = instance.parentTalentGradeParam_1;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
           TalentGradeParam talentGradeParam = TSModelSerializer.Read(parentTalentGradeParam1, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
-          TalentGradeParam author = talentGradeParam;
-          if (author != null)
+          if (talentGradeParam != null)
           {
-            instance.parentTalentGradeParam_1 = author;
+            instance.parentTalentGradeParam_1 = talentGradeParam;
             continue;
           }
           continue;
         }
         if (instance == null)
         {
-          TalentGradeParam_1 minstance;
-          instance = minstance = new TalentGradeParam_1();
-          ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+          instance = new TalentGradeParam_1();
+          ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
       }
       if (instance == null)
       {
-        TalentGradeParam_1 minstance;
-        instance = minstance = new TalentGradeParam_1();
-        ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+        instance = new TalentGradeParam_1();
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -175,32 +167,29 @@ namespace com.obrevel.xy.proto {
           case 1:
             if (instance == null)
             {
-              TalentGradeParam_2 minstance;
-              instance = minstance = new TalentGradeParam_2();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new TalentGradeParam_2();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             TalentGradeParam parentTalentGradeParam2 = instance.parentTalentGradeParam_2;
             ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(reader);
             TalentGradeParam talentGradeParam = TSModelSerializer.Read(parentTalentGradeParam2, reader);
             ProtoBuf.ProtoReader.EndSubItem(token1, reader);
-            TalentGradeParam author1 = talentGradeParam;
-            if (author1 != null)
+            if (talentGradeParam != null)
             {
-              instance.parentTalentGradeParam_2 = author1;
+              instance.parentTalentGradeParam_2 = talentGradeParam;
               continue;
             }
             continue;
           case 2:
             if (instance == null)
             {
-              TalentGradeParam_2 minstance;
-              instance = minstance = new TalentGradeParam_2();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new TalentGradeParam_2();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             // A null list gets a new List here, assigned back to instance.propertyId.
-            List<int> author2 = instance.propertyId;
-            if (author2 == null)
-              instance.propertyId = author2 = new List<int>();
+            List<int> propertyIds = instance.propertyId;
+            if (propertyIds == null)
+              instance.propertyId = propertyIds = new List<int>();
             // Protobuf allows repeated scalars in two encodings. A non-String wire type means
             // unpacked varints, and String means one packed, length-delimited block.
             if (reader.WireType != ProtoBuf.WireType.String)
@@ -210,7 +199,7 @@ namespace com.obrevel.xy.proto {
               // the same field number, so a run of elements is read in one pass. A different field
               // ends the loop and is handled by the outer loop.
               do
-                author2.Add(reader.ReadInt32());
+                propertyIds.Add(reader.ReadInt32());
               while (reader.TryReadFieldHeader(fieldNumber));
               continue;
             }
@@ -218,31 +207,30 @@ namespace com.obrevel.xy.proto {
             // An empty packed block adds no elements.
             ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
-              author2.Add(reader.ReadInt32());
+              propertyIds.Add(reader.ReadInt32());
             ProtoBuf.ProtoReader.EndSubItem(token2, reader);
             continue;
           case 3:
             if (instance == null)
             {
-              TalentGradeParam_2 minstance;
-              instance = minstance = new TalentGradeParam_2();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new TalentGradeParam_2();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             // As with field 2, a new list created here is stored back into instance.effect.
-            List<int> author3 = instance.effect;
-            if (author3 == null)
-              instance.effect = author3 = new List<int>();
+            List<int> effects = instance.effect;
+            if (effects == null)
+              instance.effect = effects = new List<int>();
             if (reader.WireType != ProtoBuf.WireType.String)
             {
               int fieldNumber = reader.FieldNumber;
               do
-                author3.Add(reader.ReadInt32());
+                effects.Add(reader.ReadInt32());
               while (reader.TryReadFieldHeader(fieldNumber));
               continue;
             }
             ProtoBuf.SubItemToken token3 = ProtoBuf.ProtoReader.StartSubItem(reader);
             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, reader))
-              author3.Add(reader.ReadInt32());
+              effects.Add(reader.ReadInt32());
             ProtoBuf.ProtoReader.EndSubItem(token3, reader);
             continue;
           // Falls out of the switch to the extension-data path. Known fields skip it through
@@ -252,17 +240,15 @@ namespace com.obrevel.xy.proto {
         }
         if (instance == null)
         {
-          TalentGradeParam_2 minstance;
-          instance = minstance = new TalentGradeParam_2();
-          ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+          instance = new TalentGradeParam_2();
+          ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
       }
       if (instance == null)
       {
-        TalentGradeParam_2 minstance;
-        instance = minstance = new TalentGradeParam_2();
-        ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+        instance = new TalentGradeParam_2();
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -328,87 +314,73 @@ namespace com.obrevel.xy.proto {
           case 1:
             if (instance == null)
             {
-              TalentGradeParam_3 minstance2;
-              instance = minstance2 = new TalentGradeParam_3();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance2, reader);
+              instance = new TalentGradeParam_3();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             TalentGradeParam parentTalentGradeParam3 = instance.parentTalentGradeParam_3;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             TalentGradeParam talentGradeParam = TSModelSerializer.Read(parentTalentGradeParam3, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            TalentGradeParam author1 = talentGradeParam;
-            if (author1 != null)
+            if (talentGradeParam != null)
             {
-              instance.parentTalentGradeParam_3 = author1;
+              instance.parentTalentGradeParam_3 = talentGradeParam;
               continue;
             }
             continue;
           case 2:
             if (instance == null)
             {
-              TalentGradeParam_3 minstance2;
-              instance = minstance2 = new TalentGradeParam_3();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance2, reader);
+              instance = new TalentGradeParam_3();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int author2 = reader.ReadInt32();
-            instance.buffId = author2;
+            instance.buffId = reader.ReadInt32();
             continue;
           case 3:
             if (instance == null)
             {
-              TalentGradeParam_3 minstance2;
-              instance = minstance2 = new TalentGradeParam_3();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance2, reader);
+              instance = new TalentGradeParam_3();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int author3 = reader.ReadInt32();
-            instance.round = author3;
+            instance.round = reader.ReadInt32();
             continue;
           case 4:
             if (instance == null)
             {
-              TalentGradeParam_3 minstance2;
-              instance = minstance2 = new TalentGradeParam_3();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance2, reader);
+              instance = new TalentGradeParam_3();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int author4 = reader.ReadInt32();
-            instance.probability = author4;
+            instance.probability = reader.ReadInt32();
             continue;
           case 5:
             if (instance == null)
             {
-              TalentGradeParam_3 minstance2;
-              instance = minstance2 = new TalentGradeParam_3();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance2, reader);
+              instance = new TalentGradeParam_3();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int author5 = reader.ReadInt32();
-            instance.effect = author5;
+            instance.effect = reader.ReadInt32();
             continue;
           case 6:
             if (instance == null)
             {
-              TalentGradeParam_3 minstance2;
-              instance = minstance2 = new TalentGradeParam_3();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance2, reader);
+              instance = new TalentGradeParam_3();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int author6 = reader.ReadInt32();
-            instance.failedEffect = author6;
+            instance.failedEffect = reader.ReadInt32();
             continue;
           default:
             break;
         }
         if (instance == null)
         {
-          TalentGradeParam_3 minstance2;
-          instance = minstance2 = new TalentGradeParam_3();
-          ProtoBuf.ProtoReader.NoteObject((object)minstance2, reader);
+          instance = new TalentGradeParam_3();
+          ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
       }
       if (instance == null)
       {
-        TalentGradeParam_3 minstance;
-        instance = minstance = new TalentGradeParam_3();
-        ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+        instance = new TalentGradeParam_3();
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -449,33 +421,30 @@ namespace com.obrevel.xy.proto {
           case 1:
             if (instance == null)
             {
-              TextNotify minstance;
-              instance = minstance = new TextNotify();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new TextNotify();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             SystemNotify parentTextNotify = instance.parentTextNotify;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             SystemNotify systemNotify = TSModelSerializer.Read(parentTextNotify, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            SystemNotify author1 = systemNotify;
-            if (author1 != null)
+            if (systemNotify != null)
             {
-              instance.parentTextNotify = author1;
+              instance.parentTextNotify = systemNotify;
               continue;
             }
             continue;
           case 2:
             if (instance == null)
             {
-              TextNotify minstance;
-              instance = minstance = new TextNotify();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new TextNotify();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            string author2 = reader.ReadString();
+            string content = reader.ReadString();
             // A null string leaves the current content as it is.
-            if (author2 != null)
+            if (content != null)
             {
-              instance.content = author2;
+              instance.content = content;
               continue;
             }
             continue;
@@ -484,17 +453,15 @@ namespace com.obrevel.xy.proto {
         }
         if (instance == null)
         {
-          TextNotify minstance;
-          instance = minstance = new TextNotify();
-          ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+          instance = new TextNotify();
+          ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
       }
       if (instance == null)
       {
-        TextNotify minstance;
-        instance = minstance = new TextNotify();
-        ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+        instance = new TextNotify();
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -530,24 +497,21 @@ namespace com.obrevel.xy.proto {
           case 1:
             if (instance == null)
             {
-              TimingSystemNotice minstance;
-              instance = minstance = new TimingSystemNotice();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new TimingSystemNotice();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int author1 = reader.ReadInt32();
-            instance.id = author1;
+            instance.id = reader.ReadInt32();
             continue;
           case 2:
             if (instance == null)
             {
-              TimingSystemNotice minstance2;
-              instance = minstance2 = new TimingSystemNotice();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance2, reader);
+              instance = new TimingSystemNotice();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            string author2 = reader.ReadString();
-            if (author2 != null)
+            string desc = reader.ReadString();
+            if (desc != null)
             {
-              instance.desc = author2;
+              instance.desc = desc;
               continue;
             }
             continue;
@@ -556,17 +520,15 @@ namespace com.obrevel.xy.proto {
         }
         if (instance == null)
         {
-          TimingSystemNotice minstance2;
-          instance = minstance2 = new TimingSystemNotice();
-          ProtoBuf.ProtoReader.NoteObject((object)minstance2, reader);
+          instance = new TimingSystemNotice();
+          ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
       }
       if (instance == null)
       {
-        TimingSystemNotice minstance;
-        instance = minstance = new TimingSystemNotice();
-        ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+        instance = new TimingSystemNotice();
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -638,105 +600,91 @@ namespace com.obrevel.xy.proto {
           case 1:
             if (instance == null)
             {
-              Title minstance;
-              instance = minstance = new Title();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new Title();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int author1 = reader.ReadInt32();
-            instance.id = author1;
+            instance.id = reader.ReadInt32();
             continue;
           case 2:
             if (instance == null)
             {
-              Title minstance;
-              instance = minstance = new Title();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new Title();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            string author2 = reader.ReadString();
-            if (author2 != null)
+            string name = reader.ReadString();
+            if (name != null)
             {
-              instance.name = author2;
+              instance.name = name;
               continue;
             }
             continue;
           case 3:
             if (instance == null)
             {
-              Title minstance;
-              instance = minstance = new Title();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new Title();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            string author3 = reader.ReadString();
-            if (author3 != null)
+            string description = reader.ReadString();
+            if (description != null)
             {
-              instance.description = author3;
+              instance.description = description;
               continue;
             }
             continue;
           case 4:
             if (instance == null)
             {
-              Title minstance;
-              instance = minstance = new Title();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new Title();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int author4 = reader.ReadInt32();
-            instance.orderNo = author4;
+            instance.orderNo = reader.ReadInt32();
             continue;
           case 5:
             if (instance == null)
             {
-              Title minstance;
-              instance = minstance = new Title();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new Title();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int author5 = reader.ReadInt32();
-            instance.logicId = author5;
+            instance.logicId = reader.ReadInt32();
             continue;
           case 6:
             if (instance == null)
             {
-              Title minstance;
-              instance = minstance = new Title();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new Title();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             GameObjectTypedMessage titleUnlockCondition = instance.titleUnlockCondition;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             GameObjectTypedMessage objectTypedMessage = TSModelSerializer.Read(titleUnlockCondition, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            GameObjectTypedMessage author6 = objectTypedMessage;
-            if (author6 != null)
+            if (objectTypedMessage != null)
             {
-              instance.titleUnlockCondition = author6;
+              instance.titleUnlockCondition = objectTypedMessage;
               continue;
             }
             continue;
           case 7:
             if (instance == null)
             {
-              Title minstance;
-              instance = minstance = new Title();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new Title();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int author7 = reader.ReadInt32();
-            instance.titleType = author7;
+            instance.titleType = reader.ReadInt32();
             continue;
           default:
             break;
         }
         if (instance == null)
         {
-          Title minstance;
-          instance = minstance = new Title();
-          ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+          instance = new Title();
+          ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
       }
       if (instance == null)
       {
-        Title minstance;
-        instance = minstance = new Title();
-        ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+        instance = new Title();
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -779,34 +727,29 @@ namespace com.obrevel.xy.proto {
           case 1:
             if (instance == null)
             {
-              TitleNotify minstance;
-              instance = minstance = new TitleNotify();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new TitleNotify();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int author1 = reader.ReadInt32();
-            instance.otType = author1;
+            instance.otType = reader.ReadInt32();
             continue;
           case 2:
             if (instance == null)
             {
-              TitleNotify minstance;
-              instance = minstance = new TitleNotify();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new TitleNotify();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int author2 = reader.ReadInt32();
-            instance.titleId = author2;
+            instance.titleId = reader.ReadInt32();
             continue;
           case 3:
             if (instance == null)
             {
-              TitleNotify minstance;
-              instance = minstance = new TitleNotify();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new TitleNotify();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            string author3 = reader.ReadString();
-            if (author3 != null)
+            string playerId = reader.ReadString();
+            if (playerId != null)
             {
-              instance.playerId = author3;
+              instance.playerId = playerId;
               continue;
             }
             continue;
@@ -815,17 +758,15 @@ namespace com.obrevel.xy.proto {
         }
         if (instance == null)
         {
-          TitleNotify minstance;
-          instance = minstance = new TitleNotify();
-          ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+          instance = new TitleNotify();
+          ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
       }
       if (instance == null)
       {
-        TitleNotify minstance;
-        instance = minstance = new TitleNotify();
-        ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+        instance = new TitleNotify();
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
@@ -865,47 +806,41 @@ namespace com.obrevel.xy.proto {
           case 1:
             if (instance == null)
             {
-              TitleUnlockCondition minstance;
-              instance = minstance = new TitleUnlockCondition();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new TitleUnlockCondition();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             LogicParamAdapter titleUnlockCondition = instance.parentTitleUnlockCondition;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             LogicParamAdapter logicParamAdapter = TSModelSerializer.Read(titleUnlockCondition, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            LogicParamAdapter author1 = logicParamAdapter;
-            if (author1 != null)
+            if (logicParamAdapter != null)
             {
-              instance.parentTitleUnlockCondition = author1;
+              instance.parentTitleUnlockCondition = logicParamAdapter;
               continue;
             }
             continue;
           case 2:
             if (instance == null)
             {
-              TitleUnlockCondition minstance;
-              instance = minstance = new TitleUnlockCondition();
-              ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+              instance = new TitleUnlockCondition();
+              ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            int author2 = reader.ReadInt32();
-            instance.id = author2;
+            instance.id = reader.ReadInt32();
             continue;
           default:
             break;
         }
         if (instance == null)
         {
-          TitleUnlockCondition minstance;
-          instance = minstance = new TitleUnlockCondition();
-          ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+          instance = new TitleUnlockCondition();
+          ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
         reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
       }
       if (instance == null)
       {
-        TitleUnlockCondition minstance;
-        instance = minstance = new TitleUnlockCondition();
-        ProtoBuf.ProtoReader.NoteObject((object)minstance, reader);
+        instance = new TitleUnlockCondition();
+        ProtoBuf.ProtoReader.NoteObject(instance, reader);
       }
       return instance;
     }
