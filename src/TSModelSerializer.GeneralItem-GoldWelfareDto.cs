@@ -129,9 +129,9 @@ namespace com.obrevel.xy.proto
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
           ProtoBuf.ProtoWriter.WriteString(stringValue, dest);
         }
-		global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> repeationValue = obj.xparams;
-		if(repeationValue != null) {
-			foreach(var subItem in repeationValue)
+		global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> repeatedValue = obj.xparams;
+		if(repeatedValue != null) {
+			foreach(var subItem in repeatedValue)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
 					// StartSubItem reserves the length prefix that EndSubItem fills in once the
@@ -177,17 +177,17 @@ namespace com.obrevel.xy.proto
             else if(num == 4)
 			{
 				if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GeneralRequest(), source); }
-				global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> repeationValue = obj.xparams;
+				global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> repeatedValue = obj.xparams;
 				// When xparams is null a new list is built here and stored in obj.xparams.
-				if(repeationValue == null) {
-					repeationValue = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
-					obj.xparams = repeationValue;
+				if(repeatedValue == null) {
+					repeatedValue = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage>();
+					obj.xparams = repeatedValue;
 				}
 				// Each field-4 entry is its own length-prefixed sub-message; the loop reads
 				// adjacent entries in one pass and appends them to whatever the list already held.
 				do
 				{
-					global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> local = repeationValue;
+					global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> local = repeatedValue;
 				ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
 				// Passing null makes the nested reader create a fresh GameObjectTypedMessage even
 				// when the sub-message is empty.
@@ -572,9 +572,9 @@ namespace com.obrevel.xy.proto
           ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(baseValue3, dest);
         }
-		global::System.Collections.Generic.List<int> repeationValue = obj.pondId;
-		if(repeationValue != null) {
-			foreach(var subItem in repeationValue)
+		global::System.Collections.Generic.List<int> repeatedValue = obj.pondId;
+		if(repeatedValue != null) {
+			foreach(var subItem in repeatedValue)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(subItem, dest);
@@ -629,11 +629,11 @@ namespace com.obrevel.xy.proto
             else if(num == 6)
 			{
 				if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GoldWelfare(), source); }
-				global::System.Collections.Generic.List<int> repeationValue = obj.pondId;
+				global::System.Collections.Generic.List<int> repeatedValue = obj.pondId;
 				// When pondId is null a new list is built here and stored in obj.pondId.
-				if(repeationValue == null) {
-					repeationValue = new global::System.Collections.Generic.List<int>();
-					obj.pondId = repeationValue;
+				if(repeatedValue == null) {
+					repeatedValue = new global::System.Collections.Generic.List<int>();
+					obj.pondId = repeatedValue;
 				}
 				// A length-delimited (String) wire type means the sender packed the numbers into
 				// one block; any other wire type means each number came with its own field-6
@@ -644,7 +644,7 @@ namespace com.obrevel.xy.proto
 					// field-6 entry re-enters this branch and keeps appending to the same list.
 					do
 					{
-						repeationValue.Add(source.ReadInt32());
+						repeatedValue.Add(source.ReadInt32());
 					} while (source.TryReadFieldHeader(6));
 				} else {
 					ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -652,7 +652,7 @@ namespace com.obrevel.xy.proto
 					// adds nothing to the list.
 					while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
 					{
-						repeationValue.Add(source.ReadInt32());
+						repeatedValue.Add(source.ReadInt32());
 					}
 					ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
 				}
@@ -707,9 +707,9 @@ namespace com.obrevel.xy.proto
         }
 		// Each ItemDto in items becomes its own field-6 sub-message; null and empty lists both
 		// write nothing.
-		global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> repeationValue = obj.items;
-		if(repeationValue != null) {
-			foreach(var subItem in repeationValue)
+		global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> repeatedValue = obj.items;
+		if(repeatedValue != null) {
+			foreach(var subItem in repeatedValue)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
 					ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);

@@ -774,13 +774,13 @@ namespace com.obrevel.xy.proto
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
 			}
-			ulong test = obj.positive_int_value;
+			ulong positiveIntValue = obj.positive_int_value;
 			// Zero counts as unset and is left out, the same rule that applies to the other
 			// numeric fields below.
-			if (test != 0UL)
+			if (positiveIntValue != 0UL)
 			{
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-				global::ProtoBuf.ProtoWriter.WriteUInt64(test, dest);
+				global::ProtoBuf.ProtoWriter.WriteUInt64(positiveIntValue, dest);
 			}
 			long test2 = obj.negative_int_value;
 			if (test2 != 0L)

@@ -407,12 +407,12 @@ private static global::com.obrevel.xy.proto.RealItem Read(global::com.obrevel.xy
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
               // The nested Read stops at the sub-item's end, because ReadFieldHeader returns 0
               // there.
-              com.obrevel.xy.proto.GeneralItem builder = com.obrevel.xy.proto.TSModelSerializer.Read(newSubValue,source);
+              com.obrevel.xy.proto.GeneralItem parent = com.obrevel.xy.proto.TSModelSerializer.Read(newSubValue,source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
               // Only a non-null result replaces the member.
-              if(builder != null)
+              if(parent != null)
               {
-                (instance.parentRealItem) = builder;
+                (instance.parentRealItem) = parent;
               }
               continue;
             }
@@ -518,11 +518,11 @@ private static global::com.obrevel.xy.proto.ReboundState Read(global::com.obreve
               // Passing the current value lets repeated field-1 data accumulate in one object.
               com.obrevel.xy.proto.GameVideoTargetState newSubValue = instance.parentReboundState;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              com.obrevel.xy.proto.GameVideoTargetState builder = com.obrevel.xy.proto.TSModelSerializer.Read(newSubValue,source);
+              com.obrevel.xy.proto.GameVideoTargetState parent = com.obrevel.xy.proto.TSModelSerializer.Read(newSubValue,source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
-              if(builder != null)
+              if(parent != null)
               {
-                (instance.parentReboundState) = builder;
+                (instance.parentReboundState) = parent;
               }
               continue;
             }
@@ -628,11 +628,11 @@ case 2: {
               global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
               // Each seat is read into a fresh instance, because null is passed. Elements never
               // share state with earlier entries.
-              com.obrevel.xy.proto.ResourceSeatDto builderd = com.obrevel.xy.proto.TSModelSerializer.Read((com.obrevel.xy.proto.ResourceSeatDto)null,source);
+              com.obrevel.xy.proto.ResourceSeatDto seat = com.obrevel.xy.proto.TSModelSerializer.Read((com.obrevel.xy.proto.ResourceSeatDto)null,source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
               // TryReadFieldHeader(2) consumes consecutive seat headers. A seat that arrives after
               // some other field re-enters this case and is appended as well.
-              vals.Add(builderd); } while (source.TryReadFieldHeader(2));
+              vals.Add(seat); } while (source.TryReadFieldHeader(2));
               continue;
             }
 case 3: {
@@ -640,11 +640,11 @@ case 3: {
               // The existing parent is passed in so its fields merge rather than being replaced.
               com.obrevel.xy.proto.NpcStateDto newSubValue = instance.parentResourceNpcStateDto;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              com.obrevel.xy.proto.NpcStateDto builder = com.obrevel.xy.proto.TSModelSerializer.Read(newSubValue,source);
+              com.obrevel.xy.proto.NpcStateDto parent = com.obrevel.xy.proto.TSModelSerializer.Read(newSubValue,source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
-              if(builder != null)
+              if(parent != null)
               {
-                (instance.parentResourceNpcStateDto) = builder;
+                (instance.parentResourceNpcStateDto) = parent;
               }
               continue;
             }
@@ -724,11 +724,11 @@ private static global::com.obrevel.xy.proto.ResourcePointInfoDto Read(global::co
               // The existing parent is merged into, as with the other parent fields.
               com.obrevel.xy.proto.GeneralResponse newSubValue = instance.parentResourcePointInfoDto;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-              com.obrevel.xy.proto.GeneralResponse builder = com.obrevel.xy.proto.TSModelSerializer.Read(newSubValue,source);
+              com.obrevel.xy.proto.GeneralResponse parent = com.obrevel.xy.proto.TSModelSerializer.Read(newSubValue,source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
-              if(builder != null)
+              if(parent != null)
               {
-                (instance.parentResourcePointInfoDto) = builder;
+                (instance.parentResourcePointInfoDto) = parent;
               }
               continue;
             }
@@ -753,11 +753,11 @@ case 3: {
               {
               global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
               // Each seat starts from a new instance.
-              com.obrevel.xy.proto.ResourceSeatDto builderd = com.obrevel.xy.proto.TSModelSerializer.Read((com.obrevel.xy.proto.ResourceSeatDto)null,source);
+              com.obrevel.xy.proto.ResourceSeatDto seat = com.obrevel.xy.proto.TSModelSerializer.Read((com.obrevel.xy.proto.ResourceSeatDto)null,source);
               ProtoBuf.ProtoReader.EndSubItem(token, source);
               // Consecutive field-3 headers are consumed here. Any other header ends the run and
               // goes back to the outer switch.
-              vals.Add(builderd); } while (source.TryReadFieldHeader(3));
+              vals.Add(seat); } while (source.TryReadFieldHeader(3));
               continue;
             }
             case 4:
