@@ -100,9 +100,9 @@ namespace com.obrevel.xy.proto
         {
             // Only the exact type is handled. A subclass would have fields this method does not
             // know, so it throws instead of silently writing a partial message.
-            if (((object) a).GetType() != typeof(AcceptConditions))
+            if (a.GetType() != typeof(AcceptConditions))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(AcceptConditions), ((object) a).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(AcceptConditions), a.GetType());
             }
             List<GameObjectTypedMessage> acceptConditionArray = a.acceptConditionArray;
             if (acceptConditionArray != null)
@@ -189,9 +189,9 @@ namespace com.obrevel.xy.proto
         /// </summary>
         private static void Write(AcceptRewards a, ProtoWriter b)
         {
-            if (((object) a).GetType() != typeof(AcceptRewards))
+            if (a.GetType() != typeof(AcceptRewards))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(AcceptRewards), ((object) a).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(AcceptRewards), a.GetType());
             }
             List<ItemDto> rewardArray = a.rewardArray;
             if (rewardArray != null)
@@ -264,9 +264,9 @@ namespace com.obrevel.xy.proto
         /// </summary>
         private static void Write(ActionState a, ProtoWriter b)
         {
-            if (((object) a).GetType() != typeof(ActionState))
+            if (a.GetType() != typeof(ActionState))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(ActionState), ((object) a).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(ActionState), a.GetType());
             }
             GameVideoTargetState parentActionState = a.parentActionState;
             if (parentActionState != null)
@@ -399,9 +399,9 @@ namespace com.obrevel.xy.proto
         /// </summary>
         private static void Write(ActiveEvent a, ProtoWriter b)
         {
-            if (((object) a).GetType() != typeof(ActiveEvent))
+            if (a.GetType() != typeof(ActiveEvent))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(ActiveEvent), ((object) a).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(ActiveEvent), a.GetType());
             }
             int id = a.id;
             if (id != 0)
@@ -613,9 +613,9 @@ namespace com.obrevel.xy.proto
 
         private static void Write(ActiveEventNotify a, ProtoWriter b)
         {
-            if (((object) a).GetType() != typeof(ActiveEventNotify))
+            if (a.GetType() != typeof(ActiveEventNotify))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(ActiveEventNotify), ((object) a).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(ActiveEventNotify), a.GetType());
             }
             int activeEventId = a.activeEventId;
             if (activeEventId != 0)
@@ -699,9 +699,9 @@ namespace com.obrevel.xy.proto
         /// </summary>
         private static void Write(ActiveProcess a, ProtoWriter b)
         {
-            if (((object) a).GetType() != typeof(ActiveProcess))
+            if (a.GetType() != typeof(ActiveProcess))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(ActiveProcess), ((object) a).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(ActiveProcess), a.GetType());
             }
             int id = a.id;
             if (id != 0)
@@ -782,9 +782,9 @@ namespace com.obrevel.xy.proto
         /// </summary>
         private static void Write(ActiveProcessNotify a, ProtoWriter b)
         {
-            if (((object) a).GetType() != typeof(ActiveProcessNotify))
+            if (a.GetType() != typeof(ActiveProcessNotify))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(ActiveProcessNotify), ((object) a).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(ActiveProcessNotify), a.GetType());
             }
             int activeProcessId = a.activeProcessId;
             if (activeProcessId != 0)

@@ -3,8 +3,8 @@ namespace com.obrevel.xy.proto {
     private static void Write(global::com.obrevel.xy.proto.BattlePropertiesDto obj, global::ProtoBuf.ProtoWriter writer) {
       // Only the exact BattlePropertiesDto type is accepted here. A subclass would lose its extra
       // fields, because this writer has no subtype header, so it throws instead.
-      if ((object)(((object)(obj)).GetType()) != (object)(typeof(global::com.obrevel.xy.proto.BattlePropertiesDto))) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BattlePropertiesDto), ((object)(obj)).GetType());
+      if (obj.GetType() != typeof(global::com.obrevel.xy.proto.BattlePropertiesDto)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BattlePropertiesDto), (obj).GetType());
       }
       // Every stat is sent only when it is nonzero. On read, a missing field leaves the property
       // at its default, so zero is carried by leaving the field out. The receiver must not treat
@@ -747,8 +747,8 @@ namespace com.obrevel.xy.proto {
     private static void Write(global::com.obrevel.xy.proto.BooleanMessage obj, global::ProtoBuf.ProtoWriter writer) {
       // The exact-type check matches the other writers. Subtypes are rejected because no
       // inheritance is modelled for them.
-      if ((object)(((object)(obj)).GetType()) != (object)(typeof(global::com.obrevel.xy.proto.BooleanMessage))) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BooleanMessage), ((object)(obj)).GetType());
+      if (obj.GetType() != typeof(global::com.obrevel.xy.proto.BooleanMessage)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BooleanMessage), (obj).GetType());
       }
       // Only true is written. False is the default and is sent by leaving field 1 out, so an empty
       // BooleanMessage reads back as false.
@@ -793,8 +793,8 @@ namespace com.obrevel.xy.proto {
       return obj;
     }
     private static void Write(global::com.obrevel.xy.proto.BossActivityBeginNotify obj, global::ProtoBuf.ProtoWriter writer) {
-      if ((object)(((object)(obj)).GetType()) != (object)(typeof(global::com.obrevel.xy.proto.BossActivityBeginNotify))) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BossActivityBeginNotify), ((object)(obj)).GetType());
+      if (obj.GetType() != typeof(global::com.obrevel.xy.proto.BossActivityBeginNotify)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BossActivityBeginNotify), (obj).GetType());
       }
       // A remainTime of 0 is not sent, so the receiver sees 0 when the field is absent.
       int dataCode2 = (int)obj.remainTime;
@@ -838,8 +838,8 @@ namespace com.obrevel.xy.proto {
       return obj;
     }
     private static void Write(global::com.obrevel.xy.proto.BossActivityEndNotify obj, global::ProtoBuf.ProtoWriter writer) {
-      if ((object)(((object)(obj)).GetType()) != (object)(typeof(global::com.obrevel.xy.proto.BossActivityEndNotify))) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BossActivityEndNotify), ((object)(obj)).GetType());
+      if (obj.GetType() != typeof(global::com.obrevel.xy.proto.BossActivityEndNotify)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BossActivityEndNotify), (obj).GetType());
       }
       // killed is sent only when true. An absent field 1 reads back as false.
       bool dataCode2 = obj.killed;

@@ -21,10 +21,10 @@ namespace com.obrevel.xy.proto
             // caller-supplied instance is merged into rather than replaced. NoteObject registers
             // the new instance with the reader right away, before any nested read, because that
             // reader needs it when tracking object references.
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.BufferClearState();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             // The current parent value is passed in so that a repeated field 1 merges into what is
             // already there instead of replacing it. This matches protobuf's rule that repeated
@@ -39,7 +39,7 @@ namespace com.obrevel.xy.proto
             com.obrevel.xy.proto.GameVideoTargetState nr1 = r;
             // The result is only assigned when it is non-null, so a field already set on a reused
             // object is never cleared by a read.
-            if((object)nr1 != null)
+            if(nr1 != null)
             {
               obj.parentBufferClearState = nr1;
             }
@@ -47,23 +47,23 @@ namespace com.obrevel.xy.proto
           break;
           default:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.BufferClearState();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             // Fields this message does not know about are kept as extension data. Write appends
             // them again, so a round trip through this build keeps fields added by newer peers.
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
             break;
           }
         }
       // An empty payload still yields a new, empty instance, so callers never receive null from
       // Read.
-      if((object)obj == null)
+      if(obj == null)
       {
         obj = new global::com.obrevel.xy.proto.BufferClearState();
-        global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
@@ -75,22 +75,22 @@ namespace com.obrevel.xy.proto
     {
       // The exact type is required. A subclass instance throws here instead of being written
       // silently without its extra members, because this model defines no subtypes.
-      if((object)(obj.GetType()) != (object)(typeof(global::com.obrevel.xy.proto.BufferRemoveState)))
+      if(obj.GetType() != typeof(global::com.obrevel.xy.proto.BufferRemoveState))
       {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BufferRemoveState), obj.GetType());
       }
       // The parent is nested as field 1 with the length-delimited wire type, header byte 0x0A. It
       // is omitted when it is null, and the reader then leaves that property untouched.
       com.obrevel.xy.proto.GameVideoTargetState x1 = obj.parentBufferRemoveState;
-      if((object)x1 != null)
+      if(x1 != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken st1 = global::ProtoBuf.ProtoWriter.StartSubItem((object)x1, writer);
+        global::ProtoBuf.SubItemToken st1 = global::ProtoBuf.ProtoWriter.StartSubItem(x1, writer);
         com.obrevel.xy.proto.TSModelSerializer.Write(x1, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(st1, writer);
       }
       System.Collections.Generic.List<int> x2 = obj.buffId;
-      if((object)x2 != null)
+      if(x2 != null)
       {
         // Each id gets its own header (0x10, which is field 2 as a varint), so the output is the
         // unpacked form. The reader accepts it along with the packed form. An empty or null list
@@ -104,7 +104,7 @@ namespace com.obrevel.xy.proto
       }
       // Unknown fields are written last, after all known fields. Protobuf readers accept fields in
       // any order, so this placement changes nothing for a standards-based peer.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a BufferRemoveState, merging into obj when it is non-null. Field 1 merges the parent,
@@ -119,17 +119,17 @@ namespace com.obrevel.xy.proto
         {
           case 1:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.BufferRemoveState();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             com.obrevel.xy.proto.GameVideoTargetState r = obj.parentBufferRemoveState;
             global::ProtoBuf.SubItemToken st2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             r = com.obrevel.xy.proto.TSModelSerializer.Read(r, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(st2, reader);
             com.obrevel.xy.proto.GameVideoTargetState nr1 = r;
-            if((object)nr1 != null)
+            if(nr1 != null)
             {
               obj.parentBufferRemoveState = nr1;
             }
@@ -137,10 +137,10 @@ namespace com.obrevel.xy.proto
           break;
           case 2:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.BufferRemoveState();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             System.Collections.Generic.List<int> r;
             r = obj.buffId;
@@ -177,19 +177,19 @@ namespace com.obrevel.xy.proto
           break;
           default:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.BufferRemoveState();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
             break;
           }
         }
-      if((object)obj == null)
+      if(obj == null)
       {
         obj = new global::com.obrevel.xy.proto.BufferRemoveState();
-        global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
@@ -199,11 +199,11 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(com.obrevel.xy.proto.CancelCrossSignupNotify obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if((object)(obj.GetType()) != (object)(typeof(global::com.obrevel.xy.proto.CancelCrossSignupNotify)))
+      if(obj.GetType() != typeof(global::com.obrevel.xy.proto.CancelCrossSignupNotify))
       {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.CancelCrossSignupNotify), obj.GetType());
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Every field goes to extension data. A zero-length payload still produces a new instance, so
@@ -217,19 +217,19 @@ namespace com.obrevel.xy.proto
         {
           default:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.CancelCrossSignupNotify();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
             break;
           }
         }
-      if((object)obj == null)
+      if(obj == null)
       {
         obj = new global::com.obrevel.xy.proto.CancelCrossSignupNotify();
-        global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
@@ -239,15 +239,15 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(com.obrevel.xy.proto.CatchPetResult obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if((object)(obj.GetType()) != (object)(typeof(global::com.obrevel.xy.proto.CatchPetResult)))
+      if(obj.GetType() != typeof(global::com.obrevel.xy.proto.CatchPetResult))
       {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.CatchPetResult), obj.GetType());
       }
       com.obrevel.xy.proto.GeneralResponse x1 = obj.parentCatchPetResult;
-      if((object)x1 != null)
+      if(x1 != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken st1 = global::ProtoBuf.ProtoWriter.StartSubItem((object)x1, writer);
+        global::ProtoBuf.SubItemToken st1 = global::ProtoBuf.ProtoWriter.StartSubItem(x1, writer);
         com.obrevel.xy.proto.TSModelSerializer.Write(x1, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(st1, writer);
       }
@@ -278,7 +278,7 @@ namespace com.obrevel.xy.proto
           global::ProtoBuf.ProtoWriter.WriteString((string)x4, writer);
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a CatchPetResult, merging into obj when it is non-null. Fields that are missing from
@@ -292,17 +292,17 @@ namespace com.obrevel.xy.proto
         {
           case 1:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.CatchPetResult();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             com.obrevel.xy.proto.GeneralResponse r = obj.parentCatchPetResult;
             global::ProtoBuf.SubItemToken st2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             r = com.obrevel.xy.proto.TSModelSerializer.Read(r, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(st2, reader);
             com.obrevel.xy.proto.GeneralResponse nr1 = r;
-            if((object)nr1 != null)
+            if(nr1 != null)
             {
               obj.parentCatchPetResult = nr1;
             }
@@ -310,10 +310,10 @@ namespace com.obrevel.xy.proto
           break;
           case 2:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.CatchPetResult();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             // When field 2 appears more than once, the last value wins, which is protobuf's rule
             // for scalar fields.
@@ -323,10 +323,10 @@ namespace com.obrevel.xy.proto
           break;
           case 3:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.CatchPetResult();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int x3 = reader.ReadInt32();
             obj.petId = x3;
@@ -334,10 +334,10 @@ namespace com.obrevel.xy.proto
           break;
           case 4:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.CatchPetResult();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             string x4 = reader.ReadString();
             // The null guard keeps an existing id when the reader yields no string. An empty
@@ -350,19 +350,19 @@ namespace com.obrevel.xy.proto
           break;
           default:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.CatchPetResult();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
             break;
           }
         }
-      if((object)obj == null)
+      if(obj == null)
       {
         obj = new global::com.obrevel.xy.proto.CatchPetResult();
-        global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
@@ -371,7 +371,7 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(com.obrevel.xy.proto.CatchPetTip obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if((object)(obj.GetType()) != (object)(typeof(global::com.obrevel.xy.proto.CatchPetTip)))
+      if(obj.GetType() != typeof(global::com.obrevel.xy.proto.CatchPetTip))
       {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.CatchPetTip), obj.GetType());
       }
@@ -398,7 +398,7 @@ namespace com.obrevel.xy.proto
           global::ProtoBuf.ProtoWriter.WriteString((string)x3, writer);
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a CatchPetTip, merging into obj when it is non-null. Each scalar field overwrites the
@@ -412,10 +412,10 @@ namespace com.obrevel.xy.proto
         {
           case 1:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.CatchPetTip();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.id = r;
@@ -423,10 +423,10 @@ namespace com.obrevel.xy.proto
           break;
           case 2:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.CatchPetTip();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.minSuccessRate = r;
@@ -434,10 +434,10 @@ namespace com.obrevel.xy.proto
           break;
           case 3:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.CatchPetTip();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             string x3 = reader.ReadString();
             if(x3 != null)
@@ -448,19 +448,19 @@ namespace com.obrevel.xy.proto
           break;
           default:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.CatchPetTip();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
             break;
           }
         }
-      if((object)obj == null)
+      if(obj == null)
       {
         obj = new global::com.obrevel.xy.proto.CatchPetTip();
-        global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
@@ -472,7 +472,7 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(com.obrevel.xy.proto.ChallengeBonus obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if((object)(obj.GetType()) != (object)(typeof(global::com.obrevel.xy.proto.ChallengeBonus)))
+      if(obj.GetType() != typeof(global::com.obrevel.xy.proto.ChallengeBonus))
       {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.ChallengeBonus), obj.GetType());
       }
@@ -557,7 +557,7 @@ namespace com.obrevel.xy.proto
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)x13, writer);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a ChallengeBonus, merging into obj when it is non-null. Each field from 1 to 13 sets
@@ -571,10 +571,10 @@ namespace com.obrevel.xy.proto
         {
           case 1:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.id = r;
@@ -582,10 +582,10 @@ namespace com.obrevel.xy.proto
           break;
           case 2:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.manualWinPlayerExp = r;
@@ -593,10 +593,10 @@ namespace com.obrevel.xy.proto
           break;
           case 3:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.manualWinPetExp = r;
@@ -604,10 +604,10 @@ namespace com.obrevel.xy.proto
           break;
           case 4:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.manualLosePlayerExp = r;
@@ -615,10 +615,10 @@ namespace com.obrevel.xy.proto
           break;
           case 5:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.manualLosePetExp = r;
@@ -626,10 +626,10 @@ namespace com.obrevel.xy.proto
           break;
           case 6:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.autoWinPlayerExp = r;
@@ -637,10 +637,10 @@ namespace com.obrevel.xy.proto
           break;
           case 7:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.autoWinPetExp = r;
@@ -648,10 +648,10 @@ namespace com.obrevel.xy.proto
           break;
           case 8:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.autoLosePlayerExp = r;
@@ -659,10 +659,10 @@ namespace com.obrevel.xy.proto
           break;
           case 9:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.autoLosePetExp = r;
@@ -670,10 +670,10 @@ namespace com.obrevel.xy.proto
           break;
           case 10:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.manualWinCopper = r;
@@ -681,10 +681,10 @@ namespace com.obrevel.xy.proto
           break;
           case 11:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.manualLoseCopper = r;
@@ -692,10 +692,10 @@ namespace com.obrevel.xy.proto
           break;
           case 12:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.autoWinCopper = r;
@@ -703,10 +703,10 @@ namespace com.obrevel.xy.proto
           break;
           case 13:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.autoLoseCopper = r;
@@ -714,19 +714,19 @@ namespace com.obrevel.xy.proto
           break;
           default:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
             break;
           }
         }
-      if((object)obj == null)
+      if(obj == null)
       {
         obj = new global::com.obrevel.xy.proto.ChallengeBonus();
-        global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
@@ -737,7 +737,7 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(com.obrevel.xy.proto.ChallengeCountNotify obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if((object)(obj.GetType()) != (object)(typeof(global::com.obrevel.xy.proto.ChallengeCountNotify)))
+      if(obj.GetType() != typeof(global::com.obrevel.xy.proto.ChallengeCountNotify))
       {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.ChallengeCountNotify), obj.GetType());
       }
@@ -756,10 +756,10 @@ namespace com.obrevel.xy.proto
         global::ProtoBuf.ProtoWriter.WriteInt32((int)x2, writer);
       }
       com.obrevel.xy.proto.GeneralResponse x3 = obj.parentChallengeCountNotify;
-      if((object)x3 != null)
+      if(x3 != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken st3 = global::ProtoBuf.ProtoWriter.StartSubItem((object)x3, writer);
+        global::ProtoBuf.SubItemToken st3 = global::ProtoBuf.ProtoWriter.StartSubItem(x3, writer);
         com.obrevel.xy.proto.TSModelSerializer.Write(x3, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(st3, writer);
       }
@@ -769,7 +769,7 @@ namespace com.obrevel.xy.proto
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32((int)x4, writer);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a ChallengeCountNotify, merging into obj when it is non-null. Fields 1, 2 and 4 are
@@ -783,10 +783,10 @@ namespace com.obrevel.xy.proto
         {
           case 1:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeCountNotify();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.remainCount = r;
@@ -794,10 +794,10 @@ namespace com.obrevel.xy.proto
           break;
           case 2:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeCountNotify();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.maxCount = r;
@@ -805,17 +805,17 @@ namespace com.obrevel.xy.proto
           break;
           case 3:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeCountNotify();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             com.obrevel.xy.proto.GeneralResponse r = obj.parentChallengeCountNotify;
             global::ProtoBuf.SubItemToken st2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             r = com.obrevel.xy.proto.TSModelSerializer.Read(r, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(st2, reader);
             com.obrevel.xy.proto.GeneralResponse nr1 = r;
-            if((object)nr1 != null)
+            if(nr1 != null)
             {
               obj.parentChallengeCountNotify = nr1;
             }
@@ -823,10 +823,10 @@ namespace com.obrevel.xy.proto
           break;
           case 4:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeCountNotify();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             int r = reader.ReadInt32();
             obj.buyCount = r;
@@ -834,19 +834,19 @@ namespace com.obrevel.xy.proto
           break;
           default:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeCountNotify();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
             break;
           }
         }
-      if((object)obj == null)
+      if(obj == null)
       {
         obj = new global::com.obrevel.xy.proto.ChallengeCountNotify();
-        global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
@@ -856,19 +856,19 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(com.obrevel.xy.proto.ChallengeGameVideo obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if((object)(obj.GetType()) != (object)(typeof(global::com.obrevel.xy.proto.ChallengeGameVideo)))
+      if(obj.GetType() != typeof(global::com.obrevel.xy.proto.ChallengeGameVideo))
       {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.ChallengeGameVideo), obj.GetType());
       }
       com.obrevel.xy.proto.PvpGameVideo x1 = obj.parentChallengeGameVideo;
-      if((object)x1 != null)
+      if(x1 != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken st1 = global::ProtoBuf.ProtoWriter.StartSubItem((object)x1, writer);
+        global::ProtoBuf.SubItemToken st1 = global::ProtoBuf.ProtoWriter.StartSubItem(x1, writer);
         com.obrevel.xy.proto.TSModelSerializer.Write(x1, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(st1, writer);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a ChallengeGameVideo. Field 1 merges into any existing parent, and every other field
@@ -882,17 +882,17 @@ namespace com.obrevel.xy.proto
         {
           case 1:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeGameVideo();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             com.obrevel.xy.proto.PvpGameVideo r = obj.parentChallengeGameVideo;
             global::ProtoBuf.SubItemToken st2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             r = com.obrevel.xy.proto.TSModelSerializer.Read(r, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(st2, reader);
             com.obrevel.xy.proto.PvpGameVideo nr1 = r;
-            if((object)nr1 != null)
+            if(nr1 != null)
             {
               obj.parentChallengeGameVideo = nr1;
             }
@@ -900,19 +900,19 @@ namespace com.obrevel.xy.proto
           break;
           default:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeGameVideo();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
             break;
           }
         }
-      if((object)obj == null)
+      if(obj == null)
       {
         obj = new global::com.obrevel.xy.proto.ChallengeGameVideo();
-        global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
@@ -923,20 +923,20 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(com.obrevel.xy.proto.ChallengeHeroRank obj, global::ProtoBuf.ProtoWriter writer)
     {
-      if((object)(obj.GetType()) != (object)(typeof(global::com.obrevel.xy.proto.ChallengeHeroRank)))
+      if(obj.GetType() != typeof(global::com.obrevel.xy.proto.ChallengeHeroRank))
       {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.ChallengeHeroRank), obj.GetType());
       }
       com.obrevel.xy.proto.GeneralResponse x1 = obj.parentChallengeHeroRank;
-      if((object)x1 != null)
+      if(x1 != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken st1 = global::ProtoBuf.ProtoWriter.StartSubItem((object)x1, writer);
+        global::ProtoBuf.SubItemToken st1 = global::ProtoBuf.ProtoWriter.StartSubItem(x1, writer);
         com.obrevel.xy.proto.TSModelSerializer.Write(x1, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(st1, writer);
       }
       System.Collections.Generic.List<com.obrevel.xy.proto.ChallengePlayerDto> x2 = obj.heroRanks;
-      if((object)x2 != null)
+      if(x2 != null)
       {
         foreach(com.obrevel.xy.proto.ChallengePlayerDto x3 in x2)
         {
@@ -944,12 +944,12 @@ namespace com.obrevel.xy.proto
           // Message-typed repeated fields are never packed. Each entry carries its own 0x12 header
           // and length prefix.
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-          global::ProtoBuf.SubItemToken st1 = global::ProtoBuf.ProtoWriter.StartSubItem((object)item, writer);
+          global::ProtoBuf.SubItemToken st1 = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
           com.obrevel.xy.proto.TSModelSerializer.Write(item, writer);
           global::ProtoBuf.ProtoWriter.EndSubItem(st1, writer);
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads a ChallengeHeroRank, merging into obj when it is non-null. Field 1 merges the parent,
@@ -963,17 +963,17 @@ namespace com.obrevel.xy.proto
         {
           case 1:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeHeroRank();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             com.obrevel.xy.proto.GeneralResponse r = obj.parentChallengeHeroRank;
             global::ProtoBuf.SubItemToken st2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             r = com.obrevel.xy.proto.TSModelSerializer.Read(r, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(st2, reader);
             com.obrevel.xy.proto.GeneralResponse nr1 = r;
-            if((object)nr1 != null)
+            if(nr1 != null)
             {
               obj.parentChallengeHeroRank = nr1;
             }
@@ -981,10 +981,10 @@ namespace com.obrevel.xy.proto
           break;
           case 2:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeHeroRank();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
             System.Collections.Generic.List<com.obrevel.xy.proto.ChallengePlayerDto> r;
             r = obj.heroRanks;
@@ -1014,19 +1014,19 @@ namespace com.obrevel.xy.proto
           break;
           default:
           {
-            if((object)obj == null)
+            if(obj == null)
             {
               obj = new global::com.obrevel.xy.proto.ChallengeHeroRank();
-              global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+              global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+            reader.AppendExtensionData(obj);
             break;
           }
         }
-      if((object)obj == null)
+      if(obj == null)
       {
         obj = new global::com.obrevel.xy.proto.ChallengeHeroRank();
-        global::ProtoBuf.ProtoReader.NoteObject((object)obj, reader);
+        global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }

@@ -219,9 +219,9 @@ namespace com.obrevel.xy.proto
 		{
 			// Only the exact Chapter type is accepted. A subclass could carry members this writer
 			// does not encode, so it throws instead.
-			if (((object)obj).GetType() != typeof(Chapter))
+			if (obj.GetType() != typeof(Chapter))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(Chapter), ((object)obj).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(Chapter), obj.GetType());
 			}
 
 			int id = obj.id;
@@ -331,9 +331,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(CharmUpdateNotify obj, ProtoWriter writer)
 		{
-			if (((object)obj).GetType() != typeof(CharmUpdateNotify))
+			if (obj.GetType() != typeof(CharmUpdateNotify))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(CharmUpdateNotify), ((object)obj).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(CharmUpdateNotify), obj.GetType());
 			}
 			int charm = obj.charm;
 			if (charm != 0)
@@ -403,9 +403,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(CheckInAccumulate obj, ProtoWriter writer)
 		{
-			if (((object)obj).GetType() != typeof(CheckInAccumulate))
+			if (obj.GetType() != typeof(CheckInAccumulate))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(CheckInAccumulate), ((object)obj).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(CheckInAccumulate), obj.GetType());
 			}
 			int id = obj.id;
 			if (id != 0)
@@ -499,9 +499,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(CheckInDaily obj, ProtoWriter writer)
 		{
-			if (((object)obj).GetType() != typeof(CheckInDaily))
+			if (obj.GetType() != typeof(CheckInDaily))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(CheckInDaily), ((object)obj).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(CheckInDaily), obj.GetType());
 			}
 			int id = obj.id;
 			if (id != 0)
@@ -686,9 +686,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(CheckInResultDto obj, ProtoWriter writer)
 		{
-			if (((object)obj).GetType() != typeof(CheckInResultDto))
+			if (obj.GetType() != typeof(CheckInResultDto))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(CheckInResultDto), ((object)obj).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(CheckInResultDto), obj.GetType());
 			}
 			bool success = obj.success;
 			if (success)
@@ -739,9 +739,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(CheckInSpecial obj, ProtoWriter writer)
 		{
-			if (((object)obj).GetType() != typeof(CheckInSpecial))
+			if (obj.GetType() != typeof(CheckInSpecial))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(CheckInSpecial), ((object)obj).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(CheckInSpecial), obj.GetType());
 			}
 			int id = obj.id;
 			if (id != 0)
@@ -878,9 +878,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(ContingentDto obj, ProtoWriter writer)
 		{
-			if (((object)obj).GetType() != typeof(ContingentDto))
+			if (obj.GetType() != typeof(ContingentDto))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(ContingentDto), ((object)obj).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(ContingentDto), obj.GetType());
 			}
 			string playerId = obj.playerId;
 			if (playerId != null)

@@ -102,7 +102,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 							ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj= created;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -138,7 +138,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 			}
 			// Unknown fields captured on read are written back last, after the known fields, so
 			// they round-trip.
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
 
@@ -172,7 +172,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 							ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj= created;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -229,7 +229,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.WriteInt32(score, writer);
 			}
 			// Extension data always goes last, whatever fields were written before it.
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
 
@@ -314,7 +314,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 							ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj= created;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -360,7 +360,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 				}
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
 
@@ -421,7 +421,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 							ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj= created;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -481,7 +481,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt64(gameId, writer);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
 
@@ -578,7 +578,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 							ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj= created;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -608,7 +608,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 				Write(parent, writer);
 				ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
 
@@ -642,7 +642,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 							ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj= created;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -698,7 +698,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 					ProtoBuf.ProtoWriter.WriteString(icon, writer);
 				}
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
 
@@ -776,7 +776,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 							ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj= created;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -823,7 +823,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(maxSpiritualPower, writer);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
 
@@ -889,7 +889,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 							ProtoBuf.ProtoReader.NoteObject(created, reader);
 							obj= created;
 						}
-						reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
+						reader.AppendExtensionData(obj);
 						break;
 					}
 				}
@@ -956,7 +956,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(refreshType, writer);
 			}
-			ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
 

@@ -438,19 +438,19 @@ namespace com.obrevel.xy.proto
             string val = obj.type;
           // Both null and "" skip field 2. An empty string therefore does not round-trip as
           // different from an unset one.
-          if((object)val != null && val != "")
+          if(val != null && val != "")
           {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
           ProtoBuf.ProtoWriter.WriteString(val, dest);
           }
             string val2 = obj.ver;
-          if((object)val2 != null && val2 != "")
+          if(val2 != null && val2 != "")
           {
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
           ProtoBuf.ProtoWriter.WriteString(val2, dest);
           }
             string val3 = obj.service;
-          if((object)val3 != null && val3 != "")
+          if(val3 != null && val3 != "")
           {
           ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
           ProtoBuf.ProtoWriter.WriteString(val3, dest);
@@ -488,7 +488,7 @@ namespace com.obrevel.xy.proto
 									// The null check only guards the assignment. A present field
 									// replaces any earlier value, and an absent field leaves it
 									// untouched.
-									if((object)val != null) obj.type = val;
+									if(val != null) obj.type = val;
 						
                 continue;
               }
@@ -500,7 +500,7 @@ namespace com.obrevel.xy.proto
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 string val = source.ReadString();
-									if((object)val != null) obj.ver = val;
+									if(val != null) obj.ver = val;
 						
                 continue;
               }
@@ -512,7 +512,7 @@ namespace com.obrevel.xy.proto
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
                 string val = source.ReadString();
-									if((object)val != null) obj.service = val;
+									if(val != null) obj.service = val;
 						
                 continue;
               }

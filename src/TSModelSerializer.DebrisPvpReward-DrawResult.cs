@@ -394,7 +394,7 @@ namespace com.obrevel.xy.proto
                             if (obj == null) ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.DismissAllianceNotify(), reader);
                             string act_guildId;
                             act_guildId = reader.ReadString();
-                            if ((object)act_guildId != null) obj.guildId = act_guildId;
+                            if (act_guildId != null) obj.guildId = act_guildId;
                         }
                         break;
                     default:
@@ -510,7 +510,7 @@ namespace com.obrevel.xy.proto
                             if (obj == null) ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.DonateFlowerNotify(), reader);
                             string act_friendId;
                             act_friendId = reader.ReadString();
-                            if ((object)act_friendId != null) obj.friendId = act_friendId;
+                            if (act_friendId != null) obj.friendId = act_friendId;
                         }
                         break;
                     case 2:
@@ -527,7 +527,7 @@ namespace com.obrevel.xy.proto
                             if (obj == null) ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.DonateFlowerNotify(), reader);
                             string act_nickname;
                             act_nickname = reader.ReadString();
-                            if ((object)act_nickname != null) obj.nickname = act_nickname;
+                            if (act_nickname != null) obj.nickname = act_nickname;
                         }
                         break;
                     default:

@@ -43,7 +43,7 @@ namespace com.obrevel.xy.proto
       }
       string str;
       // Null and empty strings both emit nothing, so a reader cannot tell the two apart.
-      if((object) (str = instance.model) == null)
+      if((str = instance.model) == null)
       {
       }
       else
@@ -57,7 +57,7 @@ namespace com.obrevel.xy.proto
           global::ProtoBuf.ProtoWriter.WriteString(str, writer);
         }
       }
-      if((object) (str = instance.texture) == null)
+      if((str = instance.texture) == null)
       {
       }
       else
@@ -72,7 +72,7 @@ namespace com.obrevel.xy.proto
         }
       }
       global::System.Collections.Generic.List<int> list;
-      if((object) (list = instance.mainPropertyId) == null)
+      if((list = instance.mainPropertyId) == null)
       {
       }
       else
@@ -89,7 +89,7 @@ namespace com.obrevel.xy.proto
       }
       // mainPropertyValue is written on its own after mainPropertyId. The wire keeps each list's
       // own order and length.
-      if((object) (list = instance.mainPropertyValue) == null)
+      if((list = instance.mainPropertyValue) == null)
       {
       }
       else
@@ -102,7 +102,7 @@ namespace com.obrevel.xy.proto
         }
       }
       global::System.Collections.Generic.List<float> list_;
-      if((object) (list_ = instance.factor1) == null)
+      if((list_ = instance.factor1) == null)
       {
       }
       else
@@ -116,7 +116,7 @@ namespace com.obrevel.xy.proto
           global::ProtoBuf.ProtoWriter.WriteSingle(en.Current, writer);
         }
       }
-      if((object) (list_ = instance.factor2) == null)
+      if((list_ = instance.factor2) == null)
       {
       }
       else
@@ -128,7 +128,7 @@ namespace com.obrevel.xy.proto
           global::ProtoBuf.ProtoWriter.WriteSingle(en.Current, writer);
         }
       }
-      if((object) (list = instance.formula) == null)
+      if((list = instance.formula) == null)
       {
       }
       else
@@ -194,7 +194,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
             // Only a non-null string is stored, so reading never overwrites model with null.
-            if((object) (str = reader.ReadString()) != null)
+            if((str = reader.ReadString()) != null)
             {
               instance.model = str;
             }
@@ -205,7 +205,7 @@ namespace com.obrevel.xy.proto
               instance = new global::com.obrevel.xy.proto.Dress();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            if((object) (str = reader.ReadString()) != null)
+            if((str = reader.ReadString()) != null)
             {
               instance.texture = str;
             }
@@ -219,7 +219,7 @@ namespace com.obrevel.xy.proto
             }
             // When mainPropertyId is already non-null, read values are added to that same list, so
             // reading into an existing instance appends rather than replaces.
-            if((object) (list = instance.mainPropertyId) == null)
+            if((list = instance.mainPropertyId) == null)
               instance.mainPropertyId = list = new global::System.Collections.Generic.List<int>();
             // A String wire type means a packed block: many numbers under one length prefix. Any
             // other wire type means one number per header. Both forms are accepted whatever the
@@ -255,7 +255,7 @@ namespace com.obrevel.xy.proto
               instance = new global::com.obrevel.xy.proto.Dress();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            if((object) (list = instance.mainPropertyValue) == null)
+            if((list = instance.mainPropertyValue) == null)
               instance.mainPropertyValue = list = new global::System.Collections.Generic.List<int>();
             if(reader.WireType != global::ProtoBuf.WireType.String)
             {
@@ -285,7 +285,7 @@ namespace com.obrevel.xy.proto
               instance = new global::com.obrevel.xy.proto.Dress();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            if((object) (list_ = instance.factor1) == null)
+            if((list_ = instance.factor1) == null)
               instance.factor1 = list_ = new global::System.Collections.Generic.List<float>();
             if(reader.WireType != global::ProtoBuf.WireType.String)
             {
@@ -316,7 +316,7 @@ namespace com.obrevel.xy.proto
               instance = new global::com.obrevel.xy.proto.Dress();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            if((object) (list_ = instance.factor2) == null)
+            if((list_ = instance.factor2) == null)
               instance.factor2 = list_ = new global::System.Collections.Generic.List<float>();
             if(reader.WireType != global::ProtoBuf.WireType.String)
             {
@@ -345,7 +345,7 @@ namespace com.obrevel.xy.proto
               instance = new global::com.obrevel.xy.proto.Dress();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            if((object) (list = instance.formula) == null)
+            if((list = instance.formula) == null)
               instance.formula = list = new global::System.Collections.Generic.List<int>();
             if(reader.WireType != global::ProtoBuf.WireType.String)
             {
@@ -396,7 +396,7 @@ namespace com.obrevel.xy.proto
       global::com.obrevel.xy.proto.GeneralResponse val;
       // A null parentDressDto emits nothing. On read, the field then stays as the instance already
       // had it.
-      if((object) (val = instance.parentDressDto) == null)
+      if((val = instance.parentDressDto) == null)
       {
       }
       else
@@ -411,7 +411,7 @@ namespace com.obrevel.xy.proto
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       string str;
-      if((object) (str = instance.uniqueId) == null)
+      if((str = instance.uniqueId) == null)
       {
       }
       else
@@ -491,7 +491,7 @@ namespace com.obrevel.xy.proto
               instance = new global::com.obrevel.xy.proto.DressDto();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            if((object) (str = reader.ReadString()) != null)
+            if((str = reader.ReadString()) != null)
             {
               instance.uniqueId = str;
             }
@@ -542,7 +542,7 @@ namespace com.obrevel.xy.proto
       if(instance.GetType() != typeof(global::com.obrevel.xy.proto.DressProp))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.DressProp), instance.GetType());
       global::com.obrevel.xy.proto.Props val;
-      if((object) (val = instance.parentDressProp) == null)
+      if((val = instance.parentDressProp) == null)
       {
       }
       else
@@ -624,7 +624,7 @@ namespace com.obrevel.xy.proto
         global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
       global::com.obrevel.xy.proto.DressDto val;
-      if((object) (val = instance.dress) == null)
+      if((val = instance.dress) == null)
       {
       }
       else
@@ -636,7 +636,7 @@ namespace com.obrevel.xy.proto
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       string str;
-      if((object) (str = instance.playerId) == null)
+      if((str = instance.playerId) == null)
       {
       }
       else
@@ -689,7 +689,7 @@ namespace com.obrevel.xy.proto
               instance = new global::com.obrevel.xy.proto.DressUpdateNotify();
               global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
             }
-            if((object) (str = reader.ReadString()) != null)
+            if((str = reader.ReadString()) != null)
             {
               instance.playerId = str;
             }
@@ -716,7 +716,7 @@ namespace com.obrevel.xy.proto
       if(instance.GetType() != typeof(global::com.obrevel.xy.proto.DropRewards))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.DropRewards), instance.GetType());
       global::com.obrevel.xy.proto.GeneralResponse val;
-      if((object) (val = instance.parentDropRewards) == null)
+      if((val = instance.parentDropRewards) == null)
       {
       }
       else
@@ -730,7 +730,7 @@ namespace com.obrevel.xy.proto
       global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> list;
       // Each ItemDto becomes its own field-2 entry with its own length prefix. A null or empty
       // list emits nothing.
-      if((object) (list = instance.descreaseArray) == null)
+      if((list = instance.descreaseArray) == null)
       {
       }
       else
@@ -783,7 +783,7 @@ namespace com.obrevel.xy.proto
             }
             // When an instance is passed in whose descreaseArray is non-null, new items are
             // appended to that list.
-            if((object) (list = instance.descreaseArray) == null)
+            if((list = instance.descreaseArray) == null)
               instance.descreaseArray = list = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>();
             // Nested messages always carry a length prefix, so unlike the number lists there is no
             // packed branch. Consecutive field-2 entries are taken one by one until a different
@@ -858,7 +858,7 @@ namespace com.obrevel.xy.proto
       if(instance.GetType() != typeof(global::com.obrevel.xy.proto.EmbedGemProertyDto))
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.EmbedGemProertyDto), instance.GetType());
       global::com.obrevel.xy.proto.ExtraPropertyDto val;
-      if((object) (val = instance.extraProperty) == null)
+      if((val = instance.extraProperty) == null)
       {
       }
       else
@@ -954,7 +954,7 @@ namespace com.obrevel.xy.proto
       global::com.obrevel.xy.proto.ShortSceneDto val;
       // scene and player are independent nested messages. Either may be null, and a null one is
       // then left out.
-      if((object) (val = instance.scene) == null)
+      if((val = instance.scene) == null)
       {
       }
       else
@@ -966,7 +966,7 @@ namespace com.obrevel.xy.proto
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       global::com.obrevel.xy.proto.SimpleXYPlayerDto val_0;
-      if((object) (val_0 = instance.player) == null)
+      if((val_0 = instance.player) == null)
       {
       }
       else

@@ -26,7 +26,7 @@ namespace com.obrevel.xy.proto {
                         // AppendExtensionData consumes the current field's payload. Without it,
                         // the reader would be left mid-field and the next header would be read
                         // from the payload bytes.
-                        source.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                        source.AppendExtensionData(((obj)));
                         break;
                     case 999:
                         if((obj == null)) {
@@ -76,7 +76,7 @@ namespace com.obrevel.xy.proto {
         private static void Write(google.protobuf.FieldDescriptorProto obj, ProtoBuf.ProtoWriter dest) {
             // Only the exact type is accepted. A subclass throws rather than being written without
             // its extra members, because this writer knows only the members listed here.
-            if(((object)(obj.GetType()) != (object)(typeof(google.protobuf.FieldDescriptorProto)))) {
+            if((obj.GetType() != typeof(google.protobuf.FieldDescriptorProto))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::google.protobuf.FieldDescriptorProto), obj.GetType());
             }
             string name = obj.name;
@@ -211,7 +211,7 @@ namespace com.obrevel.xy.proto {
             // Extension data goes after all known fields, so fields that were kept as unknown on
             // read are written back out. A reader that meets a field number twice sees this copy
             // last.
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)), dest);
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace com.obrevel.xy.proto {
                             ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
-                        source.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                        source.AppendExtensionData(((obj)));
                         break;
                     case 1:
                         if((obj == null)) {
@@ -612,7 +612,7 @@ namespace com.obrevel.xy.proto {
         private static void Write(google.protobuf.FieldOptions obj, ProtoBuf.ProtoWriter dest) {
             // Only the exact FieldOptions type is accepted. A subclass throws instead of losing
             // the members this writer does not know.
-            if(((object)(obj.GetType()) != (object)(typeof(google.protobuf.FieldOptions)))) {
+            if((obj.GetType() != typeof(google.protobuf.FieldOptions))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(google.protobuf.FieldOptions), obj.GetType());
             }
             google.protobuf.FieldOptions.CType ctype = obj.ctype;
@@ -677,7 +677,7 @@ namespace com.obrevel.xy.proto {
             }
             // Unknown fields kept on read are written after the known fields, including the 999
             // and 1100 entries.
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)), dest);
         }
 
         /// <summary>
@@ -694,7 +694,7 @@ namespace com.obrevel.xy.proto {
                             ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
-                        source.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                        source.AppendExtensionData(((obj)));
                         break;
                     case 1:
                         if((obj == null)) {

@@ -14,8 +14,8 @@ namespace com.obrevel.xy.proto {
       // The type check is exact, so a subclass of EquipmentExtraDto is rejected rather than
       // written as the base type. Fields a subclass adds would otherwise be dropped without any
       // error.
-      if ((object)((object)obj).GetType() != (object)typeof(EquipmentExtraDto)) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EquipmentExtraDto), ((object)obj).GetType());
+      if (obj.GetType() != typeof(EquipmentExtraDto)) {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EquipmentExtraDto), obj.GetType());
       }
       // Field 1 is written only when the parent response is set. A null parent leaves no bytes at
       // all, so the reader cannot tell it apart from an empty sub-message it never saw.
@@ -284,8 +284,8 @@ namespace com.obrevel.xy.proto {
     /// data written last. Fields are 1 to 4, with silver as field 4.
     /// </summary>
     private static void Write(EquipmentQuality obj, ProtoBuf.ProtoWriter dest) {
-      if ((object)((object)obj).GetType() != (object)typeof(EquipmentQuality)) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EquipmentQuality), ((object)obj).GetType());
+      if (obj.GetType() != typeof(EquipmentQuality)) {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EquipmentQuality), obj.GetType());
       }
       int Ext0 = obj.id;
       if ((Ext0 != 0)) {
@@ -389,8 +389,8 @@ namespace com.obrevel.xy.proto {
     /// nothing here ties them together.
     /// </summary>
     private static void Write(EquipmentRefine obj, ProtoBuf.ProtoWriter dest) {
-      if ((object)((object)obj).GetType() != (object)typeof(EquipmentRefine)) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EquipmentRefine), ((object)obj).GetType());
+      if (obj.GetType() != typeof(EquipmentRefine)) {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EquipmentRefine), obj.GetType());
       }
       int Ext0 = obj.id;
       if ((Ext0 != 0)) {
@@ -491,8 +491,8 @@ namespace com.obrevel.xy.proto {
     /// out.
     /// </summary>
     private static void Write(EquipmentRefreshLock obj, ProtoBuf.ProtoWriter dest) {
-      if ((object)((object)obj).GetType() != (object)typeof(EquipmentRefreshLock)) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EquipmentRefreshLock), ((object)obj).GetType());
+      if (obj.GetType() != typeof(EquipmentRefreshLock)) {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EquipmentRefreshLock), obj.GetType());
       }
       int Ext0 = obj.id;
       if ((Ext0 != 0)) {
@@ -593,8 +593,8 @@ namespace com.obrevel.xy.proto {
     /// successRate = 0 or factor = 0 cannot be sent as an explicit value.
     /// </summary>
     private static void Write(EquipmentStar obj, ProtoBuf.ProtoWriter dest) {
-      if ((object)((object)obj).GetType() != (object)typeof(EquipmentStar)) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EquipmentStar), ((object)obj).GetType());
+      if (obj.GetType() != typeof(EquipmentStar)) {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EquipmentStar), obj.GetType());
       }
       int Ext0 = obj.id;
       if ((Ext0 != 0)) {
@@ -844,8 +844,8 @@ namespace com.obrevel.xy.proto {
     /// order.
     /// </summary>
     private static void Write(ErrorResponse obj, ProtoBuf.ProtoWriter dest) {
-      if ((object)((object)obj).GetType() != (object)typeof(ErrorResponse)) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ErrorResponse), ((object)obj).GetType());
+      if (obj.GetType() != typeof(ErrorResponse)) {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ErrorResponse), obj.GetType());
       }
       GeneralResponse typedValue_Ext0 = obj.parentErrorResponse;
       if ((typedValue_Ext0 != null)) {
@@ -968,8 +968,8 @@ namespace com.obrevel.xy.proto {
     /// </summary>
     private static void Write(EscortBuffNotify obj, ProtoBuf.ProtoWriter dest) {
       // The exact-type check matches the other writers, so subclasses are rejected.
-      if ((object)((object)obj).GetType() != (object)typeof(EscortBuffNotify)) {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EscortBuffNotify), ((object)obj).GetType());
+      if (obj.GetType() != typeof(EscortBuffNotify)) {
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(EscortBuffNotify), obj.GetType());
       }
       string typedValue_Ext0 = obj.playerId;
       if (((typedValue_Ext0 != null) 

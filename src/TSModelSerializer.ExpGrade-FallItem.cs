@@ -61,7 +61,7 @@ namespace com.obrevel.xy.proto
           default:
             if (instance == null)
               global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.ExpGrade(), source);
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -105,7 +105,7 @@ namespace com.obrevel.xy.proto
       }
       // Extension data is appended after the known fields, so preserved unknown tags always follow
       // the known ones in the output.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -132,7 +132,7 @@ namespace com.obrevel.xy.proto
           default:
             if (instance == null)
               global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.ExtraPropertyDto(), source);
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -224,7 +224,7 @@ namespace com.obrevel.xy.proto
       else
       {
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -285,7 +285,7 @@ namespace com.obrevel.xy.proto
           default:
             if (instance == null)
               global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.Fairyland(), source);
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -309,7 +309,7 @@ namespace com.obrevel.xy.proto
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
         // StartSubItem and EndSubItem must bracket the nested write exactly. The token lets the
         // writer fill in the length prefix once the nested body is known.
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) parentFairylandDto, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(parentFairylandDto, dest);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(parentFairylandDto, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -333,7 +333,7 @@ namespace com.obrevel.xy.proto
       else
       {
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -379,7 +379,7 @@ namespace com.obrevel.xy.proto
           default:
             if (instance == null)
               global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FairylandDto(), source);
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -442,7 +442,7 @@ namespace com.obrevel.xy.proto
       else
       {
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -487,7 +487,7 @@ namespace com.obrevel.xy.proto
           default:
             if (instance == null)
               global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallDrawPrice(), source);
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -580,7 +580,7 @@ namespace com.obrevel.xy.proto
           global::ProtoBuf.ProtoWriter.WriteInt32(current, dest);
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -691,7 +691,7 @@ namespace com.obrevel.xy.proto
           default:
             if (instance == null)
               global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallGroup(), source);
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }
@@ -775,7 +775,7 @@ namespace com.obrevel.xy.proto
           global::ProtoBuf.ProtoWriter.WriteBoolean(current, dest);
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -896,7 +896,7 @@ namespace com.obrevel.xy.proto
           default:
             if (instance == null)
               global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.FallItem(), source);
-            source.AppendExtensionData((global::ProtoBuf.IExtensible) instance);
+            source.AppendExtensionData(instance);
             continue;
         }
       }

@@ -97,7 +97,7 @@ namespace com.obrevel.xy.proto
 			}
 			// Appending the unknown fields last makes a read-then-write round trip keep fields
 			// that this model does not know.
-			ProtoWriter.AppendExtensionData((IExtensible)(object)value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		/// <summary>
@@ -119,7 +119,7 @@ namespace com.obrevel.xy.proto
 						// filled, as protobuf-net does for reference tracking. Keep it immediately
 						// after construction.
 						object obj = new FallPet();
-						ProtoReader.NoteObject((object)obj, reader);
+						ProtoReader.NoteObject(obj, reader);
 						value = (FallPet)obj;
 					}
 					value.id = reader.ReadInt32();
@@ -129,7 +129,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj2 = new FallPet();
-						ProtoReader.NoteObject((object)obj2, reader);
+						ProtoReader.NoteObject(obj2, reader);
 						value = (FallPet)obj2;
 					}
 					string text = reader.ReadString();
@@ -146,7 +146,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj3 = new FallPet();
-						ProtoReader.NoteObject((object)obj3, reader);
+						ProtoReader.NoteObject(obj3, reader);
 						value = (FallPet)obj3;
 					}
 					List<int> list9 = value.petId ?? (value.petId = new List<int>());
@@ -178,7 +178,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj4 = new FallPet();
-						ProtoReader.NoteObject((object)obj4, reader);
+						ProtoReader.NoteObject(obj4, reader);
 						value = (FallPet)obj4;
 					}
 					List<int> list8 = value.petCount ?? (value.petCount = new List<int>());
@@ -207,7 +207,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj5 = new FallPet();
-						ProtoReader.NoteObject((object)obj5, reader);
+						ProtoReader.NoteObject(obj5, reader);
 						value = (FallPet)obj5;
 					}
 					List<int> list7 = value.petRate ?? (value.petRate = new List<int>());
@@ -237,10 +237,10 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj6 = new FallPet();
-						ProtoReader.NoteObject((object)obj6, reader);
+						ProtoReader.NoteObject(obj6, reader);
 						value = (FallPet)obj6;
 					}
-					reader.AppendExtensionData((IExtensible)(object)value);
+					reader.AppendExtensionData(value);
 					break;
 				}
 			}
@@ -248,7 +248,7 @@ namespace com.obrevel.xy.proto
 			if (value == null)
 			{
 				object obj7 = new FallPet();
-				ProtoReader.NoteObject((object)obj7, reader);
+				ProtoReader.NoteObject(obj7, reader);
 				value = (FallPet)obj7;
 			}
 			return value;
@@ -301,7 +301,7 @@ namespace com.obrevel.xy.proto
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(deadline, writer);
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(object)value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		/// <summary>
@@ -319,7 +319,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj = new Fashion();
-						ProtoReader.NoteObject((object)obj, reader);
+						ProtoReader.NoteObject(obj, reader);
 						value = (Fashion)obj;
 					}
 					value.id = reader.ReadInt32();
@@ -329,7 +329,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj2 = new Fashion();
-						ProtoReader.NoteObject((object)obj2, reader);
+						ProtoReader.NoteObject(obj2, reader);
 						value = (Fashion)obj2;
 					}
 					string text2 = reader.ReadString();
@@ -344,7 +344,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj3 = new Fashion();
-						ProtoReader.NoteObject((object)obj3, reader);
+						ProtoReader.NoteObject(obj3, reader);
 						value = (Fashion)obj3;
 					}
 					string text5 = reader.ReadString();
@@ -359,7 +359,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj4 = new Fashion();
-						ProtoReader.NoteObject((object)obj4, reader);
+						ProtoReader.NoteObject(obj4, reader);
 						value = (Fashion)obj4;
 					}
 					string text4 = reader.ReadString();
@@ -374,7 +374,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj5 = new Fashion();
-						ProtoReader.NoteObject((object)obj5, reader);
+						ProtoReader.NoteObject(obj5, reader);
 						value = (Fashion)obj5;
 					}
 					string text3 = reader.ReadString();
@@ -388,7 +388,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj6 = new Fashion();
-						ProtoReader.NoteObject((object)obj6, reader);
+						ProtoReader.NoteObject(obj6, reader);
 						value = (Fashion)obj6;
 					}
 					value.deadline = reader.ReadInt32();
@@ -397,17 +397,17 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj7 = new Fashion();
-						ProtoReader.NoteObject((object)obj7, reader);
+						ProtoReader.NoteObject(obj7, reader);
 						value = (Fashion)obj7;
 					}
-					reader.AppendExtensionData((IExtensible)(object)value);
+					reader.AppendExtensionData(value);
 					break;
 				}
 			}
 			if (value == null)
 			{
 				object obj8 = new Fashion();
-				ProtoReader.NoteObject((object)obj8, reader);
+				ProtoReader.NoteObject(obj8, reader);
 				value = (Fashion)obj8;
 			}
 			return value;
@@ -440,7 +440,7 @@ namespace com.obrevel.xy.proto
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(mountId, writer);
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(object)value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		private static FashionNotify Read(FashionNotify value, ProtoReader reader)
@@ -455,7 +455,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj = new FashionNotify();
-						ProtoReader.NoteObject((object)obj, reader);
+						ProtoReader.NoteObject(obj, reader);
 						value = (FashionNotify)obj;
 					}
 					string text = reader.ReadString();
@@ -469,7 +469,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj2 = new FashionNotify();
-						ProtoReader.NoteObject((object)obj2, reader);
+						ProtoReader.NoteObject(obj2, reader);
 						value = (FashionNotify)obj2;
 					}
 					value.opType = reader.ReadInt32();
@@ -478,7 +478,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj3 = new FashionNotify();
-						ProtoReader.NoteObject((object)obj3, reader);
+						ProtoReader.NoteObject(obj3, reader);
 						value = (FashionNotify)obj3;
 					}
 					value.mountId = reader.ReadInt32();
@@ -487,17 +487,17 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj4 = new FashionNotify();
-						ProtoReader.NoteObject((object)obj4, reader);
+						ProtoReader.NoteObject(obj4, reader);
 						value = (FashionNotify)obj4;
 					}
-					reader.AppendExtensionData((IExtensible)(object)value);
+					reader.AppendExtensionData(value);
 					break;
 				}
 			}
 			if (value == null)
 			{
 				object obj5 = new FashionNotify();
-				ProtoReader.NoteObject((object)obj5, reader);
+				ProtoReader.NoteObject(obj5, reader);
 				value = (FashionNotify)obj5;
 			}
 			return value;
@@ -513,7 +513,7 @@ namespace com.obrevel.xy.proto
 			{
 				TypeModel.ThrowUnexpectedSubtype(typeof(FirstDepositDto), value.GetType());
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(object)value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		/// <summary>
@@ -527,15 +527,15 @@ namespace com.obrevel.xy.proto
 				if (value == null)
 				{
 					object obj = new FirstDepositDto();
-					ProtoReader.NoteObject((object)obj, reader);
+					ProtoReader.NoteObject(obj, reader);
 					value = (FirstDepositDto)obj;
 				}
-				reader.AppendExtensionData((IExtensible)(object)value);
+				reader.AppendExtensionData(value);
 			}
 			if (value == null)
 			{
 				object obj2 = new FirstDepositDto();
-				ProtoReader.NoteObject((object)obj2, reader);
+				ProtoReader.NoteObject(obj2, reader);
 				value = (FirstDepositDto)obj2;
 			}
 			return value;
@@ -557,7 +557,7 @@ namespace com.obrevel.xy.proto
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				// StartSubItem and EndSubItem must bracket the nested Write so that the length
 				// prefix covers exactly its bytes.
-				SubItemToken token = ProtoWriter.StartSubItem((object)parentFleeDto, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(parentFleeDto, writer);
 				Write(parentFleeDto, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
@@ -579,11 +579,11 @@ namespace com.obrevel.xy.proto
 			if (gameReport != null)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-				SubItemToken token2 = ProtoWriter.StartSubItem((object)gameReport, writer);
+				SubItemToken token2 = ProtoWriter.StartSubItem(gameReport, writer);
 				Write(gameReport, writer);
 				ProtoWriter.EndSubItem(token2, writer);
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(object)value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		private static FleeDto Read(FleeDto value, ProtoReader reader)
@@ -598,7 +598,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj = new FleeDto();
-						ProtoReader.NoteObject((object)obj, reader);
+						ProtoReader.NoteObject(obj, reader);
 						value = (FleeDto)obj;
 					}
 					SubItemToken token3 = ProtoReader.StartSubItem(reader);
@@ -620,7 +620,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj2 = new FleeDto();
-						ProtoReader.NoteObject((object)obj2, reader);
+						ProtoReader.NoteObject(obj2, reader);
 						value = (FleeDto)obj2;
 					}
 					string text = reader.ReadString();
@@ -634,7 +634,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj3 = new FleeDto();
-						ProtoReader.NoteObject((object)obj3, reader);
+						ProtoReader.NoteObject(obj3, reader);
 						value = (FleeDto)obj3;
 					}
 					value.success = reader.ReadBoolean();
@@ -644,7 +644,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj4 = new FleeDto();
-						ProtoReader.NoteObject((object)obj4, reader);
+						ProtoReader.NoteObject(obj4, reader);
 						value = (FleeDto)obj4;
 					}
 					SubItemToken token2 = ProtoReader.StartSubItem(reader);
@@ -661,17 +661,17 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj5 = new FleeDto();
-						ProtoReader.NoteObject((object)obj5, reader);
+						ProtoReader.NoteObject(obj5, reader);
 						value = (FleeDto)obj5;
 					}
-					reader.AppendExtensionData((IExtensible)(object)value);
+					reader.AppendExtensionData(value);
 					break;
 				}
 			}
 			if (value == null)
 			{
 				object obj6 = new FleeDto();
-				ProtoReader.NoteObject((object)obj6, reader);
+				ProtoReader.NoteObject(obj6, reader);
 				value = (FleeDto)obj6;
 			}
 			return value;
@@ -690,7 +690,7 @@ namespace com.obrevel.xy.proto
 			if (playerDto != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem((object)playerDto, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(playerDto, writer);
 				Write(playerDto, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
@@ -700,7 +700,7 @@ namespace com.obrevel.xy.proto
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				ProtoWriter.WriteString(gameId, writer);
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(object)value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		private static FleeNotify Read(FleeNotify value, ProtoReader reader)
@@ -715,7 +715,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj = new FleeNotify();
-						ProtoReader.NoteObject((object)obj, reader);
+						ProtoReader.NoteObject(obj, reader);
 						value = (FleeNotify)obj;
 					}
 					SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -735,7 +735,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj2 = new FleeNotify();
-						ProtoReader.NoteObject((object)obj2, reader);
+						ProtoReader.NoteObject(obj2, reader);
 						value = (FleeNotify)obj2;
 					}
 					string text = reader.ReadString();
@@ -749,17 +749,17 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj3 = new FleeNotify();
-						ProtoReader.NoteObject((object)obj3, reader);
+						ProtoReader.NoteObject(obj3, reader);
 						value = (FleeNotify)obj3;
 					}
-					reader.AppendExtensionData((IExtensible)(object)value);
+					reader.AppendExtensionData(value);
 					break;
 				}
 			}
 			if (value == null)
 			{
 				object obj4 = new FleeNotify();
-				ProtoReader.NoteObject((object)obj4, reader);
+				ProtoReader.NoteObject(obj4, reader);
 				value = (FleeNotify)obj4;
 			}
 			return value;
@@ -783,7 +783,7 @@ namespace com.obrevel.xy.proto
 				ProtoWriter.WriteFieldHeader(1, WireType.Fixed32, writer);
 				ProtoWriter.WriteSingle(value2, writer);
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(object)value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		private static FloatMessage Read(FloatMessage value, ProtoReader reader)
@@ -797,7 +797,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj = new FloatMessage();
-						ProtoReader.NoteObject((object)obj, reader);
+						ProtoReader.NoteObject(obj, reader);
 						value = (FloatMessage)obj;
 					}
 					value.value = reader.ReadSingle();
@@ -806,17 +806,17 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj2 = new FloatMessage();
-						ProtoReader.NoteObject((object)obj2, reader);
+						ProtoReader.NoteObject(obj2, reader);
 						value = (FloatMessage)obj2;
 					}
-					reader.AppendExtensionData((IExtensible)(object)value);
+					reader.AppendExtensionData(value);
 					break;
 				}
 			}
 			if (value == null)
 			{
 				object obj3 = new FloatMessage();
-				ProtoReader.NoteObject((object)obj3, reader);
+				ProtoReader.NoteObject(obj3, reader);
 				value = (FloatMessage)obj3;
 			}
 			return value;
@@ -836,7 +836,7 @@ namespace com.obrevel.xy.proto
 			if (parentFriendRelationDto != null)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-				SubItemToken token = ProtoWriter.StartSubItem((object)parentFriendRelationDto, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(parentFriendRelationDto, writer);
 				Write(parentFriendRelationDto, writer);
 				ProtoWriter.EndSubItem(token, writer);
 			}
@@ -844,7 +844,7 @@ namespace com.obrevel.xy.proto
 			if (player != null)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-				SubItemToken token2 = ProtoWriter.StartSubItem((object)player, writer);
+				SubItemToken token2 = ProtoWriter.StartSubItem(player, writer);
 				Write(player, writer);
 				ProtoWriter.EndSubItem(token2, writer);
 			}
@@ -859,11 +859,11 @@ namespace com.obrevel.xy.proto
 			if (shortLineupDto != null)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-				SubItemToken token3 = ProtoWriter.StartSubItem((object)shortLineupDto, writer);
+				SubItemToken token3 = ProtoWriter.StartSubItem(shortLineupDto, writer);
 				Write(shortLineupDto, writer);
 				ProtoWriter.EndSubItem(token3, writer);
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(object)value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		/// <summary>
@@ -882,7 +882,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj = new FriendRelationDto();
-						ProtoReader.NoteObject((object)obj, reader);
+						ProtoReader.NoteObject(obj, reader);
 						value = (FriendRelationDto)obj;
 					}
 					SubItemToken token4 = ProtoReader.StartSubItem(reader);
@@ -900,7 +900,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj2 = new FriendRelationDto();
-						ProtoReader.NoteObject((object)obj2, reader);
+						ProtoReader.NoteObject(obj2, reader);
 						value = (FriendRelationDto)obj2;
 					}
 					SubItemToken token3 = ProtoReader.StartSubItem(reader);
@@ -917,7 +917,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj3 = new FriendRelationDto();
-						ProtoReader.NoteObject((object)obj3, reader);
+						ProtoReader.NoteObject(obj3, reader);
 						value = (FriendRelationDto)obj3;
 					}
 					value.createTime = reader.ReadInt64();
@@ -927,7 +927,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj4 = new FriendRelationDto();
-						ProtoReader.NoteObject((object)obj4, reader);
+						ProtoReader.NoteObject(obj4, reader);
 						value = (FriendRelationDto)obj4;
 					}
 					SubItemToken token2 = ProtoReader.StartSubItem(reader);
@@ -944,17 +944,17 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj5 = new FriendRelationDto();
-						ProtoReader.NoteObject((object)obj5, reader);
+						ProtoReader.NoteObject(obj5, reader);
 						value = (FriendRelationDto)obj5;
 					}
-					reader.AppendExtensionData((IExtensible)(object)value);
+					reader.AppendExtensionData(value);
 					break;
 				}
 			}
 			if (value == null)
 			{
 				object obj6 = new FriendRelationDto();
-				ProtoReader.NoteObject((object)obj6, reader);
+				ProtoReader.NoteObject(obj6, reader);
 				value = (FriendRelationDto)obj6;
 			}
 			return value;
@@ -976,7 +976,7 @@ namespace com.obrevel.xy.proto
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				ProtoWriter.WriteString(friendId, writer);
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(object)value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 
 		private static FriendRemoveNotify Read(FriendRemoveNotify value, ProtoReader reader)
@@ -991,7 +991,7 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj = new FriendRemoveNotify();
-						ProtoReader.NoteObject((object)obj, reader);
+						ProtoReader.NoteObject(obj, reader);
 						value = (FriendRemoveNotify)obj;
 					}
 					string text = reader.ReadString();
@@ -1005,17 +1005,17 @@ namespace com.obrevel.xy.proto
 					if (value == null)
 					{
 						object obj2 = new FriendRemoveNotify();
-						ProtoReader.NoteObject((object)obj2, reader);
+						ProtoReader.NoteObject(obj2, reader);
 						value = (FriendRemoveNotify)obj2;
 					}
-					reader.AppendExtensionData((IExtensible)(object)value);
+					reader.AppendExtensionData(value);
 					break;
 				}
 			}
 			if (value == null)
 			{
 				object obj3 = new FriendRemoveNotify();
-				ProtoReader.NoteObject((object)obj3, reader);
+				ProtoReader.NoteObject(obj3, reader);
 				value = (FriendRemoveNotify)obj3;
 			}
 			return value;
@@ -1069,7 +1069,7 @@ namespace com.obrevel.xy.proto
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(plotId, writer);
 			}
-			ProtoWriter.AppendExtensionData((IExtensible)(object)value, writer);
+			ProtoWriter.AppendExtensionData(value, writer);
 		}
 	}
 }

@@ -15,10 +15,10 @@ namespace com.obrevel.xy.proto {
             // The instance is created only when the first field arrives, so a caller-supplied
             // value is filled in place. NoteObject registers a newly created object with the
             // reader as soon as it exists.
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.FunctionOpen();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             int val;
             val = source.ReadInt32();
@@ -26,10 +26,10 @@ namespace com.obrevel.xy.proto {
             break;
         }
         case 2: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.FunctionOpen();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             string val;
             val = source.ReadString();
@@ -39,10 +39,10 @@ namespace com.obrevel.xy.proto {
             break;
         }
         case 3: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.FunctionOpen();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             int val;
             val = source.ReadInt32();
@@ -50,10 +50,10 @@ namespace com.obrevel.xy.proto {
             break;
         }
         case 5: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.FunctionOpen();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             string val;
             val = source.ReadString();
@@ -62,10 +62,10 @@ namespace com.obrevel.xy.proto {
             break;
         }
         case 6: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.FunctionOpen();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             bool val;
             val = source.ReadBoolean();
@@ -73,10 +73,10 @@ namespace com.obrevel.xy.proto {
             break;
         }
         case 7: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.FunctionOpen();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             int val;
             val = source.ReadInt32();
@@ -84,24 +84,24 @@ namespace com.obrevel.xy.proto {
             break;
         }
         default: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.FunctionOpen();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             // Any field number without a case, including 4, which this type does not handle, is
             // kept as extension data rather than dropped, so a later Write can emit it again.
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
             break;
         }
         }
         
         // An empty message reaches this point with value still null. A default instance is then
         // created, so this method never returns null.
-        if ((object)value == null)
+        if (value == null)
         {
             value = new global::com.obrevel.xy.proto.FunctionOpen();
-            ProtoReader.NoteObject((object)value, source);
+            ProtoReader.NoteObject(value, source);
         }
         return value;
     }
@@ -110,7 +110,7 @@ namespace com.obrevel.xy.proto {
     {
         // Only the exact type is accepted. A subclass throws here because this writer knows only
         // the base type's fields.
-        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameActionSelect)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameActionSelect), value.GetType());
+        if (value.GetType() != typeof(global::com.obrevel.xy.proto.GameActionSelect)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameActionSelect), value.GetType());
         int num = value.id;
         // Zero is the field default and is not written. A reader that sees no field 1 leaves id at
         // its prior value, which is 0 for a new instance.
@@ -143,17 +143,17 @@ namespace com.obrevel.xy.proto {
         }
         // Unknown fields kept from an earlier read are appended after the known fields, so a read
         // followed by a write preserves them.
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::com.obrevel.xy.proto.GameActionSelect Read(global::com.obrevel.xy.proto.GameActionSelect value, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
         case 1: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameActionSelect();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             int val;
             val = source.ReadInt32();
@@ -161,10 +161,10 @@ namespace com.obrevel.xy.proto {
             break;
         }
         case 2: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameActionSelect();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             string val;
             val = source.ReadString();
@@ -173,20 +173,20 @@ namespace com.obrevel.xy.proto {
             break;
         }
         default: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameActionSelect();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
             break;
         }
         }
         
-        if ((object)value == null)
+        if (value == null)
         {
             value = new global::com.obrevel.xy.proto.GameActionSelect();
-            ProtoReader.NoteObject((object)value, source);
+            ProtoReader.NoteObject(value, source);
         }
         return value;
     }
@@ -197,7 +197,7 @@ namespace com.obrevel.xy.proto {
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.GameAi value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameAi)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameAi), value.GetType());
+        if (value.GetType() != typeof(global::com.obrevel.xy.proto.GameAi)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameAi), value.GetType());
         int num = value.id;
         if (num != (int)0)
         {
@@ -265,7 +265,7 @@ namespace com.obrevel.xy.proto {
         else
         {
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::com.obrevel.xy.proto.GameAi Read(global::com.obrevel.xy.proto.GameAi value, ProtoReader source)
     {
@@ -273,10 +273,10 @@ namespace com.obrevel.xy.proto {
         // GameAi fields 1 to 6 each map to one member. Anything else goes to extension data.
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
         case 1: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameAi();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             int val;
             val = source.ReadInt32();
@@ -284,10 +284,10 @@ namespace com.obrevel.xy.proto {
             break;
         }
         case 2: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameAi();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             string val;
             val = source.ReadString();
@@ -296,10 +296,10 @@ namespace com.obrevel.xy.proto {
             break;
         }
         case 3: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameAi();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             string val;
             val = source.ReadString();
@@ -308,10 +308,10 @@ namespace com.obrevel.xy.proto {
             break;
         }
         case 4: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameAi();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             int val;
             val = source.ReadInt32();
@@ -319,10 +319,10 @@ namespace com.obrevel.xy.proto {
             break;
         }
         case 5: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameAi();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             int val;
             val = source.ReadInt32();
@@ -330,10 +330,10 @@ namespace com.obrevel.xy.proto {
             break;
         }
         case 6: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameAi();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             bool val;
             val = source.ReadBoolean();
@@ -341,30 +341,30 @@ namespace com.obrevel.xy.proto {
             break;
         }
         default: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameAi();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
             break;
         }
         }
         
-        if ((object)value == null)
+        if (value == null)
         {
             value = new global::com.obrevel.xy.proto.GameAi();
-            ProtoReader.NoteObject((object)value, source);
+            ProtoReader.NoteObject(value, source);
         }
         return value;
     }
 
     private static void Write(global::com.obrevel.xy.proto.GameDestroyNotify value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameDestroyNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameDestroyNotify), value.GetType());
+        if (value.GetType() != typeof(global::com.obrevel.xy.proto.GameDestroyNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameDestroyNotify), value.GetType());
         // GameDestroyNotify has no known fields, so its whole encoding is whatever extension data
         // it carries. With none, it is zero bytes.
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::com.obrevel.xy.proto.GameDestroyNotify Read(global::com.obrevel.xy.proto.GameDestroyNotify value, ProtoReader source)
     {
@@ -372,27 +372,27 @@ namespace com.obrevel.xy.proto {
         // With no known field numbers, every field read goes to extension data.
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
         default: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameDestroyNotify();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
             break;
         }
         }
         
-        if ((object)value == null)
+        if (value == null)
         {
             value = new global::com.obrevel.xy.proto.GameDestroyNotify();
-            ProtoReader.NoteObject((object)value, source);
+            ProtoReader.NoteObject(value, source);
         }
         return value;
     }
 
     private static void Write(global::com.obrevel.xy.proto.GameFactor value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameFactor)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameFactor), value.GetType());
+        if (value.GetType() != typeof(global::com.obrevel.xy.proto.GameFactor)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameFactor), value.GetType());
         // All three integers follow the same rule: zero is skipped, and anything else is written
         // as a varint under fields 1, 2 and 3.
         int num = value.id;
@@ -422,7 +422,7 @@ namespace com.obrevel.xy.proto {
         else
         {
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::com.obrevel.xy.proto.GameFactor Read(global::com.obrevel.xy.proto.GameFactor value, ProtoReader source)
     {
@@ -430,10 +430,10 @@ namespace com.obrevel.xy.proto {
         // Each factor field is read as a plain int32; no range is enforced here.
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
         case 1: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameFactor();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             int val;
             val = source.ReadInt32();
@@ -441,10 +441,10 @@ namespace com.obrevel.xy.proto {
             break;
         }
         case 2: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameFactor();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             int val;
             val = source.ReadInt32();
@@ -452,10 +452,10 @@ namespace com.obrevel.xy.proto {
             break;
         }
         case 3: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameFactor();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             int val;
             val = source.ReadInt32();
@@ -463,27 +463,27 @@ namespace com.obrevel.xy.proto {
             break;
         }
         default: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameFactor();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
             break;
         }
         }
         
-        if ((object)value == null)
+        if (value == null)
         {
             value = new global::com.obrevel.xy.proto.GameFactor();
-            ProtoReader.NoteObject((object)value, source);
+            ProtoReader.NoteObject(value, source);
         }
         return value;
     }
 
     private static void Write(global::com.obrevel.xy.proto.GameFinishFocusNotify value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameFinishFocusNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameFinishFocusNotify), value.GetType());
+        if (value.GetType() != typeof(global::com.obrevel.xy.proto.GameFinishFocusNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameFinishFocusNotify), value.GetType());
         string str = value.gamePlayerId;
         if (str != null)
         {
@@ -501,17 +501,17 @@ namespace com.obrevel.xy.proto {
         else
         {
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::com.obrevel.xy.proto.GameFinishFocusNotify Read(global::com.obrevel.xy.proto.GameFinishFocusNotify value, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
         case 1: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameFinishFocusNotify();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             string val;
             val = source.ReadString();
@@ -521,27 +521,27 @@ namespace com.obrevel.xy.proto {
             break;
         }
         default: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameFinishFocusNotify();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
             break;
         }
         }
         
-        if ((object)value == null)
+        if (value == null)
         {
             value = new global::com.obrevel.xy.proto.GameFinishFocusNotify();
-            ProtoReader.NoteObject((object)value, source);
+            ProtoReader.NoteObject(value, source);
         }
         return value;
     }
 
     private static void Write(global::com.obrevel.xy.proto.GameMap value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameMap)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameMap), value.GetType());
+        if (value.GetType() != typeof(global::com.obrevel.xy.proto.GameMap)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameMap), value.GetType());
         int num = value.id;
         if (num != (int)0)
         {
@@ -566,17 +566,17 @@ namespace com.obrevel.xy.proto {
         else
         {
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::com.obrevel.xy.proto.GameMap Read(global::com.obrevel.xy.proto.GameMap value, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
         case 1: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameMap();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             int val;
             val = source.ReadInt32();
@@ -584,10 +584,10 @@ namespace com.obrevel.xy.proto {
             break;
         }
         case 2: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameMap();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             string val;
             val = source.ReadString();
@@ -596,27 +596,27 @@ namespace com.obrevel.xy.proto {
             break;
         }
         default: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameMap();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
             break;
         }
         }
         
-        if ((object)value == null)
+        if (value == null)
         {
             value = new global::com.obrevel.xy.proto.GameMap();
-            ProtoReader.NoteObject((object)value, source);
+            ProtoReader.NoteObject(value, source);
         }
         return value;
     }
 
     private static void Write(global::com.obrevel.xy.proto.GameObjectFieldOptions value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameObjectFieldOptions)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameObjectFieldOptions), value.GetType());
+        if (value.GetType() != typeof(global::com.obrevel.xy.proto.GameObjectFieldOptions)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameObjectFieldOptions), value.GetType());
         GameObjectFieldOptions.FieldRoleType num = value.role_type;
         // 0 is the enum default and is left out. Any value other than 0, 1 or 2 throws instead of
         // being written as a raw number.
@@ -646,7 +646,7 @@ namespace com.obrevel.xy.proto {
         else
         {
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::com.obrevel.xy.proto.GameObjectFieldOptions Read(global::com.obrevel.xy.proto.GameObjectFieldOptions value, ProtoReader source)
     {
@@ -657,10 +657,10 @@ namespace com.obrevel.xy.proto {
         // Every field other than 1 is kept as extension data, as in the other readers.
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
         case 1: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameObjectFieldOptions();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             int num2;
             num2 = source.ReadInt32();
@@ -689,20 +689,20 @@ namespace com.obrevel.xy.proto {
             break;
         }
         default: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameObjectFieldOptions();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
             break;
         }
         }
         
-        if ((object)value == null)
+        if (value == null)
         {
             value = new global::com.obrevel.xy.proto.GameObjectFieldOptions();
-            ProtoReader.NoteObject((object)value, source);
+            ProtoReader.NoteObject(value, source);
         }
         return value;
     }
@@ -767,7 +767,7 @@ namespace com.obrevel.xy.proto {
 
     private static void Write(global::com.obrevel.xy.proto.GameObjectMessageOptions value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameObjectMessageOptions)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameObjectMessageOptions), value.GetType());
+        if (value.GetType() != typeof(global::com.obrevel.xy.proto.GameObjectMessageOptions)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameObjectMessageOptions), value.GetType());
         int num = value.message_type_id;
         if (num != (int)0)
         {
@@ -777,17 +777,17 @@ namespace com.obrevel.xy.proto {
         else
         {
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::com.obrevel.xy.proto.GameObjectMessageOptions Read(global::com.obrevel.xy.proto.GameObjectMessageOptions value, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
         case 1: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameObjectMessageOptions();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             int val;
             val = source.ReadInt32();
@@ -795,27 +795,27 @@ namespace com.obrevel.xy.proto {
             break;
         }
         default: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameObjectMessageOptions();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
             break;
         }
         }
         
-        if ((object)value == null)
+        if (value == null)
         {
             value = new global::com.obrevel.xy.proto.GameObjectMessageOptions();
-            ProtoReader.NoteObject((object)value, source);
+            ProtoReader.NoteObject(value, source);
         }
         return value;
     }
 
     private static void Write(global::com.obrevel.xy.proto.GameObjectTypedMessage value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameObjectTypedMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameObjectTypedMessage), value.GetType());
+        if (value.GetType() != typeof(global::com.obrevel.xy.proto.GameObjectTypedMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameObjectTypedMessage), value.GetType());
         // Unlike the other integer fields here, message_type_id is written even when it is 0.
         // Every encoded typed message therefore contains field 1, including type 0.
         int val = value.message_type_id;
@@ -833,7 +833,7 @@ namespace com.obrevel.xy.proto {
         else
         {
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::com.obrevel.xy.proto.GameObjectTypedMessage Read(global::com.obrevel.xy.proto.GameObjectTypedMessage value, ProtoReader source)
     {
@@ -841,10 +841,10 @@ namespace com.obrevel.xy.proto {
         // Field 1 is stored even when it is 0, matching the writer, which always emits it.
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
         case 1: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameObjectTypedMessage();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             int val;
             val = source.ReadInt32();
@@ -852,10 +852,10 @@ namespace com.obrevel.xy.proto {
             break;
         }
         case 2: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameObjectTypedMessage();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             byte[] obj;
             // AppendBytes adds the incoming bytes to whatever message_data already holds. A second
@@ -867,27 +867,27 @@ namespace com.obrevel.xy.proto {
             break;
         }
         default: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameObjectTypedMessage();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
             break;
         }
         }
         
-        if ((object)value == null)
+        if (value == null)
         {
             value = new global::com.obrevel.xy.proto.GameObjectTypedMessage();
-            ProtoReader.NoteObject((object)value, source);
+            ProtoReader.NoteObject(value, source);
         }
         return value;
     }
 
     private static void Write(global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify), value.GetType());
+        if (value.GetType() != typeof(global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify), value.GetType());
         // An empty playerId is omitted, so the notify may carry only field 2 or nothing at all.
         string str = value.playerId;
         if (str != null)
@@ -915,17 +915,17 @@ namespace com.obrevel.xy.proto {
         else
         {
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify Read(global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify value, ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
         case 1: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             string val;
             val = source.ReadString();
@@ -934,10 +934,10 @@ namespace com.obrevel.xy.proto {
             break;
         }
         case 2: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             int val;
             val = source.ReadInt32();
@@ -945,27 +945,27 @@ namespace com.obrevel.xy.proto {
             break;
         }
         default: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
             break;
         }
         }
         
-        if ((object)value == null)
+        if (value == null)
         {
             value = new global::com.obrevel.xy.proto.GameOnHookTimesUpdNotify();
-            ProtoReader.NoteObject((object)value, source);
+            ProtoReader.NoteObject(value, source);
         }
         return value;
     }
 
     private static void Write(global::com.obrevel.xy.proto.GameReport value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameReport)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameReport), value.GetType());
+        if (value.GetType() != typeof(global::com.obrevel.xy.proto.GameReport)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameReport), value.GetType());
         global::com.obrevel.xy.proto.GameVideoResult obj;
         obj = value.parentGameReport;
         // A null parentGameReport writes nothing for field 1. The reader then leaves the field as
@@ -976,7 +976,7 @@ namespace com.obrevel.xy.proto {
             // StartSubItem opens a length-prefixed nested message and EndSubItem closes it with
             // the same token. The pair must enclose exactly the nested Write, or the outer
             // stream's framing breaks.
-            SubItemToken val = ProtoWriter.StartSubItem((object)obj, dest);
+            SubItemToken val = ProtoWriter.StartSubItem(obj, dest);
             Write((global::com.obrevel.xy.proto.GameVideoResult)obj, (ProtoWriter)dest);
             ProtoWriter.EndSubItem((SubItemToken)val, (ProtoWriter)dest);
         }
@@ -994,7 +994,7 @@ namespace com.obrevel.xy.proto {
             foreach (global::com.obrevel.xy.proto.GameObjectTypedMessage report in reports)
             {
                 ProtoWriter.WriteFieldHeader((int)2, WireType.String, dest);
-                SubItemToken val2 = ProtoWriter.StartSubItem((object)report, dest);
+                SubItemToken val2 = ProtoWriter.StartSubItem(report, dest);
                 Write((global::com.obrevel.xy.proto.GameObjectTypedMessage)report, (ProtoWriter)dest);
                 ProtoWriter.EndSubItem((SubItemToken)val2, (ProtoWriter)dest);
             }
@@ -1002,7 +1002,7 @@ namespace com.obrevel.xy.proto {
         else
         {
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
     private static global::com.obrevel.xy.proto.GameReport Read(global::com.obrevel.xy.proto.GameReport value, ProtoReader source)
     {
@@ -1011,10 +1011,10 @@ namespace com.obrevel.xy.proto {
         // other field is kept as extension data.
         while ((num = source.ReadFieldHeader()) > 0) switch(num) {
         case 1: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameReport();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             global::com.obrevel.xy.proto.GameVideoResult obj;
             // The current parentGameReport is handed to the nested reader, so a repeated field 1
@@ -1032,10 +1032,10 @@ namespace com.obrevel.xy.proto {
             break;
         }
         case 2: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameReport();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
             System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> obj;
             obj = value.reports;
@@ -1062,27 +1062,27 @@ namespace com.obrevel.xy.proto {
             break;
         }
         default: {
-            if ((object)value == null)
+            if (value == null)
             {
                 value = new global::com.obrevel.xy.proto.GameReport();
-                ProtoReader.NoteObject((object)value, source);
+                ProtoReader.NoteObject(value, source);
             }
-            source.AppendExtensionData((IExtensible)value);
+            source.AppendExtensionData(value);
             break;
         }
         }
         
-        if ((object)value == null)
+        if (value == null)
         {
             value = new global::com.obrevel.xy.proto.GameReport();
-            ProtoReader.NoteObject((object)value, source);
+            ProtoReader.NoteObject(value, source);
         }
         return value;
     }
 
     private static void Write(global::com.obrevel.xy.proto.GameStartFocusNotify value, ProtoWriter dest)
     {
-        if ((object)value.GetType() != (object)typeof(global::com.obrevel.xy.proto.GameStartFocusNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameStartFocusNotify), value.GetType());
+        if (value.GetType() != typeof(global::com.obrevel.xy.proto.GameStartFocusNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameStartFocusNotify), value.GetType());
         string str = value.gamePlayerId;
         if (str != null)
         {
@@ -1100,7 +1100,7 @@ namespace com.obrevel.xy.proto {
         else
         {
         }
-        ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+        ProtoWriter.AppendExtensionData(value, dest);
     }
   }
 }

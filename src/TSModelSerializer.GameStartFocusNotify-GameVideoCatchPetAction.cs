@@ -21,7 +21,7 @@ namespace com.obrevel.xy.proto {
 					// data, not dropped. Write appends them again, which lets newer messages
 					// survive a round trip. The cast throws InvalidCastException unless the type
 					// implements IExtensible.
-					source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 					case 1: {
 						if (instance == null) {
@@ -51,7 +51,7 @@ namespace com.obrevel.xy.proto {
 			{
 				// GameStartNotify has no known fields. Its encoding is only the extension data it
 				// was read with, so a freshly built instance writes zero bytes.
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 			}
 		}
 		/// <summary>
@@ -67,7 +67,7 @@ namespace com.obrevel.xy.proto {
 					}
 					// Every field of a GameStartNotify lands here, so all of its content lives in
 					// extension data.
-					source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 				}
 			}
@@ -101,7 +101,7 @@ namespace com.obrevel.xy.proto {
 			{
 				// Unknown fields are always written after all known fields, so their original
 				// position in the stream is not kept.
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 			}
 		}
 		/// <summary>
@@ -115,7 +115,7 @@ namespace com.obrevel.xy.proto {
 					if (instance == null) {
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new com.obrevel.xy.proto.GameTargetSelect(), source);
 					}
-					source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 					case 1: {
 						if (instance == null) {
@@ -181,7 +181,7 @@ namespace com.obrevel.xy.proto {
 				}
 			}
 			{
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 			}
 		}
 		private static com.obrevel.xy.proto.GameUIUp Read(com.obrevel.xy.proto.GameUIUp instance, global::ProtoBuf.ProtoReader source) {
@@ -192,7 +192,7 @@ namespace com.obrevel.xy.proto {
 					if (instance == null) {
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new com.obrevel.xy.proto.GameUIUp(), source);
 					}
-					source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 					case 1: {
 						if (instance == null) {
@@ -328,7 +328,7 @@ namespace com.obrevel.xy.proto {
 				}
 			}
 			{
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 			}
 		}
 		/// <summary>
@@ -343,7 +343,7 @@ namespace com.obrevel.xy.proto {
 					if (instance == null) {
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new com.obrevel.xy.proto.GameVideo(), source);
 					}
-					source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 					case 1: {
 						if (instance == null) {
@@ -483,7 +483,7 @@ namespace com.obrevel.xy.proto {
 				}
 			}
 			{
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 			}
 		}
 		private static com.obrevel.xy.proto.GameVideoAction Read(com.obrevel.xy.proto.GameVideoAction instance, global::ProtoBuf.ProtoReader source) {
@@ -494,7 +494,7 @@ namespace com.obrevel.xy.proto {
 					if (instance == null) {
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new com.obrevel.xy.proto.GameVideoAction(), source);
 					}
-					source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 					case 1: {
 						if (instance == null) {
@@ -555,7 +555,7 @@ namespace com.obrevel.xy.proto {
 				}
 			}
 			{
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 			}
 		}
 		private static com.obrevel.xy.proto.GameVideoActionTarget Read(com.obrevel.xy.proto.GameVideoActionTarget instance, global::ProtoBuf.ProtoReader source) {
@@ -566,7 +566,7 @@ namespace com.obrevel.xy.proto {
 					if (instance == null) {
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new com.obrevel.xy.proto.GameVideoActionTarget(), source);
 					}
-					source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 					case 1: {
 						if (instance == null) {
@@ -623,7 +623,7 @@ namespace com.obrevel.xy.proto {
 				}
 			}
 			{
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 			}
 		}
 		private static com.obrevel.xy.proto.GameVideoActionTrigger Read(com.obrevel.xy.proto.GameVideoActionTrigger instance, global::ProtoBuf.ProtoReader source) {
@@ -634,7 +634,7 @@ namespace com.obrevel.xy.proto {
 					if (instance == null) {
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new com.obrevel.xy.proto.GameVideoActionTrigger(), source);
 					}
-					source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 					case 1: {
 						if (instance == null) {
@@ -670,7 +670,7 @@ namespace com.obrevel.xy.proto {
 				}
 			}
 			{
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 			}
 		}
 		private static com.obrevel.xy.proto.GameVideoApplyItemAction Read(com.obrevel.xy.proto.GameVideoApplyItemAction instance, global::ProtoBuf.ProtoReader source) {
@@ -681,7 +681,7 @@ namespace com.obrevel.xy.proto {
 					if (instance == null) {
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new com.obrevel.xy.proto.GameVideoApplyItemAction(), source);
 					}
-					source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 					case 1: {
 						if (instance == null) {
@@ -719,7 +719,7 @@ namespace com.obrevel.xy.proto {
 				}
 			}
 			{
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 			}
 		}
 		private static com.obrevel.xy.proto.GameVideoBuffAction Read(com.obrevel.xy.proto.GameVideoBuffAction instance, global::ProtoBuf.ProtoReader source) {
@@ -730,7 +730,7 @@ namespace com.obrevel.xy.proto {
 					if (instance == null) {
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new com.obrevel.xy.proto.GameVideoBuffAction(), source);
 					}
-					source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 					case 1: {
 						if (instance == null) {
@@ -782,7 +782,7 @@ namespace com.obrevel.xy.proto {
 				}
 			}
 			{
-				global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)instance, dest);
+				global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
 			}
 		}
 		/// <summary>
@@ -797,7 +797,7 @@ namespace com.obrevel.xy.proto {
 					if (instance == null) {
 						global::ProtoBuf.ProtoReader.NoteObject(instance = new com.obrevel.xy.proto.GameVideoCatchPetAction(), source);
 					}
-					source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 					break;
 					case 1: {
 						if (instance == null) {

@@ -29,7 +29,7 @@ namespace com.obrevel.xy.proto {
       }
       // Unknown fields kept from an earlier read are written after all known fields. A round trip
       // keeps them, but their position in the byte stream can move.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     /// <summary>
     /// Merges the incoming fields into a, which may be null. The instance is created only when the
@@ -47,7 +47,7 @@ namespace com.obrevel.xy.proto {
             // The new object is registered with the reader before any nested message is read.
             // Reference tracking can then resolve back-references to it, so this call must stay
             // ahead of the nested read.
-            ProtoBuf.ProtoReader.NoteObject((object)g, b);
+            ProtoBuf.ProtoReader.NoteObject(g, b);
             a = g;
           }
           GameVideoAction h = a.parentGameVideoFleeFailedAction;
@@ -64,7 +64,7 @@ namespace com.obrevel.xy.proto {
         else if(c == 2) {
           if(a == null) {
             GameVideoFleeFailedAction k = new GameVideoFleeFailedAction();
-            ProtoBuf.ProtoReader.NoteObject((object)k, b);
+            ProtoBuf.ProtoReader.NoteObject(k, b);
             a = k;
           }
           GameVideoActionTrigger l = a.trigger;
@@ -76,18 +76,18 @@ namespace com.obrevel.xy.proto {
         else {
           if(a == null) {
             GameVideoFleeFailedAction o = new GameVideoFleeFailedAction();
-            ProtoBuf.ProtoReader.NoteObject((object)o, b);
+            ProtoBuf.ProtoReader.NoteObject(o, b);
             a = o;
           }
           // Field numbers this method does not handle are kept as extension data, not dropped.
           // Write appends them again.
-          b.AppendExtensionData((ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
         }
       }
       // Covers an empty message, and the case where a arrived as null and no field set it.
       if(a == null) {
         GameVideoFleeFailedAction p = new GameVideoFleeFailedAction();
-        ProtoBuf.ProtoReader.NoteObject((object)p, b);
+        ProtoBuf.ProtoReader.NoteObject(p, b);
         a = p;
       }
       return a;
@@ -126,7 +126,7 @@ namespace com.obrevel.xy.proto {
           ProtoBuf.ProtoWriter.WriteString(i, b);
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static GameVideoGeneralAction Read(GameVideoGeneralAction a, ProtoBuf.ProtoReader b) {
       int c;
@@ -135,7 +135,7 @@ namespace com.obrevel.xy.proto {
         if(c == 1) {
           if(a == null) {
             GameVideoGeneralAction i = new GameVideoGeneralAction();
-            ProtoBuf.ProtoReader.NoteObject((object)i, b);
+            ProtoBuf.ProtoReader.NoteObject(i, b);
             a = i;
           }
           GameVideoStateAction j = a.parentGameVideoGeneralAction;
@@ -147,7 +147,7 @@ namespace com.obrevel.xy.proto {
         else if(c == 2) {
           if(a == null) {
             GameVideoGeneralAction l = new GameVideoGeneralAction();
-            ProtoBuf.ProtoReader.NoteObject((object)l, b);
+            ProtoBuf.ProtoReader.NoteObject(l, b);
             a = l;
           }
           GameVideoActionTrigger m = a.trigger;
@@ -159,7 +159,7 @@ namespace com.obrevel.xy.proto {
         else if(c == 3) {
           if(a == null) {
             GameVideoGeneralAction o = new GameVideoGeneralAction();
-            ProtoBuf.ProtoReader.NoteObject((object)o, b);
+            ProtoBuf.ProtoReader.NoteObject(o, b);
             a = o;
           }
           a.skillId = b.ReadInt32();
@@ -167,7 +167,7 @@ namespace com.obrevel.xy.proto {
         else if(c == 4) {
           if(a == null) {
             GameVideoGeneralAction p = new GameVideoGeneralAction();
-            ProtoBuf.ProtoReader.NoteObject((object)p, b);
+            ProtoBuf.ProtoReader.NoteObject(p, b);
             a = p;
           }
           List<string> list = a.originalTargetIdSet;
@@ -185,15 +185,15 @@ namespace com.obrevel.xy.proto {
         else {
           if(a == null) {
             GameVideoGeneralAction q = new GameVideoGeneralAction();
-            ProtoBuf.ProtoReader.NoteObject((object)q, b);
+            ProtoBuf.ProtoReader.NoteObject(q, b);
             a = q;
           }
-          b.AppendExtensionData((ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
         }
       }
       if(a == null) {
         GameVideoGeneralAction r = new GameVideoGeneralAction();
-        ProtoBuf.ProtoReader.NoteObject((object)r, b);
+        ProtoBuf.ProtoReader.NoteObject(r, b);
         a = r;
       }
       return a;
@@ -214,7 +214,7 @@ namespace com.obrevel.xy.proto {
         Write(e, b);
         ProtoBuf.ProtoWriter.EndSubItem(f, b);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static GameVideoLineupAction Read(GameVideoLineupAction a, ProtoBuf.ProtoReader b) {
       int c;
@@ -222,7 +222,7 @@ namespace com.obrevel.xy.proto {
         if(c == 1) {
           if(a == null) {
             GameVideoLineupAction g = new GameVideoLineupAction();
-            ProtoBuf.ProtoReader.NoteObject((object)g, b);
+            ProtoBuf.ProtoReader.NoteObject(g, b);
             a = g;
           }
           GameVideoAction h = a.parentGameVideoLineupAction;
@@ -234,7 +234,7 @@ namespace com.obrevel.xy.proto {
         else if(c == 2) {
           if(a == null) {
             GameVideoLineupAction k = new GameVideoLineupAction();
-            ProtoBuf.ProtoReader.NoteObject((object)k, b);
+            ProtoBuf.ProtoReader.NoteObject(k, b);
             a = k;
           }
           ShortContingentDto l = a.shortContingent;
@@ -246,15 +246,15 @@ namespace com.obrevel.xy.proto {
         else {
           if(a == null) {
             GameVideoLineupAction o = new GameVideoLineupAction();
-            ProtoBuf.ProtoReader.NoteObject((object)o, b);
+            ProtoBuf.ProtoReader.NoteObject(o, b);
             a = o;
           }
-          b.AppendExtensionData((ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
         }
       }
       if(a == null) {
         GameVideoLineupAction p = new GameVideoLineupAction();
-        ProtoBuf.ProtoReader.NoteObject((object)p, b);
+        ProtoBuf.ProtoReader.NoteObject(p, b);
         a = p;
       }
       return a;
@@ -278,7 +278,7 @@ namespace com.obrevel.xy.proto {
         Write(d, b);
         ProtoBuf.ProtoWriter.EndSubItem(e, b);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static GameVideoPlotAction Read(GameVideoPlotAction a, ProtoBuf.ProtoReader b) {
       int c;
@@ -286,7 +286,7 @@ namespace com.obrevel.xy.proto {
         if(c == 1) {
           if(a == null) {
             GameVideoPlotAction g = new GameVideoPlotAction();
-            ProtoBuf.ProtoReader.NoteObject((object)g, b);
+            ProtoBuf.ProtoReader.NoteObject(g, b);
             a = g;
           }
           a.plotId = b.ReadInt32();
@@ -294,7 +294,7 @@ namespace com.obrevel.xy.proto {
         else if(c == 2) {
           if(a == null) {
             GameVideoPlotAction h = new GameVideoPlotAction();
-            ProtoBuf.ProtoReader.NoteObject((object)h, b);
+            ProtoBuf.ProtoReader.NoteObject(h, b);
             a = h;
           }
           GameVideoAction i = a.parentGameVideoPlotAction;
@@ -306,15 +306,15 @@ namespace com.obrevel.xy.proto {
         else {
           if(a == null) {
             GameVideoPlotAction k = new GameVideoPlotAction();
-            ProtoBuf.ProtoReader.NoteObject((object)k, b);
+            ProtoBuf.ProtoReader.NoteObject(k, b);
             a = k;
           }
-          b.AppendExtensionData((ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
         }
       }
       if(a == null) {
         GameVideoPlotAction l = new GameVideoPlotAction();
-        ProtoBuf.ProtoReader.NoteObject((object)l, b);
+        ProtoBuf.ProtoReader.NoteObject(l, b);
         a = l;
       }
       return a;
@@ -334,7 +334,7 @@ namespace com.obrevel.xy.proto {
           ProtoBuf.ProtoWriter.EndSubItem(e, b);
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static GameVideoProcess Read(GameVideoProcess a, ProtoBuf.ProtoReader b) {
       int c;
@@ -342,7 +342,7 @@ namespace com.obrevel.xy.proto {
         if(c == 1) {
           if(a == null) {
             GameVideoProcess g = new GameVideoProcess();
-            ProtoBuf.ProtoReader.NoteObject((object)g, b);
+            ProtoBuf.ProtoReader.NoteObject(g, b);
             a = g;
           }
           List<GameVideoRound> list = a.gameVideoRounds;
@@ -362,15 +362,15 @@ namespace com.obrevel.xy.proto {
         else {
           if(a == null) {
             GameVideoProcess h = new GameVideoProcess();
-            ProtoBuf.ProtoReader.NoteObject((object)h, b);
+            ProtoBuf.ProtoReader.NoteObject(h, b);
             a = h;
           }
-          b.AppendExtensionData((ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
         }
       }
       if(a == null) {
         GameVideoProcess i = new GameVideoProcess();
-        ProtoBuf.ProtoReader.NoteObject((object)i, b);
+        ProtoBuf.ProtoReader.NoteObject(i, b);
         a = i;
       }
       return a;
@@ -384,7 +384,7 @@ namespace com.obrevel.xy.proto {
         Write(c, b);
         ProtoBuf.ProtoWriter.EndSubItem(d, b);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static GameVideoPromoteDefenseAction Read(GameVideoPromoteDefenseAction a, ProtoBuf.ProtoReader b) {
       int c;
@@ -392,7 +392,7 @@ namespace com.obrevel.xy.proto {
         if(c == 1) {
           if(a == null) {
             GameVideoPromoteDefenseAction g = new GameVideoPromoteDefenseAction();
-            ProtoBuf.ProtoReader.NoteObject((object)g, b);
+            ProtoBuf.ProtoReader.NoteObject(g, b);
             a = g;
           }
           GameVideoStateAction h = a.parentGameVideoPromoteDefenseAction;
@@ -404,15 +404,15 @@ namespace com.obrevel.xy.proto {
         else {
           if(a == null) {
             GameVideoPromoteDefenseAction k = new GameVideoPromoteDefenseAction();
-            ProtoBuf.ProtoReader.NoteObject((object)k, b);
+            ProtoBuf.ProtoReader.NoteObject(k, b);
             a = k;
           }
-          b.AppendExtensionData((ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
         }
       }
       if(a == null) {
         GameVideoPromoteDefenseAction l = new GameVideoPromoteDefenseAction();
-        ProtoBuf.ProtoReader.NoteObject((object)l, b);
+        ProtoBuf.ProtoReader.NoteObject(l, b);
         a = l;
       }
       return a;
@@ -426,7 +426,7 @@ namespace com.obrevel.xy.proto {
         Write(c, b);
         ProtoBuf.ProtoWriter.EndSubItem(d, b);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static GameVideoReadyTrickAction Read(GameVideoReadyTrickAction a, ProtoBuf.ProtoReader b) {
       int c;
@@ -434,7 +434,7 @@ namespace com.obrevel.xy.proto {
         if(c == 1) {
           if(a == null) {
             GameVideoReadyTrickAction g = new GameVideoReadyTrickAction();
-            ProtoBuf.ProtoReader.NoteObject((object)g, b);
+            ProtoBuf.ProtoReader.NoteObject(g, b);
             a = g;
           }
           GameVideoStateAction h = a.parentGameVideoReadyTrickAction;
@@ -446,15 +446,15 @@ namespace com.obrevel.xy.proto {
         else {
           if(a == null) {
             GameVideoReadyTrickAction k = new GameVideoReadyTrickAction();
-            ProtoBuf.ProtoReader.NoteObject((object)k, b);
+            ProtoBuf.ProtoReader.NoteObject(k, b);
             a = k;
           }
-          b.AppendExtensionData((ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
         }
       }
       if(a == null) {
         GameVideoReadyTrickAction l = new GameVideoReadyTrickAction();
-        ProtoBuf.ProtoReader.NoteObject((object)l, b);
+        ProtoBuf.ProtoReader.NoteObject(l, b);
         a = l;
       }
       return a;
@@ -468,7 +468,7 @@ namespace com.obrevel.xy.proto {
         Write(c, b);
         ProtoBuf.ProtoWriter.EndSubItem(d, b);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static GameVideoResult Read(GameVideoResult a, ProtoBuf.ProtoReader b) {
       int c;
@@ -476,7 +476,7 @@ namespace com.obrevel.xy.proto {
         if(c == 1) {
           if(a == null) {
             GameVideoResult g = new GameVideoResult();
-            ProtoBuf.ProtoReader.NoteObject((object)g, b);
+            ProtoBuf.ProtoReader.NoteObject(g, b);
             a = g;
           }
           GameVideoAction h = a.parentGameVideoResult;
@@ -488,15 +488,15 @@ namespace com.obrevel.xy.proto {
         else {
           if(a == null) {
             GameVideoResult k = new GameVideoResult();
-            ProtoBuf.ProtoReader.NoteObject((object)k, b);
+            ProtoBuf.ProtoReader.NoteObject(k, b);
             a = k;
           }
-          b.AppendExtensionData((ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
         }
       }
       if(a == null) {
         GameVideoResult l = new GameVideoResult();
-        ProtoBuf.ProtoReader.NoteObject((object)l, b);
+        ProtoBuf.ProtoReader.NoteObject(l, b);
         a = l;
       }
       return a;
@@ -541,7 +541,7 @@ namespace com.obrevel.xy.proto {
           ProtoBuf.ProtoWriter.EndSubItem(j, b);
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static GameVideoRound Read(GameVideoRound a, ProtoBuf.ProtoReader b) {
       int c;
@@ -549,7 +549,7 @@ namespace com.obrevel.xy.proto {
         if(c == 1) {
           if(a == null) {
             GameVideoRound g = new GameVideoRound();
-            ProtoBuf.ProtoReader.NoteObject((object)g, b);
+            ProtoBuf.ProtoReader.NoteObject(g, b);
             a = g;
           }
           GeneralResponse h = a.parentGameVideoRound;
@@ -561,7 +561,7 @@ namespace com.obrevel.xy.proto {
         else if(c == 2) {
           if(a == null) {
             GameVideoRound k = new GameVideoRound();
-            ProtoBuf.ProtoReader.NoteObject((object)k, b);
+            ProtoBuf.ProtoReader.NoteObject(k, b);
             a = k;
           }
           a.count = b.ReadInt32();
@@ -569,7 +569,7 @@ namespace com.obrevel.xy.proto {
         else if(c == 3) {
           if(a == null) {
             GameVideoRound l = new GameVideoRound();
-            ProtoBuf.ProtoReader.NoteObject((object)l, b);
+            ProtoBuf.ProtoReader.NoteObject(l, b);
             a = l;
           }
           a.over = b.ReadBoolean();
@@ -577,7 +577,7 @@ namespace com.obrevel.xy.proto {
         else if(c == 4) {
           if(a == null) {
             GameVideoRound m = new GameVideoRound();
-            ProtoBuf.ProtoReader.NoteObject((object)m, b);
+            ProtoBuf.ProtoReader.NoteObject(m, b);
             a = m;
           }
           string n = b.ReadString();
@@ -587,7 +587,7 @@ namespace com.obrevel.xy.proto {
         else if(c == 5) {
           if(a == null) {
             GameVideoRound o = new GameVideoRound();
-            ProtoBuf.ProtoReader.NoteObject((object)o, b);
+            ProtoBuf.ProtoReader.NoteObject(o, b);
             a = o;
           }
           List<GameObjectTypedMessage> list = a.actions;
@@ -606,15 +606,15 @@ namespace com.obrevel.xy.proto {
         else {
           if(a == null) {
             GameVideoRound p = new GameVideoRound();
-            ProtoBuf.ProtoReader.NoteObject((object)p, b);
+            ProtoBuf.ProtoReader.NoteObject(p, b);
             a = p;
           }
-          b.AppendExtensionData((ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
         }
       }
       if(a == null) {
         GameVideoRound q = new GameVideoRound();
-        ProtoBuf.ProtoReader.NoteObject((object)q, b);
+        ProtoBuf.ProtoReader.NoteObject(q, b);
         a = q;
       }
       return a;
@@ -628,7 +628,7 @@ namespace com.obrevel.xy.proto {
         Write(c, b);
         ProtoBuf.ProtoWriter.EndSubItem(d, b);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
     private static GameVideoRoundTrickAction Read(GameVideoRoundTrickAction a, ProtoBuf.ProtoReader b) {
       int c;
@@ -636,7 +636,7 @@ namespace com.obrevel.xy.proto {
         if(c == 1) {
           if(a == null) {
             GameVideoRoundTrickAction g = new GameVideoRoundTrickAction();
-            ProtoBuf.ProtoReader.NoteObject((object)g, b);
+            ProtoBuf.ProtoReader.NoteObject(g, b);
             a = g;
           }
           GameVideoStateAction h = a.parentGameVideoRoundTrickAction;
@@ -648,15 +648,15 @@ namespace com.obrevel.xy.proto {
         else {
           if(a == null) {
             GameVideoRoundTrickAction k = new GameVideoRoundTrickAction();
-            ProtoBuf.ProtoReader.NoteObject((object)k, b);
+            ProtoBuf.ProtoReader.NoteObject(k, b);
             a = k;
           }
-          b.AppendExtensionData((ProtoBuf.IExtensible)a);
+          b.AppendExtensionData(a);
         }
       }
       if(a == null) {
         GameVideoRoundTrickAction l = new GameVideoRoundTrickAction();
-        ProtoBuf.ProtoReader.NoteObject((object)l, b);
+        ProtoBuf.ProtoReader.NoteObject(l, b);
         a = l;
       }
       return a;
@@ -675,7 +675,7 @@ namespace com.obrevel.xy.proto {
         Write(c, b);
         ProtoBuf.ProtoWriter.EndSubItem(d, b);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)a, b);
+      ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
     }
   }
 }

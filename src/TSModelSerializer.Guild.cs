@@ -137,8 +137,8 @@ namespace com.obrevel.xy.proto{
         /// pass through unchanged.
         /// </summary>
         private static void Write(com.obrevel.xy.proto.GuildHolyTree _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildHolyTree)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildHolyTree), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildHolyTree)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildHolyTree), _.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(_, protoWriter);
         }
@@ -155,8 +155,8 @@ namespace com.obrevel.xy.proto{
         }
 
         private static void Write(com.obrevel.xy.proto.GuildHolyTreeDto _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildHolyTreeDto)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildHolyTreeDto), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildHolyTreeDto)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildHolyTreeDto), _.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(_, protoWriter);
         }
@@ -173,8 +173,8 @@ namespace com.obrevel.xy.proto{
         }
 
         private static void Write(com.obrevel.xy.proto.GuildHolyTreeGrowth _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildHolyTreeGrowth)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildHolyTreeGrowth), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildHolyTreeGrowth)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildHolyTreeGrowth), _.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(_, protoWriter);
         }
@@ -191,8 +191,8 @@ namespace com.obrevel.xy.proto{
         }
 
         private static void Write(com.obrevel.xy.proto.GuildHolyTreeMatureNotify _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildHolyTreeMatureNotify)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildHolyTreeMatureNotify), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildHolyTreeMatureNotify)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildHolyTreeMatureNotify), _.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(_, protoWriter);
         }
@@ -209,8 +209,8 @@ namespace com.obrevel.xy.proto{
         }
 
         private static void Write(com.obrevel.xy.proto.GuildHolyTreeUpGradeNotify _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildHolyTreeUpGradeNotify)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildHolyTreeUpGradeNotify), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildHolyTreeUpGradeNotify)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildHolyTreeUpGradeNotify), _.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(_, protoWriter);
         }
@@ -227,8 +227,8 @@ namespace com.obrevel.xy.proto{
         }
 
         private static void Write(com.obrevel.xy.proto.GuildHolytreeNofity _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildHolytreeNofity)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildHolytreeNofity), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildHolytreeNofity)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildHolytreeNofity), _.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(_, protoWriter);
         }
@@ -245,8 +245,8 @@ namespace com.obrevel.xy.proto{
         }
 
         private static void Write(com.obrevel.xy.proto.GuildInvitaDto _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildInvitaDto)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildInvitaDto), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildInvitaDto)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildInvitaDto), _.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(_, protoWriter);
         }
@@ -263,8 +263,8 @@ namespace com.obrevel.xy.proto{
         }
 
         private static void Write(com.obrevel.xy.proto.GuildInvitaResultDto _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildInvitaResultDto)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildInvitaResultDto), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildInvitaResultDto)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildInvitaResultDto), _.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(_, protoWriter);
         }
@@ -281,8 +281,8 @@ namespace com.obrevel.xy.proto{
         }
 
         private static void Write(com.obrevel.xy.proto.GuildListDto _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildListDto)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildListDto), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildListDto)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildListDto), _.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(_, protoWriter);
         }
@@ -299,8 +299,8 @@ namespace com.obrevel.xy.proto{
         }
 
         private static void Write(com.obrevel.xy.proto.GuildPlayerContributionNotify _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildPlayerContributionNotify)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildPlayerContributionNotify), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildPlayerContributionNotify)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildPlayerContributionNotify), _.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(_, protoWriter);
         }
@@ -317,8 +317,8 @@ namespace com.obrevel.xy.proto{
         }
 
         private static void Write(com.obrevel.xy.proto.GuildPlayerDto _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildPlayerDto)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildPlayerDto), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildPlayerDto)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildPlayerDto), _.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(_, protoWriter);
         }
@@ -335,8 +335,8 @@ namespace com.obrevel.xy.proto{
         }
 
         private static void Write(com.obrevel.xy.proto.GuildPlayerPositionDto _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildPlayerPositionDto)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildPlayerPositionDto), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildPlayerPositionDto)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildPlayerPositionDto), _.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(_, protoWriter);
         }
@@ -353,8 +353,8 @@ namespace com.obrevel.xy.proto{
         }
 
         private static void Write(com.obrevel.xy.proto.GuildPlayerPositionUpNotify _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildPlayerPositionUpNotify)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildPlayerPositionUpNotify), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildPlayerPositionUpNotify)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildPlayerPositionUpNotify), _.GetType());
             }
             ProtoBuf.ProtoWriter.AppendExtensionData(_, protoWriter);
         }

@@ -85,8 +85,8 @@ namespace com.obrevel.xy.proto{
         private static void Write(com.obrevel.xy.proto.GuildBattleInfoDto _, ProtoBuf.ProtoWriter protoWriter){
             // Only the exact type is serialized. A subclass could carry members this layout does
             // not know, so ThrowUnexpectedSubtype throws instead of dropping them.
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildBattleInfoDto)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildBattleInfoDto), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildBattleInfoDto)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildBattleInfoDto), _.GetType());
             }
             com.obrevel.xy.proto.GeneralResponse parentGuildBattleInfoDto = _.parentGuildBattleInfoDto;
             if (parentGuildBattleInfoDto != null){
@@ -214,8 +214,8 @@ namespace com.obrevel.xy.proto{
         /// PlayerGameReport parent in field 1 and any extension data.
         /// </summary>
         private static void Write(com.obrevel.xy.proto.GuildBattlePvpGameReport _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildBattlePvpGameReport)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildBattlePvpGameReport), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildBattlePvpGameReport)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildBattlePvpGameReport), _.GetType());
             }
             com.obrevel.xy.proto.PlayerGameReport parentGuildBattlePvpGameReport = _.parentGuildBattlePvpGameReport;
             if (parentGuildBattlePvpGameReport != null){
@@ -269,8 +269,8 @@ namespace com.obrevel.xy.proto{
         /// followed by extension data.
         /// </summary>
         private static void Write(com.obrevel.xy.proto.GuildBattlePvpGameVideo _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildBattlePvpGameVideo)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildBattlePvpGameVideo), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildBattlePvpGameVideo)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildBattlePvpGameVideo), _.GetType());
             }
             com.obrevel.xy.proto.PvpGameVideo parentGuildBattlePvpGameVideo = _.parentGuildBattlePvpGameVideo;
             if (parentGuildBattlePvpGameVideo != null){
@@ -321,8 +321,8 @@ namespace com.obrevel.xy.proto{
         /// Writes a GuildBattleRankBonus: id in field 1 and itemConfigIds as repeated field 2.
         /// </summary>
         private static void Write(com.obrevel.xy.proto.GuildBattleRankBonus _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildBattleRankBonus)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildBattleRankBonus), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildBattleRankBonus)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildBattleRankBonus), _.GetType());
             }
             int id = _.id;
             if (id != 0){
@@ -418,8 +418,8 @@ namespace com.obrevel.xy.proto{
         /// empty name is omitted.
         /// </summary>
         private static void Write(com.obrevel.xy.proto.GuildBattleResourceConfig _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildBattleResourceConfig)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildBattleResourceConfig), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildBattleResourceConfig)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildBattleResourceConfig), _.GetType());
             }
             int id = _.id;
             if (id != 0){
@@ -595,8 +595,8 @@ namespace com.obrevel.xy.proto{
         /// varints, and the nested playerInfo in field 4.
         /// </summary>
         private static void Write(com.obrevel.xy.proto.GuildBattleSceneDto _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildBattleSceneDto)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildBattleSceneDto), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildBattleSceneDto)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildBattleSceneDto), _.GetType());
             }
             com.obrevel.xy.proto.SceneDto parentGuildBattleSceneDto = _.parentGuildBattleSceneDto;
             // One token variable serves both sub-items because each StartSubItem is closed by its
@@ -707,8 +707,8 @@ namespace com.obrevel.xy.proto{
         /// a repeated int64 list, each under its own field number.
         /// </summary>
         private static void Write(com.obrevel.xy.proto.GuildDto _, ProtoBuf.ProtoWriter protoWriter){
-            if (((object)_).GetType() != typeof(com.obrevel.xy.proto.GuildDto)){
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildDto), ((object)_).GetType());
+            if (_.GetType() != typeof(com.obrevel.xy.proto.GuildDto)){
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GuildDto), _.GetType());
             }
             com.obrevel.xy.proto.GuildBaseDto parentGuildDto = _.parentGuildDto;
             ProtoBuf.SubItemToken token;

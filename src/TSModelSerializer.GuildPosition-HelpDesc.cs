@@ -10,7 +10,7 @@ namespace com.obrevel.xy.proto {
         private static void Write(GuildPosition obj, global::ProtoBuf.ProtoWriter writer) {
             // Only the exact type is accepted. A derived instance would carry members this method
             // does not emit, so it is rejected rather than silently truncated.
-            if ((object)(obj.GetType()) != typeof(GuildPosition))
+            if (obj.GetType() != typeof(GuildPosition))
                 ThrowUnexpectedSubtype(typeof(GuildPosition), obj.GetType());
             int varInt327 = obj.id;
             // Zero is never written. As a result, reading into an existing object cannot reset a
@@ -248,7 +248,7 @@ namespace com.obrevel.xy.proto {
         /// except any extension data.
         /// </summary>
         private static void Write(GuildRemovePlayerNotify obj, global::ProtoBuf.ProtoWriter writer) {
-            if ((object)(obj.GetType()) != typeof(GuildRemovePlayerNotify))
+            if (obj.GetType() != typeof(GuildRemovePlayerNotify))
                 ThrowUnexpectedSubtype(typeof(GuildRemovePlayerNotify), obj.GetType());
             string varString647 = obj.guildId;
             if(varString647 != null && varString647 != "") {
@@ -296,7 +296,7 @@ namespace com.obrevel.xy.proto {
         /// Field 1 is a nested length-delimited message, and fields 2 to 4 are scalars.
         /// </summary>
         private static void Write(GuildTitleNofity obj, global::ProtoBuf.ProtoWriter writer) {
-            if ((object)(obj.GetType()) != typeof(GuildTitleNofity))
+            if (obj.GetType() != typeof(GuildTitleNofity))
                 ThrowUnexpectedSubtype(typeof(GuildTitleNofity), obj.GetType());
             var varObj659 = obj.parentGuildTitleNofity;
             // A null nested value is skipped entirely. A non-null one is always written, even if
@@ -382,7 +382,7 @@ namespace com.obrevel.xy.proto {
         /// Writes fields 1 and 3 to 6, skipping zeros, nulls and empty strings.
         /// </summary>
         private static void Write(GuildUpGrade obj, global::ProtoBuf.ProtoWriter writer) {
-            if ((object)(obj.GetType()) != typeof(GuildUpGrade))
+            if (obj.GetType() != typeof(GuildUpGrade))
                 ThrowUnexpectedSubtype(typeof(GuildUpGrade), obj.GetType());
             int varInt116 = obj.id;
             if (varInt116 != 0) {
@@ -464,7 +464,7 @@ namespace com.obrevel.xy.proto {
         /// Field 6 is a repeated string, and the other fields are scalars with default-skipping.
         /// </summary>
         private static void Write(Help obj, global::ProtoBuf.ProtoWriter writer) {
-            if ((object)(obj.GetType()) != typeof(Help))
+            if (obj.GetType() != typeof(Help))
                 ThrowUnexpectedSubtype(typeof(Help), obj.GetType());
             int varInt562 = obj.id;
             if (varInt562 != 0) {
@@ -574,7 +574,7 @@ namespace com.obrevel.xy.proto {
         /// Writes id, name and desc, omitting zero and empty values.
         /// </summary>
         private static void Write(HelpDesc obj, global::ProtoBuf.ProtoWriter writer) {
-            if ((object)(obj.GetType()) != typeof(HelpDesc))
+            if (obj.GetType() != typeof(HelpDesc))
                 ThrowUnexpectedSubtype(typeof(HelpDesc), obj.GetType());
             int varInt596 = obj.id;
             if (varInt596 != 0) {

@@ -75,7 +75,7 @@ namespace com.obrevel.xy.proto
       // Unknown fields kept from an earlier read are appended after all known fields, so they
       // survive a read-then-write pass. Their position may differ from the input, which protobuf
       // readers accept.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reads fields until ReadFieldHeader returns 0 at the end of the message or sub-item. obj may
@@ -191,7 +191,7 @@ namespace com.obrevel.xy.proto
             // Unknown field numbers are copied, header and payload, into the object's extension
             // data so Write can send them out again. obj must implement IExtensible, or the cast
             // throws.
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             break;
         }
       }
@@ -241,11 +241,11 @@ namespace com.obrevel.xy.proto
         // The nested Write must run between StartSubItem and EndSubItem, which frame its bytes
         // with their length. The token pairs the two calls. Field 2 as a string type has the tag
         // byte 12, so a nested message that produces no bytes goes out as 12 00.
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance, writer);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(instance, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// obj may be null, and field order on the wire does not matter. An empty message still yields
@@ -319,7 +319,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance = (object) new global::com.obrevel.xy.proto.JournalDto(), reader);
               obj = (global::com.obrevel.xy.proto.JournalDto) instance;
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             break;
         }
       }
@@ -356,7 +356,7 @@ namespace com.obrevel.xy.proto
           enumerator.Dispose();
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Same read rules as JournalDto field 1, with no other known fields.
@@ -402,7 +402,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance = (object) new global::com.obrevel.xy.proto.JournalNotify(), reader);
               obj = (global::com.obrevel.xy.proto.JournalNotify) instance;
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             break;
         }
       }
@@ -427,7 +427,7 @@ namespace com.obrevel.xy.proto
       if (null != (instance1 = obj.scene))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance1, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance1, writer);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(instance1, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -435,11 +435,11 @@ namespace com.obrevel.xy.proto
       if (null != (instance2 = obj.player))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance2, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance2, writer);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(instance2, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// The scene and player already held are passed as targets to the nested Read. A null result
@@ -495,7 +495,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance = (object) new global::com.obrevel.xy.proto.KickoutSceneNotify(), reader);
               obj = (global::com.obrevel.xy.proto.KickoutSceneNotify) instance;
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             break;
         }
       }
@@ -517,7 +517,7 @@ namespace com.obrevel.xy.proto
       if (null != (instance1 = obj.scene))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance1, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance1, writer);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(instance1, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -525,11 +525,11 @@ namespace com.obrevel.xy.proto
       if (null != (instance2 = obj.player))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance2, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance2, writer);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(instance2, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Same read rules as KickoutSceneNotify.
@@ -584,7 +584,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance = (object) new global::com.obrevel.xy.proto.LeaveSceneNotify(), reader);
               obj = (global::com.obrevel.xy.proto.LeaveSceneNotify) instance;
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             break;
         }
       }
@@ -607,7 +607,7 @@ namespace com.obrevel.xy.proto
       if (null != (instance1 = obj.parentLineupDto))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance1, writer);
+        global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoWriter.StartSubItem(instance1, writer);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(instance1, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token1, writer);
       }
@@ -622,7 +622,7 @@ namespace com.obrevel.xy.proto
           {
             global::com.obrevel.xy.proto.LineupPetDto instance2 = enumerator.Current;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance2, writer);
+            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(instance2, writer);
             global::com.obrevel.xy.proto.TSModelSerializer.Write(instance2, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
           }
@@ -642,7 +642,7 @@ namespace com.obrevel.xy.proto
           {
             global::com.obrevel.xy.proto.LineupPetDto instance2 = enumerator.Current;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
-            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance2, writer);
+            global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoWriter.StartSubItem(instance2, writer);
             global::com.obrevel.xy.proto.TSModelSerializer.Write(instance2, writer);
             global::ProtoBuf.ProtoWriter.EndSubItem(token2, writer);
           }
@@ -652,7 +652,7 @@ namespace com.obrevel.xy.proto
           enumerator.Dispose();
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// first and bench are read independently. Entries of field 2 and field 3 may arrive
@@ -734,7 +734,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance = (object) new global::com.obrevel.xy.proto.LineupDto(), reader);
               obj = (global::com.obrevel.xy.proto.LineupDto) instance;
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             break;
         }
       }
@@ -756,7 +756,7 @@ namespace com.obrevel.xy.proto
       if (null != (instance = obj.petDto))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) instance, writer);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance, writer);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(instance, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
@@ -773,7 +773,7 @@ namespace com.obrevel.xy.proto
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// obj is null when called from LineupDto, so a new LineupPetDto is created here. An empty
@@ -829,7 +829,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance = (object) new global::com.obrevel.xy.proto.LineupPetDto(), reader);
               obj = (global::com.obrevel.xy.proto.LineupPetDto) instance;
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             break;
         }
       }
@@ -894,7 +894,7 @@ namespace com.obrevel.xy.proto
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
         global::ProtoBuf.ProtoWriter.WriteString(str, writer);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Same pattern as the Journal reader. The last occurrence of a scalar field wins, and a null
@@ -1001,7 +1001,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance = (object) new global::com.obrevel.xy.proto.LittleHelper(), reader);
               obj = (global::com.obrevel.xy.proto.LittleHelper) instance;
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             break;
         }
       }
@@ -1020,7 +1020,7 @@ namespace com.obrevel.xy.proto
     private static void Write(global::com.obrevel.xy.proto.LogicParamAdapter obj, global::ProtoBuf.ProtoWriter writer)
     {
       if (obj.GetType() != typeof(global::com.obrevel.xy.proto.LogicParamAdapter)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.LogicParamAdapter), obj.GetType());
-      global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Every field number falls to the default branch, so the whole message is kept as extension
@@ -1041,7 +1041,7 @@ namespace com.obrevel.xy.proto
               global::ProtoBuf.ProtoReader.NoteObject(instance = (object) new global::com.obrevel.xy.proto.LogicParamAdapter(), reader);
               obj = (global::com.obrevel.xy.proto.LogicParamAdapter) instance;
             }
-            reader.AppendExtensionData((global::ProtoBuf.IExtensible) obj);
+            reader.AppendExtensionData(obj);
             break;
         }
       }

@@ -9,7 +9,7 @@ namespace com.obrevel.xy.proto {
     private static void Write(global::com.obrevel.xy.proto.Monster a, global::ProtoBuf.ProtoWriter b) {
       // The exact-type check rejects subclasses, because this method knows only Monster's own
       // fields and would drop anything a subtype adds. ThrowUnexpectedSubtype throws instead.
-      if (((object)(a.GetType())) != typeof(global::com.obrevel.xy.proto.Monster)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.Monster), a.GetType());
+      if ((a.GetType()) != typeof(global::com.obrevel.xy.proto.Monster)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.Monster), a.GetType());
       int num = a.id;
       // Zero is skipped, so a reader cannot tell zero from absent. When reading into an existing
       // object, a skipped field keeps whatever value that object already had.
@@ -354,7 +354,7 @@ namespace com.obrevel.xy.proto {
     /// appended last.
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.MonsterGrade a, global::ProtoBuf.ProtoWriter b) {
-      if (((object)(a.GetType())) != typeof(global::com.obrevel.xy.proto.MonsterGrade)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.MonsterGrade), a.GetType());
+      if ((a.GetType()) != typeof(global::com.obrevel.xy.proto.MonsterGrade)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.MonsterGrade), a.GetType());
       int num = a.id;
       if(num != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
@@ -409,7 +409,7 @@ namespace com.obrevel.xy.proto {
       return a;
     }
     private static void Write(global::com.obrevel.xy.proto.MonsterGradeAddition a, global::ProtoBuf.ProtoWriter b) {
-      if (((object)(a.GetType())) != typeof(global::com.obrevel.xy.proto.MonsterGradeAddition)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.MonsterGradeAddition), a.GetType());
+      if ((a.GetType()) != typeof(global::com.obrevel.xy.proto.MonsterGradeAddition)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.MonsterGradeAddition), a.GetType());
       int num = a.id;
       if(num != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
@@ -437,7 +437,7 @@ namespace com.obrevel.xy.proto {
       return a;
     }
     private static void Write(global::com.obrevel.xy.proto.Mood a, global::ProtoBuf.ProtoWriter b) {
-      if (((object)(a.GetType())) != typeof(global::com.obrevel.xy.proto.Mood)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.Mood), a.GetType());
+      if ((a.GetType()) != typeof(global::com.obrevel.xy.proto.Mood)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.Mood), a.GetType());
       int num = a.id;
       if(num != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
@@ -472,7 +472,7 @@ namespace com.obrevel.xy.proto {
       return a;
     }
     private static void Write(global::com.obrevel.xy.proto.MountExpNotify a, global::ProtoBuf.ProtoWriter b) {
-      if (((object)(a.GetType())) != typeof(global::com.obrevel.xy.proto.MountExpNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.MountExpNotify), a.GetType());
+      if ((a.GetType()) != typeof(global::com.obrevel.xy.proto.MountExpNotify)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.MountExpNotify), a.GetType());
       int num = a.exp;
       if(num != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
@@ -499,7 +499,7 @@ namespace com.obrevel.xy.proto {
       return a;
     }
     private static void Write(global::com.obrevel.xy.proto.MountMould a, global::ProtoBuf.ProtoWriter b) {
-      if (((object)(a.GetType())) != typeof(global::com.obrevel.xy.proto.MountMould)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.MountMould), a.GetType());
+      if ((a.GetType()) != typeof(global::com.obrevel.xy.proto.MountMould)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.MountMould), a.GetType());
       int num = a.id;
       if(num != default(int)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
@@ -600,7 +600,7 @@ namespace com.obrevel.xy.proto {
     /// field numbers, not member order.
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.MountMouldUnlockCondition a, global::ProtoBuf.ProtoWriter b) {
-      if (((object)(a.GetType())) != typeof(global::com.obrevel.xy.proto.MountMouldUnlockCondition)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.MountMouldUnlockCondition), a.GetType());
+      if ((a.GetType()) != typeof(global::com.obrevel.xy.proto.MountMouldUnlockCondition)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.MountMouldUnlockCondition), a.GetType());
       global::com.obrevel.xy.proto.LogicParamAdapter value = a.parentMountMouldUnlockCondition;
       if (value != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);

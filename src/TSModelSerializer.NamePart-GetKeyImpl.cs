@@ -9,8 +9,8 @@ public sealed partial class TSModelSerializer : TypeModel {
         private static void Write(google.protobuf.UninterpretedOption.NamePart obj, global::ProtoBuf.ProtoWriter dest) {
             // Only the exact type is accepted. A subclass instance throws instead of being written
             // with this type's layout.
-            if(((object)obj).GetType() != typeof(google.protobuf.UninterpretedOption.NamePart)){
-            TypeModel.ThrowUnexpectedSubtype(typeof(google.protobuf.UninterpretedOption.NamePart), ((object)obj).GetType());
+            if(obj.GetType() != typeof(google.protobuf.UninterpretedOption.NamePart)){
+            TypeModel.ThrowUnexpectedSubtype(typeof(google.protobuf.UninterpretedOption.NamePart), obj.GetType());
             }
 
             // importing member name_part
@@ -33,7 +33,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoWriter.WriteBoolean(value, dest);
             }
 
-            ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+            ProtoWriter.AppendExtensionData(obj, dest);
         } // end of method Write
 
          private static google.protobuf.UninterpretedOption.NamePart Read(google.protobuf.UninterpretedOption.NamePart value, global::ProtoBuf.ProtoReader source) {
@@ -69,7 +69,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                     }
                     // Unrecognised fields are kept on the object so that the write below can emit
                     // them again.
-                    source.AppendExtensionData((IExtensible)value);
+                    source.AppendExtensionData(value);
                     break;
                 }}
               } // end of while loop

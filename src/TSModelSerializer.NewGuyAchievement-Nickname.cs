@@ -63,7 +63,7 @@ namespace com.obrevel.xy.proto {
 					// Unknown field numbers are kept as extension data rather than skipped, so
 					// AppendExtensionData on the write side can re-emit them. The cast requires
 					// the type to implement IExtensible and throws otherwise.
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 				}
 				// An empty message, or a sub-item of length 0, still produces an instance. The
 				// caller therefore gets a default object from a null input, never null.
@@ -239,7 +239,7 @@ namespace com.obrevel.xy.proto {
 						ProtoBuf.ProtoReader.NoteObject(__newinst, source);
 						instance = __newinst;
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 				}
 				if(instance==null)
 				{
@@ -334,7 +334,7 @@ namespace com.obrevel.xy.proto {
 						ProtoBuf.ProtoReader.NoteObject(__newinst, source);
 						instance = __newinst;
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 				}
 				if(instance==null)
 				{
@@ -464,7 +464,7 @@ namespace com.obrevel.xy.proto {
 						ProtoBuf.ProtoReader.NoteObject(__newinst, source);
 						instance = __newinst;
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 				}
 				if(instance==null)
 				{
@@ -526,7 +526,7 @@ namespace com.obrevel.xy.proto {
 						ProtoBuf.ProtoReader.NoteObject(__newinst, source);
 						instance = __newinst;
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 				}
 				if(instance==null)
 				{
@@ -685,7 +685,7 @@ namespace com.obrevel.xy.proto {
 						ProtoBuf.ProtoReader.NoteObject(__newinst, source);
 						instance = __newinst;
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 				}
 				if(instance==null)
 				{
@@ -747,7 +747,7 @@ namespace com.obrevel.xy.proto {
 						ProtoBuf.ProtoReader.NoteObject(__newinst, source);
 						instance = __newinst;
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 				}
 				if(instance==null)
 				{
@@ -847,7 +847,7 @@ namespace com.obrevel.xy.proto {
 						ProtoBuf.ProtoReader.NoteObject(__newinst, source);
 						instance = __newinst;
 					}
-					source.AppendExtensionData((ProtoBuf.IExtensible)instance);
+					source.AppendExtensionData(instance);
 				}
 				if(instance==null)
 				{

@@ -19,7 +19,7 @@ namespace com.obrevel.xy.proto {
               parent = Read(parent, source);
               ProtoBuf.ProtoReader.EndSubItem(parentToken, source);
               // A null result leaves the current parent untouched.
-              if ((object)parent!=null)
+              if (parent!=null)
             obj.parentNpcTalkDto = parent;
             else {}
             break;
@@ -73,11 +73,11 @@ namespace com.obrevel.xy.proto {
     private static void Write(NpcVariable obj, ProtoBuf.ProtoWriter dest) {
       // Only the exact type is accepted. A subclass instance throws instead of being written
       // without its extra members.
-      if ((object)obj.GetType() != (object)typeof(NpcVariable)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NpcVariable), obj.GetType());
+      if (obj.GetType() != typeof(NpcVariable)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NpcVariable), obj.GetType());
       Npc parent;
       // The parent goes first as field 1, length-prefixed. StartSubItem and EndSubItem must stay
       // paired around Write, or the length prefix is wrong.
-      if ((object)(parent = obj.parentNpcVariable)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);Write(parent, dest);ProtoBuf.ProtoWriter.EndSubItem(token, dest);}} else {}
+      if ((parent = obj.parentNpcVariable)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);Write(parent, dest);ProtoBuf.ProtoWriter.EndSubItem(token, dest);}} else {}
       System.Collections.Generic.List<int> list;
       // A null or empty list writes nothing.
       if ((list = obj.weatherId)!=null) {
@@ -123,7 +123,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.SubItemToken parentToken = ProtoBuf.ProtoReader.StartSubItem(source);
               parent = Read(parent, source);
               ProtoBuf.ProtoReader.EndSubItem(parentToken, source);
-              if ((object)parent!=null)
+              if (parent!=null)
             obj.parentNpcVariable = parent;
             else {}
             break;
@@ -200,7 +200,7 @@ namespace com.obrevel.xy.proto {
     /// is zero bytes, plus any extension data.
     /// </summary>
     private static void Write(NumberEffectDto obj, ProtoBuf.ProtoWriter dest) {
-      if ((object)obj.GetType() != (object)typeof(NumberEffectDto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NumberEffectDto), obj.GetType());
+      if (obj.GetType() != typeof(NumberEffectDto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NumberEffectDto), obj.GetType());
       int tmp0 = (int) obj.numberEffectId;
       if (tmp0 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
       int tmp1 = (int) obj.value;
@@ -239,9 +239,9 @@ namespace com.obrevel.xy.proto {
     /// own length-delimited field 2 entry.
     /// </summary>
     private static void Write(NumberEffectState obj, ProtoBuf.ProtoWriter dest) {
-      if ((object)obj.GetType() != (object)typeof(NumberEffectState)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NumberEffectState), obj.GetType());
+      if (obj.GetType() != typeof(NumberEffectState)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NumberEffectState), obj.GetType());
       GameVideoTargetState parent;
-      if ((object)(parent = obj.parentNumberEffectState)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);Write(parent, dest);ProtoBuf.ProtoWriter.EndSubItem(token, dest);}} else {}
+      if ((parent = obj.parentNumberEffectState)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);Write(parent, dest);ProtoBuf.ProtoWriter.EndSubItem(token, dest);}} else {}
       System.Collections.Generic.List<NumberEffectDto> list;
       if ((list = obj.numberEffectDtos)!=null) {
         System.Collections.Generic.List<NumberEffectDto>.Enumerator en = list.GetEnumerator();
@@ -268,7 +268,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.SubItemToken parentToken = ProtoBuf.ProtoReader.StartSubItem(source);
               parent = Read(parent, source);
               ProtoBuf.ProtoReader.EndSubItem(parentToken, source);
-              if ((object)parent!=null)
+              if (parent!=null)
             obj.parentNumberEffectState = parent;
             else {}
             break;
@@ -301,7 +301,7 @@ namespace com.obrevel.xy.proto {
     /// cannot tell them apart.
     /// </summary>
     private static void Write(OnHookTimesUpdNotify obj, ProtoBuf.ProtoWriter dest) {
-      if ((object)obj.GetType() != (object)typeof(OnHookTimesUpdNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnHookTimesUpdNotify), obj.GetType());
+      if (obj.GetType() != typeof(OnHookTimesUpdNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnHookTimesUpdNotify), obj.GetType());
       string tmp = (string) obj.playerId;
       // Field 1 as a string has the header byte (1<<3)|2 = 0x0A, followed by the UTF-8 byte
       // length.
@@ -341,7 +341,7 @@ namespace com.obrevel.xy.proto {
     /// null or empty.
     /// </summary>
     private static void Write(OnlineBonusData obj, ProtoBuf.ProtoWriter dest) {
-      if ((object)obj.GetType() != (object)typeof(OnlineBonusData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnlineBonusData), obj.GetType());
+      if (obj.GetType() != typeof(OnlineBonusData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnlineBonusData), obj.GetType());
       int tmp0 = (int) obj.id;
       if (tmp0 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
       int tmp1 = (int) obj.onlineTime;
@@ -396,9 +396,9 @@ namespace com.obrevel.xy.proto {
     /// field 7 and expireAt in field 8.
     /// </summary>
     private static void Write(PackItemDto obj, ProtoBuf.ProtoWriter dest) {
-      if ((object)obj.GetType() != (object)typeof(PackItemDto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PackItemDto), obj.GetType());
+      if (obj.GetType() != typeof(PackItemDto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PackItemDto), obj.GetType());
       GeneralResponse parent;
-      if ((object)(parent = obj.parentPackItemDto)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);Write(parent, dest);ProtoBuf.ProtoWriter.EndSubItem(token, dest);}} else {}
+      if ((parent = obj.parentPackItemDto)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);Write(parent, dest);ProtoBuf.ProtoWriter.EndSubItem(token, dest);}} else {}
       int tmp0 = (int) obj.index;
       if (tmp0 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
       int tmp1 = (int) obj.count;
@@ -411,7 +411,7 @@ namespace com.obrevel.xy.proto {
       if (tmp4 != (string) null) { if ((string) tmp4!="") {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 6, ProtoBuf.WireType.String, dest);ProtoBuf.ProtoWriter.WriteString(tmp4, dest);}} else {}
       GameObjectTypedMessage extra;
       // extra is written only when it is non-null, length-delimited like the parent.
-      if ((object)(extra = obj.extra)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 7, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken extraToken = ProtoBuf.ProtoWriter.StartSubItem(extra, dest);Write(extra, dest);ProtoBuf.ProtoWriter.EndSubItem(extraToken, dest);}} else {}
+      if ((extra = obj.extra)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 7, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken extraToken = ProtoBuf.ProtoWriter.StartSubItem(extra, dest);Write(extra, dest);ProtoBuf.ProtoWriter.EndSubItem(extraToken, dest);}} else {}
       // expireAt is 64-bit. Field 8 as a varint has the header byte (8<<3)|0 = 0x40, and the value
       // is written with WriteInt64, which matches ReadInt64 on the Read side.
       long tmp5 = (long) obj.expireAt;
@@ -432,7 +432,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.SubItemToken parentToken = ProtoBuf.ProtoReader.StartSubItem(source);
               parent = Read(parent, source);
               ProtoBuf.ProtoReader.EndSubItem(parentToken, source);
-              if ((object)parent!=null)
+              if (parent!=null)
             obj.parentPackItemDto = parent;
             else {}
             break;
@@ -471,7 +471,7 @@ namespace com.obrevel.xy.proto {
               // replacing it.
               extra = Read(extra, source);
               ProtoBuf.ProtoReader.EndSubItem(extraToken, source);
-              if ((object)extra!=null)
+              if (extra!=null)
             obj.extra = extra;
             else {}
             break;
@@ -495,7 +495,7 @@ namespace com.obrevel.xy.proto {
     /// field 3 and traceTypeId in field 4.
     /// </summary>
     private static void Write(PackItemNotify obj, ProtoBuf.ProtoWriter dest) {
-      if ((object)obj.GetType() != (object)typeof(PackItemNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PackItemNotify), obj.GetType());
+      if (obj.GetType() != typeof(PackItemNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PackItemNotify), obj.GetType());
       int tmp3 = (int) obj.backpackId;
       if (tmp3 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);}} else {}
       System.Collections.Generic.List<PackItemDto> list;

@@ -859,7 +859,7 @@ namespace com.obrevel.xy.proto
             // Subclasses are rejected. This writer knows only PetAddNotify's own fields, so a
             // derived instance would silently lose its extra members. Throwing makes that failure
             // visible.
-            if ((object)instance.GetType() != (object)typeof(PetAddNotify))
+            if (instance.GetType() != typeof(PetAddNotify))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PetAddNotify), instance.GetType());
             }
@@ -1011,7 +1011,7 @@ namespace com.obrevel.xy.proto
         /// </summary>
         private static void Write(PetCageDto instance, global::ProtoBuf.ProtoWriter dest)
         {
-            if ((object)instance.GetType() != (object)typeof(PetCageDto))
+            if (instance.GetType() != typeof(PetCageDto))
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PetCageDto), instance.GetType());
             }

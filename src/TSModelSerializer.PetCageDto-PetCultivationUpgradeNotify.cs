@@ -141,7 +141,7 @@ namespace com.obrevel.xy.proto
             Type type;
             // Only the exact type is accepted. A derived class throws here instead of being
             // written with base-class fields only.
-            if (((object)obj).GetType() != (type = typeof(PetCallPlatform))) { TypeModel.ThrowUnexpectedSubtype(typeof(PetCallPlatform), ((object)obj).GetType()); }
+            if (obj.GetType() != (type = typeof(PetCallPlatform))) { TypeModel.ThrowUnexpectedSubtype(typeof(PetCallPlatform), obj.GetType()); }
             int diffid;
             if ((diffid = obj.id) != default(int)) {
                 ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
@@ -507,7 +507,7 @@ namespace com.obrevel.xy.proto
         {
             ProtoWriter writer = dest;
             Type type;
-            if (((object)obj).GetType() != (type = typeof(PetCallResultDto))) { TypeModel.ThrowUnexpectedSubtype(typeof(PetCallResultDto), ((object)obj).GetType()); }
+            if (obj.GetType() != (type = typeof(PetCallResultDto))) { TypeModel.ThrowUnexpectedSubtype(typeof(PetCallResultDto), obj.GetType()); }
             GeneralResponse diffparentPetCallResultDto;
             // The shared response header is written as an embedded message under field 1 only when
             // it is present.
@@ -651,7 +651,7 @@ namespace com.obrevel.xy.proto
         {
             ProtoWriter writer = dest;
             Type type;
-            if (((object)obj).GetType() != (type = typeof(PetComposeResultDto))) { TypeModel.ThrowUnexpectedSubtype(typeof(PetComposeResultDto), ((object)obj).GetType()); }
+            if (obj.GetType() != (type = typeof(PetComposeResultDto))) { TypeModel.ThrowUnexpectedSubtype(typeof(PetComposeResultDto), obj.GetType()); }
             GeneralResponse diffparentPetComposeResultDto;
             if ((diffparentPetComposeResultDto = obj.parentPetComposeResultDto) != null) {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -783,7 +783,7 @@ namespace com.obrevel.xy.proto
         {
             ProtoWriter writer = dest;
             Type type;
-            if (((object)obj).GetType() != (type = typeof(PetCultivationUpgradeNotify))) { TypeModel.ThrowUnexpectedSubtype(typeof(PetCultivationUpgradeNotify), ((object)obj).GetType()); }
+            if (obj.GetType() != (type = typeof(PetCultivationUpgradeNotify))) { TypeModel.ThrowUnexpectedSubtype(typeof(PetCultivationUpgradeNotify), obj.GetType()); }
             SimplePetDto diffplayerPet;
             if ((diffplayerPet = obj.playerPet) != null) {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, writer);

@@ -53,7 +53,7 @@ namespace com.obrevel.xy.proto {
             }
             // Replays fields this model did not recognise when the object was read, so data from a
             // newer schema survives a read and write round trip.
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)), writer);
         }
         
         /// <summary>
@@ -70,7 +70,7 @@ namespace com.obrevel.xy.proto {
                     // obj may arrive null. Creating the instance inside each branch keeps it lazy,
                     // and NoteObject registers it with the reader before any of its fields are
                     // filled.
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDegree instance = new PetDegree();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -80,7 +80,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 2)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDegree instance = new PetDegree();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -117,7 +117,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 3)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDegree instance = new PetDegree();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -144,7 +144,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 4)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDegree instance = new PetDegree();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -172,16 +172,16 @@ namespace com.obrevel.xy.proto {
                 }
                 // Any field number not handled above, including numbers this schema never uses, is
                 // stored as extension data instead of failing the read.
-                if ((((object)(obj)) == null)) {
+                if (((obj) == null)) {
                     PetDegree instance = new PetDegree();
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
-                reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                reader.AppendExtensionData(((obj)));
             }
             // An empty message (zero bytes) still yields a fresh instance, so callers never
             // receive null from this method.
-            if ((((object)(obj)) == null)) {
+            if (((obj) == null)) {
                 PetDegree instance = new PetDegree();
                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 obj = instance;
@@ -208,7 +208,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoWriter.WriteString(value, writer);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)), writer);
         }
         
         /// <summary>
@@ -218,7 +218,7 @@ namespace com.obrevel.xy.proto {
             int field;
             while (((field = reader.ReadFieldHeader()) > 0)) {
                 if ((field == 1)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDeleteNotify instance = new PetDeleteNotify();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -235,14 +235,14 @@ namespace com.obrevel.xy.proto {
                     while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
-                if ((((object)(obj)) == null)) {
+                if (((obj) == null)) {
                     PetDeleteNotify instance = new PetDeleteNotify();
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
-                reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                reader.AppendExtensionData(((obj)));
             }
-            if ((((object)(obj)) == null)) {
+            if (((obj) == null)) {
                 PetDeleteNotify instance = new PetDeleteNotify();
                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 obj = instance;
@@ -342,7 +342,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(flagType, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)), writer);
         }
         
         /// <summary>
@@ -354,7 +354,7 @@ namespace com.obrevel.xy.proto {
             int field;
             while (((field = reader.ReadFieldHeader()) > 0)) {
                 if ((field == 1)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDraw instance = new PetDraw();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -364,7 +364,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 2)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDraw instance = new PetDraw();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -374,7 +374,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 3)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDraw instance = new PetDraw();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -384,7 +384,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 5)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDraw instance = new PetDraw();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -397,7 +397,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 6)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDraw instance = new PetDraw();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -407,7 +407,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 7)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDraw instance = new PetDraw();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -417,7 +417,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 12)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDraw instance = new PetDraw();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -427,7 +427,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 13)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDraw instance = new PetDraw();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -437,7 +437,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 14)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDraw instance = new PetDraw();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -464,7 +464,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 15)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDraw instance = new PetDraw();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -474,7 +474,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 16)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDraw instance = new PetDraw();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -484,7 +484,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 17)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDraw instance = new PetDraw();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -494,7 +494,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 18)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDraw instance = new PetDraw();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -504,7 +504,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 19)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDraw instance = new PetDraw();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -513,14 +513,14 @@ namespace com.obrevel.xy.proto {
                     obj.flagType = value;
                     continue;
                 }
-                if ((((object)(obj)) == null)) {
+                if (((obj) == null)) {
                     PetDraw instance = new PetDraw();
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
-                reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                reader.AppendExtensionData(((obj)));
             }
-            if ((((object)(obj)) == null)) {
+            if (((obj) == null)) {
                 PetDraw instance = new PetDraw();
                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 obj = instance;
@@ -567,7 +567,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(remainFreeTimes, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)), writer);
         }
         
         /// <summary>
@@ -578,7 +578,7 @@ namespace com.obrevel.xy.proto {
             int field;
             while (((field = reader.ReadFieldHeader()) > 0)) {
                 if ((field == 1)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDrawAdvanceRefreshResultDto instance = new PetDrawAdvanceRefreshResultDto();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -596,7 +596,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 2)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDrawAdvanceRefreshResultDto instance = new PetDrawAdvanceRefreshResultDto();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -606,7 +606,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 3)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDrawAdvanceRefreshResultDto instance = new PetDrawAdvanceRefreshResultDto();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -622,7 +622,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 4)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDrawAdvanceRefreshResultDto instance = new PetDrawAdvanceRefreshResultDto();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -632,7 +632,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 5)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDrawAdvanceRefreshResultDto instance = new PetDrawAdvanceRefreshResultDto();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -641,14 +641,14 @@ namespace com.obrevel.xy.proto {
                     obj.remainFreeTimes = value;
                     continue;
                 }
-                if ((((object)(obj)) == null)) {
+                if (((obj) == null)) {
                     PetDrawAdvanceRefreshResultDto instance = new PetDrawAdvanceRefreshResultDto();
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
-                reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                reader.AppendExtensionData(((obj)));
             }
-            if ((((object)(obj)) == null)) {
+            if (((obj) == null)) {
                 PetDrawAdvanceRefreshResultDto instance = new PetDrawAdvanceRefreshResultDto();
                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 obj = instance;
@@ -709,7 +709,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)), writer);
         }
         
         /// <summary>
@@ -719,7 +719,7 @@ namespace com.obrevel.xy.proto {
             int field;
             while (((field = reader.ReadFieldHeader()) > 0)) {
                 if ((field == 1)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDrawDto instance = new PetDrawDto();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -735,7 +735,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 2)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDrawDto instance = new PetDrawDto();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -745,7 +745,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 3)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDrawDto instance = new PetDrawDto();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -770,7 +770,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 4)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDrawDto instance = new PetDrawDto();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -792,7 +792,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if ((field == 5)) {
-                    if ((((object)(obj)) == null)) {
+                    if (((obj) == null)) {
                         PetDrawDto instance = new PetDrawDto();
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
@@ -813,14 +813,14 @@ namespace com.obrevel.xy.proto {
                     while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
                 }
-                if ((((object)(obj)) == null)) {
+                if (((obj) == null)) {
                     PetDrawDto instance = new PetDrawDto();
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
-                reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                reader.AppendExtensionData(((obj)));
             }
-            if ((((object)(obj)) == null)) {
+            if (((obj) == null)) {
                 PetDrawDto instance = new PetDrawDto();
                 ProtoBuf.ProtoReader.NoteObject(instance, reader);
                 obj = instance;
@@ -868,7 +868,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(enable, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)), writer);
         }
     }
 }

@@ -20,7 +20,7 @@ namespace com.obrevel.xy.proto
 			// written with PetDto's field layout, which would drop its own fields.
 			if (value.GetType() != typeof(PetDto)) ThrowUnexpectedSubtype(typeof(PetDto), value.GetType());
 			GeneralResponse parentPetDto__Value = null;
-			if ((object)(parentPetDto__Value = value.parentPetDto) != null)
+			if ((parentPetDto__Value = value.parentPetDto) != null)
 			{
 				// Nested messages are written length-delimited (WireType.String). StartSubItem and
 				// EndSubItem must always be paired so that the length prefix is filled in; an
@@ -31,7 +31,7 @@ namespace com.obrevel.xy.proto
 				ProtoWriter.EndSubItem(tok, writer);
 			}
 			string id__Value = null;
-			if ((object)(id__Value = value.id) != null && id__Value != "")
+			if ((id__Value = value.id) != null && id__Value != "")
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				ProtoWriter.WriteString(id__Value, writer);
@@ -43,7 +43,7 @@ namespace com.obrevel.xy.proto
 				ProtoWriter.WriteInt32(petId__Value, writer);
 			}
 			string name__Value = null;
-			if ((object)(name__Value = value.name) != null && name__Value != "")
+			if ((name__Value = value.name) != null && name__Value != "")
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 				ProtoWriter.WriteString(name__Value, writer);
@@ -79,7 +79,7 @@ namespace com.obrevel.xy.proto
 				ProtoWriter.WriteInt32(degree__Value, writer);
 			}
 			BattlePropertiesDto bpDto__Value = null;
-			if ((object)(bpDto__Value = value.bpDto) != null)
+			if ((bpDto__Value = value.bpDto) != null)
 			{
 				ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
 				var tok = ProtoWriter.StartSubItem(bpDto__Value, writer);
@@ -87,7 +87,7 @@ namespace com.obrevel.xy.proto
 				ProtoWriter.EndSubItem(tok, writer);
 			}
 			PetSkillDto petSkillDto__Value = null;
-			if ((object)(petSkillDto__Value = value.petSkillDto) != null)
+			if ((petSkillDto__Value = value.petSkillDto) != null)
 			{
 				ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
 				var tok = ProtoWriter.StartSubItem(petSkillDto__Value, writer);
@@ -95,7 +95,7 @@ namespace com.obrevel.xy.proto
 				ProtoWriter.EndSubItem(tok, writer);
 			}
 			List<EquipmentDto> equipmentDtos__Value = null;
-			if ((object)(equipmentDtos__Value = value.equipmentDtos) != null)
+			if ((equipmentDtos__Value = value.equipmentDtos) != null)
 			{
 				// Each equipment entry is written as a separate field-12 record, without packing.
 				// An empty list writes nothing, so on reading it comes back the same as a null
@@ -214,7 +214,7 @@ namespace com.obrevel.xy.proto
 				ProtoWriter.WriteInt32(aiId__Value, writer);
 			}
 			List<int> parentPetId__Value = null;
-			if ((object)(parentPetId__Value = value.parentPetId) != null)
+			if ((parentPetId__Value = value.parentPetId) != null)
 			{
 				// The parent pet ids are written unpacked, one field-30 header per value.
 				// Read(PetDto) also accepts the packed form, so either encoding decodes to the
@@ -245,7 +245,7 @@ namespace com.obrevel.xy.proto
 				ProtoWriter.WriteInt64(spiritualPowerUpper__Value, writer);
 			}
 			SimpleBattlePropertiesDto simpleBattlePropertiesDto__Value = null;
-			if ((object)(simpleBattlePropertiesDto__Value = value.simpleBattlePropertiesDto) != null)
+			if ((simpleBattlePropertiesDto__Value = value.simpleBattlePropertiesDto) != null)
 			{
 				ProtoWriter.WriteFieldHeader(34, WireType.String, writer);
 				var tok = ProtoWriter.StartSubItem(simpleBattlePropertiesDto__Value, writer);
@@ -278,7 +278,7 @@ namespace com.obrevel.xy.proto
 				// reassigned if Read returns a non-null value.
 				var tmp__Item2 = Read(parentPetDto__Item, reader);
 				ProtoReader.EndSubItem(token__Item2, reader);
-				if ((object)(tmp__Item2) != null) obj.parentPetDto = tmp__Item2;
+				if (tmp__Item2 != null) obj.parentPetDto = tmp__Item2;
 				continue;
 			case 2:
 				if (obj == null) ProtoReader.NoteObject(obj = new PetDto(), reader);
@@ -334,7 +334,7 @@ namespace com.obrevel.xy.proto
 				var token__Item10 =  ProtoReader.StartSubItem(reader);
 				var tmp__Item10 = Read(bpDto__Item, reader);
 				ProtoReader.EndSubItem(token__Item10, reader);
-				if ((object)(tmp__Item10) != null) obj.bpDto = tmp__Item10;
+				if (tmp__Item10 != null) obj.bpDto = tmp__Item10;
 				continue;
 			case 11:
 				if (obj == null) ProtoReader.NoteObject(obj = new PetDto(), reader);
@@ -342,7 +342,7 @@ namespace com.obrevel.xy.proto
 				var token__Item11 =  ProtoReader.StartSubItem(reader);
 				var tmp__Item11 = Read(petSkillDto__Item, reader);
 				ProtoReader.EndSubItem(token__Item11, reader);
-				if ((object)(tmp__Item11) != null) obj.petSkillDto = tmp__Item11;
+				if (tmp__Item11 != null) obj.petSkillDto = tmp__Item11;
 				continue;
 			case 12:
 				if (obj == null) ProtoReader.NoteObject(obj = new PetDto(), reader);
@@ -517,7 +517,7 @@ namespace com.obrevel.xy.proto
 				var token__Item34 =  ProtoReader.StartSubItem(reader);
 				var tmp__Item34 = Read(simpleBattlePropertiesDto__Item, reader);
 				ProtoReader.EndSubItem(token__Item34, reader);
-				if ((object)(tmp__Item34) != null) obj.simpleBattlePropertiesDto = tmp__Item34;
+				if (tmp__Item34 != null) obj.simpleBattlePropertiesDto = tmp__Item34;
 				continue;
 			default:
 				if (obj == null) ProtoReader.NoteObject(obj = new PetDto(), reader);
@@ -543,7 +543,7 @@ namespace com.obrevel.xy.proto
 			var value = obj;
 			if (value.GetType() != typeof(PetExpDto)) ThrowUnexpectedSubtype(typeof(PetExpDto), value.GetType());
 			string name__Value = null;
-			if ((object)(name__Value = value.name) != null && name__Value != "")
+			if ((name__Value = value.name) != null && name__Value != "")
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				ProtoWriter.WriteString(name__Value, writer);
@@ -595,7 +595,7 @@ namespace com.obrevel.xy.proto
 			var value = obj;
 			if (value.GetType() != typeof(PetFollowNotify)) ThrowUnexpectedSubtype(typeof(PetFollowNotify), value.GetType());
 			string playerId__Value = null;
-			if ((object)(playerId__Value = value.playerId) != null && playerId__Value != "")
+			if ((playerId__Value = value.playerId) != null && playerId__Value != "")
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				ProtoWriter.WriteString(playerId__Value, writer);

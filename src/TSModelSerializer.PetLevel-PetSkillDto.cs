@@ -41,9 +41,9 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact type is accepted. A subclass would carry members this method never
         // writes, so it is rejected instead of being silently cut down.
-        if((object)instance.GetType() != (object)typeof(com.obrevel.xy.proto.PetMount))
+        if(instance.GetType() != typeof(com.obrevel.xy.proto.PetMount))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.PetMount), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.PetMount), instance.GetType());
         }
         int num;
         List<int> list;
@@ -288,9 +288,9 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(com.obrevel.xy.proto.PetPartOpenGrade instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(com.obrevel.xy.proto.PetPartOpenGrade))
+        if(instance.GetType() != typeof(com.obrevel.xy.proto.PetPartOpenGrade))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.PetPartOpenGrade), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.PetPartOpenGrade), instance.GetType());
         }
         int num;
         {
@@ -337,9 +337,9 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(com.obrevel.xy.proto.PetPopulation instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(com.obrevel.xy.proto.PetPopulation))
+        if(instance.GetType() != typeof(com.obrevel.xy.proto.PetPopulation))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.PetPopulation), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.PetPopulation), instance.GetType());
         }
         int num;
         List<int> list;
@@ -444,9 +444,9 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(com.obrevel.xy.proto.PetPrizeDto instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(com.obrevel.xy.proto.PetPrizeDto))
+        if(instance.GetType() != typeof(com.obrevel.xy.proto.PetPrizeDto))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.PetPrizeDto), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.PetPrizeDto), instance.GetType());
         }
         int num;
         {
@@ -513,9 +513,9 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(com.obrevel.xy.proto.PetQualificationDto instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(com.obrevel.xy.proto.PetQualificationDto))
+        if(instance.GetType() != typeof(com.obrevel.xy.proto.PetQualificationDto))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.PetQualificationDto), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.PetQualificationDto), instance.GetType());
         }
         com.obrevel.xy.proto.GeneralResponse tmp;
         ProtoBuf.SubItemToken token;
@@ -631,9 +631,9 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(com.obrevel.xy.proto.PetSkill instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(com.obrevel.xy.proto.PetSkill))
+        if(instance.GetType() != typeof(com.obrevel.xy.proto.PetSkill))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.PetSkill), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.PetSkill), instance.GetType());
         }
         com.obrevel.xy.proto.Skill tmp;
         ProtoBuf.SubItemToken token;
@@ -678,9 +678,9 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel
     }
     private static void Write(com.obrevel.xy.proto.PetSkillDto instance, ProtoBuf.ProtoWriter dest)
     {
-        if((object)instance.GetType() != (object)typeof(com.obrevel.xy.proto.PetSkillDto))
+        if(instance.GetType() != typeof(com.obrevel.xy.proto.PetSkillDto))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.PetSkillDto), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.PetSkillDto), instance.GetType());
         }
         com.obrevel.xy.proto.GeneralResponse tmp;
         ProtoBuf.SubItemToken token;

@@ -14,7 +14,7 @@ namespace com.obrevel.xy.proto {
         private static void Write(PlayerDressDto a, ProtoBuf.ProtoWriter b) {
             // Only the exact type is accepted; a subclass throws here, because its extra members
             // would be silently dropped by this field list.
-            if ((((object)(a.GetType())) != ((object)(typeof(PlayerDressDto))))) {
+            if (((a.GetType()) != (typeof(PlayerDressDto)))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerDressDto), a.GetType());
             }
             GeneralResponse c = a.parentPlayerDressDto;
@@ -135,7 +135,7 @@ namespace com.obrevel.xy.proto {
         /// grade as 32-bit varints, then the player id.
         /// </summary>
         private static void Write(PlayerExpNotify a, ProtoBuf.ProtoWriter b) {
-            if ((((object)(a.GetType())) != ((object)(typeof(PlayerExpNotify))))) {
+            if (((a.GetType()) != (typeof(PlayerExpNotify)))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerExpNotify), a.GetType());
             }
             long num = a.exp;
@@ -253,7 +253,7 @@ namespace com.obrevel.xy.proto {
         /// on field 2, then unknown fields.
         /// </summary>
         private static void Write(PlayerFriendDto a, ProtoBuf.ProtoWriter b) {
-            if ((((object)(a.GetType())) != ((object)(typeof(PlayerFriendDto))))) {
+            if (((a.GetType()) != (typeof(PlayerFriendDto)))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerFriendDto), a.GetType());
             }
             GeneralResponse c = a.parentPlayerFriendDto;
@@ -346,7 +346,7 @@ namespace com.obrevel.xy.proto {
         /// Auto-play state: parent response, an id string, and a count written only when non-zero.
         /// </summary>
         private static void Write(PlayerGameOnHookDto a, ProtoBuf.ProtoWriter b) {
-            if ((((object)(a.GetType())) != ((object)(typeof(PlayerGameOnHookDto))))) {
+            if (((a.GetType()) != (typeof(PlayerGameOnHookDto)))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerGameOnHookDto), a.GetType());
             }
             GeneralResponse c = a.parentPlayerGameOnHookDto;
@@ -434,7 +434,7 @@ namespace com.obrevel.xy.proto {
         /// booleans are written only when true.
         /// </summary>
         private static void Write(PlayerGameReport a, ProtoBuf.ProtoWriter b) {
-            if ((((object)(a.GetType())) != ((object)(typeof(PlayerGameReport))))) {
+            if (((a.GetType()) != (typeof(PlayerGameReport)))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerGameReport), a.GetType());
             }
             ShortXYPlayerDto c = a.playerDto;
@@ -670,7 +670,7 @@ namespace com.obrevel.xy.proto {
         /// pay and 3 for consume, tells them apart.
         /// </summary>
         private static void Write(PlayerGoldWelfareDto a, ProtoBuf.ProtoWriter b) {
-            if ((((object)(a.GetType())) != ((object)(typeof(PlayerGoldWelfareDto))))) {
+            if (((a.GetType()) != (typeof(PlayerGoldWelfareDto)))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerGoldWelfareDto), a.GetType());
             }
             GeneralResponse c = a.parentPlayerGoldWelfareDto;
@@ -803,7 +803,7 @@ namespace com.obrevel.xy.proto {
         /// id. Every scalar is skipped when zero.
         /// </summary>
         private static void Write(PlayerGoodsDto a, ProtoBuf.ProtoWriter b) {
-            if ((((object)(a.GetType())) != ((object)(typeof(PlayerGoodsDto))))) {
+            if (((a.GetType()) != (typeof(PlayerGoodsDto)))) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PlayerGoodsDto), a.GetType());
             }
             string id = a.id;

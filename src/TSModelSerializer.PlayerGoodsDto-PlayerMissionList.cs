@@ -20,10 +20,10 @@ namespace com.obrevel.xy.proto {
             // The object is created before the value is read so that NoteObject registers it with
             // the reader ahead of any nested content. Every case repeats this, because any field
             // may arrive first.
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGoodsDto goodsDto1 = new PlayerGoodsDto();
-              pb::ProtoReader.NoteObject((object) goodsDto1, source);
+              pb::ProtoReader.NoteObject(goodsDto1, source);
               instance = goodsDto1;
             }
             string str = source.ReadString();
@@ -36,20 +36,20 @@ namespace com.obrevel.xy.proto {
             }
             continue;
           case 2:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGoodsDto goodsDto2 = new PlayerGoodsDto();
-              pb::ProtoReader.NoteObject((object) goodsDto2, source);
+              pb::ProtoReader.NoteObject(goodsDto2, source);
               instance = goodsDto2;
             }
             int int32_1 = source.ReadInt32();
             instance.receiveStatus = int32_1;
             continue;
           case 3:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGoodsDto goodsDto2 = new PlayerGoodsDto();
-              pb::ProtoReader.NoteObject((object) goodsDto2, source);
+              pb::ProtoReader.NoteObject(goodsDto2, source);
               instance = goodsDto2;
             }
             // Field 3 is a repeated, non-packed sub-message. Each ItemDto arrives under its own
@@ -76,20 +76,20 @@ namespace com.obrevel.xy.proto {
             while (source.TryReadFieldHeader(fieldNumber1));
             continue;
           case 4:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGoodsDto goodsDto2 = new PlayerGoodsDto();
-              pb::ProtoReader.NoteObject((object) goodsDto2, source);
+              pb::ProtoReader.NoteObject(goodsDto2, source);
               instance = goodsDto2;
             }
             long int64 = source.ReadInt64();
             instance.remainTime = int64;
             continue;
           case 5:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGoodsDto goodsDto2 = new PlayerGoodsDto();
-              pb::ProtoReader.NoteObject((object) goodsDto2, source);
+              pb::ProtoReader.NoteObject(goodsDto2, source);
               instance = goodsDto2;
             }
             int int32_2 = source.ReadInt32();
@@ -98,10 +98,10 @@ namespace com.obrevel.xy.proto {
           // Unknown field numbers are not discarded. They are kept as extension data, so a newer
           // sender's fields survive a read-then-write round trip.
           default:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGoodsDto goodsDto2 = new PlayerGoodsDto();
-              pb::ProtoReader.NoteObject((object) goodsDto2, source);
+              pb::ProtoReader.NoteObject(goodsDto2, source);
               instance = goodsDto2;
             }
             source.AppendExtensionData((pb::IExtensible) instance);
@@ -110,10 +110,10 @@ namespace com.obrevel.xy.proto {
       }
       // An empty payload never enters the loop. This final check makes sure an empty message still
       // yields a non-null, default-valued object.
-      if ((object) instance == null)
+      if (instance == null)
       {
         PlayerGoodsDto goodsDto = new PlayerGoodsDto();
-        pb::ProtoReader.NoteObject((object) goodsDto, source);
+        pb::ProtoReader.NoteObject(goodsDto, source);
         instance = goodsDto;
       }
       return instance;
@@ -124,9 +124,9 @@ namespace com.obrevel.xy.proto {
     /// members, so it is rejected with ThrowUnexpectedSubtype instead.
     /// </summary>
     private static void Write(PlayerGoodsExpiredNotify instance, pb::ProtoWriter dest) {
-      if (((object) instance).GetType() != typeof (PlayerGoodsExpiredNotify))
+      if (instance.GetType() != typeof (PlayerGoodsExpiredNotify))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerGoodsExpiredNotify), ((object) instance).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerGoodsExpiredNotify), instance.GetType());
       }
       scg::List<string> ids = instance.ids;
       // A null list and an empty list both produce no bytes. The reader therefore cannot tell them
@@ -153,10 +153,10 @@ namespace com.obrevel.xy.proto {
         switch (num)
         {
           case 1:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGoodsExpiredNotify goodsExpiredNotify1 = new PlayerGoodsExpiredNotify();
-              pb::ProtoReader.NoteObject((object) goodsExpiredNotify1, source);
+              pb::ProtoReader.NoteObject(goodsExpiredNotify1, source);
               instance = goodsExpiredNotify1;
             }
             // Strings collected under consecutive field-1 headers go into the instance's list in
@@ -174,20 +174,20 @@ namespace com.obrevel.xy.proto {
             while (source.TryReadFieldHeader(fieldNumber));
             continue;
           default:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGoodsExpiredNotify goodsExpiredNotify2 = new PlayerGoodsExpiredNotify();
-              pb::ProtoReader.NoteObject((object) goodsExpiredNotify2, source);
+              pb::ProtoReader.NoteObject(goodsExpiredNotify2, source);
               instance = goodsExpiredNotify2;
             }
             source.AppendExtensionData((pb::IExtensible) instance);
             continue;
         }
       }
-      if ((object) instance == null)
+      if (instance == null)
       {
         PlayerGoodsExpiredNotify goodsExpiredNotify = new PlayerGoodsExpiredNotify();
-        pb::ProtoReader.NoteObject((object) goodsExpiredNotify, source);
+        pb::ProtoReader.NoteObject(goodsExpiredNotify, source);
         instance = goodsExpiredNotify;
       }
       return instance;
@@ -198,9 +198,9 @@ namespace com.obrevel.xy.proto {
     /// and the reader then leaves the default in place.
     /// </summary>
     private static void Write(PlayerGradeRewardDto instance, pb::ProtoWriter dest) {
-      if (((object) instance).GetType() != typeof (PlayerGradeRewardDto))
+      if (instance.GetType() != typeof (PlayerGradeRewardDto))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerGradeRewardDto), ((object) instance).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerGradeRewardDto), instance.GetType());
       }
       GeneralResponse parentPlayerGradeRewardDto = instance.parentPlayerGradeRewardDto;
       if (parentPlayerGradeRewardDto != null)
@@ -210,7 +210,7 @@ namespace com.obrevel.xy.proto {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
         // StartSubItem reserves space for the length prefix, and EndSubItem fills it in. The
         // nested Write must run between the two calls.
-        pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem((object) parentPlayerGradeRewardDto, dest);
+        pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem(parentPlayerGradeRewardDto, dest);
         Write(parentPlayerGradeRewardDto, dest);
         pb::ProtoWriter.EndSubItem(subItemToken, dest);
       }
@@ -232,10 +232,10 @@ namespace com.obrevel.xy.proto {
         switch (num)
         {
           case 1:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGradeRewardDto gradeRewardDto1 = new PlayerGradeRewardDto();
-              pb::ProtoReader.NoteObject((object) gradeRewardDto1, source);
+              pb::ProtoReader.NoteObject(gradeRewardDto1, source);
               instance = gradeRewardDto1;
             }
             // The existing parent, if any, is passed in so that the nested reader merges into it.
@@ -254,30 +254,30 @@ namespace com.obrevel.xy.proto {
             }
             continue;
           case 2:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGradeRewardDto gradeRewardDto1 = new PlayerGradeRewardDto();
-              pb::ProtoReader.NoteObject((object) gradeRewardDto1, source);
+              pb::ProtoReader.NoteObject(gradeRewardDto1, source);
               instance = gradeRewardDto1;
             }
             int int32 = source.ReadInt32();
             instance.grade = int32;
             continue;
           default:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGradeRewardDto gradeRewardDto1 = new PlayerGradeRewardDto();
-              pb::ProtoReader.NoteObject((object) gradeRewardDto1, source);
+              pb::ProtoReader.NoteObject(gradeRewardDto1, source);
               instance = gradeRewardDto1;
             }
             source.AppendExtensionData((pb::IExtensible) instance);
             continue;
         }
       }
-      if ((object) instance == null)
+      if (instance == null)
       {
         PlayerGradeRewardDto gradeRewardDto = new PlayerGradeRewardDto();
-        pb::ProtoReader.NoteObject((object) gradeRewardDto, source);
+        pb::ProtoReader.NoteObject(gradeRewardDto, source);
         instance = gradeRewardDto;
       }
       return instance;
@@ -288,15 +288,15 @@ namespace com.obrevel.xy.proto {
     /// is kept as extension data.
     /// </summary>
     private static void Write(PlayerGuildBattleInfoDto instance, pb::ProtoWriter dest) {
-      if (((object) instance).GetType() != typeof (PlayerGuildBattleInfoDto))
+      if (instance.GetType() != typeof (PlayerGuildBattleInfoDto))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerGuildBattleInfoDto), ((object) instance).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerGuildBattleInfoDto), instance.GetType());
       }
       GeneralResponse parentPlayerGuildBattleInfoDto = instance.parentPlayerGuildBattleInfoDto;
       if (parentPlayerGuildBattleInfoDto != null)
       {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
-        pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem((object) parentPlayerGuildBattleInfoDto, dest);
+        pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem(parentPlayerGuildBattleInfoDto, dest);
         Write(parentPlayerGuildBattleInfoDto, dest);
         pb::ProtoWriter.EndSubItem(subItemToken, dest);
       }
@@ -359,10 +359,10 @@ namespace com.obrevel.xy.proto {
         switch (num)
         {
           case 1:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGuildBattleInfoDto battleInfoDto1 = new PlayerGuildBattleInfoDto();
-              pb::ProtoReader.NoteObject((object) battleInfoDto1, source);
+              pb::ProtoReader.NoteObject(battleInfoDto1, source);
               instance = battleInfoDto1;
             }
             GeneralResponse battleInfoDto2 = instance.parentPlayerGuildBattleInfoDto;
@@ -377,10 +377,10 @@ namespace com.obrevel.xy.proto {
             }
             continue;
           case 2:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGuildBattleInfoDto battleInfoDto1 = new PlayerGuildBattleInfoDto();
-              pb::ProtoReader.NoteObject((object) battleInfoDto1, source);
+              pb::ProtoReader.NoteObject(battleInfoDto1, source);
               instance = battleInfoDto1;
             }
             string str1 = source.ReadString();
@@ -391,10 +391,10 @@ namespace com.obrevel.xy.proto {
             }
             continue;
           case 3:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGuildBattleInfoDto battleInfoDto1 = new PlayerGuildBattleInfoDto();
-              pb::ProtoReader.NoteObject((object) battleInfoDto1, source);
+              pb::ProtoReader.NoteObject(battleInfoDto1, source);
               instance = battleInfoDto1;
             }
             string str2 = source.ReadString();
@@ -405,20 +405,20 @@ namespace com.obrevel.xy.proto {
             }
             continue;
           case 4:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGuildBattleInfoDto battleInfoDto1 = new PlayerGuildBattleInfoDto();
-              pb::ProtoReader.NoteObject((object) battleInfoDto1, source);
+              pb::ProtoReader.NoteObject(battleInfoDto1, source);
               instance = battleInfoDto1;
             }
             int int32_1 = source.ReadInt32();
             instance.winTimes = int32_1;
             continue;
           case 5:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGuildBattleInfoDto battleInfoDto1 = new PlayerGuildBattleInfoDto();
-              pb::ProtoReader.NoteObject((object) battleInfoDto1, source);
+              pb::ProtoReader.NoteObject(battleInfoDto1, source);
               instance = battleInfoDto1;
             }
             int int32_2 = source.ReadInt32();
@@ -426,30 +426,30 @@ namespace com.obrevel.xy.proto {
             continue;
           // Case 7 follows case 5 directly. Field 6 is deliberately not matched here.
           case 7:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGuildBattleInfoDto battleInfoDto1 = new PlayerGuildBattleInfoDto();
-              pb::ProtoReader.NoteObject((object) battleInfoDto1, source);
+              pb::ProtoReader.NoteObject(battleInfoDto1, source);
               instance = battleInfoDto1;
             }
             long int64 = source.ReadInt64();
             instance.guildId = int64;
             continue;
           case 8:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGuildBattleInfoDto battleInfoDto1 = new PlayerGuildBattleInfoDto();
-              pb::ProtoReader.NoteObject((object) battleInfoDto1, source);
+              pb::ProtoReader.NoteObject(battleInfoDto1, source);
               instance = battleInfoDto1;
             }
             int int32_3 = source.ReadInt32();
             instance.rank = int32_3;
             continue;
           case 9:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGuildBattleInfoDto battleInfoDto1 = new PlayerGuildBattleInfoDto();
-              pb::ProtoReader.NoteObject((object) battleInfoDto1, source);
+              pb::ProtoReader.NoteObject(battleInfoDto1, source);
               instance = battleInfoDto1;
             }
             string str3 = source.ReadString();
@@ -460,20 +460,20 @@ namespace com.obrevel.xy.proto {
             }
             continue;
           default:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerGuildBattleInfoDto battleInfoDto1 = new PlayerGuildBattleInfoDto();
-              pb::ProtoReader.NoteObject((object) battleInfoDto1, source);
+              pb::ProtoReader.NoteObject(battleInfoDto1, source);
               instance = battleInfoDto1;
             }
             source.AppendExtensionData((pb::IExtensible) instance);
             continue;
         }
       }
-      if ((object) instance == null)
+      if (instance == null)
       {
         PlayerGuildBattleInfoDto battleInfoDto = new PlayerGuildBattleInfoDto();
-        pb::ProtoReader.NoteObject((object) battleInfoDto, source);
+        pb::ProtoReader.NoteObject(battleInfoDto, source);
         instance = battleInfoDto;
       }
       return instance;
@@ -484,15 +484,15 @@ namespace com.obrevel.xy.proto {
     /// 2.
     /// </summary>
     private static void Write(PlayerIdDto instance, pb::ProtoWriter dest) {
-      if (((object) instance).GetType() != typeof (PlayerIdDto))
+      if (instance.GetType() != typeof (PlayerIdDto))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerIdDto), ((object) instance).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerIdDto), instance.GetType());
       }
       GeneralResponse parentPlayerIdDto = instance.parentPlayerIdDto;
       if (parentPlayerIdDto != null)
       {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
-        pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem((object) parentPlayerIdDto, dest);
+        pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem(parentPlayerIdDto, dest);
         Write(parentPlayerIdDto, dest);
         pb::ProtoWriter.EndSubItem(subItemToken, dest);
       }
@@ -513,10 +513,10 @@ namespace com.obrevel.xy.proto {
         switch (num)
         {
           case 1:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerIdDto playerIdDto1 = new PlayerIdDto();
-              pb::ProtoReader.NoteObject((object) playerIdDto1, source);
+              pb::ProtoReader.NoteObject(playerIdDto1, source);
               instance = playerIdDto1;
             }
             GeneralResponse playerIdDto2 = instance.parentPlayerIdDto;
@@ -531,10 +531,10 @@ namespace com.obrevel.xy.proto {
             }
             continue;
           case 2:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerIdDto playerIdDto1 = new PlayerIdDto();
-              pb::ProtoReader.NoteObject((object) playerIdDto1, source);
+              pb::ProtoReader.NoteObject(playerIdDto1, source);
               instance = playerIdDto1;
             }
             string str = source.ReadString();
@@ -545,20 +545,20 @@ namespace com.obrevel.xy.proto {
             }
             continue;
           default:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerIdDto playerIdDto1 = new PlayerIdDto();
-              pb::ProtoReader.NoteObject((object) playerIdDto1, source);
+              pb::ProtoReader.NoteObject(playerIdDto1, source);
               instance = playerIdDto1;
             }
             source.AppendExtensionData((pb::IExtensible) instance);
             continue;
         }
       }
-      if ((object) instance == null)
+      if (instance == null)
       {
         PlayerIdDto playerIdDto = new PlayerIdDto();
-        pb::ProtoReader.NoteObject((object) playerIdDto, source);
+        pb::ProtoReader.NoteObject(playerIdDto, source);
         instance = playerIdDto;
       }
       return instance;
@@ -569,9 +569,9 @@ namespace com.obrevel.xy.proto {
     /// playerId itself, not a string.
     /// </summary>
     private static void Write(PlayerInfoNotify instance, pb::ProtoWriter dest) {
-      if (((object) instance).GetType() != typeof (PlayerInfoNotify))
+      if (instance.GetType() != typeof (PlayerInfoNotify))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerInfoNotify), ((object) instance).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerInfoNotify), instance.GetType());
       }
       // A playerId of 0 is indistinguishable from an absent one on the wire.
       long playerId = instance.playerId;
@@ -596,20 +596,20 @@ namespace com.obrevel.xy.proto {
         switch (num)
         {
           case 1:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerInfoNotify playerInfoNotify1 = new PlayerInfoNotify();
-              pb::ProtoReader.NoteObject((object) playerInfoNotify1, source);
+              pb::ProtoReader.NoteObject(playerInfoNotify1, source);
               instance = playerInfoNotify1;
             }
             long int64 = source.ReadInt64();
             instance.playerId = int64;
             continue;
           case 2:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerInfoNotify playerInfoNotify1 = new PlayerInfoNotify();
-              pb::ProtoReader.NoteObject((object) playerInfoNotify1, source);
+              pb::ProtoReader.NoteObject(playerInfoNotify1, source);
               instance = playerInfoNotify1;
             }
             string str = source.ReadString();
@@ -620,20 +620,20 @@ namespace com.obrevel.xy.proto {
             }
             continue;
           default:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerInfoNotify playerInfoNotify1 = new PlayerInfoNotify();
-              pb::ProtoReader.NoteObject((object) playerInfoNotify1, source);
+              pb::ProtoReader.NoteObject(playerInfoNotify1, source);
               instance = playerInfoNotify1;
             }
             source.AppendExtensionData((pb::IExtensible) instance);
             continue;
         }
       }
-      if ((object) instance == null)
+      if (instance == null)
       {
         PlayerInfoNotify playerInfoNotify = new PlayerInfoNotify();
-        pb::ProtoReader.NoteObject((object) playerInfoNotify, source);
+        pb::ProtoReader.NoteObject(playerInfoNotify, source);
         instance = playerInfoNotify;
       }
       return instance;
@@ -643,9 +643,9 @@ namespace com.obrevel.xy.proto {
     /// Field 1 holds the logon player's id as a string. Empty and null are both omitted.
     /// </summary>
     private static void Write(PlayerLogonNotify instance, pb::ProtoWriter dest) {
-      if (((object) instance).GetType() != typeof (PlayerLogonNotify))
+      if (instance.GetType() != typeof (PlayerLogonNotify))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerLogonNotify), ((object) instance).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerLogonNotify), instance.GetType());
       }
       string logonPlayerId = instance.logonPlayerId;
       if (logonPlayerId != null && !(logonPlayerId == ""))
@@ -663,10 +663,10 @@ namespace com.obrevel.xy.proto {
         switch (num)
         {
           case 1:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerLogonNotify playerLogonNotify1 = new PlayerLogonNotify();
-              pb::ProtoReader.NoteObject((object) playerLogonNotify1, source);
+              pb::ProtoReader.NoteObject(playerLogonNotify1, source);
               instance = playerLogonNotify1;
             }
             string str = source.ReadString();
@@ -677,20 +677,20 @@ namespace com.obrevel.xy.proto {
             }
             continue;
           default:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerLogonNotify playerLogonNotify1 = new PlayerLogonNotify();
-              pb::ProtoReader.NoteObject((object) playerLogonNotify1, source);
+              pb::ProtoReader.NoteObject(playerLogonNotify1, source);
               instance = playerLogonNotify1;
             }
             source.AppendExtensionData((pb::IExtensible) instance);
             continue;
         }
       }
-      if ((object) instance == null)
+      if (instance == null)
       {
         PlayerLogonNotify playerLogonNotify = new PlayerLogonNotify();
-        pb::ProtoReader.NoteObject((object) playerLogonNotify, source);
+        pb::ProtoReader.NoteObject(playerLogonNotify, source);
         instance = playerLogonNotify;
       }
       return instance;
@@ -700,9 +700,9 @@ namespace com.obrevel.xy.proto {
     /// Same layout as the logon notify, with field 1 holding the logout player's id.
     /// </summary>
     private static void Write(PlayerLogoutNotify instance, pb::ProtoWriter dest) {
-      if (((object) instance).GetType() != typeof (PlayerLogoutNotify))
+      if (instance.GetType() != typeof (PlayerLogoutNotify))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerLogoutNotify), ((object) instance).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerLogoutNotify), instance.GetType());
       }
       string logoutPlayerId = instance.logoutPlayerId;
       if (logoutPlayerId != null && !(logoutPlayerId == ""))
@@ -720,10 +720,10 @@ namespace com.obrevel.xy.proto {
         switch (num)
         {
           case 1:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerLogoutNotify playerLogoutNotify1 = new PlayerLogoutNotify();
-              pb::ProtoReader.NoteObject((object) playerLogoutNotify1, source);
+              pb::ProtoReader.NoteObject(playerLogoutNotify1, source);
               instance = playerLogoutNotify1;
             }
             string str = source.ReadString();
@@ -734,20 +734,20 @@ namespace com.obrevel.xy.proto {
             }
             continue;
           default:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerLogoutNotify playerLogoutNotify1 = new PlayerLogoutNotify();
-              pb::ProtoReader.NoteObject((object) playerLogoutNotify1, source);
+              pb::ProtoReader.NoteObject(playerLogoutNotify1, source);
               instance = playerLogoutNotify1;
             }
             source.AppendExtensionData((pb::IExtensible) instance);
             continue;
         }
       }
-      if ((object) instance == null)
+      if (instance == null)
       {
         PlayerLogoutNotify playerLogoutNotify = new PlayerLogoutNotify();
-        pb::ProtoReader.NoteObject((object) playerLogoutNotify, source);
+        pb::ProtoReader.NoteObject(playerLogoutNotify, source);
         instance = playerLogoutNotify;
       }
       return instance;
@@ -758,15 +758,15 @@ namespace com.obrevel.xy.proto {
     /// parent in field 1.
     /// </summary>
     private static void Write(PlayerMissionDto instance, pb::ProtoWriter dest) {
-      if (((object) instance).GetType() != typeof (PlayerMissionDto))
+      if (instance.GetType() != typeof (PlayerMissionDto))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerMissionDto), ((object) instance).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerMissionDto), instance.GetType());
       }
       GeneralResponse parentPlayerMissionDto = instance.parentPlayerMissionDto;
       if (parentPlayerMissionDto != null)
       {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
-        pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem((object) parentPlayerMissionDto, dest);
+        pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem(parentPlayerMissionDto, dest);
         Write(parentPlayerMissionDto, dest);
         pb::ProtoWriter.EndSubItem(subItemToken, dest);
       }
@@ -787,7 +787,7 @@ namespace com.obrevel.xy.proto {
       if (completions != null)
       {
         pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.String, dest);
-        pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem((object) completions, dest);
+        pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem(completions, dest);
         Write(completions, dest);
         pb::ProtoWriter.EndSubItem(subItemToken, dest);
       }
@@ -805,10 +805,10 @@ namespace com.obrevel.xy.proto {
         switch (num)
         {
           case 1:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerMissionDto missionDto1 = new PlayerMissionDto();
-              pb::ProtoReader.NoteObject((object) missionDto1, source);
+              pb::ProtoReader.NoteObject(missionDto1, source);
               instance = missionDto1;
             }
             GeneralResponse missionDto2 = instance.parentPlayerMissionDto;
@@ -823,30 +823,30 @@ namespace com.obrevel.xy.proto {
             }
             continue;
           case 2:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerMissionDto missionDto1 = new PlayerMissionDto();
-              pb::ProtoReader.NoteObject((object) missionDto1, source);
+              pb::ProtoReader.NoteObject(missionDto1, source);
               instance = missionDto1;
             }
             int int32_1 = source.ReadInt32();
             instance.missionId = int32_1;
             continue;
           case 3:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerMissionDto missionDto1 = new PlayerMissionDto();
-              pb::ProtoReader.NoteObject((object) missionDto1, source);
+              pb::ProtoReader.NoteObject(missionDto1, source);
               instance = missionDto1;
             }
             int int32_2 = source.ReadInt32();
             instance.status = int32_2;
             continue;
           case 4:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerMissionDto missionDto1 = new PlayerMissionDto();
-              pb::ProtoReader.NoteObject((object) missionDto1, source);
+              pb::ProtoReader.NoteObject(missionDto1, source);
               instance = missionDto1;
             }
             // The current completions object is passed in so that a repeated field 4 merges into
@@ -863,20 +863,20 @@ namespace com.obrevel.xy.proto {
             }
             continue;
           default:
-            if ((object) instance == null)
+            if (instance == null)
             {
               PlayerMissionDto missionDto1 = new PlayerMissionDto();
-              pb::ProtoReader.NoteObject((object) missionDto1, source);
+              pb::ProtoReader.NoteObject(missionDto1, source);
               instance = missionDto1;
             }
             source.AppendExtensionData((pb::IExtensible) instance);
             continue;
         }
       }
-      if ((object) instance == null)
+      if (instance == null)
       {
         PlayerMissionDto missionDto = new PlayerMissionDto();
-        pb::ProtoReader.NoteObject((object) missionDto, source);
+        pb::ProtoReader.NoteObject(missionDto, source);
         instance = missionDto;
       }
       return instance;
@@ -887,15 +887,15 @@ namespace com.obrevel.xy.proto {
     /// nested notifies in fields 4 and 5 are each written at most once.
     /// </summary>
     private static void Write(PlayerMissionList instance, pb::ProtoWriter dest) {
-      if (((object) instance).GetType() != typeof (PlayerMissionList))
+      if (instance.GetType() != typeof (PlayerMissionList))
       {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerMissionList), ((object) instance).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (PlayerMissionList), instance.GetType());
       }
       GeneralResponse parentPlayerMissionList = instance.parentPlayerMissionList;
       if (parentPlayerMissionList != null)
       {
         pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, dest);
-        pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem((object) parentPlayerMissionList, dest);
+        pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem(parentPlayerMissionList, dest);
         Write(parentPlayerMissionList, dest);
         pb::ProtoWriter.EndSubItem(subItemToken, dest);
       }
@@ -908,7 +908,7 @@ namespace com.obrevel.xy.proto {
         foreach (GameObjectTypedMessage typedMessage in gameObjectTypedMessages)
         {
           pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, dest);
-          pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem((object) typedMessage, dest);
+          pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem(typedMessage, dest);
           Write(typedMessage, dest);
           pb::ProtoWriter.EndSubItem(subItemToken, dest);
         }
@@ -920,7 +920,7 @@ namespace com.obrevel.xy.proto {
         foreach (GameObjectTypedMessage typedMessage in gameObjectTypedMessages)
         {
           pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, dest);
-          pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem((object) typedMessage, dest);
+          pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem(typedMessage, dest);
           Write(typedMessage, dest);
           pb::ProtoWriter.EndSubItem(subItemToken, dest);
         }
@@ -931,7 +931,7 @@ namespace com.obrevel.xy.proto {
       if (missionProgresses != null)
       {
         pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.String, dest);
-        pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem((object) missionProgresses, dest);
+        pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem(missionProgresses, dest);
         Write(missionProgresses, dest);
         pb::ProtoWriter.EndSubItem(subItemToken, dest);
       }
@@ -939,7 +939,7 @@ namespace com.obrevel.xy.proto {
       if (cycleRefreshMissions != null)
       {
         pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.String, dest);
-        pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem((object) cycleRefreshMissions, dest);
+        pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem(cycleRefreshMissions, dest);
         Write(cycleRefreshMissions, dest);
         pb::ProtoWriter.EndSubItem(subItemToken, dest);
       }

@@ -27,17 +27,17 @@ namespace com.obrevel.xy.proto
             // the later fields are read into.
             if (message == null) {
               PlayerTreasuresDto created = new PlayerTreasuresDto();
-              ProtoReader.NoteObject((object) created, reader);
+              ProtoReader.NoteObject(created, reader);
               message = created;
             }
             // The unrecognised field's raw bytes are stored on the message. The matching
             // AppendExtensionData call in Write re-emits them after the known fields.
-            reader.AppendExtensionData((IExtensible) message);
+            reader.AppendExtensionData(message);
             continue;
           }
           if (message == null) {
             PlayerTreasuresDto created = new PlayerTreasuresDto();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             message = created;
           }
           System.Collections.Generic.List<PlayerTreasureDto> treasures = message.playerTreasures;
@@ -65,7 +65,7 @@ namespace com.obrevel.xy.proto
         } else {
           if (message == null) {
             PlayerTreasuresDto created = new PlayerTreasuresDto();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             message = created;
           }
           // Field 1 is merged into the existing parent object when there is one. A second
@@ -86,7 +86,7 @@ namespace com.obrevel.xy.proto
       // receive null.
       if (message == null) {
         PlayerTreasuresDto created = new PlayerTreasuresDto();
-        ProtoReader.NoteObject((object) created, reader);
+        ProtoReader.NoteObject(created, reader);
         message = created;
       }
       return message;
@@ -118,7 +118,7 @@ namespace com.obrevel.xy.proto
       }
       // Unknown fields captured during Read are appended last. A read-then-write pass keeps data
       // from newer senders.
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
 
     /// <summary>
@@ -133,14 +133,14 @@ namespace com.obrevel.xy.proto
           if (fieldNumber != 2) {
             if (message == null) {
               PlayerUpdateNicknameNotify created = new PlayerUpdateNicknameNotify();
-              ProtoReader.NoteObject((object) created, reader);
+              ProtoReader.NoteObject(created, reader);
               message = created;
             }
-            reader.AppendExtensionData((IExtensible) message);
+            reader.AppendExtensionData(message);
           } else {
             if (message == null) {
               PlayerUpdateNicknameNotify created = new PlayerUpdateNicknameNotify();
-              ProtoReader.NoteObject((object) created, reader);
+              ProtoReader.NoteObject(created, reader);
               message = created;
             }
             string newNickname = reader.ReadString();
@@ -154,7 +154,7 @@ namespace com.obrevel.xy.proto
         } else {
           if (message == null) {
             PlayerUpdateNicknameNotify created = new PlayerUpdateNicknameNotify();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             message = created;
           }
           string playerId = reader.ReadString();
@@ -166,7 +166,7 @@ namespace com.obrevel.xy.proto
       }
       if (message == null) {
         PlayerUpdateNicknameNotify created = new PlayerUpdateNicknameNotify();
-        ProtoReader.NoteObject((object) created, reader);
+        ProtoReader.NoteObject(created, reader);
         message = created;
       }
       return message;
@@ -243,7 +243,7 @@ namespace com.obrevel.xy.proto
         ProtoWriter.WriteString(plotScene, writer);
       }
       // Unknown fields retained from Read are written after field 10.
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
     
     /// <summary>
@@ -269,7 +269,7 @@ namespace com.obrevel.xy.proto
                           if (fieldNumber == 10) {
                             if (message == null) {
                               Plot created = new Plot();
-                              ProtoReader.NoteObject((object) created, reader);
+                              ProtoReader.NoteObject(created, reader);
                               message = created;
                             }
                             string plotScene = reader.ReadString();
@@ -281,15 +281,15 @@ namespace com.obrevel.xy.proto
                           }
                           if (message == null) {
                             Plot created = new Plot();
-                            ProtoReader.NoteObject((object) created, reader);
+                            ProtoReader.NoteObject(created, reader);
                             message = created;
                           }
-                          reader.AppendExtensionData((IExtensible) message);
+                          reader.AppendExtensionData(message);
                           continue;
                         }
                         if (message == null) {
                           Plot created = new Plot();
-                          ProtoReader.NoteObject((object) created, reader);
+                          ProtoReader.NoteObject(created, reader);
                           message = created;
                         }
                         bool play = reader.ReadBoolean();
@@ -298,7 +298,7 @@ namespace com.obrevel.xy.proto
                       }
                       if (message == null) {
                         Plot created = new Plot();
-                        ProtoReader.NoteObject((object) created, reader);
+                        ProtoReader.NoteObject(created, reader);
                         message = created;
                       }
                       int triggerParam = reader.ReadInt32();
@@ -307,7 +307,7 @@ namespace com.obrevel.xy.proto
                     }
                     if (message == null) {
                       Plot created = new Plot();
-                      ProtoReader.NoteObject((object) created, reader);
+                      ProtoReader.NoteObject(created, reader);
                       message = created;
                     }
                     int triggerType = reader.ReadInt32();
@@ -316,7 +316,7 @@ namespace com.obrevel.xy.proto
                   }
                   if (message == null) {
                     Plot created = new Plot();
-                    ProtoReader.NoteObject((object) created, reader);
+                    ProtoReader.NoteObject(created, reader);
                     message = created;
                   }
                   bool ignoreable = reader.ReadBoolean();
@@ -325,7 +325,7 @@ namespace com.obrevel.xy.proto
                 }
                 if (message == null) {
                   Plot created = new Plot();
-                  ProtoReader.NoteObject((object) created, reader);
+                  ProtoReader.NoteObject(created, reader);
                   message = created;
                 }
                 values = message.type;
@@ -355,7 +355,7 @@ namespace com.obrevel.xy.proto
               } else {
                 if (message == null) {
                   Plot created = new Plot();
-                  ProtoReader.NoteObject((object) created, reader);
+                  ProtoReader.NoteObject(created, reader);
                   message = created;
                 }
                 values = message.param;
@@ -382,7 +382,7 @@ namespace com.obrevel.xy.proto
             } else {
               if (message == null) {
                 Plot created = new Plot();
-                ProtoReader.NoteObject((object) created, reader);
+                ProtoReader.NoteObject(created, reader);
                 message = created;
               }
               string description = reader.ReadString();
@@ -394,7 +394,7 @@ namespace com.obrevel.xy.proto
           } else {
             if (message == null) {
               Plot created = new Plot();
-              ProtoReader.NoteObject((object) created, reader);
+              ProtoReader.NoteObject(created, reader);
               message = created;
             }
             string name = reader.ReadString();
@@ -406,7 +406,7 @@ namespace com.obrevel.xy.proto
         } else {
           if (message == null) {
             Plot created = new Plot();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             message = created;
           }
           // Integers are read as plain varints, matching WriteInt32, not zigzag. Negative ids
@@ -417,7 +417,7 @@ namespace com.obrevel.xy.proto
       }
       if (message == null) {
         Plot created = new Plot();
-        ProtoReader.NoteObject((object) created, reader);
+        ProtoReader.NoteObject(created, reader);
         message = created;
       }
       return message;
@@ -457,7 +457,7 @@ namespace com.obrevel.xy.proto
         Write(parent, writer);
         ProtoWriter.EndSubItem(token, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
     
     /// <summary>
@@ -473,14 +473,14 @@ namespace com.obrevel.xy.proto
             if (fieldNumber != 3) {
               if (message == null) {
                 PlotMissionDto created = new PlotMissionDto();
-                ProtoReader.NoteObject((object) created, reader);
+                ProtoReader.NoteObject(created, reader);
                 message = created;
               }
-              reader.AppendExtensionData((IExtensible) message);
+              reader.AppendExtensionData(message);
             } else {
               if (message == null) {
                 PlotMissionDto created = new PlotMissionDto();
-                ProtoReader.NoteObject((object) created, reader);
+                ProtoReader.NoteObject(created, reader);
                 message = created;
               }
               GeneralResponse parent = message.parentPlotMissionDto;
@@ -495,7 +495,7 @@ namespace com.obrevel.xy.proto
           } else {
             if (message == null) {
               PlotMissionDto created = new PlotMissionDto();
-              ProtoReader.NoteObject((object) created, reader);
+              ProtoReader.NoteObject(created, reader);
               message = created;
             }
             SubmitRewards currentRewards = message.submitMissionReward;
@@ -510,7 +510,7 @@ namespace com.obrevel.xy.proto
         } else {
           if (message == null) {
             PlotMissionDto created = new PlotMissionDto();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             message = created;
           }
           GameObjectTypedMessage currentMission = message.acceptMission;
@@ -525,7 +525,7 @@ namespace com.obrevel.xy.proto
       }
       if (message == null) {
         PlotMissionDto created = new PlotMissionDto();
-        ProtoReader.NoteObject((object) created, reader);
+        ProtoReader.NoteObject(created, reader);
         message = created;
       }
       return message;
@@ -562,7 +562,7 @@ namespace com.obrevel.xy.proto
         ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
         ProtoWriter.WriteString(playerId, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
     
     /// <summary>
@@ -579,14 +579,14 @@ namespace com.obrevel.xy.proto
               if (fieldNumber != 4) {
                 if (message == null) {
                   PointChangeNotify created = new PointChangeNotify();
-                  ProtoReader.NoteObject((object) created, reader);
+                  ProtoReader.NoteObject(created, reader);
                   message = created;
                 }
-                reader.AppendExtensionData((IExtensible) message);
+                reader.AppendExtensionData(message);
               } else {
                 if (message == null) {
                   PointChangeNotify created = new PointChangeNotify();
-                  ProtoReader.NoteObject((object) created, reader);
+                  ProtoReader.NoteObject(created, reader);
                   message = created;
                 }
                 string playerId = reader.ReadString();
@@ -598,7 +598,7 @@ namespace com.obrevel.xy.proto
             } else {
               if (message == null) {
                 PointChangeNotify created = new PointChangeNotify();
-                ProtoReader.NoteObject((object) created, reader);
+                ProtoReader.NoteObject(created, reader);
                 message = created;
               }
               int shotId = reader.ReadInt32();
@@ -607,7 +607,7 @@ namespace com.obrevel.xy.proto
           } else {
             if (message == null) {
               PointChangeNotify created = new PointChangeNotify();
-              ProtoReader.NoteObject((object) created, reader);
+              ProtoReader.NoteObject(created, reader);
               message = created;
             }
             // ReadSingle expects the Fixed32 layout that Write produces for fields 1 and 2.
@@ -617,7 +617,7 @@ namespace com.obrevel.xy.proto
         } else {
           if (message == null) {
             PointChangeNotify created = new PointChangeNotify();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             message = created;
           }
           float x = reader.ReadSingle();
@@ -626,7 +626,7 @@ namespace com.obrevel.xy.proto
       }
       if (message == null) {
         PointChangeNotify created = new PointChangeNotify();
-        ProtoReader.NoteObject((object) created, reader);
+        ProtoReader.NoteObject(created, reader);
         message = created;
       }
       return message;
@@ -651,7 +651,7 @@ namespace com.obrevel.xy.proto
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(point, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
     
     /// <summary>
@@ -666,14 +666,14 @@ namespace com.obrevel.xy.proto
           if (fieldNumber != 2) {
             if (message == null) {
               PointReset created = new PointReset();
-              ProtoReader.NoteObject((object) created, reader);
+              ProtoReader.NoteObject(created, reader);
               message = created;
             }
-            reader.AppendExtensionData((IExtensible) message);
+            reader.AppendExtensionData(message);
           } else {
             if (message == null) {
               PointReset created = new PointReset();
-              ProtoReader.NoteObject((object) created, reader);
+              ProtoReader.NoteObject(created, reader);
               message = created;
             }
             int point = reader.ReadInt32();
@@ -682,7 +682,7 @@ namespace com.obrevel.xy.proto
         } else {
           if (message == null) {
             PointReset created = new PointReset();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             message = created;
           }
           int id = reader.ReadInt32();
@@ -691,7 +691,7 @@ namespace com.obrevel.xy.proto
       }
       if (message == null) {
         PointReset created = new PointReset();
-        ProtoReader.NoteObject((object) created, reader);
+        ProtoReader.NoteObject(created, reader);
         message = created;
       }
       return message;
@@ -731,7 +731,7 @@ namespace com.obrevel.xy.proto
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(moveSpeed, writer);
       }
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
     /// <summary>
     /// Reads PointResetNotify with the same lazy creation and extension-data handling as the other
@@ -748,14 +748,14 @@ namespace com.obrevel.xy.proto
                 if (fieldNumber != 5) {
                   if (message == null) {
                     PointResetNotify created = new PointResetNotify();
-                    ProtoReader.NoteObject((object) created, reader);
+                    ProtoReader.NoteObject(created, reader);
                     message = created;
                   }
-                  reader.AppendExtensionData((IExtensible) message);
+                  reader.AppendExtensionData(message);
                 } else {
                   if (message == null) {
                     PointResetNotify created = new PointResetNotify();
-                    ProtoReader.NoteObject((object) created, reader);
+                    ProtoReader.NoteObject(created, reader);
                     message = created;
                   }
                   int moveSpeed = reader.ReadInt32();
@@ -764,7 +764,7 @@ namespace com.obrevel.xy.proto
               } else {
                 if (message == null) {
                   PointResetNotify created = new PointResetNotify();
-                  ProtoReader.NoteObject((object) created, reader);
+                  ProtoReader.NoteObject(created, reader);
                   message = created;
                 }
                 float y = reader.ReadSingle();
@@ -773,7 +773,7 @@ namespace com.obrevel.xy.proto
             } else {
               if (message == null) {
                 PointResetNotify created = new PointResetNotify();
-                ProtoReader.NoteObject((object) created, reader);
+                ProtoReader.NoteObject(created, reader);
                 message = created;
               }
               float x = reader.ReadSingle();
@@ -782,7 +782,7 @@ namespace com.obrevel.xy.proto
           } else {
             if (message == null) {
               PointResetNotify created = new PointResetNotify();
-              ProtoReader.NoteObject((object) created, reader);
+              ProtoReader.NoteObject(created, reader);
               message = created;
             }
             int sceneId = reader.ReadInt32();
@@ -791,7 +791,7 @@ namespace com.obrevel.xy.proto
         } else {
           if (message == null) {
             PointResetNotify created = new PointResetNotify();
-            ProtoReader.NoteObject((object) created, reader);
+            ProtoReader.NoteObject(created, reader);
             message = created;
           }
           string playerId = reader.ReadString();
@@ -803,7 +803,7 @@ namespace com.obrevel.xy.proto
       }
       if (message == null) {
         PointResetNotify created = new PointResetNotify();
-        ProtoReader.NoteObject((object) created, reader);
+        ProtoReader.NoteObject(created, reader);
         message = created;
       }
       return message;
@@ -896,7 +896,7 @@ namespace com.obrevel.xy.proto
       }
       // Unknown fields come after field 15. Readers accept any order, so this placement does not
       // affect decoding.
-      ProtoWriter.AppendExtensionData((IExtensible) message, writer);
+      ProtoWriter.AppendExtensionData(message, writer);
     }
   }
 }

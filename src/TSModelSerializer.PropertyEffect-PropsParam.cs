@@ -79,7 +79,7 @@ namespace com.obrevel.xy.proto {
         // extension data instead of being rejected.
         default:
           if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.PropertyEffect(), source);
-          source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+          source.AppendExtensionData(instance);
           break;
         }
       }
@@ -90,8 +90,8 @@ namespace com.obrevel.xy.proto {
     private static void Write(global::com.obrevel.xy.proto.PropertyRarity instance, ProtoWriter dest) {
       // Only the exact type is accepted; a subclass instance throws rather than being written with
       // its extra state silently lost.
-      if (((object)instance).GetType() != typeof(global::com.obrevel.xy.proto.PropertyRarity)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropertyRarity), ((object)instance).GetType());
+      if (instance.GetType() != typeof(global::com.obrevel.xy.proto.PropertyRarity)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropertyRarity), instance.GetType());
       }
       { int value = (int)(instance.id);
         // A default value is skipped, so a reader sees the field as absent and keeps whatever the
@@ -139,7 +139,7 @@ namespace com.obrevel.xy.proto {
           break;
         default:
           if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.PropertyRarity(), source);
-          source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+          source.AppendExtensionData(instance);
           break;
         }
       }
@@ -147,8 +147,8 @@ namespace com.obrevel.xy.proto {
       return instance;
     }
     private static void Write(global::com.obrevel.xy.proto.PropertyRefresh instance, ProtoWriter dest) {
-      if (((object)instance).GetType() != typeof(global::com.obrevel.xy.proto.PropertyRefresh)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropertyRefresh), ((object)instance).GetType());
+      if (instance.GetType() != typeof(global::com.obrevel.xy.proto.PropertyRefresh)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropertyRefresh), instance.GetType());
       }
       { int value = (int)(instance.id);
         if(value != default(int)) {
@@ -416,7 +416,7 @@ namespace com.obrevel.xy.proto {
           break;
         default:
           if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.PropertyRefresh(), source);
-          source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+          source.AppendExtensionData(instance);
           break;
         }
       }
@@ -428,8 +428,8 @@ namespace com.obrevel.xy.proto {
     /// and is kept as extension data.
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.Props instance, ProtoWriter dest) {
-      if (((object)instance).GetType() != typeof(global::com.obrevel.xy.proto.Props)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.Props), ((object)instance).GetType());
+      if (instance.GetType() != typeof(global::com.obrevel.xy.proto.Props)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.Props), instance.GetType());
       }
       {
         SubItemToken span;
@@ -570,7 +570,7 @@ namespace com.obrevel.xy.proto {
           break;
         default:
           if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.Props(), source);
-          source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+          source.AppendExtensionData(instance);
           break;
         }
       }
@@ -581,8 +581,8 @@ namespace com.obrevel.xy.proto {
     /// Only id is written, so a record with id 0 produces nothing but its extension data.
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.PropsDto instance, ProtoWriter dest) {
-      if (((object)instance).GetType() != typeof(global::com.obrevel.xy.proto.PropsDto)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsDto), ((object)instance).GetType());
+      if (instance.GetType() != typeof(global::com.obrevel.xy.proto.PropsDto)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsDto), instance.GetType());
       }
       { int value = (int)(instance.id);
         if(value != default(int)) {
@@ -602,7 +602,7 @@ namespace com.obrevel.xy.proto {
           break;
         default:
           if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.PropsDto(), source);
-          source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+          source.AppendExtensionData(instance);
           break;
         }
       }
@@ -610,8 +610,8 @@ namespace com.obrevel.xy.proto {
       return instance;
     }
     private static void Write(global::com.obrevel.xy.proto.PropsParam instance, ProtoWriter dest) {
-      if (((object)instance).GetType() != typeof(global::com.obrevel.xy.proto.PropsParam)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam), ((object)instance).GetType());
+      if (instance.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam), instance.GetType());
       }
       {
         SubItemToken span;
@@ -658,7 +658,7 @@ namespace com.obrevel.xy.proto {
           break;
         default:
           if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::com.obrevel.xy.proto.PropsParam(), source);
-          source.AppendExtensionData((global::ProtoBuf.IExtensible)instance);
+          source.AppendExtensionData(instance);
           break;
         }
       }

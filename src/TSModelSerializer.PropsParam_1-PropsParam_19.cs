@@ -42,7 +42,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 		}
 		// Unknown fields captured by Read are emitted last, after the known ones, so fields this
 		// model does not declare survive a read-write round trip.
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// Reads fields until ReadFieldHeader returns 0, which marks the end of this message or
@@ -145,7 +145,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// Reads field 1 as the base record, 2 as rate, 3 as round and 4 as buffId; any other number
@@ -254,7 +254,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// Same field handling as the PropsParam_10 reader.
@@ -360,7 +360,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::com.obrevel.xy.proto.PropsParam_12 Read(global::com.obrevel.xy.proto.PropsParam_12 obj, ProtoReader source) {
 		int num;
@@ -463,7 +463,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::com.obrevel.xy.proto.PropsParam_13 Read(global::com.obrevel.xy.proto.PropsParam_13 obj, ProtoReader source) {
 		int num;
@@ -550,7 +550,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::com.obrevel.xy.proto.PropsParam_14 Read(global::com.obrevel.xy.proto.PropsParam_14 obj, ProtoReader source) {
 		int num;
@@ -619,7 +619,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::com.obrevel.xy.proto.PropsParam_15 Read(global::com.obrevel.xy.proto.PropsParam_15 obj, ProtoReader source) {
 		int num;
@@ -689,7 +689,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	private static global::com.obrevel.xy.proto.PropsParam_16 Read(global::com.obrevel.xy.proto.PropsParam_16 obj, ProtoReader source) {
 		int num;
@@ -750,7 +750,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				ProtoWriter.EndSubItem(tokObj2, dest);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// With only field 1 declared, every other field number, including 2, lands in extension data
@@ -814,7 +814,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 	/// <summary>
 	/// A zero itemConfigId never appears on the wire, so an absent field 2 leaves the value already
@@ -887,7 +887,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 				ProtoWriter.WriteInt32(val, dest);
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }
 }

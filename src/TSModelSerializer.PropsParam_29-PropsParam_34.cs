@@ -65,7 +65,7 @@ namespace com.obrevel.xy.proto
     {
         // Only the exact type is accepted. A derived instance would lose its extra state because
         // this writer knows no subtype fields, so it fails loudly instead.
-        if ((object)obj.GetType() != (object)typeof(global::com.obrevel.xy.proto.PropsParam_3))
+        if (obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_3))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_3), obj.GetType());
         }
@@ -157,7 +157,7 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.PropsParam_30 obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::com.obrevel.xy.proto.PropsParam_30))
+        if (obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_30))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_30), obj.GetType());
         }
@@ -217,7 +217,7 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.PropsParam_31 obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::com.obrevel.xy.proto.PropsParam_31))
+        if (obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_31))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_31), obj.GetType());
         }
@@ -326,7 +326,7 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.PropsParam_32 obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::com.obrevel.xy.proto.PropsParam_32))
+        if (obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_32))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_32), obj.GetType());
         }
@@ -424,7 +424,7 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.PropsParam_33 obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::com.obrevel.xy.proto.PropsParam_33))
+        if (obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_33))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_33), obj.GetType());
         }
@@ -502,7 +502,7 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.PropsParam_34 obj, global::ProtoBuf.ProtoWriter dest)
     {
-        if ((object)obj.GetType() != (object)typeof(global::com.obrevel.xy.proto.PropsParam_34))
+        if (obj.GetType() != typeof(global::com.obrevel.xy.proto.PropsParam_34))
         {
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsParam_34), obj.GetType());
         }

@@ -8,8 +8,8 @@ namespace com.obrevel.xy.proto {
         private static void Write(PropsParam_35 obj, global::ProtoBuf.ProtoWriter dest){
             // The type must match exactly. A subclass passed here would lose the members this
             // method does not know, so it throws instead of writing a partial record.
-            if(((object)obj).GetType() != typeof(PropsParam_35)){
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_35), ((object)obj).GetType());
+            if(obj.GetType() != typeof(PropsParam_35)){
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_35), obj.GetType());
             }
             // Field 1 is a varint. For example, plotId 300 takes 3 bytes: header 0x08, then 0xAC
             // 0x02. A negative value is sign-extended and always takes 10 value bytes.
@@ -24,7 +24,7 @@ namespace com.obrevel.xy.proto {
             PropsParam parentPropsParam_35 = obj.parentPropsParam_35;
             if(parentPropsParam_35 != null){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)parentPropsParam_35, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(parentPropsParam_35, dest);
                 Write(parentPropsParam_35, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -53,7 +53,7 @@ namespace com.obrevel.xy.proto {
             }
             // Unknown fields go last, after all known fields. Reordering this call would change
             // the byte layout but not the decoded values.
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads fields until the end of the current message or sub-item and merges them into obj.
@@ -70,7 +70,7 @@ namespace com.obrevel.xy.proto {
                         // because a nested read can refer back to this object.
                         if(obj == null){
                             PropsParam_35 _obj = new PropsParam_35();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         // A repeated field 1 overwrites the earlier value, so the last one on the
@@ -81,7 +81,7 @@ namespace com.obrevel.xy.proto {
                     case 2:{
                         if(obj == null){
                             PropsParam_35 _obj = new PropsParam_35();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         // The nested parent is read inside its own length-limited sub-item. The
@@ -99,7 +99,7 @@ namespace com.obrevel.xy.proto {
                     case 3:{
                         if(obj == null){
                             PropsParam_35 _obj = new PropsParam_35();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         obj.sceneId = source.ReadInt32();
@@ -108,7 +108,7 @@ namespace com.obrevel.xy.proto {
                     case 4:{
                         if(obj == null){
                             PropsParam_35 _obj = new PropsParam_35();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         obj.x = source.ReadSingle();
@@ -117,7 +117,7 @@ namespace com.obrevel.xy.proto {
                     case 5:{
                         if(obj == null){
                             PropsParam_35 _obj = new PropsParam_35();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         obj.y = source.ReadSingle();
@@ -126,7 +126,7 @@ namespace com.obrevel.xy.proto {
                     case 6:{
                         if(obj == null){
                             PropsParam_35 _obj = new PropsParam_35();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         obj.radius = source.ReadSingle();
@@ -137,10 +137,10 @@ namespace com.obrevel.xy.proto {
                     default:{
                         if(obj == null){
                             PropsParam_35 _obj = new PropsParam_35();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
                 }
@@ -148,7 +148,7 @@ namespace com.obrevel.xy.proto {
             // This covers an input with no fields at all, so callers always get an object back.
             if(obj == null){
                 PropsParam_35 _obj = new PropsParam_35();
-                global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                 obj = _obj;
             }
             return obj;
@@ -160,13 +160,13 @@ namespace com.obrevel.xy.proto {
         private static void Write(PropsParam_37 obj, global::ProtoBuf.ProtoWriter dest){
             // The exact-type check follows the same rule as the other writers: a subclass throws
             // rather than being written partially.
-            if(((object)obj).GetType() != typeof(PropsParam_37)){
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_37), ((object)obj).GetType());
+            if(obj.GetType() != typeof(PropsParam_37)){
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_37), obj.GetType());
             }
             PropsParam parentPropsParam_37 = obj.parentPropsParam_37;
             if(parentPropsParam_37 != null){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)parentPropsParam_37, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(parentPropsParam_37, dest);
                 Write(parentPropsParam_37, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -175,7 +175,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(point, dest);
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Merges fields into obj and creates it on first need. The result is never null, even for
@@ -188,7 +188,7 @@ namespace com.obrevel.xy.proto {
                     case 1:{
                         if(obj == null){
                             PropsParam_37 _obj = new PropsParam_37();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -204,7 +204,7 @@ namespace com.obrevel.xy.proto {
                     case 2:{
                         if(obj == null){
                             PropsParam_37 _obj = new PropsParam_37();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         obj.point = source.ReadInt32();
@@ -213,17 +213,17 @@ namespace com.obrevel.xy.proto {
                     default:{
                         if(obj == null){
                             PropsParam_37 _obj = new PropsParam_37();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
                 }
             }
             if(obj == null){
                 PropsParam_37 _obj = new PropsParam_37();
-                global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                 obj = _obj;
             }
             return obj;
@@ -233,13 +233,13 @@ namespace com.obrevel.xy.proto {
         /// then unknown fields.
         /// </summary>
         private static void Write(PropsParam_38 obj, global::ProtoBuf.ProtoWriter dest){
-            if(((object)obj).GetType() != typeof(PropsParam_38)){
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_38), ((object)obj).GetType());
+            if(obj.GetType() != typeof(PropsParam_38)){
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_38), obj.GetType());
             }
             PropsParam parentPropsParam_38 = obj.parentPropsParam_38;
             if(parentPropsParam_38 != null){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)parentPropsParam_38, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(parentPropsParam_38, dest);
                 Write(parentPropsParam_38, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -248,7 +248,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(fallItemId, dest);
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads PropsParam_38 with the same merge rules: lazy creation, a non-null result, the
@@ -261,7 +261,7 @@ namespace com.obrevel.xy.proto {
                     case 1:{
                         if(obj == null){
                             PropsParam_38 _obj = new PropsParam_38();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -275,7 +275,7 @@ namespace com.obrevel.xy.proto {
                     case 2:{
                         if(obj == null){
                             PropsParam_38 _obj = new PropsParam_38();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         obj.fallItemId = source.ReadInt32();
@@ -284,17 +284,17 @@ namespace com.obrevel.xy.proto {
                     default:{
                         if(obj == null){
                             PropsParam_38 _obj = new PropsParam_38();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
                 }
             }
             if(obj == null){
                 PropsParam_38 _obj = new PropsParam_38();
-                global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                 obj = _obj;
             }
             return obj;
@@ -304,13 +304,13 @@ namespace com.obrevel.xy.proto {
         /// then unknown fields.
         /// </summary>
         private static void Write(PropsParam_39 obj, global::ProtoBuf.ProtoWriter dest){
-            if(((object)obj).GetType() != typeof(PropsParam_39)){
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_39), ((object)obj).GetType());
+            if(obj.GetType() != typeof(PropsParam_39)){
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_39), obj.GetType());
             }
             PropsParam parentPropsParam_39 = obj.parentPropsParam_39;
             if(parentPropsParam_39 != null){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)parentPropsParam_39, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(parentPropsParam_39, dest);
                 Write(parentPropsParam_39, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -319,7 +319,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(fallPetId, dest);
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads PropsParam_39. An existing parent is merged into, and a repeated field 2 keeps the
@@ -332,7 +332,7 @@ namespace com.obrevel.xy.proto {
                     case 1:{
                         if(obj == null){
                             PropsParam_39 _obj = new PropsParam_39();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -346,7 +346,7 @@ namespace com.obrevel.xy.proto {
                     case 2:{
                         if(obj == null){
                             PropsParam_39 _obj = new PropsParam_39();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         obj.fallPetId = source.ReadInt32();
@@ -355,17 +355,17 @@ namespace com.obrevel.xy.proto {
                     default:{
                         if(obj == null){
                             PropsParam_39 _obj = new PropsParam_39();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
                 }
             }
             if(obj == null){
                 PropsParam_39 _obj = new PropsParam_39();
-                global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                 obj = _obj;
             }
             return obj;
@@ -375,13 +375,13 @@ namespace com.obrevel.xy.proto {
         /// the same names in a different order, so the field numbers must not be copied across.
         /// </summary>
         private static void Write(PropsParam_4 obj, global::ProtoBuf.ProtoWriter dest){
-            if(((object)obj).GetType() != typeof(PropsParam_4)){
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_4), ((object)obj).GetType());
+            if(obj.GetType() != typeof(PropsParam_4)){
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_4), obj.GetType());
             }
             PropsParam parentPropsParam_4 = obj.parentPropsParam_4;
             if(parentPropsParam_4 != null){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)parentPropsParam_4, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(parentPropsParam_4, dest);
                 Write(parentPropsParam_4, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -400,7 +400,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(buffId, dest);
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads PropsParam_4. Each scalar field is overwritten by a later copy of the same field.
@@ -412,7 +412,7 @@ namespace com.obrevel.xy.proto {
                     case 1:{
                         if(obj == null){
                             PropsParam_4 _obj = new PropsParam_4();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -426,7 +426,7 @@ namespace com.obrevel.xy.proto {
                     case 2:{
                         if(obj == null){
                             PropsParam_4 _obj = new PropsParam_4();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         obj.rate = source.ReadInt32();
@@ -435,7 +435,7 @@ namespace com.obrevel.xy.proto {
                     case 3:{
                         if(obj == null){
                             PropsParam_4 _obj = new PropsParam_4();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         obj.round = source.ReadInt32();
@@ -444,7 +444,7 @@ namespace com.obrevel.xy.proto {
                     case 4:{
                         if(obj == null){
                             PropsParam_4 _obj = new PropsParam_4();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         obj.buffId = source.ReadInt32();
@@ -453,17 +453,17 @@ namespace com.obrevel.xy.proto {
                     default:{
                         if(obj == null){
                             PropsParam_4 _obj = new PropsParam_4();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
                 }
             }
             if(obj == null){
                 PropsParam_4 _obj = new PropsParam_4();
-                global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                 obj = _obj;
             }
             return obj;
@@ -473,13 +473,13 @@ namespace com.obrevel.xy.proto {
         /// PropsParam_38 layout.
         /// </summary>
         private static void Write(PropsParam_40 obj, global::ProtoBuf.ProtoWriter dest){
-            if(((object)obj).GetType() != typeof(PropsParam_40)){
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_40), ((object)obj).GetType());
+            if(obj.GetType() != typeof(PropsParam_40)){
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_40), obj.GetType());
             }
             PropsParam_38 parentPropsParam_40 = obj.parentPropsParam_40;
             if(parentPropsParam_40 != null){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)parentPropsParam_40, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(parentPropsParam_40, dest);
                 Write(parentPropsParam_40, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -502,7 +502,7 @@ namespace com.obrevel.xy.proto {
                     global::ProtoBuf.ProtoWriter.WriteInt32(itemCount, dest);
                 }
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads PropsParam_40. Fields 2 and 3 append to whatever the list already holds, so
@@ -515,7 +515,7 @@ namespace com.obrevel.xy.proto {
                     case 1:{
                         if(obj == null){
                             PropsParam_40 _obj = new PropsParam_40();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -529,7 +529,7 @@ namespace com.obrevel.xy.proto {
                     case 2:{
                         if(obj == null){
                             PropsParam_40 _obj = new PropsParam_40();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         System.Collections.Generic.List<int> needItemId = obj.needItemId;
@@ -561,7 +561,7 @@ namespace com.obrevel.xy.proto {
                     case 3:{
                         if(obj == null){
                             PropsParam_40 _obj = new PropsParam_40();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         System.Collections.Generic.List<int> needItemCount = obj.needItemCount;
@@ -589,17 +589,17 @@ namespace com.obrevel.xy.proto {
                     default:{
                         if(obj == null){
                             PropsParam_40 _obj = new PropsParam_40();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
                 }
             }
             if(obj == null){
                 PropsParam_40 _obj = new PropsParam_40();
-                global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                 obj = _obj;
             }
             return obj;
@@ -609,15 +609,15 @@ namespace com.obrevel.xy.proto {
         /// is no parent field, so numbers 1 to 4 read back as unknown fields.
         /// </summary>
         private static void Write(PropsParam_41 obj, global::ProtoBuf.ProtoWriter dest){
-            if(((object)obj).GetType() != typeof(PropsParam_41)){
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_41), ((object)obj).GetType());
+            if(obj.GetType() != typeof(PropsParam_41)){
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_41), obj.GetType());
             }
             int pact = obj.pact;
             if(pact != (int)0){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(pact, dest);
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads PropsParam_41. Any field other than 5 goes to the extension data and is written
@@ -630,7 +630,7 @@ namespace com.obrevel.xy.proto {
                     case 5:{
                         if(obj == null){
                             PropsParam_41 _obj = new PropsParam_41();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         obj.pact = source.ReadInt32();
@@ -639,17 +639,17 @@ namespace com.obrevel.xy.proto {
                     default:{
                         if(obj == null){
                             PropsParam_41 _obj = new PropsParam_41();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
                 }
             }
             if(obj == null){
                 PropsParam_41 _obj = new PropsParam_41();
-                global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                 obj = _obj;
             }
             return obj;
@@ -659,13 +659,13 @@ namespace com.obrevel.xy.proto {
         /// unknown fields.
         /// </summary>
         private static void Write(PropsParam_42 obj, global::ProtoBuf.ProtoWriter dest){
-            if(((object)obj).GetType() != typeof(PropsParam_42)){
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_42), ((object)obj).GetType());
+            if(obj.GetType() != typeof(PropsParam_42)){
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_42), obj.GetType());
             }
             PropsParam parentPropsParam_42 = obj.parentPropsParam_42;
             if(parentPropsParam_42 != null){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)parentPropsParam_42, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(parentPropsParam_42, dest);
                 Write(parentPropsParam_42, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -676,7 +676,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(exp, dest);
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads PropsParam_42 using the same lazy creation, merge and extension rules as the other
@@ -689,7 +689,7 @@ namespace com.obrevel.xy.proto {
                     case 1:{
                         if(obj == null){
                             PropsParam_42 _obj = new PropsParam_42();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -703,7 +703,7 @@ namespace com.obrevel.xy.proto {
                     case 2:{
                         if(obj == null){
                             PropsParam_42 _obj = new PropsParam_42();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         obj.exp = source.ReadInt32();
@@ -712,17 +712,17 @@ namespace com.obrevel.xy.proto {
                     default:{
                         if(obj == null){
                             PropsParam_42 _obj = new PropsParam_42();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
                 }
             }
             if(obj == null){
                 PropsParam_42 _obj = new PropsParam_42();
-                global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                 obj = _obj;
             }
             return obj;
@@ -732,13 +732,13 @@ namespace com.obrevel.xy.proto {
         /// PropsParam_4 and PropsParam_6, where buffId is field 4.
         /// </summary>
         private static void Write(PropsParam_5 obj, global::ProtoBuf.ProtoWriter dest){
-            if(((object)obj).GetType() != typeof(PropsParam_5)){
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_5), ((object)obj).GetType());
+            if(obj.GetType() != typeof(PropsParam_5)){
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_5), obj.GetType());
             }
             PropsParam parentPropsParam_5 = obj.parentPropsParam_5;
             if(parentPropsParam_5 != null){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)parentPropsParam_5, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(parentPropsParam_5, dest);
                 Write(parentPropsParam_5, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -757,7 +757,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(round, dest);
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
         /// <summary>
         /// Reads PropsParam_5. The field numbers here must stay in step with its Write above.
@@ -769,7 +769,7 @@ namespace com.obrevel.xy.proto {
                     case 1:{
                         if(obj == null){
                             PropsParam_5 _obj = new PropsParam_5();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -783,7 +783,7 @@ namespace com.obrevel.xy.proto {
                     case 2:{
                         if(obj == null){
                             PropsParam_5 _obj = new PropsParam_5();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         obj.buffId = source.ReadInt32();
@@ -792,7 +792,7 @@ namespace com.obrevel.xy.proto {
                     case 3:{
                         if(obj == null){
                             PropsParam_5 _obj = new PropsParam_5();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         obj.rate = source.ReadInt32();
@@ -801,7 +801,7 @@ namespace com.obrevel.xy.proto {
                     case 4:{
                         if(obj == null){
                             PropsParam_5 _obj = new PropsParam_5();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
                         obj.round = source.ReadInt32();
@@ -810,17 +810,17 @@ namespace com.obrevel.xy.proto {
                     default:{
                         if(obj == null){
                             PropsParam_5 _obj = new PropsParam_5();
-                            global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                            global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                             obj = _obj;
                         }
-                        source.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
+                        source.AppendExtensionData(obj);
                         continue;
                     }
                 }
             }
             if(obj == null){
                 PropsParam_5 _obj = new PropsParam_5();
-                global::ProtoBuf.ProtoReader.NoteObject((object)_obj, source);
+                global::ProtoBuf.ProtoReader.NoteObject(_obj, source);
                 obj = _obj;
             }
             return obj;
@@ -830,13 +830,13 @@ namespace com.obrevel.xy.proto {
         /// in 4. Zero values are left out and unknown fields are appended last.
         /// </summary>
         private static void Write(PropsParam_6 obj, global::ProtoBuf.ProtoWriter dest){
-            if(((object)obj).GetType() != typeof(PropsParam_6)){
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_6), ((object)obj).GetType());
+            if(obj.GetType() != typeof(PropsParam_6)){
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_6), obj.GetType());
             }
             PropsParam parentPropsParam_6 = obj.parentPropsParam_6;
             if(parentPropsParam_6 != null){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object)parentPropsParam_6, dest);
+                global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(parentPropsParam_6, dest);
                 Write(parentPropsParam_6, dest);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
@@ -855,7 +855,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(buffId, dest);
             }
-            global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
     }
 }

@@ -36,7 +36,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.EndSubItem(tok, source);
                             // A null result leaves the current parent untouched rather than
                             // clearing it.
-                            if ((object)tmp != null) instance.parentPvpInviteResultDto = tmp; }
+                            if (tmp != null) instance.parentPvpInviteResultDto = tmp; }
                   continue;
                 case 2:
                     {if(instance==null) { instance=new com.obrevel.xy.proto.PvpInviteResultDto();ProtoReader.NoteObject(instance, source); }
@@ -53,7 +53,7 @@ namespace com.obrevel.xy.proto
                     string string_val = source.ReadString();
                 // A null string from the reader is ignored, so an earlier value is kept. An empty
                 // string on the wire is still assigned.
-                if ((object)string_val != null) instance.targetId = string_val;}
+                if (string_val != null) instance.targetId = string_val;}
                   continue;
             }
             // Field numbers this reader does not know, including any added later by the sender,
@@ -75,7 +75,7 @@ namespace com.obrevel.xy.proto
     {
         // Only the exact Question type is accepted. A subclass would lose its extra members on the
         // wire, so it throws instead.
-        if(((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.Question)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.Question), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::com.obrevel.xy.proto.Question)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.Question), obj.GetType());
         int id = obj.id;
                 // Zero is the protobuf default and is skipped. Negative values are still written.
                 // WriteInt32 sign-extends them to a 10-byte varint, so id = -1 costs 11 bytes with
@@ -133,22 +133,22 @@ namespace com.obrevel.xy.proto
                 case 4:
                     {if(instance==null) { instance=new com.obrevel.xy.proto.Question();ProtoReader.NoteObject(instance, source); }
                     string string_val = source.ReadString();
-                if ((object)string_val != null) instance.answerOfA = string_val;}
+                if (string_val != null) instance.answerOfA = string_val;}
                   continue;
                 case 5:
                     {if(instance==null) { instance=new com.obrevel.xy.proto.Question();ProtoReader.NoteObject(instance, source); }
                     string string_val = source.ReadString();
-                if ((object)string_val != null) instance.answerOfB = string_val;}
+                if (string_val != null) instance.answerOfB = string_val;}
                   continue;
                 case 6:
                     {if(instance==null) { instance=new com.obrevel.xy.proto.Question();ProtoReader.NoteObject(instance, source); }
                     string string_val = source.ReadString();
-                if ((object)string_val != null) instance.answerOfC = string_val;}
+                if (string_val != null) instance.answerOfC = string_val;}
                   continue;
                 case 7:
                     {if(instance==null) { instance=new com.obrevel.xy.proto.Question();ProtoReader.NoteObject(instance, source); }
                     string string_val = source.ReadString();
-                if ((object)string_val != null) instance.answerOfD = string_val;}
+                if (string_val != null) instance.answerOfD = string_val;}
                   continue;
                 case 8:
                     {if(instance==null) { instance=new com.obrevel.xy.proto.Question();ProtoReader.NoteObject(instance, source); }
@@ -158,7 +158,7 @@ namespace com.obrevel.xy.proto
                 case 9:
                     {if(instance==null) { instance=new com.obrevel.xy.proto.Question();ProtoReader.NoteObject(instance, source); }
                     string string_val = source.ReadString();
-                if ((object)string_val != null) instance.questionDesc = string_val;}
+                if (string_val != null) instance.questionDesc = string_val;}
                   continue;
             }
             if(instance==null) { instance=new com.obrevel.xy.proto.Question();ProtoReader.NoteObject(instance, source); }
@@ -173,7 +173,7 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.QuestionAnswerResultDto obj, ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.QuestionAnswerResultDto)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.QuestionAnswerResultDto), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::com.obrevel.xy.proto.QuestionAnswerResultDto)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.QuestionAnswerResultDto), obj.GetType());
         bool right = obj.right;
                 if (right) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteBoolean(right, dest); }
                 else {  }
@@ -186,7 +186,7 @@ namespace com.obrevel.xy.proto
         // The GeneralResponse parent is carried as a nested message in field 4 rather than by
         // inheritance. A null parent writes nothing.
         global::com.obrevel.xy.proto.GeneralResponse val = obj.parentQuestionAnswerResultDto;
-        if((object)val == null) {  }
+        if(val == null) {  }
                 else { ProtoWriter.WriteFieldHeader(4, WireType.String, dest);var token = ProtoWriter.StartSubItem(val, dest);
             Write(val, dest);
             ProtoWriter.EndSubItem(token, dest); }
@@ -226,7 +226,7 @@ namespace com.obrevel.xy.proto
                             var obj = Read(subInstance, source);
                             global::com.obrevel.xy.proto.GeneralResponse tmp = obj;
                             ProtoReader.EndSubItem(tok, source);
-                            if ((object)tmp != null) instance.parentQuestionAnswerResultDto = tmp; }
+                            if (tmp != null) instance.parentQuestionAnswerResultDto = tmp; }
                   continue;
             }
             if(instance==null) { instance=new com.obrevel.xy.proto.QuestionAnswerResultDto();ProtoReader.NoteObject(instance, source); }
@@ -241,7 +241,7 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.QuestionType obj, ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.QuestionType)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.QuestionType), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::com.obrevel.xy.proto.QuestionType)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.QuestionType), obj.GetType());
         int id = obj.id;
                 if (id != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteInt32(id, dest); }
                 else {  }
@@ -331,14 +331,14 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.QueueInNotify obj, ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.QueueInNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.QueueInNotify), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::com.obrevel.xy.proto.QueueInNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.QueueInNotify), obj.GetType());
         int npcId = obj.npcId;
                 if (npcId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteInt32(npcId, dest); }
                 else {  }
         // A null playerInfo writes nothing for field 2, and Read then leaves its playerInfo at the
         // type's default.
         global::com.obrevel.xy.proto.SeatPlayerInfoDto val = obj.playerInfo;
-        if((object)val == null) {  }
+        if(val == null) {  }
                 else { ProtoWriter.WriteFieldHeader(2, WireType.String, dest);var token = ProtoWriter.StartSubItem(val, dest);
             Write(val, dest);
             ProtoWriter.EndSubItem(token, dest); }
@@ -368,7 +368,7 @@ namespace com.obrevel.xy.proto
                             var obj = Read(subInstance, source);
                             global::com.obrevel.xy.proto.SeatPlayerInfoDto tmp = obj;
                             ProtoReader.EndSubItem(tok, source);
-                            if ((object)tmp != null) instance.playerInfo = tmp; }
+                            if (tmp != null) instance.playerInfo = tmp; }
                   continue;
                 case 3:
                     {if(instance==null) { instance=new com.obrevel.xy.proto.QueueInNotify();ProtoReader.NoteObject(instance, source); }
@@ -388,12 +388,12 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.QueueOutNotify obj, ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.QueueOutNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.QueueOutNotify), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::com.obrevel.xy.proto.QueueOutNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.QueueOutNotify), obj.GetType());
         int npcId = obj.npcId;
                 if (npcId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteInt32(npcId, dest); }
                 else {  }
         global::com.obrevel.xy.proto.SeatPlayerInfoDto val = obj.playerInfo;
-        if((object)val == null) {  }
+        if(val == null) {  }
                 else { ProtoWriter.WriteFieldHeader(2, WireType.String, dest);var token = ProtoWriter.StartSubItem(val, dest);
             Write(val, dest);
             ProtoWriter.EndSubItem(token, dest); }
@@ -424,7 +424,7 @@ namespace com.obrevel.xy.proto
                             var obj = Read(subInstance, source);
                             global::com.obrevel.xy.proto.SeatPlayerInfoDto tmp = obj;
                             ProtoReader.EndSubItem(tok, source);
-                            if ((object)tmp != null) instance.playerInfo = tmp; }
+                            if (tmp != null) instance.playerInfo = tmp; }
                   continue;
                 case 3:
                     {if(instance==null) { instance=new com.obrevel.xy.proto.QueueOutNotify();ProtoReader.NoteObject(instance, source); }
@@ -443,7 +443,7 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.Race obj, ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.Race)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.Race), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::com.obrevel.xy.proto.Race)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.Race), obj.GetType());
         int id = obj.id;
                 if (id != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteInt32(id, dest); }
                 else {  }
@@ -469,7 +469,7 @@ namespace com.obrevel.xy.proto
                 case 2:
                     {if(instance==null) { instance=new com.obrevel.xy.proto.Race();ProtoReader.NoteObject(instance, source); }
                     string string_val = source.ReadString();
-                if ((object)string_val != null) instance.name = string_val;}
+                if (string_val != null) instance.name = string_val;}
                   continue;
             }
             if(instance==null) { instance=new com.obrevel.xy.proto.Race();ProtoReader.NoteObject(instance, source); }
@@ -484,7 +484,7 @@ namespace com.obrevel.xy.proto
     /// </summary>
     private static void Write(global::com.obrevel.xy.proto.RandomNpcStateDto obj, ProtoWriter dest)
     {
-        if(((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.RandomNpcStateDto)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.RandomNpcStateDto), ((object)obj).GetType());
+        if(obj.GetType() != typeof(global::com.obrevel.xy.proto.RandomNpcStateDto)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.RandomNpcStateDto), obj.GetType());
         int npcId = obj.npcId;
                 if (npcId != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);ProtoWriter.WriteInt32(npcId, dest); }
                 else {  }

@@ -14,8 +14,8 @@ public sealed partial class TSModelSerializer : TypeModel
         // The precompiled writer knows only the declared fields of this exact type. A subclass
         // instance would lose its extra fields, so it is rejected with an exception rather than
         // written in part.
-        if((object)((object)obj).GetType() != (object)typeof(com.obrevel.xy.proto.RandomPoint))
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RandomPoint), ((object)obj).GetType());
+        if(obj.GetType() != typeof(com.obrevel.xy.proto.RandomPoint))
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RandomPoint), obj.GetType());
         System.Int32 val1 = obj.id;
         // Zero is the default and is not written. A reader that finds the field missing leaves it
         // at 0, so the round trip still gives the same value.
@@ -89,7 +89,7 @@ public sealed partial class TSModelSerializer : TypeModel
         }
         // Unknown fields captured on read are written back after the known ones. This lets data
         // from a newer schema pass through unchanged.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static com.obrevel.xy.proto.RandomPoint Read(com.obrevel.xy.proto.RandomPoint obj, ProtoReader reader)
@@ -166,7 +166,7 @@ public sealed partial class TSModelSerializer : TypeModel
             {
                 if(obj == null)
                     ProtoReader.NoteObject(obj = new com.obrevel.xy.proto.RandomPoint(), reader);
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             }
@@ -184,8 +184,8 @@ public sealed partial class TSModelSerializer : TypeModel
     /// </summary>
     private static void Write(com.obrevel.xy.proto.RandomShopDto obj, ProtoWriter writer)
     {
-        if((object)((object)obj).GetType() != (object)typeof(com.obrevel.xy.proto.RandomShopDto))
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RandomShopDto), ((object)obj).GetType());
+        if(obj.GetType() != typeof(com.obrevel.xy.proto.RandomShopDto))
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RandomShopDto), obj.GetType());
         System.Int32 val1 = obj.shopId;
         if (val1 != default(System.Int32))
         {
@@ -218,7 +218,7 @@ public sealed partial class TSModelSerializer : TypeModel
                 ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
                 // StartSubItem and EndSubItem must be paired. EndSubItem fills in the length
                 // prefix for the bytes that Write produced in between.
-                SubItemToken token = ProtoWriter.StartSubItem((object)val, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(val, writer);
                 Write(val, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
@@ -229,11 +229,11 @@ public sealed partial class TSModelSerializer : TypeModel
         if (val4 != null)
         {
             ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object)val4, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(val4, writer);
             Write(val4, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static com.obrevel.xy.proto.RandomShopDto Read(com.obrevel.xy.proto.RandomShopDto obj, ProtoReader reader)
@@ -303,7 +303,7 @@ public sealed partial class TSModelSerializer : TypeModel
             {
                 if(obj == null)
                     ProtoReader.NoteObject(obj = new com.obrevel.xy.proto.RandomShopDto(), reader);
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             }
@@ -318,13 +318,13 @@ public sealed partial class TSModelSerializer : TypeModel
     /// </summary>
     private static void Write(com.obrevel.xy.proto.RandomShopItem obj, ProtoWriter writer)
     {
-        if((object)((object)obj).GetType() != (object)typeof(com.obrevel.xy.proto.RandomShopItem))
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RandomShopItem), ((object)obj).GetType());
+        if(obj.GetType() != typeof(com.obrevel.xy.proto.RandomShopItem))
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RandomShopItem), obj.GetType());
         com.obrevel.xy.proto.ShopItem val1 = obj.parentRandomShopItem;
         if (val1 != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object)val1, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(val1, writer);
             Write(val1, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -360,7 +360,7 @@ public sealed partial class TSModelSerializer : TypeModel
         else
         {
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static com.obrevel.xy.proto.RandomShopItem Read(com.obrevel.xy.proto.RandomShopItem obj, ProtoReader reader)
@@ -413,7 +413,7 @@ public sealed partial class TSModelSerializer : TypeModel
             {
                 if(obj == null)
                     ProtoReader.NoteObject(obj = new com.obrevel.xy.proto.RandomShopItem(), reader);
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             }
@@ -425,8 +425,8 @@ public sealed partial class TSModelSerializer : TypeModel
 
     private static void Write(com.obrevel.xy.proto.RandomShopItemDto obj, ProtoWriter writer)
     {
-        if((object)((object)obj).GetType() != (object)typeof(com.obrevel.xy.proto.RandomShopItemDto))
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RandomShopItemDto), ((object)obj).GetType());
+        if(obj.GetType() != typeof(com.obrevel.xy.proto.RandomShopItemDto))
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RandomShopItemDto), obj.GetType());
         System.Int32 val1 = obj.shopItemId;
         if (val1 != default(System.Int32))
         {
@@ -445,7 +445,7 @@ public sealed partial class TSModelSerializer : TypeModel
         else
         {
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static com.obrevel.xy.proto.RandomShopItemDto Read(com.obrevel.xy.proto.RandomShopItemDto obj, ProtoReader reader)
@@ -475,7 +475,7 @@ public sealed partial class TSModelSerializer : TypeModel
             {
                 if(obj == null)
                     ProtoReader.NoteObject(obj = new com.obrevel.xy.proto.RandomShopItemDto(), reader);
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             }
@@ -487,8 +487,8 @@ public sealed partial class TSModelSerializer : TypeModel
 
     private static void Write(com.obrevel.xy.proto.RandomTollgate obj, ProtoWriter writer)
     {
-        if((object)((object)obj).GetType() != (object)typeof(com.obrevel.xy.proto.RandomTollgate))
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RandomTollgate), ((object)obj).GetType());
+        if(obj.GetType() != typeof(com.obrevel.xy.proto.RandomTollgate))
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RandomTollgate), obj.GetType());
         // Field numbers are part of the wire contract and must match the reader: here 1 for id and
         // 7 for the monster list. Renumbering a field breaks data that has already been stored.
         System.Int32 val1 = obj.id;
@@ -513,7 +513,7 @@ public sealed partial class TSModelSerializer : TypeModel
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static com.obrevel.xy.proto.RandomTollgate Read(com.obrevel.xy.proto.RandomTollgate obj, ProtoReader reader)
@@ -573,7 +573,7 @@ public sealed partial class TSModelSerializer : TypeModel
             {
                 if(obj == null)
                     ProtoReader.NoteObject(obj = new com.obrevel.xy.proto.RandomTollgate(), reader);
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             }
@@ -589,8 +589,8 @@ public sealed partial class TSModelSerializer : TypeModel
     /// </summary>
     private static void Write(com.obrevel.xy.proto.RandomTollgateInfo obj, ProtoWriter writer)
     {
-        if((object)((object)obj).GetType() != (object)typeof(com.obrevel.xy.proto.RandomTollgateInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RandomTollgateInfo), ((object)obj).GetType());
+        if(obj.GetType() != typeof(com.obrevel.xy.proto.RandomTollgateInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RandomTollgateInfo), obj.GetType());
         System.Single val1 = obj.x;
         if (val1 != default(System.Single))
         {
@@ -673,12 +673,12 @@ public sealed partial class TSModelSerializer : TypeModel
             {
                 com.obrevel.xy.proto.RandomTollgateMissionInfo val = enumerator.Current;
                 ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem((object)val, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(val, writer);
                 Write(val, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static com.obrevel.xy.proto.RandomTollgateInfo Read(com.obrevel.xy.proto.RandomTollgateInfo obj, ProtoReader reader)
@@ -778,7 +778,7 @@ public sealed partial class TSModelSerializer : TypeModel
             {
                 if(obj == null)
                     ProtoReader.NoteObject(obj = new com.obrevel.xy.proto.RandomTollgateInfo(), reader);
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             }
@@ -790,8 +790,8 @@ public sealed partial class TSModelSerializer : TypeModel
 
     private static void Write(com.obrevel.xy.proto.RandomTollgateMissionInfo obj, ProtoWriter writer)
     {
-        if((object)((object)obj).GetType() != (object)typeof(com.obrevel.xy.proto.RandomTollgateMissionInfo))
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RandomTollgateMissionInfo), ((object)obj).GetType());
+        if(obj.GetType() != typeof(com.obrevel.xy.proto.RandomTollgateMissionInfo))
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RandomTollgateMissionInfo), obj.GetType());
         System.Int32 val1 = obj.missionID;
         if (val1 != default(System.Int32))
         {
@@ -814,7 +814,7 @@ public sealed partial class TSModelSerializer : TypeModel
                 ProtoWriter.WriteInt32(val, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     private static com.obrevel.xy.proto.RandomTollgateMissionInfo Read(com.obrevel.xy.proto.RandomTollgateMissionInfo obj, ProtoReader reader)
@@ -868,7 +868,7 @@ public sealed partial class TSModelSerializer : TypeModel
             {
                 if(obj == null)
                     ProtoReader.NoteObject(obj = new com.obrevel.xy.proto.RandomTollgateMissionInfo(), reader);
-                reader.AppendExtensionData((IExtensible)obj);
+                reader.AppendExtensionData(obj);
                 continue;
             }
             }
@@ -884,8 +884,8 @@ public sealed partial class TSModelSerializer : TypeModel
     /// </summary>
     private static void Write(com.obrevel.xy.proto.RandomTollgateMonster obj, ProtoWriter writer)
     {
-        if((object)((object)obj).GetType() != (object)typeof(com.obrevel.xy.proto.RandomTollgateMonster))
-            TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RandomTollgateMonster), ((object)obj).GetType());
+        if(obj.GetType() != typeof(com.obrevel.xy.proto.RandomTollgateMonster))
+            TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RandomTollgateMonster), obj.GetType());
         System.Int32 val1 = obj.id;
         if (val1 != default(System.Int32))
         {
@@ -942,7 +942,7 @@ public sealed partial class TSModelSerializer : TypeModel
         }
         // Extension data is appended after all known fields. Stored unknown fields therefore
         // always end up at the end of the message, whatever their field number.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
 }

@@ -153,7 +153,7 @@ private static void Write(global::com.obrevel.xy.proto.Rank instance, global::Pr
     {
         // Only the exact Rank type is accepted. A subclass would lose its own members when
         // written, so it throws instead.
-        if(((object)instance).GetType() != typeof(com.obrevel.xy.proto.Rank)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.Rank), ((object)instance).GetType());}
+        if(instance.GetType() != typeof(com.obrevel.xy.proto.Rank)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.Rank), instance.GetType());}
         {
             global::System.Int32 val = instance.id;
             // Zero is the protobuf default and is not written. The reader then leaves the member
@@ -237,7 +237,7 @@ case 2: {
 /// </summary>
 private static void Write(global::com.obrevel.xy.proto.RankAwards instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(com.obrevel.xy.proto.RankAwards)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RankAwards), ((object)instance).GetType());}
+        if(instance.GetType() != typeof(com.obrevel.xy.proto.RankAwards)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RankAwards), instance.GetType());}
         {
             global::System.Int32 val = instance.id;
             if((val != default(global::System.Int32)))
@@ -324,7 +324,7 @@ private static global::com.obrevel.xy.proto.RankAwards Read(global::com.obrevel.
 /// </summary>
 private static void Write(global::com.obrevel.xy.proto.RealItem instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(com.obrevel.xy.proto.RealItem)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RealItem), ((object)instance).GetType());}
+        if(instance.GetType() != typeof(com.obrevel.xy.proto.RealItem)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.RealItem), instance.GetType());}
         {
             com.obrevel.xy.proto.GeneralItem val = instance.parentRealItem;
             // A null parent writes no field 1 at all.
@@ -474,7 +474,7 @@ private static global::com.obrevel.xy.proto.RealItem Read(global::com.obrevel.xy
 /// </summary>
 private static void Write(global::com.obrevel.xy.proto.ReboundState instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(com.obrevel.xy.proto.ReboundState)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.ReboundState), ((object)instance).GetType());}
+        if(instance.GetType() != typeof(com.obrevel.xy.proto.ReboundState)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.ReboundState), instance.GetType());}
         {
             com.obrevel.xy.proto.GameVideoTargetState val = instance.parentReboundState;
             // A null parent writes no field 1.
@@ -559,7 +559,7 @@ case 2: {
 /// </summary>
 private static void Write(global::com.obrevel.xy.proto.ResourceNpcStateDto instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(com.obrevel.xy.proto.ResourceNpcStateDto)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.ResourceNpcStateDto), ((object)instance).GetType());}
+        if(instance.GetType() != typeof(com.obrevel.xy.proto.ResourceNpcStateDto)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.ResourceNpcStateDto), instance.GetType());}
         {
             global::System.Int32 val = instance.remainResources;
             if((val != default(global::System.Int32)))
@@ -664,7 +664,7 @@ case 3: {
 /// </summary>
 private static void Write(global::com.obrevel.xy.proto.ResourcePointInfoDto instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(com.obrevel.xy.proto.ResourcePointInfoDto)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.ResourcePointInfoDto), ((object)instance).GetType());}
+        if(instance.GetType() != typeof(com.obrevel.xy.proto.ResourcePointInfoDto)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.ResourcePointInfoDto), instance.GetType());}
         {
             com.obrevel.xy.proto.GeneralResponse val = instance.parentResourcePointInfoDto;
             // A null parent writes no field 1.
@@ -783,7 +783,7 @@ case 3: {
 /// </summary>
 private static void Write(global::com.obrevel.xy.proto.ResourcePointUpdateNotify instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(com.obrevel.xy.proto.ResourcePointUpdateNotify)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.ResourcePointUpdateNotify), ((object)instance).GetType());}
+        if(instance.GetType() != typeof(com.obrevel.xy.proto.ResourcePointUpdateNotify)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.ResourcePointUpdateNotify), instance.GetType());}
         {
             global::System.Int32 val = instance.npcId;
             if((val != default(global::System.Int32)))
@@ -841,7 +841,7 @@ private static global::com.obrevel.xy.proto.ResourcePointUpdateNotify Read(globa
 /// </summary>
 private static void Write(global::com.obrevel.xy.proto.ResourceSeatDto instance, global::ProtoBuf.ProtoWriter dest)
     {
-        if(((object)instance).GetType() != typeof(com.obrevel.xy.proto.ResourceSeatDto)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.ResourceSeatDto), ((object)instance).GetType());}
+        if(instance.GetType() != typeof(com.obrevel.xy.proto.ResourceSeatDto)) {ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.ResourceSeatDto), instance.GetType());}
         {
             com.obrevel.xy.proto.GeneralResponse val = instance.parentResourceSeatDto;
             // A null parent writes no field 1.

@@ -34,7 +34,7 @@ namespace com.obrevel.xy.proto
                         var __value = Read(__tmp, reader);
                         ProtoReader.EndSubItem(__token, reader);
                         var __parent = __value;
-                        if((object)__parent != null) obj.parentResourceSeatDto = __parent;
+                        if(__parent != null) obj.parentResourceSeatDto = __parent;
                         continue;
                     }
                     case 3:
@@ -95,7 +95,7 @@ namespace com.obrevel.xy.proto
         {
             // Only the exact type is accepted. A subclass may carry members this method cannot
             // encode, so ThrowUnexpectedSubtype throws instead of writing a partial message.
-            if (((object) obj).GetType() != typeof (RoundBuffState)) TypeModel.ThrowUnexpectedSubtype(typeof (RoundBuffState), ((object) obj).GetType());
+            if (obj.GetType() != typeof (RoundBuffState)) TypeModel.ThrowUnexpectedSubtype(typeof (RoundBuffState), obj.GetType());
             var __parent = obj.parentRoundBuffState;
             if (__parent != null)
             {
@@ -160,7 +160,7 @@ namespace com.obrevel.xy.proto
                         var __value = Read(__tmp, reader);
                         ProtoReader.EndSubItem(__token, reader);
                         var __parent = __value;
-                        if((object)__parent != null) obj.parentRoundBuffState = __parent;
+                        if(__parent != null) obj.parentRoundBuffState = __parent;
                         continue;
                     }
                     case 2:
@@ -209,7 +209,7 @@ namespace com.obrevel.xy.proto
         /// </summary>
         private static void Write(RoundCustomer obj, ProtoWriter writer)
         {
-            if (((object) obj).GetType() != typeof (RoundCustomer)) TypeModel.ThrowUnexpectedSubtype(typeof (RoundCustomer), ((object) obj).GetType());
+            if (obj.GetType() != typeof (RoundCustomer)) TypeModel.ThrowUnexpectedSubtype(typeof (RoundCustomer), obj.GetType());
             var __round = obj.round;
             if (__round != 0)
             {
@@ -355,7 +355,7 @@ namespace com.obrevel.xy.proto
         /// </summary>
         private static void Write(RoundSoldierDto obj, ProtoWriter writer)
         {
-            if (((object) obj).GetType() != typeof (RoundSoldierDto)) TypeModel.ThrowUnexpectedSubtype(typeof (RoundSoldierDto), ((object) obj).GetType());
+            if (obj.GetType() != typeof (RoundSoldierDto)) TypeModel.ThrowUnexpectedSubtype(typeof (RoundSoldierDto), obj.GetType());
             var __soldiers = obj.soldiers;
             if(__soldiers != null)
             {
@@ -416,7 +416,7 @@ namespace com.obrevel.xy.proto
         /// </summary>
         private static void Write(SceneBossDto obj, ProtoWriter writer)
         {
-            if (((object) obj).GetType() != typeof (SceneBossDto)) TypeModel.ThrowUnexpectedSubtype(typeof (SceneBossDto), ((object) obj).GetType());
+            if (obj.GetType() != typeof (SceneBossDto)) TypeModel.ThrowUnexpectedSubtype(typeof (SceneBossDto), obj.GetType());
             var __parent = obj.parentSceneBossDto;
             if (__parent != null)
             {
@@ -507,7 +507,7 @@ namespace com.obrevel.xy.proto
                         var __value = Read(__tmp, reader);
                         ProtoReader.EndSubItem(__token, reader);
                         var __parent = __value;
-                        if((object)__parent != null) obj.parentSceneBossDto = __parent;
+                        if(__parent != null) obj.parentSceneBossDto = __parent;
                         continue;
                     }
                     case 2:
@@ -578,7 +578,7 @@ namespace com.obrevel.xy.proto
         /// </summary>
         private static void Write(SceneDto obj, ProtoWriter writer)
         {
-            if (((object) obj).GetType() != typeof (SceneDto)) TypeModel.ThrowUnexpectedSubtype(typeof (SceneDto), ((object) obj).GetType());
+            if (obj.GetType() != typeof (SceneDto)) TypeModel.ThrowUnexpectedSubtype(typeof (SceneDto), obj.GetType());
             var __parent = obj.parentSceneDto;
             if (__parent != null)
             {
@@ -689,7 +689,7 @@ namespace com.obrevel.xy.proto
                         var __value = Read(__tmp, reader);
                         ProtoReader.EndSubItem(__token, reader);
                         var __parent = __value;
-                        if((object)__parent != null) obj.parentSceneDto = __parent;
+                        if(__parent != null) obj.parentSceneDto = __parent;
                         continue;
                     }
                     case 2:

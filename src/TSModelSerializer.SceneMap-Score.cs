@@ -6,9 +6,9 @@ namespace com.obrevel.xy.proto
     {
       // Only the exact SceneMap type is accepted. A derived type would lose its extra members here
       // and come back as a plain SceneMap, so a subtype throws rather than being written partly.
-      if (((object) (value).GetType()) != typeof (SceneMap))
+      if ((value.GetType()) != typeof (SceneMap))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SceneMap), ((object) value).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SceneMap), value.GetType());
       }
       // Each member is skipped when it holds its default: 0, 0f, a null or empty string, or a null
       // list. The reader leaves an absent field at the constructor's value, so a round trip only
@@ -265,7 +265,7 @@ namespace com.obrevel.xy.proto
           // The object is created on demand at the first field, then registered with NoteObject so
           // the reader's reference tracking can find it before its members are filled in. Every
           // branch repeats this because any field can come first.
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -275,7 +275,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 2)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -291,7 +291,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 3)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -301,7 +301,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 4)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -311,7 +311,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 5)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -321,7 +321,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 6)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -331,7 +331,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 8)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -341,7 +341,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 9)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -351,7 +351,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 10)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -361,7 +361,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 11)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -371,7 +371,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 12)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -381,7 +381,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 13)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -391,7 +391,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 14)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -401,7 +401,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 15)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -432,7 +432,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 16)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -442,7 +442,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 17)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -456,7 +456,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 18)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -470,7 +470,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 19)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -484,7 +484,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 21)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -494,7 +494,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 22)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -504,7 +504,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 23)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -514,7 +514,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 25)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -524,7 +524,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 26)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -534,7 +534,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 27)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -544,7 +544,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 29)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -554,7 +554,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 30)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -564,7 +564,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 31)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -578,7 +578,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 32)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -588,7 +588,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 33)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -598,7 +598,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 34)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneMap();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -608,7 +608,7 @@ namespace com.obrevel.xy.proto
         }
         // Any field number without a branch above is kept as extension data instead of being
         // dropped, so Write can send it out again.
-        if (((object) value) == null)
+        if (value == null)
         {
           value = new SceneMap();
           ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -617,7 +617,7 @@ namespace com.obrevel.xy.proto
       }
       // An empty message, or one at the end of the stream, still yields a new registered SceneMap,
       // so this method never returns null.
-      if (((object) value) != null)
+      if (value != null)
       {
         return value;
       }
@@ -632,9 +632,9 @@ namespace com.obrevel.xy.proto
     {
       // Only the exact SceneWeather type is accepted. A subclass would be written with only the
       // base fields and could not be told apart when read back, so it throws instead.
-      if (((object) (value).GetType()) != typeof (SceneWeather))
+      if ((value.GetType()) != typeof (SceneWeather))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SceneWeather), ((object) value).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SceneWeather), value.GetType());
       }
       int id = value.id;
       if (id != (0))
@@ -671,7 +671,7 @@ namespace com.obrevel.xy.proto
       {
         if (fieldNumber == 1)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneWeather();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -681,7 +681,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 2)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneWeather();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -695,7 +695,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 3)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneWeather();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -703,7 +703,7 @@ namespace com.obrevel.xy.proto
           value.time = reader.ReadInt64();
           continue;
         }
-        if (((object) value) == null)
+        if (value == null)
         {
           value = new SceneWeather();
           ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -711,7 +711,7 @@ namespace com.obrevel.xy.proto
         reader.AppendExtensionData(value);
       }
       // An empty payload still yields a new registered SceneWeather, never null.
-      if (((object) value) != null)
+      if (value != null)
       {
         return value;
       }
@@ -726,9 +726,9 @@ namespace com.obrevel.xy.proto
     {
       // Only the exact SceneWeatherNotify type is accepted, because a subtype's extra members
       // would be dropped without notice.
-      if (((object) (value).GetType()) != typeof (SceneWeatherNotify))
+      if ((value.GetType()) != typeof (SceneWeatherNotify))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SceneWeatherNotify), ((object) value).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SceneWeatherNotify), value.GetType());
       }
       int weatherId = value.weatherId;
       if (weatherId != (0))
@@ -790,7 +790,7 @@ namespace com.obrevel.xy.proto
       {
         if (fieldNumber == 1)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneWeatherNotify();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -800,7 +800,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 2)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneWeatherNotify();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -810,7 +810,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 3)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneWeatherNotify();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -834,7 +834,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 4)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneWeatherNotify();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -869,7 +869,7 @@ namespace com.obrevel.xy.proto
           }
           continue;
         }
-        if (((object) value) == null)
+        if (value == null)
         {
           value = new SceneWeatherNotify();
           ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -877,7 +877,7 @@ namespace com.obrevel.xy.proto
         reader.AppendExtensionData(value);
       }
       // An empty payload still yields a new registered SceneWeatherNotify, never null.
-      if (((object) value) != null)
+      if (value != null)
       {
         return value;
       }
@@ -892,9 +892,9 @@ namespace com.obrevel.xy.proto
     {
       // Only the exact SceneWeatherPercent type is accepted, so a subtype cannot be written with
       // part of its data missing.
-      if (((object) (value).GetType()) != typeof (SceneWeatherPercent))
+      if ((value.GetType()) != typeof (SceneWeatherPercent))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SceneWeatherPercent), ((object) value).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (SceneWeatherPercent), value.GetType());
       }
       int id = value.id;
       if (id != (0))
@@ -942,7 +942,7 @@ namespace com.obrevel.xy.proto
       {
         if (fieldNumber == 1)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneWeatherPercent();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -952,7 +952,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 2)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneWeatherPercent();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -966,7 +966,7 @@ namespace com.obrevel.xy.proto
         }
         if (fieldNumber == 3)
         {
-          if (((object) value) == null)
+          if (value == null)
           {
             value = new SceneWeatherPercent();
             ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -1000,7 +1000,7 @@ namespace com.obrevel.xy.proto
           }
           continue;
         }
-        if (((object) value) == null)
+        if (value == null)
         {
           value = new SceneWeatherPercent();
           ProtoBuf.ProtoReader.NoteObject(value, reader);
@@ -1008,7 +1008,7 @@ namespace com.obrevel.xy.proto
         reader.AppendExtensionData(value);
       }
       // An empty payload still yields a new registered SceneWeatherPercent, never null.
-      if (((object) value) != null)
+      if (value != null)
       {
         return value;
       }
@@ -1023,9 +1023,9 @@ namespace com.obrevel.xy.proto
     {
       // Only the exact Score type is accepted, so a subtype cannot be written with part of its
       // data missing.
-      if (((object) (value).GetType()) != typeof (Score))
+      if ((value.GetType()) != typeof (Score))
       {
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Score), ((object) value).GetType());
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (Score), value.GetType());
       }
       int id = value.id;
       if (id != (0))

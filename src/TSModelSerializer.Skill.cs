@@ -11,7 +11,7 @@ namespace com.obrevel.xy.proto {
         private static void Write(com.obrevel.xy.proto.Skill obj, global::ProtoBuf.ProtoWriter writer) {
             // Only the exact Skill type is accepted. A derived instance throws rather than being
             // written without its extra members, which this method would not know how to encode.
-            if ((object)obj.GetType() != typeof(com.obrevel.xy.proto.Skill)) {
+            if (obj.GetType() != typeof(com.obrevel.xy.proto.Skill)) {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.Skill), obj.GetType());
             }
             // Zero is never written, so a reader that sees no field 1 leaves id at its default of

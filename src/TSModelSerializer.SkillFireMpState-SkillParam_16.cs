@@ -107,7 +107,7 @@ namespace com.obrevel.xy.proto
             }
             // Null and the empty string are both skipped, so each reads back as whatever value the
             // type starts with.
-            if((object)value.targetExtarHp != null && value.targetExtarHp != "")
+            if(value.targetExtarHp != null && value.targetExtarHp != "")
             {
                 ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 ProtoWriter.WriteString(value.targetExtarHp, dest);
@@ -137,7 +137,7 @@ namespace com.obrevel.xy.proto
                         if(value == null) { SkillParam __newObj; value = __newObj = new SkillParam(); ProtoReader.NoteObject(__newObj, source); }
                         var v3 = source.ReadString();
                         // A null result leaves the current value in place.
-                        if ((object)v3 != null) { value.targetExtarHp = v3; }
+                        if (v3 != null) { value.targetExtarHp = v3; }
                         break;
                     default:
                         if(value == null) { SkillParam __newObj; value = __newObj = new SkillParam(); ProtoReader.NoteObject(__newObj, source); }
@@ -195,7 +195,7 @@ namespace com.obrevel.xy.proto
     
             // Field numbers are the wire contract. Changing any of them makes previously stored
             // data decode into the wrong members or fall into extension data.
-            if((object)value.formula != null && value.formula != "")
+            if(value.formula != null && value.formula != "")
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 ProtoWriter.WriteString(value.formula, dest);
@@ -231,7 +231,7 @@ namespace com.obrevel.xy.proto
                     case 1:
                         if(value == null) { SkillParam_10 __newObj; value = __newObj = new SkillParam_10(); ProtoReader.NoteObject(__newObj, source); }
                         var v1 = source.ReadString();
-                        if ((object)v1 != null) { value.formula = v1; }
+                        if (v1 != null) { value.formula = v1; }
                         break;
                     case 2:
                         if(value == null) { SkillParam_10 __newObj; value = __newObj = new SkillParam_10(); ProtoReader.NoteObject(__newObj, source); }
@@ -299,7 +299,7 @@ namespace com.obrevel.xy.proto
                     ProtoWriter.WriteInt32(val, dest);
                 }
             }
-            if((object)value.formula != null && value.formula != "")
+            if(value.formula != null && value.formula != "")
             {
                 ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 ProtoWriter.WriteString(value.formula, dest);
@@ -345,7 +345,7 @@ namespace com.obrevel.xy.proto
                     case 2:
                         if(value == null) { SkillParam_11 __newObj; value = __newObj = new SkillParam_11(); ProtoReader.NoteObject(__newObj, source); }
                         var v2 = source.ReadString();
-                        if ((object)v2 != null) { value.formula = v2; }
+                        if (v2 != null) { value.formula = v2; }
                         break;
                     case 3:
                         if(value == null) { SkillParam_11 __newObj; value = __newObj = new SkillParam_11(); ProtoReader.NoteObject(__newObj, source); }
@@ -468,7 +468,7 @@ namespace com.obrevel.xy.proto
     
             // Field 2 is not used by this type. The writer emits fields in the order 1, 3, 4, 5,
             // 6, and the reader accepts any order.
-            if((object)value.formula != null && value.formula != "")
+            if(value.formula != null && value.formula != "")
             {
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 ProtoWriter.WriteString(value.formula, dest);
@@ -517,7 +517,7 @@ namespace com.obrevel.xy.proto
                     case 1:
                         if(value == null) { SkillParam_14 __newObj; value = __newObj = new SkillParam_14(); ProtoReader.NoteObject(__newObj, source); }
                         var v1 = source.ReadString();
-                        if ((object)v1 != null) { value.formula = v1; }
+                        if (v1 != null) { value.formula = v1; }
                         break;
                     case 3:
                         if(value == null) { SkillParam_14 __newObj; value = __newObj = new SkillParam_14(); ProtoReader.NoteObject(__newObj, source); }

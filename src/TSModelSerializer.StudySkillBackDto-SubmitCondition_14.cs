@@ -17,7 +17,7 @@ namespace com.obrevel.xy.proto {
             // The instance is created on the first field seen, and NoteObject registers it with
             // the reader before anything nested is read. If the caller passed an object, fields
             // merge into it, and whatever the stream leaves out stays as it was.
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.StudySkillBackDto created = new global::com.obrevel.xy.proto.StudySkillBackDto();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -33,13 +33,13 @@ namespace com.obrevel.xy.proto {
             global::com.obrevel.xy.proto.GeneralResponse parent = readParent;
             // Only a non-null result is stored, so an existing base is kept when nothing comes
             // back.
-            if((object)parent != null) {
+            if(parent != null) {
               value.parentStudySkillBackDto = parent;
             }
             break;
           }
           case 2: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.StudySkillBackDto created = new global::com.obrevel.xy.proto.StudySkillBackDto();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -52,7 +52,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           case 3: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.StudySkillBackDto created = new global::com.obrevel.xy.proto.StudySkillBackDto();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -84,7 +84,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           case 4: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.StudySkillBackDto created = new global::com.obrevel.xy.proto.StudySkillBackDto();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -111,7 +111,7 @@ namespace com.obrevel.xy.proto {
           // A field number this reader does not know is stored on the object as extension data
           // rather than dropped, so writing the object back keeps it.
           default: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.StudySkillBackDto created = new global::com.obrevel.xy.proto.StudySkillBackDto();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -122,7 +122,7 @@ namespace com.obrevel.xy.proto {
         }
       }
       // A message with no fields, such as zero bytes, still yields a new non-null instance.
-      if((object)value == null) {
+      if(value == null) {
         global::com.obrevel.xy.proto.StudySkillBackDto created = new global::com.obrevel.xy.proto.StudySkillBackDto();
         global::ProtoBuf.ProtoReader.NoteObject(created, source);
         value = created;
@@ -134,7 +134,7 @@ namespace com.obrevel.xy.proto {
       // fields this writer does not know.
       if(value.GetType() != typeof(global::com.obrevel.xy.proto.SubmitCondition)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SubmitCondition), value.GetType());
       global::com.obrevel.xy.proto.LogicParamAdapter parent = value.parentSubmitCondition;
-      if((object)parent != null) {
+      if(parent != null) {
         // The base is embedded as a length-delimited field 1, with header (1 << 3) | 2 = 0x0A.
         // StartSubItem and EndSubItem produce the length prefix around the nested bytes.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
@@ -176,7 +176,7 @@ namespace com.obrevel.xy.proto {
         global::ProtoBuf.SubItemToken token3;
         switch(num) {
           case 1: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition created = new global::com.obrevel.xy.proto.SubmitCondition();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -186,13 +186,13 @@ namespace com.obrevel.xy.proto {
             global::com.obrevel.xy.proto.LogicParamAdapter readParent = global::com.obrevel.xy.proto.TSModelSerializer.Read(oldParent, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
             global::com.obrevel.xy.proto.LogicParamAdapter parent = readParent;
-            if((object)parent != null) {
+            if(parent != null) {
               value.parentSubmitCondition = parent;
             }
             break;
           }
           case 2: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition created = new global::com.obrevel.xy.proto.SubmitCondition();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -203,7 +203,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           case 3: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition created = new global::com.obrevel.xy.proto.SubmitCondition();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -213,7 +213,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           case 4: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition created = new global::com.obrevel.xy.proto.SubmitCondition();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -223,7 +223,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           default: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition created = new global::com.obrevel.xy.proto.SubmitCondition();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -233,7 +233,7 @@ namespace com.obrevel.xy.proto {
           }
         }
       }
-      if((object)value == null) {
+      if(value == null) {
         global::com.obrevel.xy.proto.SubmitCondition created = new global::com.obrevel.xy.proto.SubmitCondition();
         global::ProtoBuf.ProtoReader.NoteObject(created, source);
         value = created;
@@ -245,7 +245,7 @@ namespace com.obrevel.xy.proto {
       // The SubmitCondition base goes in field 1, and it carries its own LogicParamAdapter base in
       // its field 1. A full message therefore nests two levels of length-delimited blocks.
       global::com.obrevel.xy.proto.SubmitCondition parent = value.parentSubmitCondition_1;
-      if((object)parent != null) {
+      if(parent != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token4 = global::ProtoBuf.ProtoWriter.StartSubItem(parent, dest);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(parent, dest);
@@ -273,7 +273,7 @@ namespace com.obrevel.xy.proto {
         global::ProtoBuf.SubItemToken token5;
         switch(num) {
           case 1: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_1 created = new global::com.obrevel.xy.proto.SubmitCondition_1();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -283,13 +283,13 @@ namespace com.obrevel.xy.proto {
             global::com.obrevel.xy.proto.SubmitCondition readParent = global::com.obrevel.xy.proto.TSModelSerializer.Read(oldParent, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
             global::com.obrevel.xy.proto.SubmitCondition parent = readParent;
-            if((object)parent != null) {
+            if(parent != null) {
               value.parentSubmitCondition_1 = parent;
             }
             break;
           }
           case 2: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_1 created = new global::com.obrevel.xy.proto.SubmitCondition_1();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -299,7 +299,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           case 3: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_1 created = new global::com.obrevel.xy.proto.SubmitCondition_1();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -309,7 +309,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           default: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_1 created = new global::com.obrevel.xy.proto.SubmitCondition_1();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -319,7 +319,7 @@ namespace com.obrevel.xy.proto {
           }
         }
       }
-      if((object)value == null) {
+      if(value == null) {
         global::com.obrevel.xy.proto.SubmitCondition_1 created = new global::com.obrevel.xy.proto.SubmitCondition_1();
         global::ProtoBuf.ProtoReader.NoteObject(created, source);
         value = created;
@@ -333,7 +333,7 @@ namespace com.obrevel.xy.proto {
     private static void Write(global::com.obrevel.xy.proto.SubmitCondition_10 value, ProtoBuf.ProtoWriter dest) {
       if(value.GetType() != typeof(global::com.obrevel.xy.proto.SubmitCondition_10)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SubmitCondition_10), value.GetType());
       global::com.obrevel.xy.proto.SubmitCondition parent = value.parentSubmitCondition_10;
-      if((object)parent != null) {
+      if(parent != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token6 = global::ProtoBuf.ProtoWriter.StartSubItem(parent, dest);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(parent, dest);
@@ -357,7 +357,7 @@ namespace com.obrevel.xy.proto {
         global::ProtoBuf.SubItemToken token7;
         switch(num) {
           case 1: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_10 created = new global::com.obrevel.xy.proto.SubmitCondition_10();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -367,13 +367,13 @@ namespace com.obrevel.xy.proto {
             global::com.obrevel.xy.proto.SubmitCondition readParent = global::com.obrevel.xy.proto.TSModelSerializer.Read(oldParent, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token7, source);
             global::com.obrevel.xy.proto.SubmitCondition parent = readParent;
-            if((object)parent != null) {
+            if(parent != null) {
               value.parentSubmitCondition_10 = parent;
             }
             break;
           }
           case 2: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_10 created = new global::com.obrevel.xy.proto.SubmitCondition_10();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -383,7 +383,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           case 3: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_10 created = new global::com.obrevel.xy.proto.SubmitCondition_10();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -393,7 +393,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           default: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_10 created = new global::com.obrevel.xy.proto.SubmitCondition_10();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -403,7 +403,7 @@ namespace com.obrevel.xy.proto {
           }
         }
       }
-      if((object)value == null) {
+      if(value == null) {
         global::com.obrevel.xy.proto.SubmitCondition_10 created = new global::com.obrevel.xy.proto.SubmitCondition_10();
         global::ProtoBuf.ProtoReader.NoteObject(created, source);
         value = created;
@@ -413,7 +413,7 @@ namespace com.obrevel.xy.proto {
     private static void Write(global::com.obrevel.xy.proto.SubmitCondition_11 value, ProtoBuf.ProtoWriter dest) {
       if(value.GetType() != typeof(global::com.obrevel.xy.proto.SubmitCondition_11)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SubmitCondition_11), value.GetType());
       global::com.obrevel.xy.proto.SubmitCondition parent = value.parentSubmitCondition_11;
-      if((object)parent != null) {
+      if(parent != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token8 = global::ProtoBuf.ProtoWriter.StartSubItem(parent, dest);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(parent, dest);
@@ -457,7 +457,7 @@ namespace com.obrevel.xy.proto {
         global::ProtoBuf.SubItemToken token9;
         switch(num) {
           case 1: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_11 created = new global::com.obrevel.xy.proto.SubmitCondition_11();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -467,13 +467,13 @@ namespace com.obrevel.xy.proto {
             global::com.obrevel.xy.proto.SubmitCondition readParent = global::com.obrevel.xy.proto.TSModelSerializer.Read(oldParent, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token9, source);
             global::com.obrevel.xy.proto.SubmitCondition parent = readParent;
-            if((object)parent != null) {
+            if(parent != null) {
               value.parentSubmitCondition_11 = parent;
             }
             break;
           }
           case 2: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_11 created = new global::com.obrevel.xy.proto.SubmitCondition_11();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -483,7 +483,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           case 3: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_11 created = new global::com.obrevel.xy.proto.SubmitCondition_11();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -493,7 +493,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           case 4: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_11 created = new global::com.obrevel.xy.proto.SubmitCondition_11();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -507,7 +507,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           case 5: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_11 created = new global::com.obrevel.xy.proto.SubmitCondition_11();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -517,7 +517,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           default: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_11 created = new global::com.obrevel.xy.proto.SubmitCondition_11();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -527,7 +527,7 @@ namespace com.obrevel.xy.proto {
           }
         }
       }
-      if((object)value == null) {
+      if(value == null) {
         global::com.obrevel.xy.proto.SubmitCondition_11 created = new global::com.obrevel.xy.proto.SubmitCondition_11();
         global::ProtoBuf.ProtoReader.NoteObject(created, source);
         value = created;
@@ -537,7 +537,7 @@ namespace com.obrevel.xy.proto {
     private static void Write(global::com.obrevel.xy.proto.SubmitCondition_12 value, ProtoBuf.ProtoWriter dest) {
       if(value.GetType() != typeof(global::com.obrevel.xy.proto.SubmitCondition_12)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SubmitCondition_12), value.GetType());
       global::com.obrevel.xy.proto.SubmitCondition parent = value.parentSubmitCondition_12;
-      if((object)parent != null) {
+      if(parent != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token10 = global::ProtoBuf.ProtoWriter.StartSubItem(parent, dest);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(parent, dest);
@@ -578,7 +578,7 @@ namespace com.obrevel.xy.proto {
         global::ProtoBuf.SubItemToken token11;
         switch(num) {
           case 1: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_12 created = new global::com.obrevel.xy.proto.SubmitCondition_12();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -588,13 +588,13 @@ namespace com.obrevel.xy.proto {
             global::com.obrevel.xy.proto.SubmitCondition readParent = global::com.obrevel.xy.proto.TSModelSerializer.Read(oldParent, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token11, source);
             global::com.obrevel.xy.proto.SubmitCondition parent = readParent;
-            if((object)parent != null) {
+            if(parent != null) {
               value.parentSubmitCondition_12 = parent;
             }
             break;
           }
           case 2: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_12 created = new global::com.obrevel.xy.proto.SubmitCondition_12();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -604,7 +604,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           case 3: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_12 created = new global::com.obrevel.xy.proto.SubmitCondition_12();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -614,7 +614,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           case 4: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_12 created = new global::com.obrevel.xy.proto.SubmitCondition_12();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -626,7 +626,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           case 5: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_12 created = new global::com.obrevel.xy.proto.SubmitCondition_12();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -636,7 +636,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           default: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_12 created = new global::com.obrevel.xy.proto.SubmitCondition_12();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -646,7 +646,7 @@ namespace com.obrevel.xy.proto {
           }
         }
       }
-      if((object)value == null) {
+      if(value == null) {
         global::com.obrevel.xy.proto.SubmitCondition_12 created = new global::com.obrevel.xy.proto.SubmitCondition_12();
         global::ProtoBuf.ProtoReader.NoteObject(created, source);
         value = created;
@@ -659,7 +659,7 @@ namespace com.obrevel.xy.proto {
     private static void Write(global::com.obrevel.xy.proto.SubmitCondition_13 value, ProtoBuf.ProtoWriter dest) {
       if(value.GetType() != typeof(global::com.obrevel.xy.proto.SubmitCondition_13)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SubmitCondition_13), value.GetType());
       global::com.obrevel.xy.proto.SubmitCondition parent = value.parentSubmitCondition_13;
-      if((object)parent != null) {
+      if(parent != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token12 = global::ProtoBuf.ProtoWriter.StartSubItem(parent, dest);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(parent, dest);
@@ -690,7 +690,7 @@ namespace com.obrevel.xy.proto {
         global::ProtoBuf.SubItemToken token13;
         switch(num) {
           case 1: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_13 created = new global::com.obrevel.xy.proto.SubmitCondition_13();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -700,13 +700,13 @@ namespace com.obrevel.xy.proto {
             global::com.obrevel.xy.proto.SubmitCondition readParent = global::com.obrevel.xy.proto.TSModelSerializer.Read(oldParent, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token13, source);
             global::com.obrevel.xy.proto.SubmitCondition parent = readParent;
-            if((object)parent != null) {
+            if(parent != null) {
               value.parentSubmitCondition_13 = parent;
             }
             break;
           }
           case 2: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_13 created = new global::com.obrevel.xy.proto.SubmitCondition_13();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -716,7 +716,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           case 3: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_13 created = new global::com.obrevel.xy.proto.SubmitCondition_13();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -726,7 +726,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           case 4: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_13 created = new global::com.obrevel.xy.proto.SubmitCondition_13();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -736,7 +736,7 @@ namespace com.obrevel.xy.proto {
             break;
           }
           default: {
-            if((object)value == null) {
+            if(value == null) {
               global::com.obrevel.xy.proto.SubmitCondition_13 created = new global::com.obrevel.xy.proto.SubmitCondition_13();
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
@@ -746,7 +746,7 @@ namespace com.obrevel.xy.proto {
           }
         }
       }
-      if((object)value == null) {
+      if(value == null) {
         global::com.obrevel.xy.proto.SubmitCondition_13 created = new global::com.obrevel.xy.proto.SubmitCondition_13();
         global::ProtoBuf.ProtoReader.NoteObject(created, source);
         value = created;
@@ -760,7 +760,7 @@ namespace com.obrevel.xy.proto {
     private static void Write(global::com.obrevel.xy.proto.SubmitCondition_14 value, ProtoBuf.ProtoWriter dest) {
       if(value.GetType() != typeof(global::com.obrevel.xy.proto.SubmitCondition_14)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.SubmitCondition_14), value.GetType());
       global::com.obrevel.xy.proto.SubmitCondition parent = value.parentSubmitCondition_14;
-      if((object)parent != null) {
+      if(parent != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token14 = global::ProtoBuf.ProtoWriter.StartSubItem(parent, dest);
         global::com.obrevel.xy.proto.TSModelSerializer.Write(parent, dest);

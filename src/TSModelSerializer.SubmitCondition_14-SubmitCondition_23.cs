@@ -143,9 +143,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(SubmitCondition_15 a, ProtoWriter b)
 		{
-			if (((object)a).GetType() != typeof(SubmitCondition_15))
+			if (a.GetType() != typeof(SubmitCondition_15))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_15), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_15), a.GetType());
 			}
 			int count_ = a.count;
 			// Zero is not written, and a reader that sees no field 1 leaves count at its default.
@@ -237,9 +237,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(SubmitCondition_16 a, ProtoWriter b)
 		{
-			if (((object)a).GetType() != typeof(SubmitCondition_16))
+			if (a.GetType() != typeof(SubmitCondition_16))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_16), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_16), a.GetType());
 			}
 			int count_ = a.count;
 			if (count_ != 0)
@@ -318,9 +318,9 @@ namespace com.obrevel.xy.proto
 
 		private static void Write(SubmitCondition_17 a, ProtoWriter b)
 		{
-			if (((object)a).GetType() != typeof(SubmitCondition_17))
+			if (a.GetType() != typeof(SubmitCondition_17))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_17), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_17), a.GetType());
 			}
 			// A questionTypeId of 0 is never written, so after a round trip 0 and an absent field
 			// cannot be told apart.
@@ -405,9 +405,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(SubmitCondition_18 a, ProtoWriter b)
 		{
-			if (((object)a).GetType() != typeof(SubmitCondition_18))
+			if (a.GetType() != typeof(SubmitCondition_18))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_18), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_18), a.GetType());
 			}
 			SubmitCondition parentSubmitCondition_ = a.parentSubmitCondition_18;
 			if (parentSubmitCondition_ != null)
@@ -504,9 +504,9 @@ namespace com.obrevel.xy.proto
 
 		private static void Write(SubmitCondition_19 a, ProtoWriter b)
 		{
-			if (((object)a).GetType() != typeof(SubmitCondition_19))
+			if (a.GetType() != typeof(SubmitCondition_19))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_19), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_19), a.GetType());
 			}
 			SubmitCondition parentSubmitCondition_ = a.parentSubmitCondition_19;
 			if (parentSubmitCondition_ != null)
@@ -603,9 +603,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(SubmitCondition_2 a, ProtoWriter b)
 		{
-			if (((object)a).GetType() != typeof(SubmitCondition_2))
+			if (a.GetType() != typeof(SubmitCondition_2))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_2), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_2), a.GetType());
 			}
 			SubmitCondition parentSubmitCondition_ = a.parentSubmitCondition_2;
 			if (parentSubmitCondition_ != null)
@@ -701,9 +701,9 @@ namespace com.obrevel.xy.proto
 
 		private static void Write(SubmitCondition_20 a, ProtoWriter b)
 		{
-			if (((object)a).GetType() != typeof(SubmitCondition_20))
+			if (a.GetType() != typeof(SubmitCondition_20))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_20), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_20), a.GetType());
 			}
 			SubmitCondition parentSubmitCondition_ = a.parentSubmitCondition_20;
 			if (parentSubmitCondition_ != null)
@@ -785,9 +785,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(SubmitCondition_21 a, ProtoWriter b)
 		{
-			if (((object)a).GetType() != typeof(SubmitCondition_21))
+			if (a.GetType() != typeof(SubmitCondition_21))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_21), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_21), a.GetType());
 			}
 			SubmitCondition parentSubmitCondition_ = a.parentSubmitCondition_21;
 			if (parentSubmitCondition_ != null)
@@ -846,9 +846,9 @@ namespace com.obrevel.xy.proto
 
 		private static void Write(SubmitCondition_22 a, ProtoWriter b)
 		{
-			if (((object)a).GetType() != typeof(SubmitCondition_22))
+			if (a.GetType() != typeof(SubmitCondition_22))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_22), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_22), a.GetType());
 			}
 			SubmitCondition parentSubmitCondition_ = a.parentSubmitCondition_22;
 			if (parentSubmitCondition_ != null)
@@ -927,9 +927,9 @@ namespace com.obrevel.xy.proto
 
 		private static void Write(SubmitCondition_23 a, ProtoWriter b)
 		{
-			if (((object)a).GetType() != typeof(SubmitCondition_23))
+			if (a.GetType() != typeof(SubmitCondition_23))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_23), ((object)a).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_23), a.GetType());
 			}
 			// Here the parent is a CycleSubmitCondition rather than a SubmitCondition, so it is
 			// written through that type's Write overload.

@@ -9,7 +9,7 @@ namespace com.obrevel.xy.proto {
             // Only the exact type is accepted. A derived instance throws here because this writer
             // knows only the fields of SubmitCondition_32 and would silently drop anything a
             // subtype adds.
-            if(((object)(obj.GetType()))!=(typeof(SubmitCondition_32))){
+            if((obj.GetType())!=(typeof(SubmitCondition_32))){
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_32),obj.GetType());
             }
             SubmitCondition parentSubmitCondition_32 = obj.parentSubmitCondition_32;
@@ -44,7 +44,7 @@ namespace com.obrevel.xy.proto {
             // Unknown fields gathered by Read are emitted last, after every known field. Data
             // carrying field numbers this layout does not know survives a read-then-write round
             // trip.
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
         }
         /// <summary>
         /// Reads into obj when one is given, otherwise builds a new instance. Fields present in the
@@ -59,11 +59,11 @@ namespace com.obrevel.xy.proto {
                 switch(num) {
                     case 1:
                     {
-                        if(((object)(obj))==(null)) {
+                        if((obj)==(null)) {
                             // The instance is created only when the first field arrives. It is
                             // registered with the reader at once, before any nested parent read
                             // runs.
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_32())),reader);
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_32()),reader);
                         }
                         SubmitCondition value = obj.parentSubmitCondition_32;
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -75,7 +75,7 @@ namespace com.obrevel.xy.proto {
                         SubmitCondition local = subItem;
                         // A null result leaves any existing parent in place instead of clearing
                         // it.
-                        if(((object)(local))!=(null)) {
+                        if((local)!=(null)) {
                             obj.parentSubmitCondition_32 = local;
                         }
                         continue;
@@ -83,8 +83,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 2:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_32())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_32()),reader);
                         }
                         int field = reader.ReadInt32();
                         obj.petId = field;
@@ -93,8 +93,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 3:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_32())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_32()),reader);
                         }
                         int field = reader.ReadInt32();
                         obj.petCount = field;
@@ -103,12 +103,12 @@ namespace com.obrevel.xy.proto {
                     
                     default:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_32())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_32()),reader);
                         }
                         // Any field number other than 1 to 3 is kept as extension data instead of
                         // failing the read, so Write can emit it again unchanged.
-                        reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                        reader.AppendExtensionData(((obj)));
                         continue;
                     }
                     
@@ -116,8 +116,8 @@ namespace com.obrevel.xy.proto {
             }
             // A message with no fields still yields a fresh instance when no target was passed, so
             // this Read never returns null.
-            if(((object)(obj))==(null)) {
-                ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_32())),reader);
+            if((obj)==(null)) {
+                ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_32()),reader);
             }
             return obj;
         }
@@ -127,7 +127,7 @@ namespace com.obrevel.xy.proto {
         /// numbers must stay in step with Read.
         /// </summary>
         private static void Write(SubmitCondition_33 obj,ProtoBuf.ProtoWriter writer) {
-            if(((object)(obj.GetType()))!=(typeof(SubmitCondition_33))){
+            if((obj.GetType())!=(typeof(SubmitCondition_33))){
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_33),obj.GetType());
             }
             SubmitCondition parentSubmitCondition_33 = obj.parentSubmitCondition_33;
@@ -179,7 +179,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(applyCount,writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
         }
         private static SubmitCondition_33 Read(SubmitCondition_33 obj,ProtoBuf.ProtoReader reader) {
             int num;
@@ -189,15 +189,15 @@ namespace com.obrevel.xy.proto {
                 switch(num) {
                     case 1:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_33())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_33()),reader);
                         }
                         SubmitCondition value = obj.parentSubmitCondition_33;
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         SubmitCondition subItem = Read(value,reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken,reader);
                         SubmitCondition local = subItem;
-                        if(((object)(local))!=(null)) {
+                        if((local)!=(null)) {
                             obj.parentSubmitCondition_33 = local;
                         }
                         continue;
@@ -205,8 +205,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 2:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_33())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_33()),reader);
                         }
                         // Field 2 on this type holds a four-byte float. On every other type here,
                         // field 2 holds an integer varint, so the layouts are not interchangeable.
@@ -217,8 +217,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 3:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_33())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_33()),reader);
                         }
                         float field = reader.ReadSingle();
                         obj.y = field;
@@ -227,8 +227,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 4:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_33())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_33()),reader);
                         }
                         float field = reader.ReadSingle();
                         obj.radius = field;
@@ -237,8 +237,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 5:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_33())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_33()),reader);
                         }
                         int field = reader.ReadInt32();
                         obj.sceneId = field;
@@ -247,13 +247,13 @@ namespace com.obrevel.xy.proto {
                     
                     case 6:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_33())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_33()),reader);
                         }
                         string field = reader.ReadString();
                         // Assigned only when a string was read, so an existing description is
                         // never overwritten with null.
-                        if(((object)(field))!=(null)) {
+                        if((field)!=(null)) {
                             obj.description = field;
                         }
                         continue;
@@ -261,8 +261,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 7:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_33())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_33()),reader);
                         }
                         int field = reader.ReadInt32();
                         obj.propsId = field;
@@ -271,8 +271,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 8:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_33())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_33()),reader);
                         }
                         int field = reader.ReadInt32();
                         obj.applyCount = field;
@@ -281,17 +281,17 @@ namespace com.obrevel.xy.proto {
                     
                     default:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_33())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_33()),reader);
                         }
-                        reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                        reader.AppendExtensionData(((obj)));
                         continue;
                     }
                     
                 }
             }
-            if(((object)(obj))==(null)) {
-                ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_33())),reader);
+            if((obj)==(null)) {
+                ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_33()),reader);
             }
             return obj;
         }
@@ -300,7 +300,7 @@ namespace com.obrevel.xy.proto {
         /// bytes alone cannot tell the two types apart; which Read runs is decided by the caller.
         /// </summary>
         private static void Write(SubmitCondition_34 obj,ProtoBuf.ProtoWriter writer) {
-            if(((object)(obj.GetType()))!=(typeof(SubmitCondition_34))){
+            if((obj.GetType())!=(typeof(SubmitCondition_34))){
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_34),obj.GetType());
             }
             // Unlike SubmitCondition_32, _33 and _4, the parent here is a CycleSubmitCondition.
@@ -322,7 +322,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(passCount,writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
         }
         private static SubmitCondition_34 Read(SubmitCondition_34 obj,ProtoBuf.ProtoReader reader) {
             int num;
@@ -330,8 +330,8 @@ namespace com.obrevel.xy.proto {
                 switch(num) {
                     case 1:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_34())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_34()),reader);
                         }
                         CycleSubmitCondition value = obj.parentSubmitCondition_34;
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -341,7 +341,7 @@ namespace com.obrevel.xy.proto {
                         CycleSubmitCondition subItem = Read(value,reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken,reader);
                         CycleSubmitCondition local = subItem;
-                        if(((object)(local))!=(null)) {
+                        if((local)!=(null)) {
                             obj.parentSubmitCondition_34 = local;
                         }
                         continue;
@@ -349,8 +349,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 2:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_34())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_34()),reader);
                         }
                         int field = reader.ReadInt32();
                         obj.copyId = field;
@@ -359,8 +359,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 3:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_34())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_34()),reader);
                         }
                         int field = reader.ReadInt32();
                         obj.passCount = field;
@@ -369,22 +369,22 @@ namespace com.obrevel.xy.proto {
                     
                     default:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_34())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_34()),reader);
                         }
-                        reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                        reader.AppendExtensionData(((obj)));
                         continue;
                     }
                     
                 }
             }
-            if(((object)(obj))==(null)) {
-                ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_34())),reader);
+            if((obj)==(null)) {
+                ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_34()),reader);
             }
             return obj;
         }
         private static void Write(SubmitCondition_35 obj,ProtoBuf.ProtoWriter writer) {
-            if(((object)(obj.GetType()))!=(typeof(SubmitCondition_35))){
+            if((obj.GetType())!=(typeof(SubmitCondition_35))){
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_35),obj.GetType());
             }
             // The parent is a CycleSubmitCondition, the same as SubmitCondition_34. The whole wire
@@ -406,7 +406,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(passCount,writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
         }
         private static SubmitCondition_35 Read(SubmitCondition_35 obj,ProtoBuf.ProtoReader reader) {
             int num;
@@ -414,15 +414,15 @@ namespace com.obrevel.xy.proto {
                 switch(num) {
                     case 1:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_35())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_35()),reader);
                         }
                         CycleSubmitCondition value = obj.parentSubmitCondition_35;
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         CycleSubmitCondition subItem = Read(value,reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken,reader);
                         CycleSubmitCondition local = subItem;
-                        if(((object)(local))!=(null)) {
+                        if((local)!=(null)) {
                             obj.parentSubmitCondition_35 = local;
                         }
                         continue;
@@ -430,8 +430,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 2:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_35())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_35()),reader);
                         }
                         int field = reader.ReadInt32();
                         obj.copyId = field;
@@ -440,8 +440,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 3:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_35())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_35()),reader);
                         }
                         int field = reader.ReadInt32();
                         obj.passCount = field;
@@ -450,17 +450,17 @@ namespace com.obrevel.xy.proto {
                     
                     default:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_35())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_35()),reader);
                         }
-                        reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                        reader.AppendExtensionData(((obj)));
                         continue;
                     }
                     
                 }
             }
-            if(((object)(obj))==(null)) {
-                ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_35())),reader);
+            if((obj)==(null)) {
+                ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_35()),reader);
             }
             return obj;
         }
@@ -470,7 +470,7 @@ namespace com.obrevel.xy.proto {
         /// wrong type is taken as the other count without error.
         /// </summary>
         private static void Write(SubmitCondition_36 obj,ProtoBuf.ProtoWriter writer) {
-            if(((object)(obj.GetType()))!=(typeof(SubmitCondition_36))){
+            if((obj.GetType())!=(typeof(SubmitCondition_36))){
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_36),obj.GetType());
             }
             CycleSubmitCondition parentSubmitCondition_36 = obj.parentSubmitCondition_36;
@@ -492,7 +492,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(identifyCount,writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
         }
         private static SubmitCondition_36 Read(SubmitCondition_36 obj,ProtoBuf.ProtoReader reader) {
             int num;
@@ -500,15 +500,15 @@ namespace com.obrevel.xy.proto {
                 switch(num) {
                     case 1:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_36())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_36()),reader);
                         }
                         CycleSubmitCondition value = obj.parentSubmitCondition_36;
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         CycleSubmitCondition subItem = Read(value,reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken,reader);
                         CycleSubmitCondition local = subItem;
-                        if(((object)(local))!=(null)) {
+                        if((local)!=(null)) {
                             obj.parentSubmitCondition_36 = local;
                         }
                         continue;
@@ -516,8 +516,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 2:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_36())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_36()),reader);
                         }
                         int field = reader.ReadInt32();
                         obj.equipmentId = field;
@@ -526,8 +526,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 3:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_36())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_36()),reader);
                         }
                         int field = reader.ReadInt32();
                         obj.identifyCount = field;
@@ -536,22 +536,22 @@ namespace com.obrevel.xy.proto {
                     
                     default:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_36())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_36()),reader);
                         }
-                        reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                        reader.AppendExtensionData(((obj)));
                         continue;
                     }
                     
                 }
             }
-            if(((object)(obj))==(null)) {
-                ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_36())),reader);
+            if((obj)==(null)) {
+                ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_36()),reader);
             }
             return obj;
         }
         private static void Write(SubmitCondition_37 obj,ProtoBuf.ProtoWriter writer) {
-            if(((object)(obj.GetType()))!=(typeof(SubmitCondition_37))){
+            if((obj.GetType())!=(typeof(SubmitCondition_37))){
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_37),obj.GetType());
             }
             CycleSubmitCondition parentSubmitCondition_37 = obj.parentSubmitCondition_37;
@@ -572,7 +572,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(refreshCount,writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
         }
         private static SubmitCondition_37 Read(SubmitCondition_37 obj,ProtoBuf.ProtoReader reader) {
             int num;
@@ -580,15 +580,15 @@ namespace com.obrevel.xy.proto {
                 switch(num) {
                     case 1:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_37())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_37()),reader);
                         }
                         CycleSubmitCondition value = obj.parentSubmitCondition_37;
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         CycleSubmitCondition subItem = Read(value,reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken,reader);
                         CycleSubmitCondition local = subItem;
-                        if(((object)(local))!=(null)) {
+                        if((local)!=(null)) {
                             obj.parentSubmitCondition_37 = local;
                         }
                         continue;
@@ -596,8 +596,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 2:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_37())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_37()),reader);
                         }
                         int field = reader.ReadInt32();
                         obj.equipmentId = field;
@@ -606,8 +606,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 3:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_37())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_37()),reader);
                         }
                         int field = reader.ReadInt32();
                         obj.refreshCount = field;
@@ -616,22 +616,22 @@ namespace com.obrevel.xy.proto {
                     
                     default:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_37())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_37()),reader);
                         }
-                        reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                        reader.AppendExtensionData(((obj)));
                         continue;
                     }
                     
                 }
             }
-            if(((object)(obj))==(null)) {
-                ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_37())),reader);
+            if((obj)==(null)) {
+                ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_37()),reader);
             }
             return obj;
         }
         private static void Write(SubmitCondition_38 obj,ProtoBuf.ProtoWriter writer) {
-            if(((object)(obj.GetType()))!=(typeof(SubmitCondition_38))){
+            if((obj.GetType())!=(typeof(SubmitCondition_38))){
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_38),obj.GetType());
             }
             CycleSubmitCondition parentSubmitCondition_38 = obj.parentSubmitCondition_38;
@@ -653,7 +653,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(starCount,writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
         }
         private static SubmitCondition_38 Read(SubmitCondition_38 obj,ProtoBuf.ProtoReader reader) {
             int num;
@@ -661,15 +661,15 @@ namespace com.obrevel.xy.proto {
                 switch(num) {
                     case 1:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_38())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_38()),reader);
                         }
                         CycleSubmitCondition value = obj.parentSubmitCondition_38;
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         CycleSubmitCondition subItem = Read(value,reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken,reader);
                         CycleSubmitCondition local = subItem;
-                        if(((object)(local))!=(null)) {
+                        if((local)!=(null)) {
                             obj.parentSubmitCondition_38 = local;
                         }
                         continue;
@@ -677,8 +677,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 2:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_38())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_38()),reader);
                         }
                         int field = reader.ReadInt32();
                         obj.equipmentId = field;
@@ -687,8 +687,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 3:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_38())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_38()),reader);
                         }
                         int field = reader.ReadInt32();
                         obj.starCount = field;
@@ -697,17 +697,17 @@ namespace com.obrevel.xy.proto {
                     
                     default:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_38())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_38()),reader);
                         }
-                        reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                        reader.AppendExtensionData(((obj)));
                         continue;
                     }
                     
                 }
             }
-            if(((object)(obj))==(null)) {
-                ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_38())),reader);
+            if((obj)==(null)) {
+                ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_38()),reader);
             }
             return obj;
         }
@@ -716,7 +716,7 @@ namespace com.obrevel.xy.proto {
         /// number go to extension data.
         /// </summary>
         private static void Write(SubmitCondition_39 obj,ProtoBuf.ProtoWriter writer) {
-            if(((object)(obj.GetType()))!=(typeof(SubmitCondition_39))){
+            if((obj.GetType())!=(typeof(SubmitCondition_39))){
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_39),obj.GetType());
             }
             CycleSubmitCondition parentSubmitCondition_39 = obj.parentSubmitCondition_39;
@@ -733,7 +733,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(escortCount,writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
         }
         private static SubmitCondition_39 Read(SubmitCondition_39 obj,ProtoBuf.ProtoReader reader) {
             int num;
@@ -741,15 +741,15 @@ namespace com.obrevel.xy.proto {
                 switch(num) {
                     case 1:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_39())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_39()),reader);
                         }
                         CycleSubmitCondition value = obj.parentSubmitCondition_39;
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         CycleSubmitCondition subItem = Read(value,reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken,reader);
                         CycleSubmitCondition local = subItem;
-                        if(((object)(local))!=(null)) {
+                        if((local)!=(null)) {
                             obj.parentSubmitCondition_39 = local;
                         }
                         continue;
@@ -757,8 +757,8 @@ namespace com.obrevel.xy.proto {
                     
                     case 2:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_39())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_39()),reader);
                         }
                         int field = reader.ReadInt32();
                         obj.escortCount = field;
@@ -767,17 +767,17 @@ namespace com.obrevel.xy.proto {
                     
                     default:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_39())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_39()),reader);
                         }
-                        reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                        reader.AppendExtensionData(((obj)));
                         continue;
                     }
                     
                 }
             }
-            if(((object)(obj))==(null)) {
-                ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_39())),reader);
+            if((obj)==(null)) {
+                ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_39()),reader);
             }
             return obj;
         }
@@ -786,7 +786,7 @@ namespace com.obrevel.xy.proto {
         /// extension data writes zero bytes.
         /// </summary>
         private static void Write(SubmitCondition_4 obj,ProtoBuf.ProtoWriter writer) {
-            if(((object)(obj.GetType()))!=(typeof(SubmitCondition_4))){
+            if((obj.GetType())!=(typeof(SubmitCondition_4))){
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(SubmitCondition_4),obj.GetType());
             }
             // The parent here is a plain SubmitCondition, nested under field 1 in the same way as
@@ -798,7 +798,7 @@ namespace com.obrevel.xy.proto {
                 Write(parentSubmitCondition_4,writer);
                 ProtoBuf.ProtoWriter.EndSubItem(itemToken,writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((ProtoBuf.IExtensible)(obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
         }
         /// <summary>
         /// An empty sub-message still produces an instance, so a SubmitCondition_4 with nothing set
@@ -810,15 +810,15 @@ namespace com.obrevel.xy.proto {
                 switch(num) {
                     case 1:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_4())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_4()),reader);
                         }
                         SubmitCondition value = obj.parentSubmitCondition_4;
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         SubmitCondition subItem = Read(value,reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken,reader);
                         SubmitCondition local = subItem;
-                        if(((object)(local))!=(null)) {
+                        if((local)!=(null)) {
                             obj.parentSubmitCondition_4 = local;
                         }
                         continue;
@@ -826,19 +826,19 @@ namespace com.obrevel.xy.proto {
                     
                     default:
                     {
-                        if(((object)(obj))==(null)) {
-                            ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_4())),reader);
+                        if((obj)==(null)) {
+                            ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_4()),reader);
                         }
                         // Every field except 1 goes to extension data, which Write appends after
                         // the parent.
-                        reader.AppendExtensionData(((ProtoBuf.IExtensible)(obj)));
+                        reader.AppendExtensionData(((obj)));
                         continue;
                     }
                     
                 }
             }
-            if(((object)(obj))==(null)) {
-                ProtoBuf.ProtoReader.NoteObject(((object)(obj=new SubmitCondition_4())),reader);
+            if((obj)==(null)) {
+                ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_4()),reader);
             }
             return obj;
         }

@@ -43,7 +43,7 @@ namespace com.obrevel.xy.proto {
           instance = new TalentGradeParam_0();
           ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       // Reached when the stream had no fields at all. A new object is still returned so callers
       // never receive null.
@@ -71,13 +71,13 @@ namespace com.obrevel.xy.proto {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
         // StartSubItem reserves room for the length prefix, and EndSubItem fills it in once the
         // nested Write has produced its bytes. Both must bracket the nested Write.
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) parentTalentGradeParam1, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parentTalentGradeParam1, dest);
         TSModelSerializer.Write(parentTalentGradeParam1, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       // Extension data is appended last, so fields read earlier as unknown are written back after
       // the known fields.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -110,7 +110,7 @@ namespace com.obrevel.xy.proto {
           instance = new TalentGradeParam_1();
           ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       if (instance == null)
       {
@@ -131,7 +131,7 @@ namespace com.obrevel.xy.proto {
       if (parentTalentGradeParam2 != null)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem((object) parentTalentGradeParam2, dest);
+        ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoWriter.StartSubItem(parentTalentGradeParam2, dest);
         TSModelSerializer.Write(parentTalentGradeParam2, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token1, dest);
       }
@@ -153,7 +153,7 @@ namespace com.obrevel.xy.proto {
           ProtoBuf.ProtoWriter.WriteInt32(num, dest);
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -243,7 +243,7 @@ namespace com.obrevel.xy.proto {
           instance = new TalentGradeParam_2();
           ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       if (instance == null)
       {
@@ -264,7 +264,7 @@ namespace com.obrevel.xy.proto {
       if (parentTalentGradeParam3 != null)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) parentTalentGradeParam3, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parentTalentGradeParam3, dest);
         TSModelSerializer.Write(parentTalentGradeParam3, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -300,7 +300,7 @@ namespace com.obrevel.xy.proto {
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(failedEffect, dest);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -375,7 +375,7 @@ namespace com.obrevel.xy.proto {
           instance = new TalentGradeParam_3();
           ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       if (instance == null)
       {
@@ -395,7 +395,7 @@ namespace com.obrevel.xy.proto {
       if (parentTextNotify != null)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) parentTextNotify, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parentTextNotify, dest);
         TSModelSerializer.Write(parentTextNotify, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -407,7 +407,7 @@ namespace com.obrevel.xy.proto {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
         ProtoBuf.ProtoWriter.WriteString(content, dest);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -456,7 +456,7 @@ namespace com.obrevel.xy.proto {
           instance = new TextNotify();
           ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       if (instance == null)
       {
@@ -484,7 +484,7 @@ namespace com.obrevel.xy.proto {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
         ProtoBuf.ProtoWriter.WriteString(desc, dest);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -523,7 +523,7 @@ namespace com.obrevel.xy.proto {
           instance = new TimingSystemNotice();
           ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       if (instance == null)
       {
@@ -576,7 +576,7 @@ namespace com.obrevel.xy.proto {
       if (titleUnlockCondition != null)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) titleUnlockCondition, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(titleUnlockCondition, dest);
         TSModelSerializer.Write(titleUnlockCondition, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -586,7 +586,7 @@ namespace com.obrevel.xy.proto {
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(titleType, dest);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -679,7 +679,7 @@ namespace com.obrevel.xy.proto {
           instance = new Title();
           ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       if (instance == null)
       {
@@ -714,7 +714,7 @@ namespace com.obrevel.xy.proto {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
         ProtoBuf.ProtoWriter.WriteString(playerId, dest);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -761,7 +761,7 @@ namespace com.obrevel.xy.proto {
           instance = new TitleNotify();
           ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       if (instance == null)
       {
@@ -782,7 +782,7 @@ namespace com.obrevel.xy.proto {
       if (titleUnlockCondition != null)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) titleUnlockCondition, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(titleUnlockCondition, dest);
         TSModelSerializer.Write(titleUnlockCondition, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -792,7 +792,7 @@ namespace com.obrevel.xy.proto {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(id, dest);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     /// <summary>
@@ -835,7 +835,7 @@ namespace com.obrevel.xy.proto {
           instance = new TitleUnlockCondition();
           ProtoBuf.ProtoReader.NoteObject(instance, reader);
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) instance);
+        reader.AppendExtensionData(instance);
       }
       if (instance == null)
       {
@@ -857,7 +857,7 @@ namespace com.obrevel.xy.proto {
       if (parentTitleUnlockCondition1 != null)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) parentTitleUnlockCondition1, dest);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parentTitleUnlockCondition1, dest);
         TSModelSerializer.Write(parentTitleUnlockCondition1, dest);
         ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
@@ -869,7 +869,7 @@ namespace com.obrevel.xy.proto {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(playerGrade, dest);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, dest);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
   }
 }

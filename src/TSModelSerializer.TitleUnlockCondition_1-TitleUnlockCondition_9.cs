@@ -66,7 +66,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         static void Write(TitleUnlockCondition_10  value, ProtoBuf.ProtoWriter writer)  {
             // The type check is exact, so a subclass instance is rejected. Only this type's fields
             // would be written, and the rest would be lost without notice.
-            if(((object)(value.GetType()) != typeof(TitleUnlockCondition_10))) {
+            if((value.GetType() != typeof(TitleUnlockCondition_10))) {
             TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_10), value.GetType()); }
             TitleUnlockCondition parent = value.parentTitleUnlockCondition_10;
             // With no parent, field 1 is left out altogether. A reader merging into an existing
@@ -136,7 +136,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         /// only the exact type is accepted.
         /// </summary>
         static void Write(TitleUnlockCondition_2  value, ProtoBuf.ProtoWriter writer)  {
-            if(((object)(value.GetType()) != typeof(TitleUnlockCondition_2))) {
+            if((value.GetType() != typeof(TitleUnlockCondition_2))) {
             TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_2), value.GetType()); }
             TitleUnlockCondition parent = value.parentTitleUnlockCondition_2;
             if(((parent == null))){} else {
@@ -194,7 +194,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         /// only the exact type is accepted.
         /// </summary>
         static void Write(TitleUnlockCondition_3  value, ProtoBuf.ProtoWriter writer)  {
-            if(((object)(value.GetType()) != typeof(TitleUnlockCondition_3))) {
+            if((value.GetType() != typeof(TitleUnlockCondition_3))) {
             TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_3), value.GetType()); }
             TitleUnlockCondition parent = value.parentTitleUnlockCondition_3;
             if(((parent == null))){} else {
@@ -252,7 +252,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         /// the exact type is accepted.
         /// </summary>
         static void Write(TitleUnlockCondition_4  value, ProtoBuf.ProtoWriter writer)  {
-            if(((object)(value.GetType()) != typeof(TitleUnlockCondition_4))) {
+            if((value.GetType() != typeof(TitleUnlockCondition_4))) {
             TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_4), value.GetType()); }
             TitleUnlockCondition parent = value.parentTitleUnlockCondition_4;
             if(((parent == null))){} else {
@@ -310,7 +310,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         /// only the exact type is accepted.
         /// </summary>
         static void Write(TitleUnlockCondition_5  value, ProtoBuf.ProtoWriter writer)  {
-            if(((object)(value.GetType()) != typeof(TitleUnlockCondition_5))) {
+            if((value.GetType() != typeof(TitleUnlockCondition_5))) {
             TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_5), value.GetType()); }
             TitleUnlockCondition parent = value.parentTitleUnlockCondition_5;
             if(((parent == null))){} else {
@@ -368,7 +368,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         /// only the exact type is accepted.
         /// </summary>
         static void Write(TitleUnlockCondition_6  value, ProtoBuf.ProtoWriter writer)  {
-            if(((object)(value.GetType()) != typeof(TitleUnlockCondition_6))) {
+            if((value.GetType() != typeof(TitleUnlockCondition_6))) {
             TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_6), value.GetType()); }
             TitleUnlockCondition parent = value.parentTitleUnlockCondition_6;
             if(((parent == null))){} else {
@@ -426,7 +426,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         /// the exact type is accepted.
         /// </summary>
         static void Write(TitleUnlockCondition_7  value, ProtoBuf.ProtoWriter writer)  {
-            if(((object)(value.GetType()) != typeof(TitleUnlockCondition_7))) {
+            if((value.GetType() != typeof(TitleUnlockCondition_7))) {
             TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_7), value.GetType()); }
             TitleUnlockCondition parent = value.parentTitleUnlockCondition_7;
             if(((parent == null))){} else {
@@ -484,7 +484,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         /// omitted, and only the exact type is accepted.
         /// </summary>
         static void Write(TitleUnlockCondition_8  value, ProtoBuf.ProtoWriter writer)  {
-            if(((object)(value.GetType()) != typeof(TitleUnlockCondition_8))) {
+            if((value.GetType() != typeof(TitleUnlockCondition_8))) {
             TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_8), value.GetType()); }
             TitleUnlockCondition parent = value.parentTitleUnlockCondition_8;
             if(((parent == null))){} else {
@@ -542,7 +542,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         /// the exact type is accepted.
         /// </summary>
         static void Write(TitleUnlockCondition_9  value, ProtoBuf.ProtoWriter writer)  {
-            if(((object)(value.GetType()) != typeof(TitleUnlockCondition_9))) {
+            if((value.GetType() != typeof(TitleUnlockCondition_9))) {
             TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_9), value.GetType()); }
             TitleUnlockCondition parent = value.parentTitleUnlockCondition_9;
             if(((parent == null))){} else {

@@ -12,7 +12,7 @@ namespace com.obrevel.xy.proto {
                     // with the reader before its fields are filled, so the reader can track the
                     // object being built. Every branch repeats this because any field may arrive
                     // first.
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.TraceType created = new com.obrevel.xy.proto.TraceType();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
@@ -23,7 +23,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if (num == 2) {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.TraceType created = new com.obrevel.xy.proto.TraceType();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
@@ -38,7 +38,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if (num == 3) {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.TraceType created = new com.obrevel.xy.proto.TraceType();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
@@ -51,7 +51,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if (num == 4) {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.TraceType created = new com.obrevel.xy.proto.TraceType();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
@@ -62,7 +62,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if (num == 5) {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.TraceType created = new com.obrevel.xy.proto.TraceType();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
@@ -75,18 +75,18 @@ namespace com.obrevel.xy.proto {
                 {
                     // An unrecognised field number is not an error. The raw field is kept on the
                     // instance so it can be written back out unchanged.
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.TraceType created = new com.obrevel.xy.proto.TraceType();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    reader.AppendExtensionData(instance);
                     continue;
                 }
             }
             // This keeps the reader from ever returning null. With no fields at all, the result is
             // a fresh TraceType with every member at its default.
-            if ((object)instance == null) {
+            if (instance == null) {
                 com.obrevel.xy.proto.TraceType created = new com.obrevel.xy.proto.TraceType();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = created;
@@ -96,8 +96,8 @@ namespace com.obrevel.xy.proto {
         private static void Write(com.obrevel.xy.proto.Treasure instance, ProtoBuf.ProtoWriter writer) {
             // Refuses subclasses of Treasure, because this writer only knows Treasure's own fields
             // and would silently drop anything a subtype adds.
-            if ((object)((object)instance).GetType() != (object)typeof(com.obrevel.xy.proto.Treasure)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.Treasure), ((object)instance).GetType());
+            if (instance.GetType() != typeof(com.obrevel.xy.proto.Treasure)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.Treasure), instance.GetType());
             }
             int id = instance.id;
             // Zero is never written, and the reader never resets a field that is absent. Merging a
@@ -154,7 +154,7 @@ namespace com.obrevel.xy.proto {
             }
             // Unknown fields collected by Read are re-emitted after the known ones. A round trip
             // through this model therefore keeps data from newer message versions.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
         }
         /// <summary>
         /// Mirrors Write(Treasure). Absent fields keep whatever value the passed-in instance
@@ -164,7 +164,7 @@ namespace com.obrevel.xy.proto {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0) {
                 if (num == 1) {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.Treasure created = new com.obrevel.xy.proto.Treasure();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
@@ -175,7 +175,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if (num == 2) {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.Treasure created = new com.obrevel.xy.proto.Treasure();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
@@ -186,7 +186,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if (num == 3) {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.Treasure created = new com.obrevel.xy.proto.Treasure();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
@@ -197,7 +197,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if (num == 4) {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.Treasure created = new com.obrevel.xy.proto.Treasure();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
@@ -208,7 +208,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if (num == 5) {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.Treasure created = new com.obrevel.xy.proto.Treasure();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
@@ -219,7 +219,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if (num == 6) {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.Treasure created = new com.obrevel.xy.proto.Treasure();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
@@ -230,7 +230,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if (num == 7) {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.Treasure created = new com.obrevel.xy.proto.Treasure();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
@@ -266,7 +266,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if (num == 8) {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.Treasure created = new com.obrevel.xy.proto.Treasure();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
@@ -294,16 +294,16 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.Treasure created = new com.obrevel.xy.proto.Treasure();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    reader.AppendExtensionData(instance);
                     continue;
                 }
             }
-            if ((object)instance == null) {
+            if (instance == null) {
                 com.obrevel.xy.proto.Treasure created = new com.obrevel.xy.proto.Treasure();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = created;
@@ -315,8 +315,8 @@ namespace com.obrevel.xy.proto {
         /// check below rejects subclasses for the same reason as in Treasure.
         /// </summary>
         private static void Write(com.obrevel.xy.proto.TreasureResultDto instance, ProtoBuf.ProtoWriter writer) {
-            if ((object)((object)instance).GetType() != (object)typeof(com.obrevel.xy.proto.TreasureResultDto)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.TreasureResultDto), ((object)instance).GetType());
+            if (instance.GetType() != typeof(com.obrevel.xy.proto.TreasureResultDto)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.TreasureResultDto), instance.GetType());
             }
             com.obrevel.xy.proto.GeneralResponse parent = instance.parentTreasureResultDto;
             if ((parent != null)) {
@@ -334,7 +334,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(type, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
         }
         /// <summary>
         /// Mirrors Write(TreasureResultDto). A repeated field 1 merges into the same parent object
@@ -344,7 +344,7 @@ namespace com.obrevel.xy.proto {
             int num;
             while ((num = reader.ReadFieldHeader()) > 0) {
                 if (num == 1) {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.TreasureResultDto created = new com.obrevel.xy.proto.TreasureResultDto();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
@@ -370,7 +370,7 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 if (num == 2) {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.TreasureResultDto created = new com.obrevel.xy.proto.TreasureResultDto();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
@@ -381,16 +381,16 @@ namespace com.obrevel.xy.proto {
                     continue;
                 }
                 {
-                    if ((object)instance == null) {
+                    if (instance == null) {
                         com.obrevel.xy.proto.TreasureResultDto created = new com.obrevel.xy.proto.TreasureResultDto();
                         ProtoBuf.ProtoReader.NoteObject(created, reader);
                         instance = created;
                     }
-                    reader.AppendExtensionData((ProtoBuf.IExtensible)instance);
+                    reader.AppendExtensionData(instance);
                     continue;
                 }
             }
-            if ((object)instance == null) {
+            if (instance == null) {
                 com.obrevel.xy.proto.TreasureResultDto created = new com.obrevel.xy.proto.TreasureResultDto();
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 instance = created;
@@ -403,8 +403,8 @@ namespace com.obrevel.xy.proto {
         /// wrong members.
         /// </summary>
         private static void Write(com.obrevel.xy.proto.Trick instance, ProtoBuf.ProtoWriter writer) {
-            if ((object)((object)instance).GetType() != (object)typeof(com.obrevel.xy.proto.Trick)) {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.Trick), ((object)instance).GetType());
+            if (instance.GetType() != typeof(com.obrevel.xy.proto.Trick)) {
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.Trick), instance.GetType());
             }
             int id = instance.id;
             if (!((id == 0))) {
@@ -610,7 +610,7 @@ namespace com.obrevel.xy.proto {
             }
             // Extension data goes last, so every known field precedes any preserved unknown ones
             // in the output.
-            ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)instance, writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
         }
     }
 }

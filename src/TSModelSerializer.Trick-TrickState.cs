@@ -577,9 +577,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(global::com.obrevel.xy.proto.TrickParam obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.TrickParam))
+			if (obj.GetType() != typeof(global::com.obrevel.xy.proto.TrickParam))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.TrickParam), ((object)obj).GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.TrickParam), obj.GetType());
 			}
 			// The parent part goes out as nested field 1 and is omitted when null. On read, a
 			// missing field 1 leaves parentTrickParam as it was.
@@ -654,9 +654,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(global::com.obrevel.xy.proto.TrickParam_1 obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.TrickParam_1))
+			if (obj.GetType() != typeof(global::com.obrevel.xy.proto.TrickParam_1))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.TrickParam_1), ((object)obj).GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.TrickParam_1), obj.GetType());
 			}
 			global::com.obrevel.xy.proto.TrickParam parentValue = obj.parentTrickParam_1;
 			if (parentValue != null)
@@ -720,9 +720,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(global::com.obrevel.xy.proto.TrickParam_2 obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.TrickParam_2))
+			if (obj.GetType() != typeof(global::com.obrevel.xy.proto.TrickParam_2))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.TrickParam_2), ((object)obj).GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.TrickParam_2), obj.GetType());
 			}
 			System.Collections.Generic.List<int> buffIdList = obj.buffId;
 			if (buffIdList != null)
@@ -807,9 +807,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(global::com.obrevel.xy.proto.TrickParam_3 obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.TrickParam_3))
+			if (obj.GetType() != typeof(global::com.obrevel.xy.proto.TrickParam_3))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.TrickParam_3), ((object)obj).GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.TrickParam_3), obj.GetType());
 			}
 			System.Collections.Generic.List<string> effectList = obj.effect;
 			if (effectList != null)
@@ -928,9 +928,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(global::com.obrevel.xy.proto.TrickParam_4 obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.TrickParam_4))
+			if (obj.GetType() != typeof(global::com.obrevel.xy.proto.TrickParam_4))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.TrickParam_4), ((object)obj).GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.TrickParam_4), obj.GetType());
 			}
 			System.Collections.Generic.List<int> skillAiTypeList = obj.skillAiType;
 			if (skillAiTypeList != null)
@@ -1012,9 +1012,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(global::com.obrevel.xy.proto.TrickParam_5 obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.TrickParam_5))
+			if (obj.GetType() != typeof(global::com.obrevel.xy.proto.TrickParam_5))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.TrickParam_5), ((object)obj).GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.TrickParam_5), obj.GetType());
 			}
 			global::com.obrevel.xy.proto.TrickParam parentValue = obj.parentTrickParam_5;
 			if (parentValue != null)
@@ -1132,9 +1132,9 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(global::com.obrevel.xy.proto.TrickState obj, global::ProtoBuf.ProtoWriter dest)
 		{
-			if (((object)obj).GetType() != typeof(global::com.obrevel.xy.proto.TrickState))
+			if (obj.GetType() != typeof(global::com.obrevel.xy.proto.TrickState))
 			{
-				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.TrickState), ((object)obj).GetType());
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.TrickState), obj.GetType());
 			}
 			global::com.obrevel.xy.proto.GameVideoTargetState parentValue = obj.parentTrickState;
 			if (parentValue != null)
