@@ -79,12 +79,11 @@ namespace com.obrevel.xy.proto
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             var result = Read(current, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            var parent = result;
                             // The nested Read never returns null, so this guard always passes. The
                             // assignment links a newly created parent back onto value.
-                            if (!(parent is null))
+                            if (!(result is null))
                             {
-                                value.parentAbsorbDamageState = parent;
+                                value.parentAbsorbDamageState = result;
                             }
                         } break;
                     default:
@@ -178,10 +177,9 @@ namespace com.obrevel.xy.proto
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             var result = Read(current, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            var parent = result;
-                            if (!(parent is null))
+                            if (!(result is null))
                             {
-                                value.parentAbsorbState = parent;
+                                value.parentAbsorbState = result;
                             }
                         } break;
                     case 2:
@@ -283,10 +281,9 @@ namespace com.obrevel.xy.proto
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             var result = Read(current, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            var parent = result;
-                            if (!(parent is null))
+                            if (!(result is null))
                             {
-                                value.parentAcceptCondition = parent;
+                                value.parentAcceptCondition = result;
                             }
                         } break;
                     case 2:
@@ -375,10 +372,9 @@ namespace com.obrevel.xy.proto
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             var result = Read(current, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            var parent = result;
-                            if (!(parent is null))
+                            if (!(result is null))
                             {
-                                value.parentAcceptCondition_1 = parent;
+                                value.parentAcceptCondition_1 = result;
                             }
                         } break;
                     case 2:
@@ -465,10 +461,9 @@ namespace com.obrevel.xy.proto
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             var result = Read(current, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            var parent = result;
-                            if (!(parent is null))
+                            if (!(result is null))
                             {
-                                value.parentAcceptCondition_2 = parent;
+                                value.parentAcceptCondition_2 = result;
                             }
                         } break;
                     case 2:
@@ -554,10 +549,9 @@ namespace com.obrevel.xy.proto
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             var result = Read(current, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            var parent = result;
-                            if (!(parent is null))
+                            if (!(result is null))
                             {
-                                value.parentAcceptCondition_3 = parent;
+                                value.parentAcceptCondition_3 = result;
                             }
                         } break;
                     case 2:
@@ -642,10 +636,9 @@ namespace com.obrevel.xy.proto
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             var result = Read(current, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            var parent = result;
-                            if (!(parent is null))
+                            if (!(result is null))
                             {
-                                value.parentAcceptCondition_4 = parent;
+                                value.parentAcceptCondition_4 = result;
                             }
                         } break;
                     case 2:
@@ -730,10 +723,9 @@ namespace com.obrevel.xy.proto
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             var result = Read(current, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            var parent = result;
-                            if (!(parent is null))
+                            if (!(result is null))
                             {
-                                value.parentAcceptCondition_5 = parent;
+                                value.parentAcceptCondition_5 = result;
                             }
                         } break;
                     case 2:
@@ -842,10 +834,9 @@ namespace com.obrevel.xy.proto
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             var result = Read(current, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            var parent = result;
-                            if (!(parent is null))
+                            if (!(result is null))
                             {
-                                value.parentAcceptCondition_6 = parent;
+                                value.parentAcceptCondition_6 = result;
                             }
                         } break;
                     case 2:
@@ -971,10 +962,9 @@ namespace com.obrevel.xy.proto
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             var result = Read(current, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            var parent = result;
-                            if (!(parent is null))
+                            if (!(result is null))
                             {
-                                value.parentAcceptCondition_7 = parent;
+                                value.parentAcceptCondition_7 = result;
                             }
                         } break;
                     case 2:

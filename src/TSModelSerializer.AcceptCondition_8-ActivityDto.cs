@@ -154,13 +154,12 @@ namespace com.obrevel.xy.proto
                         int fieldNumber = b.FieldNumber;
                         do
                         {
-                            List<GameObjectTypedMessage> list2 = acceptConditionArray;
                             SubItemToken token = ProtoReader.StartSubItem(b);
                             // Each element is read into a new object (null is passed), so list
                             // entries never share an instance.
                             GameObjectTypedMessage item = Read((GameObjectTypedMessage) null, b);
                             ProtoReader.EndSubItem(token, b);
-                            list2.Add(item);
+                            acceptConditionArray.Add(item);
                         }
                         while (b.TryReadFieldHeader(fieldNumber));
                         break;
@@ -231,11 +230,10 @@ namespace com.obrevel.xy.proto
                         int fieldNumber = b.FieldNumber;
                         do
                         {
-                            List<ItemDto> list2 = rewardArray;
                             SubItemToken token = ProtoReader.StartSubItem(b);
                             ItemDto item = Read((ItemDto) null, b);
                             ProtoReader.EndSubItem(token, b);
-                            list2.Add(item);
+                            rewardArray.Add(item);
                         }
                         while (b.TryReadFieldHeader(fieldNumber));
                         break;

@@ -148,12 +148,11 @@ public sealed partial class TSModelSerializer : TypeModel {
                     // Must pair with the StartSubItem above, in nesting order. The token carries
                     // the sub-message boundary the inner Read stopped at.
                     ProtoReader.EndSubItem(tmpToken017, reader);
-                    GeneralResponse tmpObj217 = tmpObj117;
                     // Assigned only when non-null, so a value already held by obj survives if
                     // nothing is returned.
-                    if (tmpObj217 != null)
+                    if (tmpObj117 != null)
                     {
-                        obj.parentActivityDto = tmpObj217;
+                        obj.parentActivityDto = tmpObj117;
                     }
                     continue;
                 case 18:
@@ -171,12 +170,10 @@ public sealed partial class TSModelSerializer : TypeModel {
                     // consumes the next header only when its number matches num. Any other number
                     // is left for the outer loop.
                     do {
-                        List<ActivityRewardItemDto> obj0 = list;
                         SubItemToken token0 = ProtoReader.StartSubItem(reader);
                         ActivityRewardItemDto tmpObj020 = Read((ActivityRewardItemDto)null, reader);
                         ProtoReader.EndSubItem(token0, reader);
-                        ActivityRewardItemDto tmpObj220 = tmpObj020;
-                        obj0.Add(tmpObj220);
+                        list.Add(tmpObj020);
                     } while (reader.TryReadFieldHeader(num));
                     continue;
                 case 19:
@@ -189,12 +186,10 @@ public sealed partial class TSModelSerializer : TypeModel {
                     if (list0 == null) obj.activityPlayerRanks = list0 = new List<ActivityPlayerRankDto>();
                     int num0 = reader.FieldNumber;
                     do {
-                        List<ActivityPlayerRankDto> obj021 = list0;
                         SubItemToken token021 = ProtoReader.StartSubItem(reader);
                         ActivityPlayerRankDto tmpObj022 = Read((ActivityPlayerRankDto)null, reader);
                         ProtoReader.EndSubItem(token021, reader);
-                        ActivityPlayerRankDto tmpObj222 = tmpObj022;
-                        obj021.Add(tmpObj222);
+                        list0.Add(tmpObj022);
                     } while (reader.TryReadFieldHeader(num0));
                     continue;
             }
@@ -306,12 +301,10 @@ public sealed partial class TSModelSerializer : TypeModel {
                     if (list == null) obj.activities = list = new List<ActivityDto>();
                     int num = reader.FieldNumber;
                     do {
-                        List<ActivityDto> obj0 = list;
                         SubItemToken token0 = ProtoReader.StartSubItem(reader);
                         ActivityDto tmpObj01 = Read((ActivityDto)null, reader);
                         ProtoReader.EndSubItem(token0, reader);
-                        ActivityDto tmpObj21 = tmpObj01;
-                        obj0.Add(tmpObj21);
+                        list.Add(tmpObj01);
                     } while (reader.TryReadFieldHeader(num));
                     continue;
                 case 2:
@@ -325,10 +318,9 @@ public sealed partial class TSModelSerializer : TypeModel {
                     SubItemToken tmpToken02 = ProtoReader.StartSubItem(reader);
                     GeneralResponse tmpObj12 = Read(tmpObj02, reader);
                     ProtoReader.EndSubItem(tmpToken02, reader);
-                    GeneralResponse tmpObj22 = tmpObj12;
-                    if (tmpObj22 != null)
+                    if (tmpObj12 != null)
                     {
-                        obj.parentActivityListDto = tmpObj22;
+                        obj.parentActivityListDto = tmpObj12;
                     }
                     continue;
             }
@@ -538,10 +530,9 @@ public sealed partial class TSModelSerializer : TypeModel {
                     SubItemToken tmpToken02 = ProtoReader.StartSubItem(reader);
                     ShortXYPlayerDto tmpObj12 = Read(tmpObj02, reader);
                     ProtoReader.EndSubItem(tmpToken02, reader);
-                    ShortXYPlayerDto tmpObj22 = tmpObj12;
-                    if (tmpObj22 != null)
+                    if (tmpObj12 != null)
                     {
-                        obj.player = tmpObj22;
+                        obj.player = tmpObj12;
                     }
                     continue;
             }
@@ -624,10 +615,9 @@ public sealed partial class TSModelSerializer : TypeModel {
                     SubItemToken tmpToken01 = ProtoReader.StartSubItem(reader);
                     GeneralResponse tmpObj11 = Read(tmpObj01, reader);
                     ProtoReader.EndSubItem(tmpToken01, reader);
-                    GeneralResponse tmpObj21 = tmpObj11;
-                    if (tmpObj21 != null)
+                    if (tmpObj11 != null)
                     {
-                        obj.parentActivityRewardItemDto = tmpObj21;
+                        obj.parentActivityRewardItemDto = tmpObj11;
                     }
                     continue;
                 case 2:

@@ -375,8 +375,7 @@ namespace com.obrevel.xy.proto {
       System.Collections.Generic.List<AnnouncementDto> announcements = obj.announcements;
       // A null list and an empty list both write nothing for field 2.
       if (announcements == null) {} else {
-        System.Collections.Generic.List<AnnouncementDto> items = announcements;
-        foreach (AnnouncementDto item in items) {
+        foreach (AnnouncementDto item in announcements) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
           ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
           Write(item, writer);
@@ -431,14 +430,13 @@ namespace com.obrevel.xy.proto {
             // header is field 2 again. Consecutive entries are consumed here without going back
             // through the switch; any other field number is left for the outer loop.
             do {
-              System.Collections.Generic.List<AnnouncementDto> items = announcements;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               // Elements are read with null, so every entry on the wire becomes a new
               // AnnouncementDto and is appended. Entries are never merged into existing list
               // items.
               AnnouncementDto item = Read((AnnouncementDto)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              items.Add(item);
+              announcements.Add(item);
             } while (reader.TryReadFieldHeader(field));
             break;
           }
@@ -645,10 +643,9 @@ namespace com.obrevel.xy.proto {
       }
       System.Collections.Generic.List<AreaMapSceneDto> scenes = obj.scenes;
       if (scenes == null) {} else {
-        System.Collections.Generic.List<AreaMapSceneDto> items = scenes;
         // Each scene is written as its own length-delimited field 2 entry, in list order, and the
         // reader appends them in the same order.
-        foreach (AreaMapSceneDto item in items) {
+        foreach (AreaMapSceneDto item in scenes) {
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
           ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
           Write(item, writer);
@@ -727,13 +724,12 @@ namespace com.obrevel.xy.proto {
               obj.scenes = scenes;
             }
             do {
-              System.Collections.Generic.List<AreaMapSceneDto> items = scenes;
               ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
               // Every scene entry is read into a new AreaMapSceneDto, never merged into an
               // existing one.
               AreaMapSceneDto item = Read((AreaMapSceneDto)null, reader);
               ProtoBuf.ProtoReader.EndSubItem(token, reader);
-              items.Add(item);
+              scenes.Add(item);
             } while (reader.TryReadFieldHeader(field));
             break;
           }

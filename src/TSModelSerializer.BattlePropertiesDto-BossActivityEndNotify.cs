@@ -860,8 +860,7 @@ namespace com.obrevel.xy.proto {
       if ((dataCode8 == null)) {
       }
       else {
-        global::System.Collections.Generic.List<PlayerBossActivityInfoDto> list = dataCode8;
-        global::System.Collections.Generic.List<PlayerBossActivityInfoDto>.Enumerator enumerator = list.GetEnumerator();
+        global::System.Collections.Generic.List<PlayerBossActivityInfoDto>.Enumerator enumerator = dataCode8.GetEnumerator();
         // Each hero is written as its own field 3 record, in list order. The repeated field is not
         // packed, so a reader collects the entries one by one in sequence.
         while (enumerator.MoveNext()) {

@@ -51,11 +51,10 @@ namespace com.obrevel.xy.proto
                         // this block runs again.
                         do
                         {
-                            var local1 = herosList;
                             ProtoBuf.SubItemToken token_local1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             var local2 = Read((global::com.obrevel.xy.proto.PlayerBossActivityInfoDto)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token_local1, source);
-                            local1.Add(local2);
+                            herosList.Add(local2);
                         } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     case 4:
@@ -148,10 +147,9 @@ namespace com.obrevel.xy.proto
                             // the same message therefore merges as well.
                             global::com.obrevel.xy.proto.GeneralResponse local4 = Read(local1, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token_local1, source);
-                            global::com.obrevel.xy.proto.GeneralResponse local2 = local4;
                             // A null result leaves the existing value in place, so a read never
                             // clears this field.
-                            if (local2 != null) instance.parentBossActivityEnterNotify = local2;
+                            if (local4 != null) instance.parentBossActivityEnterNotify = local4;
                         }
                         continue;
                     case 2:
@@ -271,8 +269,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.SubItemToken token_local1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             global::com.obrevel.xy.proto.GeneralResponse local4 = Read(local1, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token_local1, source);
-                            global::com.obrevel.xy.proto.GeneralResponse local2 = local4;
-                            if (local2 != null) instance.parentBossActivityInfoDto = local2;
+                            if (local4 != null) instance.parentBossActivityInfoDto = local4;
                         }
                         continue;
                     case 7:
@@ -282,8 +279,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.SubItemToken token_local1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             global::com.obrevel.xy.proto.BossInfoDto local4 = Read(local1, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token_local1, source);
-                            global::com.obrevel.xy.proto.BossInfoDto local2 = local4;
-                            if (local2 != null) instance.bossInfo = local2;
+                            if (local4 != null) instance.bossInfo = local4;
                         }
                         continue;
                     case 8:
@@ -293,8 +289,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.SubItemToken token_local1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             global::com.obrevel.xy.proto.PlayerBossActivityInfoDto local4 = Read(local1, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token_local1, source);
-                            global::com.obrevel.xy.proto.PlayerBossActivityInfoDto local2 = local4;
-                            if (local2 != null) instance.playerInfo = local2;
+                            if (local4 != null) instance.playerInfo = local4;
                         }
                         continue;
                     case 9:
@@ -306,13 +301,12 @@ namespace com.obrevel.xy.proto
                         fieldNumber = source.FieldNumber;
                         do
                         {
-                            var local1 = topListItems;
                             ProtoBuf.SubItemToken token_local1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each element is read into a new object (null is passed), never
                             // merged into an item already in the list.
                             var local2 = Read((global::com.obrevel.xy.proto.PlayerBossActivityInfoDto)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token_local1, source);
-                            local1.Add(local2);
+                            topListItems.Add(local2);
                         } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     case 10:
@@ -437,8 +431,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.SubItemToken token_local1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             global::com.obrevel.xy.proto.PlayerGameReport local4 = Read(local1, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token_local1, source);
-                            global::com.obrevel.xy.proto.PlayerGameReport local2 = local4;
-                            if (local2 != null) instance.parentBossActivityPlayerGameReport = local2;
+                            if (local4 != null) instance.parentBossActivityPlayerGameReport = local4;
                         }
                         continue;
                     case 2:
@@ -455,11 +448,10 @@ namespace com.obrevel.xy.proto
                         fieldNumber = source.FieldNumber;
                         do
                         {
-                            var local1 = buffsList;
                             ProtoBuf.SubItemToken token_local1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             var local2 = Read((global::com.obrevel.xy.proto.BuffDto)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token_local1, source);
-                            local1.Add(local2);
+                            buffsList.Add(local2);
                         } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     default:
@@ -510,8 +502,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.SubItemToken token_local1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             global::com.obrevel.xy.proto.PveGameVideo local4 = Read(local1, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token_local1, source);
-                            global::com.obrevel.xy.proto.PveGameVideo local2 = local4;
-                            if (local2 != null) instance.parentBossActivityPveGameVideo = local2;
+                            if (local4 != null) instance.parentBossActivityPveGameVideo = local4;
                         }
                         continue;
                     default:
@@ -646,8 +637,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.SubItemToken token_local1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             global::com.obrevel.xy.proto.SceneDto local4 = Read(local1, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token_local1, source);
-                            global::com.obrevel.xy.proto.SceneDto local2 = local4;
-                            if (local2 != null) instance.parentBossActivitySceneDto = local2;
+                            if (local4 != null) instance.parentBossActivitySceneDto = local4;
                         }
                         continue;
                     case 3:
@@ -657,8 +647,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.SubItemToken token_local1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             global::com.obrevel.xy.proto.BossActivityInfoDto local4 = Read(local1, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token_local1, source);
-                            global::com.obrevel.xy.proto.BossActivityInfoDto local2 = local4;
-                            if (local2 != null) instance.activityInfo = local2;
+                            if (local4 != null) instance.activityInfo = local4;
                         }
                         continue;
                     default:
@@ -713,11 +702,10 @@ namespace com.obrevel.xy.proto
                         fieldNumber = source.FieldNumber;
                         do
                         {
-                            var local1 = topListItems;
                             ProtoBuf.SubItemToken token_local1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                             var local2 = Read((global::com.obrevel.xy.proto.PlayerBossActivityInfoDto)null, source);
                             global::ProtoBuf.ProtoReader.EndSubItem(token_local1, source);
-                            local1.Add(local2);
+                            topListItems.Add(local2);
                         } while (source.TryReadFieldHeader(fieldNumber));
                         continue;
                     default:

@@ -36,12 +36,11 @@ namespace com.obrevel.xy.proto
             global::ProtoBuf.SubItemToken st2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             r = com.obrevel.xy.proto.TSModelSerializer.Read(r, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(st2, reader);
-            com.obrevel.xy.proto.GameVideoTargetState nr1 = r;
             // The result is only assigned when it is non-null, so a field already set on a reused
             // object is never cleared by a read.
-            if(nr1 != null)
+            if(r != null)
             {
-              obj.parentBufferClearState = nr1;
+              obj.parentBufferClearState = r;
             }
           }
           break;
@@ -128,10 +127,9 @@ namespace com.obrevel.xy.proto
             global::ProtoBuf.SubItemToken st2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             r = com.obrevel.xy.proto.TSModelSerializer.Read(r, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(st2, reader);
-            com.obrevel.xy.proto.GameVideoTargetState nr1 = r;
-            if(nr1 != null)
+            if(r != null)
             {
-              obj.parentBufferRemoveState = nr1;
+              obj.parentBufferRemoveState = r;
             }
           }
           break;
@@ -301,10 +299,9 @@ namespace com.obrevel.xy.proto
             global::ProtoBuf.SubItemToken st2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             r = com.obrevel.xy.proto.TSModelSerializer.Read(r, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(st2, reader);
-            com.obrevel.xy.proto.GeneralResponse nr1 = r;
-            if(nr1 != null)
+            if(r != null)
             {
-              obj.parentCatchPetResult = nr1;
+              obj.parentCatchPetResult = r;
             }
           }
           break;
@@ -814,10 +811,9 @@ namespace com.obrevel.xy.proto
             global::ProtoBuf.SubItemToken st2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             r = com.obrevel.xy.proto.TSModelSerializer.Read(r, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(st2, reader);
-            com.obrevel.xy.proto.GeneralResponse nr1 = r;
-            if(nr1 != null)
+            if(r != null)
             {
-              obj.parentChallengeCountNotify = nr1;
+              obj.parentChallengeCountNotify = r;
             }
           }
           break;
@@ -891,10 +887,9 @@ namespace com.obrevel.xy.proto
             global::ProtoBuf.SubItemToken st2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             r = com.obrevel.xy.proto.TSModelSerializer.Read(r, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(st2, reader);
-            com.obrevel.xy.proto.PvpGameVideo nr1 = r;
-            if(nr1 != null)
+            if(r != null)
             {
-              obj.parentChallengeGameVideo = nr1;
+              obj.parentChallengeGameVideo = r;
             }
           }
           break;
@@ -972,10 +967,9 @@ namespace com.obrevel.xy.proto
             global::ProtoBuf.SubItemToken st2 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             r = com.obrevel.xy.proto.TSModelSerializer.Read(r, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(st2, reader);
-            com.obrevel.xy.proto.GeneralResponse nr1 = r;
-            if(nr1 != null)
+            if(r != null)
             {
-              obj.parentChallengeHeroRank = nr1;
+              obj.parentChallengeHeroRank = r;
             }
           }
           break;

@@ -45,8 +45,7 @@ namespace com.obrevel.xy.proto
             // order.
             List<ChallengeRecordDto> tmp6 = obj.recordDtos;
             if (tmp6 != null) {
-                List<ChallengeRecordDto> tmp7 = tmp6;
-                foreach (ChallengeRecordDto item8 in tmp7) {
+                foreach (ChallengeRecordDto item8 in tmp6) {
                     ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
                     SubItemToken tmpToken9 = ProtoWriter.StartSubItem(item8, writer);
                     Write(item8, writer);
@@ -148,12 +147,11 @@ namespace com.obrevel.xy.proto
                         // handled by the outer loop.
                         i = reader.FieldNumber;
                         do {
-                            List<ChallengeRecordDto> tmp6 = tmp5; 
                             SubItemToken tmpToken5 = ProtoReader.StartSubItem(reader);
 // Each element starts from null, so list items are always new objects and never merged.
 ChallengeRecordDto tmp7 = Read((ChallengeRecordDto)null, reader);
                             ProtoReader.EndSubItem(tmpToken5, reader);
-                            tmp6.Add(tmp7);
+                            tmp5.Add(tmp7);
                         } while(reader.TryReadFieldHeader(i));
                         continue;
                     }
@@ -362,8 +360,7 @@ ChallengeRecordDto tmp7 = Read((ChallengeRecordDto)null, reader);
             // so the list must not hold null entries.
             List<ChallengePlayerDto> tmp3 = obj.playerDtos;
             if (tmp3 != null) {
-                List<ChallengePlayerDto> tmp4 = tmp3;
-                foreach (ChallengePlayerDto item5 in tmp4) {
+                foreach (ChallengePlayerDto item5 in tmp3) {
                     ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
                     SubItemToken tmpToken6 = ProtoWriter.StartSubItem(item5, writer);
                     Write(item5, writer);
@@ -397,11 +394,10 @@ ChallengeRecordDto tmp7 = Read((ChallengeRecordDto)null, reader);
                         if(tmp5 == null) obj.playerDtos = tmp5 = new List<ChallengePlayerDto>();
                         i = reader.FieldNumber;
                         do {
-                            List<ChallengePlayerDto> tmp6 = tmp5; 
                             SubItemToken tmpToken5 = ProtoReader.StartSubItem(reader);
 ChallengePlayerDto tmp7 = Read((ChallengePlayerDto)null, reader);
                             ProtoReader.EndSubItem(tmpToken5, reader);
-                            tmp6.Add(tmp7);
+                            tmp5.Add(tmp7);
                         } while(reader.TryReadFieldHeader(i));
                         continue;
                     }

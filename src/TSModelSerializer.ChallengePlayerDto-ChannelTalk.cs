@@ -744,9 +744,8 @@ namespace com.obrevel.xy.proto {
                             // into one talk.
                             var readTalk = Read(currentTalk, reader);
                             ProtoReader.EndSubItem(talkToken, reader);
-                            var talk = readTalk;
-                            if (talk != null) {
-                                obj.ct = talk;
+                            if (readTalk != null) {
+                                obj.ct = readTalk;
                             }
                             continue;
                         }
@@ -826,9 +825,8 @@ namespace com.obrevel.xy.proto {
                         // the old value in place.
                         var readTalk = Read(currentTalk, reader);
                         ProtoReader.EndSubItem(talkToken, reader);
-                        var talk = readTalk;
-                        if (talk != null) {
-                            obj.ct = talk;
+                        if (readTalk != null) {
+                            obj.ct = readTalk;
                         }
                         continue;
                     }

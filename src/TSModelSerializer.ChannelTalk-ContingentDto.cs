@@ -236,10 +236,9 @@ namespace com.obrevel.xy.proto
 			string name = obj.name;
 			if (name != null)
 			{
-				string text = name;
 				// Null and empty names are both left out, so a reader sees the field as absent and
 				// keeps its own value.
-				if (!(text == ""))
+				if (!(name == ""))
 				{
 					// Field 2 as a length-delimited string gives header 0x12, followed by the
 					// UTF-8 byte count and the bytes.
@@ -422,8 +421,7 @@ namespace com.obrevel.xy.proto
 			string rewardDesc = obj.rewardDesc;
 			if (rewardDesc != null)
 			{
-				string text = rewardDesc;
-				if (!(text == ""))
+				if (!(rewardDesc == ""))
 				{
 					ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 					ProtoWriter.WriteString(rewardDesc, writer);
@@ -512,8 +510,7 @@ namespace com.obrevel.xy.proto
 			string vipRewardDesc = obj.vipRewardDesc;
 			if (vipRewardDesc != null)
 			{
-				string text = vipRewardDesc;
-				if (!(text == ""))
+				if (!(vipRewardDesc == ""))
 				{
 					ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 					ProtoWriter.WriteString(vipRewardDesc, writer);
@@ -528,8 +525,7 @@ namespace com.obrevel.xy.proto
 			string rewardDesc = obj.rewardDesc;
 			if (rewardDesc != null)
 			{
-				string text = rewardDesc;
-				if (!(text == ""))
+				if (!(rewardDesc == ""))
 				{
 					ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 					ProtoWriter.WriteString(rewardDesc, writer);
@@ -550,8 +546,7 @@ namespace com.obrevel.xy.proto
 			string shareRewardDesc = obj.shareRewardDesc;
 			if (shareRewardDesc != null)
 			{
-				string text = shareRewardDesc;
-				if (!(text == ""))
+				if (!(shareRewardDesc == ""))
 				{
 					ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
 					ProtoWriter.WriteString(shareRewardDesc, writer);
@@ -758,8 +753,7 @@ namespace com.obrevel.xy.proto
 			string rewardDesc = obj.rewardDesc;
 			if (rewardDesc != null)
 			{
-				string text = rewardDesc;
-				if (!(text == ""))
+				if (!(rewardDesc == ""))
 				{
 					ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 					ProtoWriter.WriteString(rewardDesc, writer);
@@ -774,8 +768,7 @@ namespace com.obrevel.xy.proto
 			string vipRewardDesc = obj.vipRewardDesc;
 			if (vipRewardDesc != null)
 			{
-				string text = vipRewardDesc;
-				if (!(text == ""))
+				if (!(vipRewardDesc == ""))
 				{
 					ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
 					ProtoWriter.WriteString(vipRewardDesc, writer);
@@ -885,8 +878,7 @@ namespace com.obrevel.xy.proto
 			string playerId = obj.playerId;
 			if (playerId != null)
 			{
-				string text = playerId;
-				if (!(text == ""))
+				if (!(playerId == ""))
 				{
 					ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 					ProtoWriter.WriteString(playerId, writer);
@@ -907,8 +899,7 @@ namespace com.obrevel.xy.proto
 			List<RoundSoldierDto> benchs = obj.benchs;
 			if (benchs != null)
 			{
-				List<RoundSoldierDto> list = benchs;
-				foreach (RoundSoldierDto roundSoldierDto in list)
+				foreach (RoundSoldierDto roundSoldierDto in benchs)
 				{
 					ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
 					SubItemToken subItemToken = ProtoWriter.StartSubItem(roundSoldierDto, writer);
@@ -919,8 +910,7 @@ namespace com.obrevel.xy.proto
 			string style = obj.style;
 			if (style != null)
 			{
-				string text = style;
-				if (!(text == ""))
+				if (!(style == ""))
 				{
 					ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 					ProtoWriter.WriteString(style, writer);
@@ -929,8 +919,7 @@ namespace com.obrevel.xy.proto
 			string nickname = obj.nickname;
 			if (nickname != null)
 			{
-				string text = nickname;
-				if (!(text == ""))
+				if (!(nickname == ""))
 				{
 					ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
 					ProtoWriter.WriteString(nickname, writer);
@@ -1084,7 +1073,6 @@ namespace com.obrevel.xy.proto
 							int fieldNumber = reader.FieldNumber;
 							do
 							{
-								List<RoundSoldierDto> list = benchs;
 								// Each bench entry is length-prefixed. StartSubItem limits the
 								// nested read to that length, and EndSubItem checks that it was
 								// consumed.
@@ -1093,7 +1081,7 @@ namespace com.obrevel.xy.proto
 								// into an earlier one.
 								RoundSoldierDto roundSoldierDto = TSModelSerializer.Read((RoundSoldierDto)null, reader);
 								ProtoReader.EndSubItem(subItemToken, reader);
-								list.Add(roundSoldierDto);
+								benchs.Add(roundSoldierDto);
 							}
 							while (reader.TryReadFieldHeader(fieldNumber));
 							obj.benchs = benchs;
@@ -1112,11 +1100,10 @@ namespace com.obrevel.xy.proto
 						// it, following protobuf's rule for embedded messages.
 						RoundSoldierDto roundSoldierDto = TSModelSerializer.Read(first, reader);
 						ProtoReader.EndSubItem(subItemToken, reader);
-						RoundSoldierDto roundSoldierDto2 = roundSoldierDto;
 						// Only a non-null result replaces first.
-						if (roundSoldierDto2 != null)
+						if (roundSoldierDto != null)
 						{
-							obj.first = roundSoldierDto2;
+							obj.first = roundSoldierDto;
 						}
 					}
 				}

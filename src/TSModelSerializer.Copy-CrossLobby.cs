@@ -590,13 +590,12 @@ namespace com.obrevel.xy.proto {
                     // number ends the run and is handled by the outer loop.
                     int fieldNumber = b.FieldNumber;
                     do {
-                        List<ItemDto> list2 = items;
                         SubItemToken token = ProtoReader.StartSubItem(b);
                         // Each element is read starting from default, so every entry produces a
                         // new ItemDto. Existing list entries are never merged with incoming ones.
                         ItemDto item = Read(default(ItemDto), b);
                         ProtoReader.EndSubItem(token, b);
-                        list2.Add(item);
+                        items.Add(item);
                     }
 		    while (b.TryReadFieldHeader(fieldNumber));
                 } else {

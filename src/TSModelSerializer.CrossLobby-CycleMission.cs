@@ -347,9 +347,8 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 			System.Collections.Generic.List<CrossPlayerScoreRankDto> rankList = obj.rankList;
 			// Order of the list is preserved on the wire, and entries are written in index order.
 			if (object.Equals(null,rankList) == false) {
-				System.Collections.Generic.List<CrossPlayerScoreRankDto> list = rankList;
-				for (int i=0, count=list.Count; i<count; i++) {
-					CrossPlayerScoreRankDto item = list[i];
+				for (int i=0, count=rankList.Count; i<count; i++) {
+					CrossPlayerScoreRankDto item = rankList[i];
 					// The header is repeated per item; the entries are not packed into a single
 					// block.
 					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
@@ -402,7 +401,6 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 						// consecutive field-2 entries without going back through the switch.
 						int fieldNumber = reader.FieldNumber;
 						do {
-							System.Collections.Generic.List<CrossPlayerScoreRankDto> target = list;
 							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem( reader );
 							// Passing null makes every entry a fresh instance; entries are never
 							// merged into each other.
@@ -410,7 +408,7 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 							ProtoBuf.ProtoReader.EndSubItem(token, reader);
 							// Entries are appended, so reading into an object that already has
 							// items adds to them rather than replacing them.
-							target.Add(item);
+							list.Add(item);
 						}while (reader.TryReadFieldHeader(fieldNumber));
 						break;
 					}
@@ -930,11 +928,10 @@ public sealed partial class TSModelSerializer : ProtoBuf.Meta.TypeModel {
 			// ids gives three header-value pairs. Null and empty lists both write nothing.
 			System.Collections.Generic.List<int> randomTargetId = obj.randomTargetId;
 			if (object.Equals(null,randomTargetId) == false) {
-				System.Collections.Generic.List<int> list = randomTargetId;
-				for (int i=0, count=list.Count; i<count; i++) {
+				for (int i=0, count=randomTargetId.Count; i<count; i++) {
 					// Duplicates and zeros are written as they are. Unlike single fields, list
 					// elements are not skipped when they are 0.
-					int item = list[i];
+					int item = randomTargetId[i];
 					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
 					ProtoBuf.ProtoWriter.WriteInt32(item, writer);
 				}

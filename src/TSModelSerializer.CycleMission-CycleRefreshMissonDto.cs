@@ -32,10 +32,9 @@ public sealed partial class TSModelSerializer : TypeModel {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     Mission mission = Read(parentCycleMission, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    Mission mission2 = mission;
                     // A null result from the nested read keeps the parent already on the object.
-                    if (mission2 != null) {
-                        obj.parentCycleMission = mission2;
+                    if (mission != null) {
+                        obj.parentCycleMission = mission;
                     }
                     break;
                 }
@@ -204,13 +203,12 @@ public sealed partial class TSModelSerializer : TypeModel {
                 // re-enters this branch and is appended to the same list.
                 int expectedField = reader.FieldNumber;
                 do {
-                    List<CycleMissionTypeNotify> items = list;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Each element starts from null, so it gets its own new instance rather than
                     // merging into the one read before it.
                     CycleMissionTypeNotify cycleMissionTypeNotify = TSModelSerializer.Read((CycleMissionTypeNotify)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    items.Add(cycleMissionTypeNotify);
+                    list.Add(cycleMissionTypeNotify);
                 }
                 while (reader.TryReadFieldHeader(expectedField));
             }
@@ -793,10 +791,9 @@ public sealed partial class TSModelSerializer : TypeModel {
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     GeneralResponse generalResponse = TSModelSerializer.Read(parentCycleRefreshMissonDto, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    GeneralResponse generalResponse2 = generalResponse;
                     // A null result from the nested read keeps the response already on the object.
-                    if (generalResponse2 != null) {
-                        obj.parentCycleRefreshMissonDto = generalResponse2;
+                    if (generalResponse != null) {
+                        obj.parentCycleRefreshMissonDto = generalResponse;
                     }
                     break;
                 }
@@ -825,12 +822,11 @@ public sealed partial class TSModelSerializer : TypeModel {
                     // and are appended.
                     int expectedField = reader.FieldNumber;
                     do {
-                        List<PlayerCycleRefreshMissonDto> items = list;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         // Each mission starts from null and gets a new instance.
                         PlayerCycleRefreshMissonDto playerCycleRefreshMissonDto = TSModelSerializer.Read((PlayerCycleRefreshMissonDto)null, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        items.Add(playerCycleRefreshMissonDto);
+                        list.Add(playerCycleRefreshMissonDto);
                     }
                     while (reader.TryReadFieldHeader(expectedField));
                     break;

@@ -270,8 +270,7 @@ namespace com.obrevel.xy.proto
           // an existing parent is never cleared here.
           SubmitCondition tmp79 = Read(tmp78, source);
           ProtoBuf.ProtoReader.EndSubItem(token81, source);
-          SubmitCondition tmp80 = tmp79;
-									if(tmp80 != null) obj.parentCycleSubmitCondition = tmp80;
+									if(tmp79 != null) obj.parentCycleSubmitCondition = tmp79;
 						
                 continue;
               }
@@ -375,8 +374,7 @@ namespace com.obrevel.xy.proto
           ProtoBuf.SubItemToken token30 = ProtoBuf.ProtoReader.StartSubItem(source);
           GeneralResponse tmp28 = Read(tmp27, source);
           ProtoBuf.ProtoReader.EndSubItem(token30, source);
-          GeneralResponse tmp29 = tmp28;
-									if(tmp29 != null) obj.parentDataList = tmp29;
+									if(tmp28 != null) obj.parentDataList = tmp28;
 						
                 continue;
               }
@@ -396,14 +394,12 @@ namespace com.obrevel.xy.proto
 										// and adds to obj.items if that list is non-null.
 										int fieldNumber = source.FieldNumber;
 										do {
-                System.Collections.Generic.List<GameObjectTypedMessage> tmp32 = list;
 										ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
 										// Passing null makes the element's Read create a new
 										// instance for every entry.
 										GameObjectTypedMessage tmp33 = Read((GameObjectTypedMessage)null, source);
 										ProtoBuf.ProtoReader.EndSubItem(token, source);
-										GameObjectTypedMessage tmp31 = tmp33;
-										tmp32.Add(tmp31);
+										list.Add(tmp33);
 										} while (source.TryReadFieldHeader(fieldNumber));
 		 
                 continue;
@@ -762,8 +758,7 @@ namespace com.obrevel.xy.proto
           ProtoBuf.SubItemToken token73 = ProtoBuf.ProtoReader.StartSubItem(source);
           GeneralResponse tmp71 = Read(tmp70, source);
           ProtoBuf.ProtoReader.EndSubItem(token73, source);
-          GeneralResponse tmp72 = tmp71;
-									if(tmp72 != null) obj.parentDebrisPvpPlayersDto = tmp72;
+									if(tmp71 != null) obj.parentDebrisPvpPlayersDto = tmp71;
 						
                 continue;
               }

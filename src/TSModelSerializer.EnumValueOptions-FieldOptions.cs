@@ -45,14 +45,13 @@ namespace com.obrevel.xy.proto {
                         // fieldNumber. An entry that comes after some other field re-enters case
                         // 999 and goes through this loop again.
                         do {
-                            System.Collections.Generic.List<google.protobuf.UninterpretedOption> list = options;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             google.protobuf.UninterpretedOption option = Read(((google.protobuf.UninterpretedOption)(null)), source);
                             // EndSubItem must pair with the StartSubItem token above. It restores
                             // the reader's outer length limit. If it were skipped, the next header
                             // would be read as if it were still inside the option.
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            list.Add(option);
+                            options.Add(option);
                         }
                         while(source.TryReadFieldHeader(fieldNumber));
                         break;
@@ -769,14 +768,13 @@ namespace com.obrevel.xy.proto {
                         // read into a fresh instance because it is passed null, so entries never
                         // merge with each other.
                         do {
-                            System.Collections.Generic.List<google.protobuf.UninterpretedOption> list = options;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             google.protobuf.UninterpretedOption option = Read(((google.protobuf.UninterpretedOption)(null)), source);
                             // EndSubItem must pair with its StartSubItem token. Otherwise the
                             // reader stays bounded by the option's length and misreads the fields
                             // that follow.
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            list.Add(option);
+                            options.Add(option);
                         }
                         while(source.TryReadFieldHeader(fieldNumber));
                         break;
@@ -793,11 +791,10 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.SubItemToken gameObjectToken = ProtoBuf.ProtoReader.StartSubItem(source);
                         GameObjectFieldOptions readGameObjectOptions = Read(existingGameObjectOptions, source);
                         ProtoBuf.ProtoReader.EndSubItem(gameObjectToken, source);
-                        GameObjectFieldOptions gameObjectOptions = readGameObjectOptions;
                         // A null result keeps the current value. An empty sub-message still yields
                         // a new non-null instance.
-                        if(!((gameObjectOptions == null))) {
-                            obj.gameobject_field_options = gameObjectOptions;
+                        if(!((readGameObjectOptions == null))) {
+                            obj.gameobject_field_options = readGameObjectOptions;
                         }
                         break;
                 }

@@ -292,10 +292,9 @@ namespace com.obrevel.xy.proto {
             // non-null result is always stored back.
             global::com.obrevel.xy.proto.XYItem tmp = Read(tmpRef, reader);
             ProtoReader.EndSubItem(token, reader);
-            global::com.obrevel.xy.proto.XYItem item = tmp;
-            if(item != null)
+            if(tmp != null)
             {
-              obj.parentEquipment = item;
+              obj.parentEquipment = tmp;
             }
             continue;
           }
@@ -739,10 +738,9 @@ namespace com.obrevel.xy.proto {
             // The nested read merges into the existing parentEquipmentDto when present.
             global::com.obrevel.xy.proto.GeneralResponse tmp = Read(tmpRef, reader);
             ProtoReader.EndSubItem(token, reader);
-            global::com.obrevel.xy.proto.GeneralResponse item = tmp;
-            if(item != null)
+            if(tmp != null)
             {
-              obj.parentEquipmentDto = item;
+              obj.parentEquipmentDto = tmp;
             }
             continue;
           }
@@ -765,10 +763,9 @@ namespace com.obrevel.xy.proto {
             // result is stored back.
             global::com.obrevel.xy.proto.EquipmentExtraDto tmp = Read(tmpRef2, reader);
             ProtoReader.EndSubItem(token, reader);
-            global::com.obrevel.xy.proto.EquipmentExtraDto item = tmp;
-            if(item != null)
+            if(tmp != null)
             {
-              obj.equipmentExtraDto = item;
+              obj.equipmentExtraDto = tmp;
             }
             continue;
           }

@@ -125,10 +125,9 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.SubItemToken token_Ext0 = ProtoBuf.ProtoReader.StartSubItem(source);
               GeneralResponse result_Ext0 = Read(typedValue_Ext0, source);
               ProtoBuf.ProtoReader.EndSubItem(token_Ext0, source);
-              GeneralResponse typedResult_Ext0 = result_Ext0;
               // A null result leaves the previous parent in place.
-              if ((typedResult_Ext0 != null)) {
-                obj.parentEquipmentExtraDto = typedResult_Ext0;
+              if ((result_Ext0 != null)) {
+                obj.parentEquipmentExtraDto = result_Ext0;
               }
               break;
             }
@@ -151,14 +150,12 @@ namespace com.obrevel.xy.proto {
               // repeats come back through this case again and are appended in arrival order.
               int field = source.FieldNumber;
               do {
-                List<ExtraPropertyDto> typedValue_Ext1 = list;
                 ProtoBuf.SubItemToken token_Ext1 = ProtoBuf.ProtoReader.StartSubItem(source);
                 // Each element is read into a new object rather than merged into an existing
                 // element.
                 ExtraPropertyDto result_Ext1 = Read(default(ExtraPropertyDto), source);
                 ProtoBuf.ProtoReader.EndSubItem(token_Ext1, source);
-                ExtraPropertyDto typedResult_Ext1 = result_Ext1;
-                typedValue_Ext1.Add(typedResult_Ext1);
+                list.Add(result_Ext1);
               }
               while (source.TryReadFieldHeader(field));
               break;
@@ -177,12 +174,10 @@ namespace com.obrevel.xy.proto {
               }
               int field0 = source.FieldNumber;
               do {
-                List<EmbedGemProertyDto> typedValue_Ext2 = list0;
                 ProtoBuf.SubItemToken token_Ext2 = ProtoBuf.ProtoReader.StartSubItem(source);
                 EmbedGemProertyDto result_Ext2 = Read(default(EmbedGemProertyDto), source);
                 ProtoBuf.ProtoReader.EndSubItem(token_Ext2, source);
-                EmbedGemProertyDto typedResult_Ext2 = result_Ext2;
-                typedValue_Ext2.Add(typedResult_Ext2);
+                list0.Add(result_Ext2);
               }
               while (source.TryReadFieldHeader(field0));
               break;
@@ -898,9 +893,8 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.SubItemToken token_Ext0 = ProtoBuf.ProtoReader.StartSubItem(source);
               GeneralResponse result_Ext0 = Read(typedValue_Ext0, source);
               ProtoBuf.ProtoReader.EndSubItem(token_Ext0, source);
-              GeneralResponse typedResult_Ext0 = result_Ext0;
-              if ((typedResult_Ext0 != null)) {
-                obj.parentErrorResponse = typedResult_Ext0;
+              if ((result_Ext0 != null)) {
+                obj.parentErrorResponse = result_Ext0;
               }
               break;
             }

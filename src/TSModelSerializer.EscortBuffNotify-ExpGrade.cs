@@ -170,13 +170,12 @@ namespace com.obrevel.xy.proto
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             GeneralResponse newVal = TSModelSerializer.Read(oldVal, source);
                             ProtoReader.EndSubItem(token, source);
-                            GeneralResponse newEntry = newVal;
                             // The nested reader creates an instance even for an empty sub-message.
                             // So this check only guards against null and does not filter out empty
                             // values.
-                            if (newEntry != null)
+                            if (newVal != null)
                             {
-                                value.parentEscortDto = newEntry;
+                                value.parentEscortDto = newVal;
                             }
                         }
                         continue;
@@ -333,10 +332,9 @@ namespace com.obrevel.xy.proto
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             GeneralResponse newVal = TSModelSerializer.Read(oldVal, source);
                             ProtoReader.EndSubItem(token, source);
-                            GeneralResponse newEntry = newVal;
-                            if (newEntry != null)
+                            if (newVal != null)
                             {
-                                value.parentEscortResultDto = newEntry;
+                                value.parentEscortResultDto = newVal;
                             }
                         }
                         continue;
@@ -455,10 +453,9 @@ namespace com.obrevel.xy.proto
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             PvpGameVideo newVal = TSModelSerializer.Read(oldVal, source);
                             ProtoReader.EndSubItem(token, source);
-                            PvpGameVideo newEntry = newVal;
-                            if (newEntry != null)
+                            if (newVal != null)
                             {
-                                value.parentEscortRobPvpGameVideo = newEntry;
+                                value.parentEscortRobPvpGameVideo = newVal;
                             }
                         }
                         continue;
@@ -1017,10 +1014,9 @@ namespace com.obrevel.xy.proto
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             GameVideo newVal = TSModelSerializer.Read(oldVal, source);
                             ProtoReader.EndSubItem(token, source);
-                            GameVideo newEntry = newVal;
-                            if (newEntry != null)
+                            if (newVal != null)
                             {
-                                value.parentExampleGameVideo = newEntry;
+                                value.parentExampleGameVideo = newVal;
                             }
                         }
                         continue;

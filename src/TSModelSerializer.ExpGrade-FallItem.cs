@@ -357,12 +357,11 @@ namespace com.obrevel.xy.proto
             global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.GeneralResponse generalResponse = global::com.obrevel.xy.proto.TSModelSerializer.Read(parentFairylandDto, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-            global::com.obrevel.xy.proto.GeneralResponse instance1 = generalResponse;
             // The parent is assigned only when a result comes back, so an existing reference is
             // never overwritten with null.
-            if (instance1 != null)
+            if (generalResponse != null)
             {
-              instance.parentFairylandDto = instance1;
+              instance.parentFairylandDto = generalResponse;
               continue;
             }
             continue;

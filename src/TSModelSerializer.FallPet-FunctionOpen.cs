@@ -723,10 +723,9 @@ namespace com.obrevel.xy.proto
 					// the other nested fields.
 					ShortXYPlayerDto shortXYPlayerDto = Read(value.playerDto, reader);
 					ProtoReader.EndSubItem(token, reader);
-					ShortXYPlayerDto shortXYPlayerDto2 = shortXYPlayerDto;
-					if (shortXYPlayerDto2 != null)
+					if (shortXYPlayerDto != null)
 					{
-						value.playerDto = shortXYPlayerDto2;
+						value.playerDto = shortXYPlayerDto;
 					}
 					break;
 				}
@@ -906,10 +905,9 @@ namespace com.obrevel.xy.proto
 					SubItemToken token3 = ProtoReader.StartSubItem(reader);
 					ShortXYPlayerDto shortXYPlayerDto = Read(value.player, reader);
 					ProtoReader.EndSubItem(token3, reader);
-					ShortXYPlayerDto shortXYPlayerDto2 = shortXYPlayerDto;
-					if (shortXYPlayerDto2 != null)
+					if (shortXYPlayerDto != null)
 					{
-						value.player = shortXYPlayerDto2;
+						value.player = shortXYPlayerDto;
 					}
 					break;
 				}

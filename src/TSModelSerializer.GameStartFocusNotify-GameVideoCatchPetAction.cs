@@ -515,11 +515,10 @@ namespace com.obrevel.xy.proto {
 							// Starting each entry from null makes Read build a fresh element every
 							// time, so consecutive entries never merge into one object.
 							com.obrevel.xy.proto.GameObjectTypedMessage tmp2 = null;
-							global::System.Collections.Generic.List<com.obrevel.xy.proto.GameObjectTypedMessage> array_tmp = tmp;
 							global::ProtoBuf.SubItemToken token_allTargetState = global::ProtoBuf.ProtoReader.StartSubItem(source);
 							com.obrevel.xy.proto.GameObjectTypedMessage read_tmp = Read(tmp2, source);
 							global::ProtoBuf.ProtoReader.EndSubItem(token_allTargetState, source);
-							array_tmp.Add(read_tmp);
+							tmp.Add(read_tmp);
 						}
 						while (source.TryReadFieldHeader(num2));
 						break;
@@ -593,11 +592,10 @@ namespace com.obrevel.xy.proto {
 						int num2 = source.FieldNumber;
 						do {
 							com.obrevel.xy.proto.NumberEffectDto tmp2 = null;
-							global::System.Collections.Generic.List<com.obrevel.xy.proto.NumberEffectDto> array_tmp = tmp;
 							global::ProtoBuf.SubItemToken token_numberEffectDtos = global::ProtoBuf.ProtoReader.StartSubItem(source);
 							com.obrevel.xy.proto.NumberEffectDto read_tmp = Read(tmp2, source);
 							global::ProtoBuf.ProtoReader.EndSubItem(token_numberEffectDtos, source);
-							array_tmp.Add(read_tmp);
+							tmp.Add(read_tmp);
 						}
 						while (source.TryReadFieldHeader(num2));
 						break;

@@ -349,14 +349,13 @@ namespace com.obrevel.xy.proto {
           if(list == null) a.gameVideoRounds = list = new List<GameVideoRound>();
           int field = b.FieldNumber;
           do {
-            List<GameVideoRound> listValueOfList = list;
             ProtoBuf.SubItemToken key = ProtoBuf.ProtoReader.StartSubItem(b);
             // Each round is read into a new object, never merged into an earlier list item. Two
             // rounds on the wire always give two entries.
             GameVideoRound value = Read((GameVideoRound)null, b);
             ProtoBuf.ProtoReader.EndSubItem(key, b);
             // A round with no fields still gives an entry, because Read never returns null.
-            listValueOfList.Add(value);
+            list.Add(value);
           } while (b.TryReadFieldHeader(field));
         }
         else {
@@ -594,13 +593,12 @@ namespace com.obrevel.xy.proto {
           if(list == null) a.actions = list = new List<GameObjectTypedMessage>();
           int field = b.FieldNumber;
           do {
-            List<GameObjectTypedMessage> listValueOfList = list;
             ProtoBuf.SubItemToken key = ProtoBuf.ProtoReader.StartSubItem(b);
             // As with rounds, each action is read fresh and appended, so list order follows wire
             // order.
             GameObjectTypedMessage value = Read((GameObjectTypedMessage)null, b);
             ProtoBuf.ProtoReader.EndSubItem(key, b);
-            listValueOfList.Add(value);
+            list.Add(value);
           } while (b.TryReadFieldHeader(field));
         }
         else {

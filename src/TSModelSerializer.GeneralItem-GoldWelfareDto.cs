@@ -187,7 +187,6 @@ namespace com.obrevel.xy.proto
 				// adjacent entries in one pass and appends them to whatever the list already held.
 				do
 				{
-					global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> local = repeatedValue;
 				ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
 				// Passing null makes the nested reader create a fresh GameObjectTypedMessage even
 				// when the sub-message is empty.
@@ -195,7 +194,7 @@ namespace com.obrevel.xy.proto
 				// EndSubItem must run after the nested read so the reader skips past the
 				// sub-message boundary before the next header.
 				ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-				local.Add(newItem);
+				repeatedValue.Add(newItem);
 				} while (source.TryReadFieldHeader(4));
 				continue;
 			}

@@ -23,9 +23,8 @@ namespace com.obrevel.xy.proto {
             // never cleared by this step.
             com.obrevel.xy.proto.GeneralResponse val = Read(instance.parentGoldWelfareDto, source);
             ProtoBuf.ProtoReader.EndSubItem(symbol, source);
-            com.obrevel.xy.proto.GeneralResponse val0 = val;
-            if (val0 != null) {
-              instance.parentGoldWelfareDto = val0;
+            if (val != null) {
+              instance.parentGoldWelfareDto = val;
             }
             continue;
           case 2:
@@ -58,7 +57,6 @@ namespace com.obrevel.xy.proto {
             // loop stops at the first header for any other field without consuming it.
             int num0 = source.FieldNumber;
             do {
-              List<com.obrevel.xy.proto.ItemDto> target = items;
               ProtoBuf.SubItemToken symbol0 = ProtoBuf.ProtoReader.StartSubItem(source);
               // Each element is read into a null target, so every entry is a new ItemDto rather
               // than a merge into an earlier entry.
@@ -66,7 +64,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.EndSubItem(symbol0, source);
               // If a field 6 header reappears later, after other fields, it re-enters this case
               // and appends to the list again.
-              target.Add(val1);
+              items.Add(val1);
             } while (source.TryReadFieldHeader(num0));
             continue;
           default:
@@ -216,9 +214,8 @@ namespace com.obrevel.xy.proto {
             // assigns only a non-null result.
             com.obrevel.xy.proto.GuildPlayerDto val = Read(instance.newPlayerDto, source);
             ProtoBuf.ProtoReader.EndSubItem(symbol, source);
-            com.obrevel.xy.proto.GuildPlayerDto val0 = val;
-            if (val0 != null) {
-              instance.newPlayerDto = val0;
+            if (val != null) {
+              instance.newPlayerDto = val;
             }
             continue;
           case 2:
@@ -286,9 +283,8 @@ namespace com.obrevel.xy.proto {
             ProtoBuf.SubItemToken symbol = ProtoBuf.ProtoReader.StartSubItem(source);
             com.obrevel.xy.proto.GeneralResponse val = Read(instance.parentGuildApprovalPlayerDto, source);
             ProtoBuf.ProtoReader.EndSubItem(symbol, source);
-            com.obrevel.xy.proto.GeneralResponse val0 = val;
-            if (val0 != null) {
-              instance.parentGuildApprovalPlayerDto = val0;
+            if (val != null) {
+              instance.parentGuildApprovalPlayerDto = val;
             }
             continue;
           case 2:
@@ -405,9 +401,8 @@ namespace com.obrevel.xy.proto {
             ProtoBuf.SubItemToken symbol = ProtoBuf.ProtoReader.StartSubItem(source);
             com.obrevel.xy.proto.GeneralResponse val = Read(instance.parentGuildBaseDto, source);
             ProtoBuf.ProtoReader.EndSubItem(symbol, source);
-            com.obrevel.xy.proto.GeneralResponse val0 = val;
-            if (val0 != null) {
-              instance.parentGuildBaseDto = val0;
+            if (val != null) {
+              instance.parentGuildBaseDto = val;
             }
             continue;
           case 2:

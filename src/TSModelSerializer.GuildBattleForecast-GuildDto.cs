@@ -34,11 +34,10 @@ namespace com.obrevel.xy.proto{
                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(protoReader);
                         com.obrevel.xy.proto.GeneralResponse item = TSModelSerializer.Read(first, protoReader);
                         ProtoBuf.ProtoReader.EndSubItem(token2, protoReader);
-                        com.obrevel.xy.proto.GeneralResponse second = item;
                         // A null result leaves the existing parent in place rather than clearing
                         // it.
-                        if (second != null){
-                            _.parentGuildBattleForecast = second;
+                        if (item != null){
+                            _.parentGuildBattleForecast = item;
                         }
                         continue;
                     }
@@ -148,9 +147,8 @@ namespace com.obrevel.xy.proto{
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(protoReader);
                         com.obrevel.xy.proto.GeneralResponse second = TSModelSerializer.Read(first, protoReader);
                         ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
-                        com.obrevel.xy.proto.GeneralResponse item = second;
-                        if (item != null){
-                            _.parentGuildBattleInfoDto = item;
+                        if (second != null){
+                            _.parentGuildBattleInfoDto = second;
                         }
                         continue;
                     }
@@ -252,9 +250,8 @@ namespace com.obrevel.xy.proto{
                 // repeats.
                 com.obrevel.xy.proto.PlayerGameReport item = TSModelSerializer.Read(first, protoReader);
                 ProtoBuf.ProtoReader.EndSubItem(token2, protoReader);
-                com.obrevel.xy.proto.PlayerGameReport second = item;
-                if (second != null){
-                    _.parentGuildBattlePvpGameReport = second;
+                if (item != null){
+                    _.parentGuildBattlePvpGameReport = item;
                 }
             }
             if (_ == null){
@@ -305,9 +302,8 @@ namespace com.obrevel.xy.proto{
                 ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(protoReader);
                 com.obrevel.xy.proto.PvpGameVideo item = TSModelSerializer.Read(first, protoReader);
                 ProtoBuf.ProtoReader.EndSubItem(token2, protoReader);
-                com.obrevel.xy.proto.PvpGameVideo second = item;
-                if (second != null){
-                    _.parentGuildBattlePvpGameVideo = second;
+                if (item != null){
+                    _.parentGuildBattlePvpGameVideo = item;
                 }
             }
             if (_ == null){
@@ -647,9 +643,8 @@ namespace com.obrevel.xy.proto{
                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(protoReader);
                         com.obrevel.xy.proto.SceneDto item = TSModelSerializer.Read(first, protoReader);
                         ProtoBuf.ProtoReader.EndSubItem(token2, protoReader);
-                        com.obrevel.xy.proto.SceneDto second = item;
-                        if (second != null){
-                            _.parentGuildBattleSceneDto = second;
+                        if (item != null){
+                            _.parentGuildBattleSceneDto = item;
                         }
                         continue;
                     }
@@ -682,9 +677,8 @@ namespace com.obrevel.xy.proto{
                         // instead of replacing.
                         com.obrevel.xy.proto.PlayerGuildBattleInfoDto item2 = TSModelSerializer.Read(first2, protoReader);
                         ProtoBuf.ProtoReader.EndSubItem(token, protoReader);
-                        com.obrevel.xy.proto.PlayerGuildBattleInfoDto second2 = item2;
-                        if (second2 != null){
-                            _.playerInfo = second2;
+                        if (item2 != null){
+                            _.playerInfo = item2;
                         }
                         continue;
                     }

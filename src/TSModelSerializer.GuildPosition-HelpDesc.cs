@@ -493,12 +493,11 @@ namespace com.obrevel.xy.proto {
             }
             var varList586 = obj.content;
             if(varList586 != null) {
-                var vals = varList586;
                 // Every element gets its own field header, so a list of three strings emits three
                 // field-6 records. A null list and an empty list both emit nothing, so a reader
                 // cannot tell them apart.
-                for (int item = 0; item < vals.Count; ++item) {
-                    var val = vals[item];
+                for (int item = 0; item < varList586.Count; ++item) {
+                    var val = varList586[item];
                     ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
                     ProtoBuf.ProtoWriter.WriteString(val, writer);
                 }

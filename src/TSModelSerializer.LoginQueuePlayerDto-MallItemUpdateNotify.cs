@@ -90,9 +90,8 @@ using System.Collections.Generic;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						GeneralResponse tmp6 = Read(tmp7, source);
 						ProtoReader.EndSubItem(token, source);
-						GeneralResponse tmp9 = tmp6;
 						// A null result keeps the previous value.
-						if(tmp9 != null) obj.parentLoginQueuePlayerDto = tmp9;
+						if(tmp6 != null) obj.parentLoginQueuePlayerDto = tmp6;
 						break;
 					default:
 						if(obj == null) { ProtoReader.NoteObject(obj = new LoginQueuePlayerDto(), source); }
@@ -169,8 +168,7 @@ using System.Collections.Generic;
 						// merge into it.
 						GameObjectTypedMessage tmp2 = Read(tmp3, source);
 						ProtoReader.EndSubItem(token, source);
-						GameObjectTypedMessage tmp5 = tmp2;
-						if(tmp5 != null) obj.gameVideo = tmp5;
+						if(tmp2 != null) obj.gameVideo = tmp2;
 						break;
 					default:
 						if(obj == null) { ProtoReader.NoteObject(obj = new LogonPvpGameVideo(), source); }

@@ -418,8 +418,7 @@ namespace com.obrevel.xy.proto
 			// apart.
 			if (monsterGroupIds != null)
 			{
-				System.Collections.Generic.List<int> list = monsterGroupIds;
-				foreach (int num2 in list)
+				foreach (int num2 in monsterGroupIds)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
@@ -734,8 +733,7 @@ namespace com.obrevel.xy.proto
 			System.Collections.Generic.List<int> monsterIds = instance.monsterIds;
 			if (monsterIds != null)
 			{
-				System.Collections.Generic.List<int> list = monsterIds;
-				foreach (int num2 in list)
+				foreach (int num2 in monsterIds)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
@@ -997,10 +995,9 @@ namespace com.obrevel.xy.proto
 			System.Collections.Generic.List<string> prefix = instance.prefix;
 			if (prefix != null)
 			{
-				System.Collections.Generic.List<string> list = prefix;
 				// Each prefix entry gets its own header, including empty strings, so the number
 				// and order of entries are kept. A null list writes nothing.
-				foreach (string text2 in list)
+				foreach (string text2 in prefix)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
 					ProtoBuf.ProtoWriter.WriteString(text2, dest);
@@ -1009,10 +1006,9 @@ namespace com.obrevel.xy.proto
 			System.Collections.Generic.List<int> mapIds = instance.mapIds;
 			if (mapIds != null)
 			{
-				System.Collections.Generic.List<int> list2 = mapIds;
 				// Map ids go out unpacked, with one header per id in list order; duplicates are
 				// written as they stand.
-				foreach (int num2 in list2)
+				foreach (int num2 in mapIds)
 				{
 					ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 					ProtoBuf.ProtoWriter.WriteInt32(num2, dest);

@@ -380,11 +380,10 @@ namespace com.obrevel.xy.proto
 								ProtoBuf.SubItemToken val43 = ProtoBuf.ProtoReader.StartSubItem(source);
 								global::com.obrevel.xy.proto.SubmitConditions val44 = Read(submitConditions, source);
 								ProtoBuf.ProtoReader.EndSubItem(val43, source);
-								global::com.obrevel.xy.proto.SubmitConditions val42a = val44;
 								// Only a non-null result replaces the stored nested object.
-								if (val42a != null)
+								if (val44 != null)
 								{
-									instance.submitConditions = val42a;
+									instance.submitConditions = val44;
 								}
 								continue;
 							}
@@ -399,10 +398,9 @@ namespace com.obrevel.xy.proto
 								ProtoBuf.SubItemToken val46 = ProtoBuf.ProtoReader.StartSubItem(source);
 								global::com.obrevel.xy.proto.AcceptConditions val47 = Read(acceptConditions, source);
 								ProtoBuf.ProtoReader.EndSubItem(val46, source);
-								global::com.obrevel.xy.proto.AcceptConditions val45a = val47;
-								if (val45a != null)
+								if (val47 != null)
 								{
-									instance.acceptConditions = val45a;
+									instance.acceptConditions = val47;
 								}
 								continue;
 							}
@@ -417,10 +415,9 @@ namespace com.obrevel.xy.proto
 								ProtoBuf.SubItemToken val49 = ProtoBuf.ProtoReader.StartSubItem(source);
 								global::com.obrevel.xy.proto.SubmitRewards val50 = Read(submitRewards, source);
 								ProtoBuf.ProtoReader.EndSubItem(val49, source);
-								global::com.obrevel.xy.proto.SubmitRewards val48a = val50;
-								if (val48a != null)
+								if (val50 != null)
 								{
-									instance.submitRewards = val48a;
+									instance.submitRewards = val50;
 								}
 								continue;
 							}
@@ -435,10 +432,9 @@ namespace com.obrevel.xy.proto
 								ProtoBuf.SubItemToken val52 = ProtoBuf.ProtoReader.StartSubItem(source);
 								global::com.obrevel.xy.proto.AcceptRewards val53 = Read(acceptRewards, source);
 								ProtoBuf.ProtoReader.EndSubItem(val52, source);
-								global::com.obrevel.xy.proto.AcceptRewards val51a = val53;
-								if (val51a != null)
+								if (val53 != null)
 								{
-									instance.acceptRewards = val51a;
+									instance.acceptRewards = val53;
 								}
 								continue;
 							}

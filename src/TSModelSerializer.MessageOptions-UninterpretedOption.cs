@@ -69,11 +69,10 @@ namespace com.obrevel.xy.proto
 					int fieldNumber = source.FieldNumber;
 					do
 					{
-						global::System.Collections.Generic.List<global::google.protobuf.UninterpretedOption> list2 = list;
 						global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						global::google.protobuf.UninterpretedOption uninterpretedOption = TSModelSerializer.Read((global::google.protobuf.UninterpretedOption)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-						list2.Add(uninterpretedOption);
+						list.Add(uninterpretedOption);
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 				}
@@ -315,11 +314,10 @@ namespace com.obrevel.xy.proto
 					int fieldNumber = source.FieldNumber;
 					do
 					{
-						global::System.Collections.Generic.List<global::google.protobuf.UninterpretedOption> list2 = list;
 						global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						global::google.protobuf.UninterpretedOption uninterpretedOption = TSModelSerializer.Read((global::google.protobuf.UninterpretedOption)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-						list2.Add(uninterpretedOption);
+						list.Add(uninterpretedOption);
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 				}
@@ -420,11 +418,10 @@ namespace com.obrevel.xy.proto
 					int fieldNumber = source.FieldNumber;
 					do
 					{
-						global::System.Collections.Generic.List<global::google.protobuf.MethodDescriptorProto> list2 = list;
 						global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						global::google.protobuf.MethodDescriptorProto methodDescriptorProto = TSModelSerializer.Read((global::google.protobuf.MethodDescriptorProto)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-						list2.Add(methodDescriptorProto);
+						list.Add(methodDescriptorProto);
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 				}
@@ -510,11 +507,10 @@ namespace com.obrevel.xy.proto
 					int fieldNumber = source.FieldNumber;
 					do
 					{
-						global::System.Collections.Generic.List<global::google.protobuf.UninterpretedOption> list2 = list;
 						global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						global::google.protobuf.UninterpretedOption uninterpretedOption = TSModelSerializer.Read((global::google.protobuf.UninterpretedOption)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-						list2.Add(uninterpretedOption);
+						list.Add(uninterpretedOption);
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 				}
@@ -584,11 +580,10 @@ namespace com.obrevel.xy.proto
 					int fieldNumber = source.FieldNumber;
 					do
 					{
-						global::System.Collections.Generic.List<global::google.protobuf.SourceCodeInfo.Location> list2 = list;
 						global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						global::google.protobuf.SourceCodeInfo.Location location = TSModelSerializer.Read((global::google.protobuf.SourceCodeInfo.Location)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-						list2.Add(location);
+						list.Add(location);
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 				}
@@ -841,11 +836,10 @@ namespace com.obrevel.xy.proto
 					int fieldNumber = source.FieldNumber;
 					do
 					{
-						global::System.Collections.Generic.List<global::google.protobuf.UninterpretedOption.NamePart> list2 = list;
 						global::ProtoBuf.SubItemToken subItemToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						global::google.protobuf.UninterpretedOption.NamePart namePart = TSModelSerializer.Read((global::google.protobuf.UninterpretedOption.NamePart)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
-						list2.Add(namePart);
+						list.Add(namePart);
 					}
 					while (source.TryReadFieldHeader(fieldNumber));
 				}

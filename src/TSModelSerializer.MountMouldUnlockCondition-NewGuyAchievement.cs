@@ -69,12 +69,11 @@ namespace com.obrevel.xy.proto
                     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
                     LogicParamAdapter toBeConverted1 = TSModelSerializer.Read(toBeConverted0, source);
                     ProtoBuf.ProtoReader.EndSubItem(token0, source);
-                    LogicParamAdapter obj1 = toBeConverted1;
                     // A null result leaves the existing nested object in place rather than
                     // clearing it.
-                    if (obj1 != null)
+                    if (toBeConverted1 != null)
                     {
-                        instance.parentMountMouldUnlockCondition = obj1;
+                        instance.parentMountMouldUnlockCondition = toBeConverted1;
                     }
                 }
             }
@@ -176,11 +175,10 @@ namespace com.obrevel.xy.proto
                     ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
                     MountMouldUnlockCondition toBeConverted1 = TSModelSerializer.Read(toBeConverted0, source);
                     ProtoBuf.ProtoReader.EndSubItem(token0, source);
-                    MountMouldUnlockCondition obj1 = toBeConverted1;
                     // A null from the nested read never clears an existing parent object.
-                    if (obj1 != null)
+                    if (toBeConverted1 != null)
                     {
-                        instance.parentMountMouldUnlockCondition_1 = obj1;
+                        instance.parentMountMouldUnlockCondition_1 = toBeConverted1;
                     }
                 }
             }
@@ -783,11 +781,10 @@ namespace com.obrevel.xy.proto
                         ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
                         GameVideoTargetState toBeConverted1 = TSModelSerializer.Read(toBeConverted0, source);
                         ProtoBuf.ProtoReader.EndSubItem(token0, source);
-                        GameVideoTargetState obj0 = toBeConverted1;
                         // A null result keeps the current parentMpRevertState.
-                        if (obj0 != null)
+                        if (toBeConverted1 != null)
                         {
-                            instance.parentMpRevertState = obj0;
+                            instance.parentMpRevertState = toBeConverted1;
                         }
                     }
                 }

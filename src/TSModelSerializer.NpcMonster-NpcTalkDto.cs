@@ -276,8 +276,7 @@ namespace com.obrevel.xy.proto
                         var token = ProtoReader.StartSubItem(source);
                         var __tmp_parentNpcOrnament = Read(__val_parentNpcOrnament, source);
                         ProtoReader.EndSubItem(token, source);
-                        var tmp = __tmp_parentNpcOrnament;
-                        if (tmp != null) instance.parentNpcOrnament = tmp;
+                        if (__tmp_parentNpcOrnament != null) instance.parentNpcOrnament = __tmp_parentNpcOrnament;
                         continue;
                     default:
                         if (instance == null)
@@ -336,8 +335,7 @@ namespace com.obrevel.xy.proto
                         var token = ProtoReader.StartSubItem(source);
                         var __tmp_parentNpcPlot = Read(__val_parentNpcPlot, source);
                         ProtoReader.EndSubItem(token, source);
-                        var tmp = __tmp_parentNpcPlot;
-                        if (tmp != null) instance.parentNpcPlot = tmp;
+                        if (__tmp_parentNpcPlot != null) instance.parentNpcPlot = __tmp_parentNpcPlot;
                         continue;
                     default:
                         if (instance == null)
@@ -394,8 +392,7 @@ namespace com.obrevel.xy.proto
                         var token = ProtoReader.StartSubItem(source);
                         var __tmp_parentNpcRandom = Read(__val_parentNpcRandom, source);
                         ProtoReader.EndSubItem(token, source);
-                        var tmp = __tmp_parentNpcRandom;
-                        if (tmp != null) instance.parentNpcRandom = tmp;
+                        if (__tmp_parentNpcRandom != null) instance.parentNpcRandom = __tmp_parentNpcRandom;
                         continue;
                     default:
                         if (instance == null)

@@ -31,12 +31,11 @@ namespace com.obrevel.xy.proto {
             // non-adjacent repeat of field 2 re-enters this case and appends again.
             int tmp0 = (int) source.FieldNumber;
             do {
-              System.Collections.Generic.List<GameObjectTypedMessage> list0 = list;
               ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
               // Each element is read into a fresh instance, never merged with an earlier element.
               GameObjectTypedMessage item = Read((GameObjectTypedMessage) null, source);
               ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
-              list0.Add(item);
+              list.Add(item);
             } while (source.TryReadFieldHeader(tmp0));
             break;
           case (int) 3:
@@ -46,11 +45,10 @@ namespace com.obrevel.xy.proto {
             if (list1==null) obj.acceptedmissions = list1 = new System.Collections.Generic.List<GameObjectTypedMessage>();
             int tmp1 = (int) source.FieldNumber;
             do {
-              System.Collections.Generic.List<GameObjectTypedMessage> list2 = list1;
               ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
               GameObjectTypedMessage item = Read((GameObjectTypedMessage) null, source);
               ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
-              list2.Add(item);
+              list1.Add(item);
             } while (source.TryReadFieldHeader(tmp1));
             break;
           // Unknown field numbers are kept as extension data so that Write can emit them again.
@@ -280,11 +278,10 @@ namespace com.obrevel.xy.proto {
             // return here later.
             int tmp2 = (int) source.FieldNumber;
             do {
-              System.Collections.Generic.List<NumberEffectDto> list0 = list;
               ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
               NumberEffectDto item = Read((NumberEffectDto) null, source);
               ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
-              list0.Add(item);
+              list.Add(item);
             } while (source.TryReadFieldHeader(tmp2));
             break;
           default:

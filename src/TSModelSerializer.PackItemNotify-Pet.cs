@@ -77,9 +77,8 @@ namespace com.obrevel.xy.proto
 								// row give three ids in one pass.
 								do
 								{
-									List<int> deleteList = deleteItems;
 									int item = source.ReadInt32();
-									deleteList.Add(item);
+									deleteItems.Add(item);
 								}
 								while (source.TryReadFieldHeader(fieldNumber));
 								// continue skips nothing here, but it keeps this branch from
@@ -94,9 +93,8 @@ namespace com.obrevel.xy.proto
 							SubItemToken token = ProtoReader.StartSubItem(source);
 							while (ProtoReader.HasSubValue(WireType.Variant, source))
 							{
-								List<int> packedList = deleteItems;
 								int item2 = source.ReadInt32();
-								packedList.Add(item2);
+								deleteItems.Add(item2);
 							}
 							ProtoReader.EndSubItem(token, source);
 							continue;
@@ -123,11 +121,10 @@ namespace com.obrevel.xy.proto
 						int fieldNumber2 = source.FieldNumber;
 						do
 						{
-							List<PackItemDto> updateList = updateItems;
 							SubItemToken token2 = ProtoReader.StartSubItem(source);
 							PackItemDto packItemDto = TSModelSerializer.Read((PackItemDto)null, source);
 							ProtoReader.EndSubItem(token2, source);
-							updateList.Add(packItemDto);
+							updateItems.Add(packItemDto);
 						}
 						while (source.TryReadFieldHeader(fieldNumber2));
 						continue;
@@ -228,12 +225,11 @@ namespace com.obrevel.xy.proto
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					GameVideoTargetState readState = TSModelSerializer.Read(currentState, source);
 					ProtoReader.EndSubItem(token, source);
-					GameVideoTargetState gameVideoTargetState = readState;
 					// The field is only overwritten with a non-null result, so an existing value
 					// is never cleared by this read.
-					if (gameVideoTargetState != null)
+					if (readState != null)
 					{
-						instance.parentParrySuccessState = gameVideoTargetState;
+						instance.parentParrySuccessState = readState;
 					}
 				}
 			}

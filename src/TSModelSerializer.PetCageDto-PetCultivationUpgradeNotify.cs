@@ -505,22 +505,21 @@ namespace com.obrevel.xy.proto
         /// </summary>
         private static void Write(PetCallResultDto obj, ProtoWriter dest)
         {
-            ProtoWriter writer = dest;
             Type type;
             if (obj.GetType() != (type = typeof(PetCallResultDto))) { TypeModel.ThrowUnexpectedSubtype(typeof(PetCallResultDto), obj.GetType()); }
             GeneralResponse diffparentPetCallResultDto;
             // The shared response header is written as an embedded message under field 1 only when
             // it is present.
             if ((diffparentPetCallResultDto = obj.parentPetCallResultDto) != null) {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem(diffparentPetCallResultDto, writer);
-                Write(diffparentPetCallResultDto, writer);
-                ProtoWriter.EndSubItem(token, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(diffparentPetCallResultDto, dest);
+                Write(diffparentPetCallResultDto, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
             List<PetItem> diffpetItems;
             if ((diffpetItems = obj.petItems) != null) {
                 // Each pet item becomes its own field-2 sub-message. A null list writes nothing.
-                foreach(PetItem item in diffpetItems) { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoWriter.EndSubItem(token, writer); }
+                foreach(PetItem item in diffpetItems) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
             }
             int difffreeTimesCd;
             // A cooldown or remaining count of 0 is not written, and it reads back as 0.
@@ -536,7 +535,7 @@ namespace com.obrevel.xy.proto
             List<ItemDto> diffgoodsItem;
             if ((diffgoodsItem = obj.goodsItem) != null) {
                 // Goods won are written as repeated field-5 sub-messages, one per ItemDto.
-                foreach(ItemDto item in diffgoodsItem) { ProtoWriter.WriteFieldHeader(5, WireType.String, writer); SubItemToken token = ProtoWriter.StartSubItem(item, writer); Write(item, writer); ProtoWriter.EndSubItem(token, writer); }
+                foreach(ItemDto item in diffgoodsItem) { ProtoWriter.WriteFieldHeader(5, WireType.String, dest); SubItemToken token = ProtoWriter.StartSubItem(item, dest); Write(item, dest); ProtoWriter.EndSubItem(token, dest); }
             }
             ProtoWriter.AppendExtensionData(obj, dest);
         }
@@ -649,15 +648,14 @@ namespace com.obrevel.xy.proto
         /// </summary>
         private static void Write(PetComposeResultDto obj, ProtoWriter dest)
         {
-            ProtoWriter writer = dest;
             Type type;
             if (obj.GetType() != (type = typeof(PetComposeResultDto))) { TypeModel.ThrowUnexpectedSubtype(typeof(PetComposeResultDto), obj.GetType()); }
             GeneralResponse diffparentPetComposeResultDto;
             if ((diffparentPetComposeResultDto = obj.parentPetComposeResultDto) != null) {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem(diffparentPetComposeResultDto, writer);
-                Write(diffparentPetComposeResultDto, writer);
-                ProtoWriter.EndSubItem(token, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(diffparentPetComposeResultDto, dest);
+                Write(diffparentPetComposeResultDto, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
             // The flag is only written when true. False is the wire default, so leaving it out
             // still reads back as false.
@@ -670,10 +668,10 @@ namespace com.obrevel.xy.proto
             // The added-pets notice is an embedded message, so it is wrapped in a sub-item just
             // like the response header.
             if ((diffaddPlayerPets = obj.addPlayerPets) != null) {
-                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem(diffaddPlayerPets, writer);
-                Write(diffaddPlayerPets, writer);
-                ProtoWriter.EndSubItem(token, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(diffaddPlayerPets, dest);
+                Write(diffaddPlayerPets, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
             List<string> diffremovePlayerPetIds;
             if ((diffremovePlayerPetIds = obj.removePlayerPetIds) != null) {
@@ -781,15 +779,14 @@ namespace com.obrevel.xy.proto
         /// </summary>
         private static void Write(PetCultivationUpgradeNotify obj, ProtoWriter dest)
         {
-            ProtoWriter writer = dest;
             Type type;
             if (obj.GetType() != (type = typeof(PetCultivationUpgradeNotify))) { TypeModel.ThrowUnexpectedSubtype(typeof(PetCultivationUpgradeNotify), obj.GetType()); }
             SimplePetDto diffplayerPet;
             if ((diffplayerPet = obj.playerPet) != null) {
-                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem(diffplayerPet, writer);
-                Write(diffplayerPet, writer);
-                ProtoWriter.EndSubItem(token, writer);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(diffplayerPet, dest);
+                Write(diffplayerPet, dest);
+                ProtoWriter.EndSubItem(token, dest);
             }
             int diffoldCultivationId;
             // An old cultivation id of 0 is not written, and it reads back as 0.

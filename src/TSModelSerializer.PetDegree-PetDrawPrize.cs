@@ -757,14 +757,12 @@ namespace com.obrevel.xy.proto {
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
-                        System.Collections.Generic.List<com.obrevel.xy.proto.PetPrizeDto> target = values;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Passing null makes every prize a new instance rather than merging it
                         // into an existing element.
                         com.obrevel.xy.proto.PetPrizeDto item = Read(((com.obrevel.xy.proto.PetPrizeDto)(null)), reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        // target only aliases values. The element is added to that same list.
-                        target.Add(item);
+                        values.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -782,11 +780,10 @@ namespace com.obrevel.xy.proto {
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
-                        System.Collections.Generic.List<com.obrevel.xy.proto.PetPrizeDto> target = values;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         com.obrevel.xy.proto.PetPrizeDto item = Read(((com.obrevel.xy.proto.PetPrizeDto)(null)), reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        target.Add(item);
+                        values.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
@@ -804,11 +801,10 @@ namespace com.obrevel.xy.proto {
                     }
                     int fieldNumber = reader.FieldNumber;
                     do {
-                        System.Collections.Generic.List<com.obrevel.xy.proto.PetPrizeDto> target = values;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         com.obrevel.xy.proto.PetPrizeDto item = Read(((com.obrevel.xy.proto.PetPrizeDto)(null)), reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                        target.Add(item);
+                        values.Add(item);
                     }
                     while (reader.TryReadFieldHeader(fieldNumber));
                     continue;

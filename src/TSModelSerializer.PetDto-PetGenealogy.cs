@@ -15,12 +15,11 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(PetDto obj, ProtoWriter writer)
 		{
-			var value = obj;
 			// Only the exact PetDto type is accepted; a subclass throws here rather than being
 			// written with PetDto's field layout, which would drop its own fields.
-			if (value.GetType() != typeof(PetDto)) ThrowUnexpectedSubtype(typeof(PetDto), value.GetType());
+			if (obj.GetType() != typeof(PetDto)) ThrowUnexpectedSubtype(typeof(PetDto), obj.GetType());
 			GeneralResponse parentPetDto__Value = null;
-			if ((parentPetDto__Value = value.parentPetDto) != null)
+			if ((parentPetDto__Value = obj.parentPetDto) != null)
 			{
 				// Nested messages are written length-delimited (WireType.String). StartSubItem and
 				// EndSubItem must always be paired so that the length prefix is filled in; an
@@ -31,55 +30,55 @@ namespace com.obrevel.xy.proto
 				ProtoWriter.EndSubItem(tok, writer);
 			}
 			string id__Value = null;
-			if ((id__Value = value.id) != null && id__Value != "")
+			if ((id__Value = obj.id) != null && id__Value != "")
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 				ProtoWriter.WriteString(id__Value, writer);
 			}
 			int petId__Value = 0;
-			if ((petId__Value = value.petId) != 0)
+			if ((petId__Value = obj.petId) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(petId__Value, writer);
 			}
 			string name__Value = null;
-			if ((name__Value = value.name) != null && name__Value != "")
+			if ((name__Value = obj.name) != null && name__Value != "")
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 				ProtoWriter.WriteString(name__Value, writer);
 			}
 			int grade__Value = 0;
-			if ((grade__Value = value.grade) != 0)
+			if ((grade__Value = obj.grade) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(grade__Value, writer);
 			}
 			long exp__Value = 0L;
-			if ((exp__Value = value.exp) != 0L)
+			if ((exp__Value = obj.exp) != 0L)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(exp__Value, writer);
 			}
 			int moodId__Value = 0;
-			if ((moodId__Value = value.moodId) != 0)
+			if ((moodId__Value = obj.moodId) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(moodId__Value, writer);
 			}
 			int level__Value = 0;
-			if ((level__Value = value.level) != 0)
+			if ((level__Value = obj.level) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(level__Value, writer);
 			}
 			int degree__Value = 0;
-			if ((degree__Value = value.degree) != 0)
+			if ((degree__Value = obj.degree) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(degree__Value, writer);
 			}
 			BattlePropertiesDto bpDto__Value = null;
-			if ((bpDto__Value = value.bpDto) != null)
+			if ((bpDto__Value = obj.bpDto) != null)
 			{
 				ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
 				var tok = ProtoWriter.StartSubItem(bpDto__Value, writer);
@@ -87,7 +86,7 @@ namespace com.obrevel.xy.proto
 				ProtoWriter.EndSubItem(tok, writer);
 			}
 			PetSkillDto petSkillDto__Value = null;
-			if ((petSkillDto__Value = value.petSkillDto) != null)
+			if ((petSkillDto__Value = obj.petSkillDto) != null)
 			{
 				ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
 				var tok = ProtoWriter.StartSubItem(petSkillDto__Value, writer);
@@ -95,7 +94,7 @@ namespace com.obrevel.xy.proto
 				ProtoWriter.EndSubItem(tok, writer);
 			}
 			List<EquipmentDto> equipmentDtos__Value = null;
-			if ((equipmentDtos__Value = value.equipmentDtos) != null)
+			if ((equipmentDtos__Value = obj.equipmentDtos) != null)
 			{
 				// Each equipment entry is written as a separate field-12 record, without packing.
 				// An empty list writes nothing, so on reading it comes back the same as a null
@@ -112,109 +111,109 @@ namespace com.obrevel.xy.proto
 				}
 			}
 			int variety__Value = 0;
-			if ((variety__Value = value.variety) != 0)
+			if ((variety__Value = obj.variety) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(variety__Value, writer);
 			}
 			int skillPoint__Value = 0;
-			if ((skillPoint__Value = value.skillPoint) != 0)
+			if ((skillPoint__Value = obj.skillPoint) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(skillPoint__Value, writer);
 			}
 			int raceId__Value = 0;
-			if ((raceId__Value = value.raceId) != 0)
+			if ((raceId__Value = obj.raceId) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(raceId__Value, writer);
 			}
 			int nature__Value = 0;
-			if ((nature__Value = value.nature) != 0)
+			if ((nature__Value = obj.nature) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(nature__Value, writer);
 			}
 			int intimate__Value = 0;
-			if ((intimate__Value = value.intimate) != 0)
+			if ((intimate__Value = obj.intimate) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(intimate__Value, writer);
 			}
 			int power__Value = 0;
-			if ((power__Value = value.power) != 0)
+			if ((power__Value = obj.power) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(power__Value, writer);
 			}
 			int agility__Value = 0;
-			if ((agility__Value = value.agility) != 0)
+			if ((agility__Value = obj.agility) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(agility__Value, writer);
 			}
 			int intelligence__Value = 0;
-			if ((intelligence__Value = value.intelligence) != 0)
+			if ((intelligence__Value = obj.intelligence) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(intelligence__Value, writer);
 			}
 			int endurance__Value = 0;
-			if ((endurance__Value = value.endurance) != 0)
+			if ((endurance__Value = obj.endurance) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(endurance__Value, writer);
 			}
 			int spirit__Value = 0;
-			if ((spirit__Value = value.spirit) != 0)
+			if ((spirit__Value = obj.spirit) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(22, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(spirit__Value, writer);
 			}
 			int type__Value = 0;
-			if ((type__Value = value.type) != 0)
+			if ((type__Value = obj.type) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(23, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(type__Value, writer);
 			}
 			int initPower__Value = 0;
-			if ((initPower__Value = value.initPower) != 0)
+			if ((initPower__Value = obj.initPower) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(24, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(initPower__Value, writer);
 			}
 			int initAgility__Value = 0;
-			if ((initAgility__Value = value.initAgility) != 0)
+			if ((initAgility__Value = obj.initAgility) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(25, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(initAgility__Value, writer);
 			}
 			int initIntelligence__Value = 0;
-			if ((initIntelligence__Value = value.initIntelligence) != 0)
+			if ((initIntelligence__Value = obj.initIntelligence) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(26, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(initIntelligence__Value, writer);
 			}
 			int initEndurance__Value = 0;
-			if ((initEndurance__Value = value.initEndurance) != 0)
+			if ((initEndurance__Value = obj.initEndurance) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(27, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(initEndurance__Value, writer);
 			}
 			int initSpirit__Value = 0;
-			if ((initSpirit__Value = value.initSpirit) != 0)
+			if ((initSpirit__Value = obj.initSpirit) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(28, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(initSpirit__Value, writer);
 			}
 			int aiId__Value = 0;
-			if ((aiId__Value = value.aiId) != 0)
+			if ((aiId__Value = obj.aiId) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(29, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(aiId__Value, writer);
 			}
 			List<int> parentPetId__Value = null;
-			if ((parentPetId__Value = value.parentPetId) != null)
+			if ((parentPetId__Value = obj.parentPetId) != null)
 			{
 				// The parent pet ids are written unpacked, one field-30 header per value.
 				// Read(PetDto) also accepts the packed form, so either encoding decodes to the
@@ -227,25 +226,25 @@ namespace com.obrevel.xy.proto
 				}
 			}
 			int cultivationId__Value = 0;
-			if ((cultivationId__Value = value.cultivationId) != 0)
+			if ((cultivationId__Value = obj.cultivationId) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(cultivationId__Value, writer);
 			}
 			long spiritualPower__Value = 0L;
-			if ((spiritualPower__Value = value.spiritualPower) != 0L)
+			if ((spiritualPower__Value = obj.spiritualPower) != 0L)
 			{
 				ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(spiritualPower__Value, writer);
 			}
 			long spiritualPowerUpper__Value = 0L;
-			if ((spiritualPowerUpper__Value = value.spiritualPowerUpper) != 0L)
+			if ((spiritualPowerUpper__Value = obj.spiritualPowerUpper) != 0L)
 			{
 				ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(spiritualPowerUpper__Value, writer);
 			}
 			SimpleBattlePropertiesDto simpleBattlePropertiesDto__Value = null;
-			if ((simpleBattlePropertiesDto__Value = value.simpleBattlePropertiesDto) != null)
+			if ((simpleBattlePropertiesDto__Value = obj.simpleBattlePropertiesDto) != null)
 			{
 				ProtoWriter.WriteFieldHeader(34, WireType.String, writer);
 				var tok = ProtoWriter.StartSubItem(simpleBattlePropertiesDto__Value, writer);
@@ -254,7 +253,7 @@ namespace com.obrevel.xy.proto
 			}
 			// Unknown fields kept from an earlier Read are written last, so data from newer peers
 			// survives a read-then-write round trip.
-			ProtoWriter.AppendExtensionData(value, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
@@ -356,11 +355,10 @@ namespace com.obrevel.xy.proto
 				num = reader.FieldNumber;
 				do
 				{
-					List<EquipmentDto> tmp__Item12 = equipmentDtos__List;
 					var token__Item12 =  ProtoReader.StartSubItem(reader);
 					var tmp__Item12_12 = Read(default(EquipmentDto), reader);
 					ProtoReader.EndSubItem(token__Item12, reader);
-					tmp__Item12.Add(tmp__Item12_12);
+					equipmentDtos__List.Add(tmp__Item12_12);
 				}
 				while (reader.TryReadFieldHeader(num));
 				continue;
@@ -540,21 +538,20 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(PetExpDto obj, ProtoWriter writer)
 		{
-			var value = obj;
-			if (value.GetType() != typeof(PetExpDto)) ThrowUnexpectedSubtype(typeof(PetExpDto), value.GetType());
+			if (obj.GetType() != typeof(PetExpDto)) ThrowUnexpectedSubtype(typeof(PetExpDto), obj.GetType());
 			string name__Value = null;
-			if ((name__Value = value.name) != null && name__Value != "")
+			if ((name__Value = obj.name) != null && name__Value != "")
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				ProtoWriter.WriteString(name__Value, writer);
 			}
 			int exp__Value = 0;
-			if ((exp__Value = value.exp) != 0)
+			if ((exp__Value = obj.exp) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(exp__Value, writer);
 			}
-			ProtoWriter.AppendExtensionData(value, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
@@ -592,21 +589,20 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(PetFollowNotify obj, ProtoWriter writer)
 		{
-			var value = obj;
-			if (value.GetType() != typeof(PetFollowNotify)) ThrowUnexpectedSubtype(typeof(PetFollowNotify), value.GetType());
+			if (obj.GetType() != typeof(PetFollowNotify)) ThrowUnexpectedSubtype(typeof(PetFollowNotify), obj.GetType());
 			string playerId__Value = null;
-			if ((playerId__Value = value.playerId) != null && playerId__Value != "")
+			if ((playerId__Value = obj.playerId) != null && playerId__Value != "")
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 				ProtoWriter.WriteString(playerId__Value, writer);
 			}
 			int petId__Value = 0;
-			if ((petId__Value = value.petId) != 0)
+			if ((petId__Value = obj.petId) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(petId__Value, writer);
 			}
-			ProtoWriter.AppendExtensionData(value, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 
 		/// <summary>
@@ -644,53 +640,52 @@ namespace com.obrevel.xy.proto
 		/// </summary>
 		private static void Write(PetGenealogy obj, ProtoWriter writer)
 		{
-			var value = obj;
 			// As with the other types, only the exact type is allowed, so subclasses cannot be
 			// serialized through this overload.
-			if (value.GetType() != typeof(PetGenealogy)) ThrowUnexpectedSubtype(typeof(PetGenealogy), value.GetType());
+			if (obj.GetType() != typeof(PetGenealogy)) ThrowUnexpectedSubtype(typeof(PetGenealogy), obj.GetType());
 			int id__Value = 0;
-			if ((id__Value = value.id) != 0)
+			if ((id__Value = obj.id) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(id__Value, writer);
 			}
 			int father1Id__Value = 0;
-			if ((father1Id__Value = value.father1Id) != 0)
+			if ((father1Id__Value = obj.father1Id) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(father1Id__Value, writer);
 			}
 			int father2Id__Value = 0;
-			if ((father2Id__Value = value.father2Id) != 0)
+			if ((father2Id__Value = obj.father2Id) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(father2Id__Value, writer);
 			}
 			int ancestry1Id__Value = 0;
-			if ((ancestry1Id__Value = value.ancestry1Id) != 0)
+			if ((ancestry1Id__Value = obj.ancestry1Id) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(ancestry1Id__Value, writer);
 			}
 			int ancestry2Id__Value = 0;
-			if ((ancestry2Id__Value = value.ancestry2Id) != 0)
+			if ((ancestry2Id__Value = obj.ancestry2Id) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(ancestry2Id__Value, writer);
 			}
 			int ancestry3Id__Value = 0;
-			if ((ancestry3Id__Value = value.ancestry3Id) != 0)
+			if ((ancestry3Id__Value = obj.ancestry3Id) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(ancestry3Id__Value, writer);
 			}
 			int ancestry4Id__Value = 0;
-			if ((ancestry4Id__Value = value.ancestry4Id) != 0)
+			if ((ancestry4Id__Value = obj.ancestry4Id) != 0)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(ancestry4Id__Value, writer);
 			}
-			ProtoWriter.AppendExtensionData(value, writer);
+			ProtoWriter.AppendExtensionData(obj, writer);
 		}
 	}
 }

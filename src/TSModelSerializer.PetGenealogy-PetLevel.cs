@@ -152,8 +152,7 @@ namespace com.obrevel.xy.proto
             // told apart after a round trip.
             if (raceId != null)
             {
-                List<int> list = raceId;
-                foreach (int item in list)
+                foreach (int item in raceId)
                 {
                     // Each element gets its own header (unpacked form). Three ids make three tag
                     // bytes 0x12 plus three varints. The reader also accepts the packed form.
@@ -265,8 +264,7 @@ namespace com.obrevel.xy.proto
             List<long> needExp = instance.needExp;
             if (needExp != null)
             {
-                List<long> list = needExp;
-                foreach (long item in list)
+                foreach (long item in needExp)
                 {
                     // Field 2 as a varint has the tag (2 << 3) | 0 = 0x10.
                     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
@@ -276,8 +274,7 @@ namespace com.obrevel.xy.proto
             List<int> skillPoint = instance.skillPoint;
             if (skillPoint != null)
             {
-                List<int> list2 = skillPoint;
-                foreach (int item2 in list2)
+                foreach (int item2 in skillPoint)
                 {
                     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(item2, dest);
@@ -292,8 +289,7 @@ namespace com.obrevel.xy.proto
             List<int> openEquipmentPart = instance.openEquipmentPart;
             if (openEquipmentPart != null)
             {
-                List<int> list3 = openEquipmentPart;
-                foreach (int item3 in list3)
+                foreach (int item3 in openEquipmentPart)
                 {
                     ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(item3, dest);
@@ -1018,11 +1014,10 @@ namespace com.obrevel.xy.proto
                             SubItemToken token = ProtoReader.StartSubItem(source);
                             GeneralResponse parentPetItem2 = Read(parentPetItem, source);
                             ProtoReader.EndSubItem(token, source);
-                            GeneralResponse generalResponse = parentPetItem2;
                             // A null result is ignored so that an existing parentPetItem is kept.
-                            if (generalResponse != null)
+                            if (parentPetItem2 != null)
                             {
-                                instance.parentPetItem = generalResponse;
+                                instance.parentPetItem = parentPetItem2;
                             }
                             continue;
                         }

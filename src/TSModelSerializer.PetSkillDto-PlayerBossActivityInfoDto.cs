@@ -73,7 +73,6 @@ namespace com
 										// after other fields, come back through this branch.
 										do
 										{
-											List<SkillSeriesDto> targetList = list;
 											// StartSubItem reads the element's length prefix and
 											// limits the reader to those bytes. The nested Read
 											// then sees a field header of 0 at that limit and
@@ -84,7 +83,7 @@ namespace com
 											// the previous one.
 											SkillSeriesDto item = TSModelSerializer.Read((SkillSeriesDto)null, reader_);
 											ProtoReader.EndSubItem(token_, reader_);
-											targetList.Add(item);
+											list.Add(item);
 										}
 										while (reader_.TryReadFieldHeader(fieldNumber));
 									}
@@ -146,10 +145,9 @@ namespace com
 								SubItemToken token_ = ProtoReader.StartSubItem(reader_);
 								GeneralResponse readParent = Read(existingParent, reader_);
 								ProtoReader.EndSubItem(token_, reader_);
-								GeneralResponse newParent = readParent;
 								if (readParent != null)
 								{
-									PetSkillDtoInstance.parentPetSkillDto = newParent;
+									PetSkillDtoInstance.parentPetSkillDto = readParent;
 								}
 							}
 						}
@@ -548,10 +546,9 @@ namespace com
 									SubItemToken token_ = ProtoReader.StartSubItem(reader_);
 									SimplePetDto readPet = TSModelSerializer.Read(existingPet, reader_);
 									ProtoReader.EndSubItem(token_, reader_);
-									SimplePetDto newPet = readPet;
 									if (readPet != null)
 									{
-										PetUpgradeNotifyInstance.playerPet = newPet;
+										PetUpgradeNotifyInstance.playerPet = readPet;
 									}
 								}
 							}
@@ -836,11 +833,10 @@ namespace com
 											int fieldNumber = reader_.FieldNumber;
 											do
 											{
-												List<ActiveProcessNotify> processList = list;
 												SubItemToken token_ = ProtoReader.StartSubItem(reader_);
 												ActiveProcessNotify item = TSModelSerializer.Read((ActiveProcessNotify)null, reader_);
 												ProtoReader.EndSubItem(token_, reader_);
-												processList.Add(item);
+												list.Add(item);
 											}
 											while (reader_.TryReadFieldHeader(fieldNumber));
 										}
@@ -862,11 +858,10 @@ namespace com
 										int fieldNumber = reader_.FieldNumber;
 										do
 										{
-											List<ActiveEventNotify> eventList = list2;
 											SubItemToken token_ = ProtoReader.StartSubItem(reader_);
 											ActiveEventNotify item2 = TSModelSerializer.Read((ActiveEventNotify)null, reader_);
 											ProtoReader.EndSubItem(token_, reader_);
-											eventList.Add(item2);
+											list2.Add(item2);
 										}
 										while (reader_.TryReadFieldHeader(fieldNumber));
 									}
@@ -895,10 +890,9 @@ namespace com
 								SubItemToken token_ = ProtoReader.StartSubItem(reader_);
 								GeneralResponse readParent = TSModelSerializer.Read(existingParent, reader_);
 								ProtoReader.EndSubItem(token_, reader_);
-								GeneralResponse newParent = readParent;
 								if (readParent != null)
 								{
-									PlayerActiveDtoInstance.parentPlayerActiveDto = newParent;
+									PlayerActiveDtoInstance.parentPlayerActiveDto = readParent;
 								}
 							}
 						}

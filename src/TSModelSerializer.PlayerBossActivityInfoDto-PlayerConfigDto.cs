@@ -116,13 +116,12 @@ namespace com.obrevel.xy.proto
 					int num1 = source.FieldNumber;
 					do
 					{
-						List<BuffDto> val5 = list;
 						SubItemToken token1 = ProtoReader.StartSubItem(source);
 						// Each element is read fresh from null and is never merged into an
 						// existing buff.
 						BuffDto val6 = Read((BuffDto)null, source);
 						ProtoReader.EndSubItem(token1, source);
-						val5.Add(val6);
+						list.Add(val6);
 					} 
 					while(source.TryReadFieldHeader(num1));
 					break;
@@ -439,13 +438,12 @@ namespace com.obrevel.xy.proto
 					int num1 = source.FieldNumber;
 					do
 					{
-						List<PlayerBuyMallItemDto> val1 = list;
 						SubItemToken token1 = ProtoReader.StartSubItem(source);
 						// Items are always read as new objects, never merged with existing list
 						// entries.
 						PlayerBuyMallItemDto val2 = Read((PlayerBuyMallItemDto)null, source);
 						ProtoReader.EndSubItem(token1, source);
-						val1.Add(val2);
+						list.Add(val2);
 					} 
 					while(source.TryReadFieldHeader(num1));
 					break;

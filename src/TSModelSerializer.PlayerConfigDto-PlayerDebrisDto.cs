@@ -32,11 +32,10 @@ namespace com.obrevel.xy.proto {
                         // GeneralResponse rather than replace it.
                         tmp = Read(tmp, source); 
                         ProtoReader.EndSubItem(tok, source);
-                        GeneralResponse tmp0 = tmp;
-                        if (tmp0 != null) {     // this is not so much an "optimisation" - it is to avoid
+                        if (tmp != null) {     // this is not so much an "optimisation" - it is to avoid
                                                 // pointless propset calls, especially for root-types whose
                                                 // parents are inaccessible
-                            instance.parentPlayerConfigDto = tmp0; 
+                            instance.parentPlayerConfigDto = tmp; 
                         }
                         
                         break;
@@ -185,11 +184,10 @@ namespace com.obrevel.xy.proto {
                         SubItemToken tok = ProtoReader.StartSubItem(source);
                         tmp4 = Read(tmp4, source); 
                         ProtoReader.EndSubItem(tok, source);
-                        GeneralResponse tmp5 = tmp4;
-                        if (tmp5 != null) {     // this is not so much an "optimisation" - it is to avoid
+                        if (tmp4 != null) {     // this is not so much an "optimisation" - it is to avoid
                                                 // pointless propset calls, especially for root-types whose
                                                 // parents are inaccessible
-                            instance.parentPlayerCopyDto = tmp5; 
+                            instance.parentPlayerCopyDto = tmp4; 
                         }
                         
                         break;
@@ -311,11 +309,10 @@ namespace com.obrevel.xy.proto {
                         SubItemToken tok = ProtoReader.StartSubItem(source);
                         tmp9 = Read(tmp9, source); 
                         ProtoReader.EndSubItem(tok, source);
-                        GeneralResponse tmp10 = tmp9;
-                        if (tmp10 != null) {     // this is not so much an "optimisation" - it is to avoid
+                        if (tmp9 != null) {     // this is not so much an "optimisation" - it is to avoid
                                                  // pointless propset calls, especially for root-types whose
                                                  // parents are inaccessible
-                            instance.parentPlayerCopyListDto = tmp10; 
+                            instance.parentPlayerCopyListDto = tmp9; 
                         }
                         
                         break;
@@ -430,11 +427,10 @@ namespace com.obrevel.xy.proto {
                         SubItemToken tok = ProtoReader.StartSubItem(source);
                         tmp14 = Read(tmp14, source); 
                         ProtoReader.EndSubItem(tok, source);
-                        GeneralResponse tmp15 = tmp14;
-                        if (tmp15 != null) {     // this is not so much an "optimisation" - it is to avoid
+                        if (tmp14 != null) {     // this is not so much an "optimisation" - it is to avoid
                                                  // pointless propset calls, especially for root-types whose
                                                  // parents are inaccessible
-                            instance.parentPlayerCornucopiaBodyDto = tmp15; 
+                            instance.parentPlayerCornucopiaBodyDto = tmp14; 
                         }
                         
                         break;
@@ -582,11 +578,10 @@ namespace com.obrevel.xy.proto {
                         SubItemToken tok = ProtoReader.StartSubItem(source);
                         tmp19 = Read(tmp19, source); 
                         ProtoReader.EndSubItem(tok, source);
-                        GeneralResponse tmp20 = tmp19;
-                        if (tmp20 != null) {     // this is not so much an "optimisation" - it is to avoid
+                        if (tmp19 != null) {     // this is not so much an "optimisation" - it is to avoid
                                                  // pointless propset calls, especially for root-types whose
                                                  // parents are inaccessible
-                            instance.parentPlayerCornucopiaDto = tmp20; 
+                            instance.parentPlayerCornucopiaDto = tmp19; 
                         }
                         
                         break;
@@ -676,11 +671,10 @@ namespace com.obrevel.xy.proto {
                         SubItemToken tok = ProtoReader.StartSubItem(source);
                         tmp24 = Read(tmp24, source); 
                         ProtoReader.EndSubItem(tok, source);
-                        PlayerMissionDto tmp25 = tmp24;
-                        if (tmp25 != null) {     // this is not so much an "optimisation" - it is to avoid
+                        if (tmp24 != null) {     // this is not so much an "optimisation" - it is to avoid
                                                  // pointless propset calls, especially for root-types whose
                                                  // parents are inaccessible
-                            instance.parentPlayerCycleRefreshMissonDto = tmp25; 
+                            instance.parentPlayerCycleRefreshMissonDto = tmp24; 
                         }
                         
                         break;
@@ -764,11 +758,10 @@ namespace com.obrevel.xy.proto {
                         SubItemToken tok = ProtoReader.StartSubItem(source);
                         tmp29 = Read(tmp29, source); 
                         ProtoReader.EndSubItem(tok, source);
-                        GeneralResponse tmp30 = tmp29;
-                        if (tmp30 != null) {     // this is not so much an "optimisation" - it is to avoid
+                        if (tmp29 != null) {     // this is not so much an "optimisation" - it is to avoid
                                                  // pointless propset calls, especially for root-types whose
                                                  // parents are inaccessible
-                            instance.parentPlayerDebrisDto = tmp30; 
+                            instance.parentPlayerDebrisDto = tmp29; 
                         }
                         
                         break;

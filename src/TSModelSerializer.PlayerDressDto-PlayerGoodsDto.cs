@@ -85,11 +85,10 @@ namespace com.obrevel.xy.proto {
                             // run of three field-2 headers therefore yields three elements in one
                             // pass through the switch.
                             do {
-                                List<DressDto> obj0 = dress;
                                 SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(b);
                                 DressDto obj1 = Read((DressDto)null, b);
                                 ProtoBuf.ProtoReader.EndSubItem(token0, b);
-                                obj0.Add(obj1);
+                                dress.Add(obj1);
                             }
                             while (b.TryReadFieldHeader(fieldNumber));
                         }
@@ -101,11 +100,10 @@ namespace com.obrevel.xy.proto {
                             // instance, which is why the result is assigned back.
                             GeneralResponse val1 = Read(val0, b);
                             ProtoBuf.ProtoReader.EndSubItem(token1, b);
-                            GeneralResponse obj2 = val1;
                             // A null result leaves the current parent in place rather than
                             // clearing it.
-                            if ((null != obj2)) {
-                                a.parentPlayerDressDto = obj2;
+                            if ((null != val1)) {
+                                a.parentPlayerDressDto = val1;
                             }
                         }
                         break;
@@ -303,13 +301,12 @@ namespace com.obrevel.xy.proto {
                             }
                             int fieldNumber = b.FieldNumber;
                             do {
-                                List<FriendRelationDto> obj0 = friendRelations;
                                 SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(b);
                                 // Each relation is read into a fresh instance, since list elements
                                 // are appended, never merged.
                                 FriendRelationDto obj1 = Read((FriendRelationDto)null, b);
                                 ProtoBuf.ProtoReader.EndSubItem(token0, b);
-                                obj0.Add(obj1);
+                                friendRelations.Add(obj1);
                             }
                             while (b.TryReadFieldHeader(fieldNumber));
                         }
@@ -318,9 +315,8 @@ namespace com.obrevel.xy.proto {
                             SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(b);
                             GeneralResponse val1 = Read(val0, b);
                             ProtoBuf.ProtoReader.EndSubItem(token1, b);
-                            GeneralResponse obj2 = val1;
-                            if ((null != obj2)) {
-                                a.parentPlayerFriendDto = obj2;
+                            if ((null != val1)) {
+                                a.parentPlayerFriendDto = val1;
                             }
                         }
                         break;
@@ -386,9 +382,8 @@ namespace com.obrevel.xy.proto {
                         SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(b);
                         GeneralResponse val1 = Read(val0, b);
                         ProtoBuf.ProtoReader.EndSubItem(token0, b);
-                        GeneralResponse obj0 = val1;
-                        if ((null != obj0)) {
-                            a.parentPlayerGameOnHookDto = obj0;
+                        if ((null != val1)) {
+                            a.parentPlayerGameOnHookDto = val1;
                         }
                         break;
                     case 2:
@@ -532,9 +527,8 @@ namespace com.obrevel.xy.proto {
                         // Passing the current player object lets a second field 1 merge into it.
                         ShortXYPlayerDto val1 = Read(val0, b);
                         ProtoBuf.ProtoReader.EndSubItem(token0, b);
-                        ShortXYPlayerDto obj0 = val1;
-                        if ((null != obj0)) {
-                            a.playerDto = obj0;
+                        if ((null != val1)) {
+                            a.playerDto = val1;
                         }
                         break;
                     case 2:
@@ -550,12 +544,11 @@ namespace com.obrevel.xy.proto {
                         }
                         int fieldNumber = b.FieldNumber;
                         do {
-                            List<ItemDto> obj2 = items;
                             SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(b);
                             // Items are always read into new instances and appended in wire order.
                             ItemDto obj3 = Read((ItemDto)null, b);
                             ProtoBuf.ProtoReader.EndSubItem(token1, b);
-                            obj2.Add(obj3);
+                            items.Add(obj3);
                         }
                         while (b.TryReadFieldHeader(fieldNumber));
                         break;
@@ -731,9 +724,8 @@ namespace com.obrevel.xy.proto {
                         SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(b);
                         GeneralResponse val1 = Read(val0, b);
                         ProtoBuf.ProtoReader.EndSubItem(token0, b);
-                        GeneralResponse obj0 = val1;
-                        if ((null != obj0)) {
-                            a.parentPlayerGoldWelfareDto = obj0;
+                        if ((null != val1)) {
+                            a.parentPlayerGoldWelfareDto = val1;
                         }
                         break;
                     case 2:
@@ -749,11 +741,10 @@ namespace com.obrevel.xy.proto {
                         }
                         int fieldNumber = b.FieldNumber;
                         do {
-                            List<GoldWelfareDto> obj2 = payWelfares;
                             SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(b);
                             GoldWelfareDto obj3 = Read((GoldWelfareDto)null, b);
                             ProtoBuf.ProtoReader.EndSubItem(token1, b);
-                            obj2.Add(obj3);
+                            payWelfares.Add(obj3);
                         }
                         while (b.TryReadFieldHeader(fieldNumber));
                         break;
@@ -772,11 +763,10 @@ namespace com.obrevel.xy.proto {
                         // different field appears.
                         int fieldNumber0 = b.FieldNumber;
                         do {
-                            List<GoldWelfareDto> obj5 = consumeWelfares;
                             SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(b);
                             GoldWelfareDto obj6 = Read((GoldWelfareDto)null, b);
                             ProtoBuf.ProtoReader.EndSubItem(token2, b);
-                            obj5.Add(obj6);
+                            consumeWelfares.Add(obj6);
                         }
                         while (b.TryReadFieldHeader(fieldNumber0));
                         break;

@@ -65,13 +65,12 @@ namespace com.obrevel.xy.proto {
             // the parent's remaining fields.
             do
             {
-              scg::List<ItemDto> itemDtos = itemDtoList;
               pb::SubItemToken subItemToken = pb::ProtoReader.StartSubItem(source);
               // Passing null makes each element a fresh ItemDto; elements are never merged into
               // one another.
               ItemDto itemDto = Read((ItemDto) null, source);
               pb::ProtoReader.EndSubItem(subItemToken, source);
-              itemDtos.Add(itemDto);
+              itemDtoList.Add(itemDto);
             }
             while (source.TryReadFieldHeader(fieldNumber1));
             continue;
@@ -167,9 +166,8 @@ namespace com.obrevel.xy.proto {
             int fieldNumber = source.FieldNumber;
             do
             {
-              scg::List<string> strings = stringList;
               string str = source.ReadString();
-              strings.Add(str);
+              stringList.Add(str);
             }
             while (source.TryReadFieldHeader(fieldNumber));
             continue;
@@ -244,12 +242,11 @@ namespace com.obrevel.xy.proto {
             pb::SubItemToken subItemToken = pb::ProtoReader.StartSubItem(source);
             GeneralResponse generalResponse = Read(gradeRewardDto2, source);
             pb::ProtoReader.EndSubItem(subItemToken, source);
-            GeneralResponse instance1 = generalResponse;
             // The result is stored only when non-null, so a parent object that is already set is
             // never replaced with null.
-            if (instance1 != null)
+            if (generalResponse != null)
             {
-              instance.parentPlayerGradeRewardDto = instance1;
+              instance.parentPlayerGradeRewardDto = generalResponse;
               continue;
             }
             continue;
@@ -369,10 +366,9 @@ namespace com.obrevel.xy.proto {
             pb::SubItemToken subItemToken = pb::ProtoReader.StartSubItem(source);
             GeneralResponse generalResponse = Read(battleInfoDto2, source);
             pb::ProtoReader.EndSubItem(subItemToken, source);
-            GeneralResponse instance1 = generalResponse;
-            if (instance1 != null)
+            if (generalResponse != null)
             {
-              instance.parentPlayerGuildBattleInfoDto = instance1;
+              instance.parentPlayerGuildBattleInfoDto = generalResponse;
               continue;
             }
             continue;
@@ -523,10 +519,9 @@ namespace com.obrevel.xy.proto {
             pb::SubItemToken subItemToken = pb::ProtoReader.StartSubItem(source);
             GeneralResponse generalResponse = Read(playerIdDto2, source);
             pb::ProtoReader.EndSubItem(subItemToken, source);
-            GeneralResponse instance1 = generalResponse;
-            if (instance1 != null)
+            if (generalResponse != null)
             {
-              instance.parentPlayerIdDto = instance1;
+              instance.parentPlayerIdDto = generalResponse;
               continue;
             }
             continue;
@@ -815,10 +810,9 @@ namespace com.obrevel.xy.proto {
             pb::SubItemToken subItemToken1 = pb::ProtoReader.StartSubItem(source);
             GeneralResponse generalResponse = Read(missionDto2, source);
             pb::ProtoReader.EndSubItem(subItemToken1, source);
-            GeneralResponse instance1 = generalResponse;
-            if (instance1 != null)
+            if (generalResponse != null)
             {
-              instance.parentPlayerMissionDto = instance1;
+              instance.parentPlayerMissionDto = generalResponse;
               continue;
             }
             continue;
@@ -855,10 +849,9 @@ namespace com.obrevel.xy.proto {
             pb::SubItemToken subItemToken2 = pb::ProtoReader.StartSubItem(source);
             SubmitConditions submitConditions = Read(completions, source);
             pb::ProtoReader.EndSubItem(subItemToken2, source);
-            SubmitConditions instance2 = submitConditions;
-            if (instance2 != null)
+            if (submitConditions != null)
             {
-              instance.completions = instance2;
+              instance.completions = submitConditions;
               continue;
             }
             continue;
@@ -902,10 +895,9 @@ namespace com.obrevel.xy.proto {
       scg::List<GameObjectTypedMessage> acceptables1 = instance.acceptables;
       if (acceptables1 != null)
       {
-        scg::List<GameObjectTypedMessage> gameObjectTypedMessages = acceptables1;
         // Each element gets its own header and length-delimited sub-item. A null element is not
         // skipped here.
-        foreach (GameObjectTypedMessage typedMessage in gameObjectTypedMessages)
+        foreach (GameObjectTypedMessage typedMessage in acceptables1)
         {
           pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, dest);
           pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem(typedMessage, dest);
@@ -916,8 +908,7 @@ namespace com.obrevel.xy.proto {
       scg::List<GameObjectTypedMessage> acceptedmissions1 = instance.acceptedmissions;
       if (acceptedmissions1 != null)
       {
-        scg::List<GameObjectTypedMessage> gameObjectTypedMessages = acceptedmissions1;
-        foreach (GameObjectTypedMessage typedMessage in gameObjectTypedMessages)
+        foreach (GameObjectTypedMessage typedMessage in acceptedmissions1)
         {
           pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, dest);
           pb::SubItemToken subItemToken = pb::ProtoWriter.StartSubItem(typedMessage, dest);

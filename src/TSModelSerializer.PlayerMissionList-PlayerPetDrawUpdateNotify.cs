@@ -54,13 +54,12 @@ namespace com.obrevel.xy.proto
               var num = b.FieldNumber;
               do
               {
-                var var_current_2 = var_acceptables_1;
                 var var_subItemToken_1 = ProtoBuf.ProtoReader.StartSubItem(b);
                 // Each element is read into a fresh object (null seed), so list entries never
                 // reuse earlier instances; repeated occurrences across the message keep appending.
                 global::com.obrevel.xy.proto.GameObjectTypedMessage var_current_3 = Read((global::com.obrevel.xy.proto.GameObjectTypedMessage)null, b);
                 ProtoBuf.ProtoReader.EndSubItem(var_subItemToken_1, b);
-                var_current_2.Add(var_current_3);
+                var_acceptables_1.Add(var_current_3);
               } while (b.TryReadFieldHeader(num));
               continue;
             }
@@ -81,11 +80,10 @@ namespace com.obrevel.xy.proto
               var num = b.FieldNumber;
               do
               {
-                var var_current_2 = var_acceptedmissions_1;
                 var var_subItemToken_1 = ProtoBuf.ProtoReader.StartSubItem(b);
                 global::com.obrevel.xy.proto.GameObjectTypedMessage var_current_3 = Read((global::com.obrevel.xy.proto.GameObjectTypedMessage)null, b);
                 ProtoBuf.ProtoReader.EndSubItem(var_subItemToken_1, b);
-                var_current_2.Add(var_current_3);
+                var_acceptedmissions_1.Add(var_current_3);
               } while (b.TryReadFieldHeader(num));
               continue;
             }
@@ -183,13 +181,12 @@ namespace com.obrevel.xy.proto
       var var_riddenPetIds = a.riddenPetIds;
       if (var_riddenPetIds != null)
       {
-        var to = var_riddenPetIds;
         // The count is captured once before the loop, so items added to the list while writing are
         // not emitted and items removed make the index run past the end.
-        int i1 = 0, i2 = to.Count;
+        int i1 = 0, i2 = var_riddenPetIds.Count;
         while (i1 != i2)
         {
-          var item = to[i1++];
+          var item = var_riddenPetIds[i1++];
           {
             // Each id gets its own field 8 header, so the list is written unpacked; the reader
             // also accepts the packed form.
@@ -332,13 +329,12 @@ namespace com.obrevel.xy.proto
       var var_achievements = a.achievements;
       if (var_achievements != null)
       {
-        var to = var_achievements;
-        int i1 = 0, i2 = to.Count;
+        int i1 = 0, i2 = var_achievements.Count;
         while (i1 != i2)
         {
           // A null entry in the list is handed to StartSubItem and Write like any other, so
           // entries are expected to be non-null.
-          var item = to[i1++];
+          var item = var_achievements[i1++];
           {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, b);
             var token = ProtoBuf.ProtoWriter.StartSubItem(item, b);
@@ -402,11 +398,10 @@ namespace com.obrevel.xy.proto
               var num = b.FieldNumber;
               do
               {
-                var var_current_2 = var_achievements_1;
                 var var_subItemToken_1 = ProtoBuf.ProtoReader.StartSubItem(b);
                 global::com.obrevel.xy.proto.NewGuyAchievementDto var_current_3 = Read((global::com.obrevel.xy.proto.NewGuyAchievementDto)null, b);
                 ProtoBuf.ProtoReader.EndSubItem(var_subItemToken_1, b);
-                var_current_2.Add(var_current_3);
+                var_achievements_1.Add(var_current_3);
               } while (b.TryReadFieldHeader(num));
               continue;
             }

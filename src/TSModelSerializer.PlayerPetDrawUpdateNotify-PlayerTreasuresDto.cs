@@ -150,11 +150,10 @@ namespace com.obrevel.xy.proto {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             GeneralResponse newLocal2 = Read(newLocal1, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            GeneralResponse newLocal3 = newLocal2;
             // Read for a sub-message does not return null, so this assignment always stores the
             // merged or new parent.
-            if ((newLocal3 != null)) {
-              instance.parentPlayerPetGrowthDto = newLocal3;
+            if ((newLocal2 != null)) {
+              instance.parentPlayerPetGrowthDto = newLocal2;
             }
             continue;
 
@@ -258,9 +257,8 @@ namespace com.obrevel.xy.proto {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             GeneralResponse newLocal2 = Read(newLocal1, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            GeneralResponse newLocal3 = newLocal2;
-            if ((newLocal3 != null)) {
-              instance.parentPlayerPetGrowthsDto = newLocal3;
+            if ((newLocal2 != null)) {
+              instance.parentPlayerPetGrowthsDto = newLocal2;
             }
             continue;
 
@@ -282,13 +280,12 @@ namespace com.obrevel.xy.proto {
               // next header repeats the same field.
               int fieldNumber = source.FieldNumber;
               do {
-                System.Collections.Generic.List<PlayerPetGrowthDto> newLocal6 = newLocal5;
                 ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
                 // Each element is read with a null instance, so every item becomes a fresh object
                 // rather than merging into an earlier one.
                 PlayerPetGrowthDto newLocal7 = Read((PlayerPetGrowthDto)null, source);
                 ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
-                newLocal6.Add(newLocal7);
+                newLocal5.Add(newLocal7);
               } while (source.TryReadFieldHeader(fieldNumber));
             }
             continue;
@@ -416,9 +413,8 @@ namespace com.obrevel.xy.proto {
             // GeneralResponse, in line with protobuf merge rules for singular messages.
             GeneralResponse newLocal7 = Read(newLocal6, source);
             ProtoBuf.ProtoReader.EndSubItem(token1, source);
-            GeneralResponse newLocal8 = newLocal7;
-            if ((newLocal8 != null)) {
-              instance.parentPlayerQuestionDto = newLocal8;
+            if ((newLocal7 != null)) {
+              instance.parentPlayerQuestionDto = newLocal7;
             }
             continue;
 
@@ -504,9 +500,8 @@ namespace com.obrevel.xy.proto {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             GeneralResponse newLocal2 = Read(newLocal1, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            GeneralResponse newLocal3 = newLocal2;
-            if ((newLocal3 != null)) {
-              instance.parentPlayerSimpleCopyDto = newLocal3;
+            if ((newLocal2 != null)) {
+              instance.parentPlayerSimpleCopyDto = newLocal2;
             }
             continue;
 
@@ -640,9 +635,8 @@ namespace com.obrevel.xy.proto {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             GeneralResponse newLocal4 = Read(newLocal3, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            GeneralResponse newLocal5 = newLocal4;
-            if ((newLocal5 != null)) {
-              instance.parentPlayerTalentBodyDto = newLocal5;
+            if ((newLocal4 != null)) {
+              instance.parentPlayerTalentBodyDto = newLocal4;
             }
             continue;
 
@@ -721,9 +715,8 @@ namespace com.obrevel.xy.proto {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             GeneralResponse newLocal2 = Read(newLocal1, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
-            GeneralResponse newLocal3 = newLocal2;
-            if ((newLocal3 != null)) {
-              instance.parentPlayerTalentDto = newLocal3;
+            if ((newLocal2 != null)) {
+              instance.parentPlayerTalentDto = newLocal2;
             }
             continue;
 
@@ -753,13 +746,12 @@ namespace com.obrevel.xy.proto {
               // fields are picked up on a later pass of the outer loop.
               int fieldNumber = source.FieldNumber;
               do {
-                System.Collections.Generic.List<PlayerTalentBodyDto> newLocal7 = newLocal6;
                 ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
                 // A fresh element is created for every entry, so each duplicate entry is kept as
                 // its own object.
                 PlayerTalentBodyDto newLocal8 = Read((PlayerTalentBodyDto)null, source);
                 ProtoBuf.ProtoReader.EndSubItem(itemToken, source);
-                newLocal7.Add(newLocal8);
+                newLocal6.Add(newLocal8);
               } while (source.TryReadFieldHeader(fieldNumber));
             }
             continue;

@@ -34,10 +34,9 @@ namespace com.obrevel.xy.proto
                     // the reader positioned inside the nested record, and the following fields
                     // would be read at the wrong depth.
                     global::ProtoBuf.ProtoReader.EndSubItem(__typed_tok_1__17_0, source);
-                    var __typed_tmp_1__17_0 = __typed_val_1__17_0;
                     // A null result leaves the current parent untouched. In practice the recursive
                     // Read always returns an instance, so this only guards the assignment.
-                    if (__typed_tmp_1__17_0 != null) obj.parentPropsParam_29 = __typed_tmp_1__17_0;
+                    if (__typed_val_1__17_0 != null) obj.parentPropsParam_29 = __typed_val_1__17_0;
                     continue;
                 case 2:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.PropsParam_29(), source);
@@ -123,8 +122,7 @@ namespace com.obrevel.xy.proto
                     // Nested parent record, merged into any parent already on the object.
                     var __typed_val_1__17_0 = Read(__typed_obj_1__17_0, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(__typed_tok_1__17_0, source);
-                    var __typed_tmp_1__17_0 = __typed_val_1__17_0;
-                    if (__typed_tmp_1__17_0 != null) obj.parentPropsParam_3 = __typed_tmp_1__17_0;
+                    if (__typed_val_1__17_0 != null) obj.parentPropsParam_3 = __typed_val_1__17_0;
                     continue;
                 case 2:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.PropsParam_3(), source);
@@ -196,8 +194,7 @@ namespace com.obrevel.xy.proto
                     var __typed_tok_1__17_0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     var __typed_val_1__17_0 = Read(__typed_obj_1__17_0, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(__typed_tok_1__17_0, source);
-                    var __typed_tmp_1__17_0 = __typed_val_1__17_0;
-                    if (__typed_tmp_1__17_0 != null) obj.parentPropsParam_30 = __typed_tmp_1__17_0;
+                    if (__typed_val_1__17_0 != null) obj.parentPropsParam_30 = __typed_val_1__17_0;
                     continue;
                 case 2:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.PropsParam_30(), source);
@@ -270,8 +267,7 @@ namespace com.obrevel.xy.proto
                     var __typed_tok_1__17_0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     var __typed_val_1__17_0 = Read(__typed_obj_1__17_0, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(__typed_tok_1__17_0, source);
-                    var __typed_tmp_1__17_0 = __typed_val_1__17_0;
-                    if (__typed_tmp_1__17_0 != null) obj.parentPropsParam_31 = __typed_tmp_1__17_0;
+                    if (__typed_val_1__17_0 != null) obj.parentPropsParam_31 = __typed_val_1__17_0;
                     continue;
                 case 3:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.PropsParam_31(), source);
@@ -387,8 +383,7 @@ namespace com.obrevel.xy.proto
                     var __typed_tok_1__17_0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     var __typed_val_1__17_0 = Read(__typed_obj_1__17_0, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(__typed_tok_1__17_0, source);
-                    var __typed_tmp_1__17_0 = __typed_val_1__17_0;
-                    if (__typed_tmp_1__17_0 != null) obj.parentPropsParam_32 = __typed_tmp_1__17_0;
+                    if (__typed_val_1__17_0 != null) obj.parentPropsParam_32 = __typed_val_1__17_0;
                     continue;
                 case 2:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.PropsParam_32(), source);
@@ -472,8 +467,7 @@ namespace com.obrevel.xy.proto
                     var __typed_tok_1__17_0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     var __typed_val_1__17_0 = Read(__typed_obj_1__17_0, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(__typed_tok_1__17_0, source);
-                    var __typed_tmp_1__17_0 = __typed_val_1__17_0;
-                    if (__typed_tmp_1__17_0 != null) obj.parentPropsParam_33 = __typed_tmp_1__17_0;
+                    if (__typed_val_1__17_0 != null) obj.parentPropsParam_33 = __typed_val_1__17_0;
                     continue;
                 case 2:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.PropsParam_33(), source);
@@ -728,8 +722,7 @@ namespace com.obrevel.xy.proto
                     // one stack frame per level.
                     var __typed_val_1__17_0 = Read(__typed_obj_1__17_0, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(__typed_tok_1__17_0, source);
-                    var __typed_tmp_1__17_0 = __typed_val_1__17_0;
-                    if (__typed_tmp_1__17_0 != null) obj.parentPropsParam_34 = __typed_tmp_1__17_0;
+                    if (__typed_val_1__17_0 != null) obj.parentPropsParam_34 = __typed_val_1__17_0;
                     continue;
                 case 9:
                     if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.PropsParam_34(), source);

@@ -37,13 +37,12 @@ namespace com.obrevel.xy.proto
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::com.obrevel.xy.proto.PropsParam propsParam2 = global::com.obrevel.xy.proto.TSModelSerializer.Read(propsParam, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    global::com.obrevel.xy.proto.PropsParam propsParam3 = propsParam2;
                     // Only a non-null result is assigned, so an existing parent is never cleared
                     // by this branch.
-                    bool flag3 = propsParam3 != null;
+                    bool flag3 = propsParam2 != null;
                     if (flag3)
                     {
-                        obj.parentPropsParam_6 = propsParam3;
+                        obj.parentPropsParam_6 = propsParam2;
                     }
                 }
                 else
@@ -196,12 +195,11 @@ namespace com.obrevel.xy.proto
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::com.obrevel.xy.proto.PropsParam propsParam2 = global::com.obrevel.xy.proto.TSModelSerializer.Read(propsParam, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    global::com.obrevel.xy.proto.PropsParam propsParam3 = propsParam2;
                     // A null nested result leaves the existing parent in place.
-                    bool flag3 = propsParam3 != null;
+                    bool flag3 = propsParam2 != null;
                     if (flag3)
                     {
-                        obj.parentPropsParam_7 = propsParam3;
+                        obj.parentPropsParam_7 = propsParam2;
                     }
                 }
                 else
@@ -342,11 +340,10 @@ namespace com.obrevel.xy.proto
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::com.obrevel.xy.proto.PropsParam propsParam2 = global::com.obrevel.xy.proto.TSModelSerializer.Read(propsParam, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    global::com.obrevel.xy.proto.PropsParam propsParam3 = propsParam2;
-                    bool flag3 = propsParam3 != null;
+                    bool flag3 = propsParam2 != null;
                     if (flag3)
                     {
-                        obj.parentPropsParam_8 = propsParam3;
+                        obj.parentPropsParam_8 = propsParam2;
                     }
                 }
                 else
@@ -483,11 +480,10 @@ namespace com.obrevel.xy.proto
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::com.obrevel.xy.proto.PropsParam propsParam2 = global::com.obrevel.xy.proto.TSModelSerializer.Read(propsParam, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    global::com.obrevel.xy.proto.PropsParam propsParam3 = propsParam2;
-                    bool flag3 = propsParam3 != null;
+                    bool flag3 = propsParam2 != null;
                     if (flag3)
                     {
-                        obj.parentPropsParam_9 = propsParam3;
+                        obj.parentPropsParam_9 = propsParam2;
                     }
                 }
                 else
@@ -615,11 +611,10 @@ namespace com.obrevel.xy.proto
                     // instance, and only a non-null one is stored.
                     global::com.obrevel.xy.proto.GameVideoTargetState gameVideoTargetState2 = global::com.obrevel.xy.proto.TSModelSerializer.Read(gameVideoTargetState, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    global::com.obrevel.xy.proto.GameVideoTargetState gameVideoTargetState3 = gameVideoTargetState2;
-                    bool flag3 = gameVideoTargetState3 != null;
+                    bool flag3 = gameVideoTargetState2 != null;
                     if (flag3)
                     {
-                        obj.parentProtectState = gameVideoTargetState3;
+                        obj.parentProtectState = gameVideoTargetState2;
                     }
                 }
                 else
@@ -708,8 +703,7 @@ namespace com.obrevel.xy.proto
             bool showable = obj.showable;
             // Only true is written. False is the default, so omitting it reads back as false on a
             // fresh object but leaves a merged target unchanged.
-            bool flag6 = showable;
-            if (flag6)
+            if (showable)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteBoolean(showable, writer);
@@ -882,11 +876,10 @@ namespace com.obrevel.xy.proto
                     // The existing parent is passed in so repeated field 1 occurrences merge.
                     global::com.obrevel.xy.proto.GameVideo gameVideo2 = global::com.obrevel.xy.proto.TSModelSerializer.Read(gameVideo, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    global::com.obrevel.xy.proto.GameVideo gameVideo3 = gameVideo2;
-                    bool flag3 = gameVideo3 != null;
+                    bool flag3 = gameVideo2 != null;
                     if (flag3)
                     {
-                        obj.parentPveGameVideo = gameVideo3;
+                        obj.parentPveGameVideo = gameVideo2;
                     }
                 }
                 else
@@ -972,11 +965,10 @@ namespace com.obrevel.xy.proto
                     // unchanged.
                     global::com.obrevel.xy.proto.GameVideo gameVideo2 = global::com.obrevel.xy.proto.TSModelSerializer.Read(gameVideo, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    global::com.obrevel.xy.proto.GameVideo gameVideo3 = gameVideo2;
-                    bool flag3 = gameVideo3 != null;
+                    bool flag3 = gameVideo2 != null;
                     if (flag3)
                     {
-                        obj.parentPvpGameVideo = gameVideo3;
+                        obj.parentPvpGameVideo = gameVideo2;
                     }
                 }
                 else
@@ -1048,11 +1040,10 @@ namespace com.obrevel.xy.proto
                     // sub-item.
                     global::com.obrevel.xy.proto.PvpGameVideo pvpGameVideo2 = global::com.obrevel.xy.proto.TSModelSerializer.Read(pvpGameVideo, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    global::com.obrevel.xy.proto.PvpGameVideo pvpGameVideo3 = pvpGameVideo2;
-                    bool flag3 = pvpGameVideo3 != null;
+                    bool flag3 = pvpGameVideo2 != null;
                     if (flag3)
                     {
-                        obj.parentPvpInviteGameVideo = pvpGameVideo3;
+                        obj.parentPvpInviteGameVideo = pvpGameVideo2;
                     }
                 }
                 else
@@ -1132,11 +1123,10 @@ namespace com.obrevel.xy.proto
                     // only a non-null result replaces it.
                     global::com.obrevel.xy.proto.ShortXYPlayerDto shortXYPlayerDto2 = global::com.obrevel.xy.proto.TSModelSerializer.Read(shortXYPlayerDto, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    global::com.obrevel.xy.proto.ShortXYPlayerDto shortXYPlayerDto3 = shortXYPlayerDto2;
-                    bool flag3 = shortXYPlayerDto3 != null;
+                    bool flag3 = shortXYPlayerDto2 != null;
                     if (flag3)
                     {
-                        obj.inviter = shortXYPlayerDto3;
+                        obj.inviter = shortXYPlayerDto2;
                     }
                 }
                 else

@@ -272,13 +272,12 @@ public sealed partial class TSModelSerializer : TypeModel
                 int field = reader.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<com.obrevel.xy.proto.RandomShopItemDto> val = list;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     // Each element is read into a fresh instance, starting from null. Elements are
                     // therefore never merged into existing list entries.
                     com.obrevel.xy.proto.RandomShopItemDto val3 = Read((com.obrevel.xy.proto.RandomShopItemDto)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    val.Add(val3);
+                    list.Add(val3);
                 } while (reader.TryReadFieldHeader(field));
                 continue;
             }
@@ -292,11 +291,10 @@ public sealed partial class TSModelSerializer : TypeModel
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 com.obrevel.xy.proto.GeneralResponse val4 = Read(val, reader);
                 ProtoReader.EndSubItem(token, reader);
-                com.obrevel.xy.proto.GeneralResponse val2 = val4;
                 // A sub-item read always returns an object, so this check only guards the
                 // assignment. It never clears an existing value.
-                if(val2 != null)
-                    obj.parentRandomShopDto = val2;
+                if(val4 != null)
+                    obj.parentRandomShopDto = val4;
                 continue;
             }
             default:
@@ -380,9 +378,8 @@ public sealed partial class TSModelSerializer : TypeModel
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 com.obrevel.xy.proto.ShopItem val3 = Read(val, reader);
                 ProtoReader.EndSubItem(token, reader);
-                com.obrevel.xy.proto.ShopItem val2 = val3;
-                if(val2 != null)
-                    obj.parentRandomShopItem = val2;
+                if(val3 != null)
+                    obj.parentRandomShopItem = val3;
                 continue;
             }
             case 2:
@@ -764,13 +761,12 @@ public sealed partial class TSModelSerializer : TypeModel
                 int field = reader.FieldNumber;
                 do
                 {
-                    System.Collections.Generic.List<com.obrevel.xy.proto.RandomTollgateMissionInfo> val = list;
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     // A missing or empty mission entry still produces a non-null object, because
                     // the inner Read creates one when the message has no fields.
                     com.obrevel.xy.proto.RandomTollgateMissionInfo val3 = Read((com.obrevel.xy.proto.RandomTollgateMissionInfo)null, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    val.Add(val3);
+                    list.Add(val3);
                 } while (reader.TryReadFieldHeader(field));
                 continue;
             }

@@ -33,8 +33,7 @@ namespace com.obrevel.xy.proto
                         // merges into that parent instead of starting a new one.
                         var __value = Read(__tmp, reader);
                         ProtoReader.EndSubItem(__token, reader);
-                        var __parent = __value;
-                        if(__parent != null) obj.parentResourceSeatDto = __parent;
+                        if(__value != null) obj.parentResourceSeatDto = __value;
                         continue;
                     }
                     case 3:
@@ -159,8 +158,7 @@ namespace com.obrevel.xy.proto
                         var __token = ProtoReader.StartSubItem(reader);
                         var __value = Read(__tmp, reader);
                         ProtoReader.EndSubItem(__token, reader);
-                        var __parent = __value;
-                        if(__parent != null) obj.parentRoundBuffState = __parent;
+                        if(__value != null) obj.parentRoundBuffState = __value;
                         continue;
                     }
                     case 2:
@@ -506,8 +504,7 @@ namespace com.obrevel.xy.proto
                         var __token = ProtoReader.StartSubItem(reader);
                         var __value = Read(__tmp, reader);
                         ProtoReader.EndSubItem(__token, reader);
-                        var __parent = __value;
-                        if(__parent != null) obj.parentSceneBossDto = __parent;
+                        if(__value != null) obj.parentSceneBossDto = __value;
                         continue;
                     }
                     case 2:
@@ -688,8 +685,7 @@ namespace com.obrevel.xy.proto
                         var __token = ProtoReader.StartSubItem(reader);
                         var __value = Read(__tmp, reader);
                         ProtoReader.EndSubItem(__token, reader);
-                        var __parent = __value;
-                        if(__parent != null) obj.parentSceneDto = __parent;
+                        if(__value != null) obj.parentSceneDto = __value;
                         continue;
                     }
                     case 2:

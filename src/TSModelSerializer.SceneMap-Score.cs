@@ -113,8 +113,7 @@ namespace com.obrevel.xy.proto
       }
       else
       {
-        System.Collections.Generic.List<RandomTollgateInfo> items = randomTollgateInfo;
-        System.Collections.Generic.List<RandomTollgateInfo>.Enumerator enumerator = items.GetEnumerator();
+        System.Collections.Generic.List<RandomTollgateInfo>.Enumerator enumerator = randomTollgateInfo.GetEnumerator();
         while (enumerator.MoveNext())
         {
           RandomTollgateInfo tollgate = enumerator.Current;
@@ -749,8 +748,7 @@ namespace com.obrevel.xy.proto
       }
       else
       {
-        System.Collections.Generic.List<GameObjectTypedMessage> items = addNpcStates;
-        System.Collections.Generic.List<GameObjectTypedMessage>.Enumerator enumerator = items.GetEnumerator();
+        System.Collections.Generic.List<GameObjectTypedMessage>.Enumerator enumerator = addNpcStates.GetEnumerator();
         while (enumerator.MoveNext())
         {
           GameObjectTypedMessage npcState = enumerator.Current;
@@ -770,8 +768,7 @@ namespace com.obrevel.xy.proto
       }
       else
       {
-        System.Collections.Generic.List<int> removedItems = removeNpcStates;
-        System.Collections.Generic.List<int>.Enumerator removedEnumerator = removedItems.GetEnumerator();
+        System.Collections.Generic.List<int>.Enumerator removedEnumerator = removeNpcStates.GetEnumerator();
         while (removedEnumerator.MoveNext())
         {
           int removedState = removedEnumerator.Current;
@@ -922,8 +919,7 @@ namespace com.obrevel.xy.proto
       }
       else
       {
-        System.Collections.Generic.List<int> items = percent;
-        System.Collections.Generic.List<int>.Enumerator enumerator = items.GetEnumerator();
+        System.Collections.Generic.List<int>.Enumerator enumerator = percent.GetEnumerator();
         while (enumerator.MoveNext())
         {
           int item = enumerator.Current;
@@ -1041,8 +1037,7 @@ namespace com.obrevel.xy.proto
       }
       else
       {
-        System.Collections.Generic.List<int> items = itemConfigId;
-        System.Collections.Generic.List<int>.Enumerator enumerator = items.GetEnumerator();
+        System.Collections.Generic.List<int>.Enumerator enumerator = itemConfigId.GetEnumerator();
         while (enumerator.MoveNext())
         {
           int item = enumerator.Current;

@@ -29,11 +29,10 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                     // merge behaviour for embedded messages.
                     global::com.obrevel.xy.proto.GeneralResponse tmp3 = global::com.obrevel.xy.proto.TSModelSerializer.Read(tmp2, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    global::com.obrevel.xy.proto.GeneralResponse tmp4 = tmp3;
                     // A null result leaves any earlier parent in place. Only a non-null parsed
                     // message overwrites the field.
-                    if (tmp4 != null) {
-                        obj.parentShortcutDto = tmp4;
+                    if (tmp3 != null) {
+                        obj.parentShortcutDto = tmp3;
                     }
                     break;
                 case 2:
@@ -111,8 +110,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
         // run of field-2 headers.
         global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ShortcutDto> tmp4 = obj.shortcuts;
         if (tmp4 != null) {
-            global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ShortcutDto> tmp3 = tmp4;
-            foreach (global::com.obrevel.xy.proto.ShortcutDto tmp5 in tmp3) {
+            foreach (global::com.obrevel.xy.proto.ShortcutDto tmp5 in tmp4) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp5, dest);
                 global::com.obrevel.xy.proto.TSModelSerializer.Write(tmp5, dest);
@@ -144,9 +142,8 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                     token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::com.obrevel.xy.proto.GeneralResponse tmp3 = global::com.obrevel.xy.proto.TSModelSerializer.Read(tmp2, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    global::com.obrevel.xy.proto.GeneralResponse tmp4 = tmp3;
-                    if (tmp4 != null) {
-                        obj.parentShortcutList = tmp4;
+                    if (tmp3 != null) {
+                        obj.parentShortcutList = tmp3;
                     }
                     break;
                 case 2:
@@ -612,9 +609,8 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     global::com.obrevel.xy.proto.BattlePropertiesDto tmp19 = global::com.obrevel.xy.proto.TSModelSerializer.Read(tmp18, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    global::com.obrevel.xy.proto.BattlePropertiesDto tmp20 = tmp19;
-                    if (tmp20 != null) {
-                        obj.bpDto = tmp20;
+                    if (tmp19 != null) {
+                        obj.bpDto = tmp19;
                     }
                     break;
                 default:
@@ -645,8 +641,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
         // writes nothing.
         global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ShortSoldierDto> tmp2 = obj.soldiers;
         if (tmp2 != null) {
-            global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ShortSoldierDto> tmp = tmp2;
-            foreach (global::com.obrevel.xy.proto.ShortSoldierDto tmp3 in tmp) {
+            foreach (global::com.obrevel.xy.proto.ShortSoldierDto tmp3 in tmp2) {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(tmp3, dest);
                 global::com.obrevel.xy.proto.TSModelSerializer.Write(tmp3, dest);

@@ -110,8 +110,7 @@ namespace com.obrevel.xy.proto
 			List<int> list = value.skillSeriesIds;
 			if (list != null)
 			{
-				List<int> s32 = list;
-				foreach (int item in s32)
+				foreach (int item in list)
 				{
 					ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(item, writer);
@@ -120,8 +119,7 @@ namespace com.obrevel.xy.proto
 			List<int> list2 = value.trickIds;
 			if (list2 != null)
 			{
-				List<int> s32 = list2;
-				foreach (int item2 in s32)
+				foreach (int item2 in list2)
 				{
 					ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(item2, writer);
@@ -136,8 +134,7 @@ namespace com.obrevel.xy.proto
 			List<RoundBuffState> list3 = value.buffStates;
 			if (list3 != null)
 			{
-				List<RoundBuffState> sRoundBuffState = list3;
-				foreach (RoundBuffState item3 in sRoundBuffState)
+				foreach (RoundBuffState item3 in list3)
 				{
 					// Every buff state is written as a length-prefixed sub-message; StartSubItem
 					// and EndSubItem must be paired so the length prefix is patched correctly.
@@ -451,14 +448,13 @@ namespace com.obrevel.xy.proto
 					int num15 = reader.FieldNumber;
 					do
 					{
-						List<RoundBuffState> sRoundBuffState = list3;
 						SubItemToken token3 = ProtoReader.StartSubItem(reader);
 						// Passing null makes the nested reader create the RoundBuffState itself,
 						// so every element is a separate instance even when the sub-message is
 						// empty.
 						RoundBuffState sRoundBuffState2 = Read((RoundBuffState)null, reader);
 						ProtoReader.EndSubItem(token3, reader);
-						sRoundBuffState.Add(sRoundBuffState2);
+						list3.Add(sRoundBuffState2);
 					}
 					while (reader.TryReadFieldHeader(num15));
 				}
@@ -578,12 +574,11 @@ namespace com.obrevel.xy.proto
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					GameVideoTargetState sGameVideoTargetState2 = Read(sGameVideoTargetState, reader);
 					ProtoReader.EndSubItem(token, reader);
-					GameVideoTargetState sGameVideoTargetState3 = sGameVideoTargetState2;
 					// Read only returns null if it did not create an object, so an existing parent
 					// is never cleared by this branch.
-					if (sGameVideoTargetState3 != null)
+					if (sGameVideoTargetState2 != null)
 					{
-						value.parentSquelchState = sGameVideoTargetState3;
+						value.parentSquelchState = sGameVideoTargetState2;
 					}
 				}
 				else if (fieldNumber == 2)
@@ -956,8 +951,7 @@ namespace com.obrevel.xy.proto
 			List<int> list = value.delSkill;
 			if (list != null)
 			{
-				List<int> s32 = list;
-				foreach (int item in s32)
+				foreach (int item in list)
 				{
 					ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(item, writer);
@@ -968,8 +962,7 @@ namespace com.obrevel.xy.proto
 			List<SkillSeriesDto> list2 = value.studySkills;
 			if (list2 != null)
 			{
-				List<SkillSeriesDto> sSkillSeriesDto = list2;
-				foreach (SkillSeriesDto item2 in sSkillSeriesDto)
+				foreach (SkillSeriesDto item2 in list2)
 				{
 					ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 					SubItemToken token2 = ProtoWriter.StartSubItem(item2, writer);

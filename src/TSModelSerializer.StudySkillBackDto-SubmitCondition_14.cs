@@ -30,11 +30,10 @@ namespace com.obrevel.xy.proto {
             // EndSubItem must follow the nested read. It closes the block opened by StartSubItem
             // and returns the reader to the enclosing message's bounds.
             global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
-            global::com.obrevel.xy.proto.GeneralResponse parent = readParent;
             // Only a non-null result is stored, so an existing base is kept when nothing comes
             // back.
-            if(parent != null) {
-              value.parentStudySkillBackDto = parent;
+            if(readParent != null) {
+              value.parentStudySkillBackDto = readParent;
             }
             break;
           }
@@ -98,13 +97,12 @@ namespace com.obrevel.xy.proto {
             // this loop, and a later non-adjacent one re-enters the case.
             int fieldNumber = source.FieldNumber;
             do {
-              global::System.Collections.Generic.List<global::com.obrevel.xy.proto.SkillSeriesDto> list = studySkills;
               token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
               // Null is passed, so every element is a new object. Entries already in the list are
               // never merged into; new ones are appended after them.
               global::com.obrevel.xy.proto.SkillSeriesDto item = global::com.obrevel.xy.proto.TSModelSerializer.Read((global::com.obrevel.xy.proto.SkillSeriesDto)null, source);
               global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
-              list.Add(item);
+              studySkills.Add(item);
             } while(source.TryReadFieldHeader(fieldNumber));
             break;
           }
@@ -185,9 +183,8 @@ namespace com.obrevel.xy.proto {
             token3 = global::ProtoBuf.ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.LogicParamAdapter readParent = global::com.obrevel.xy.proto.TSModelSerializer.Read(oldParent, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token3, source);
-            global::com.obrevel.xy.proto.LogicParamAdapter parent = readParent;
-            if(parent != null) {
-              value.parentSubmitCondition = parent;
+            if(readParent != null) {
+              value.parentSubmitCondition = readParent;
             }
             break;
           }
@@ -282,9 +279,8 @@ namespace com.obrevel.xy.proto {
             token5 = global::ProtoBuf.ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.SubmitCondition readParent = global::com.obrevel.xy.proto.TSModelSerializer.Read(oldParent, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token5, source);
-            global::com.obrevel.xy.proto.SubmitCondition parent = readParent;
-            if(parent != null) {
-              value.parentSubmitCondition_1 = parent;
+            if(readParent != null) {
+              value.parentSubmitCondition_1 = readParent;
             }
             break;
           }
@@ -366,9 +362,8 @@ namespace com.obrevel.xy.proto {
             token7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.SubmitCondition readParent = global::com.obrevel.xy.proto.TSModelSerializer.Read(oldParent, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token7, source);
-            global::com.obrevel.xy.proto.SubmitCondition parent = readParent;
-            if(parent != null) {
-              value.parentSubmitCondition_10 = parent;
+            if(readParent != null) {
+              value.parentSubmitCondition_10 = readParent;
             }
             break;
           }
@@ -466,9 +461,8 @@ namespace com.obrevel.xy.proto {
             token9 = global::ProtoBuf.ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.SubmitCondition readParent = global::com.obrevel.xy.proto.TSModelSerializer.Read(oldParent, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token9, source);
-            global::com.obrevel.xy.proto.SubmitCondition parent = readParent;
-            if(parent != null) {
-              value.parentSubmitCondition_11 = parent;
+            if(readParent != null) {
+              value.parentSubmitCondition_11 = readParent;
             }
             break;
           }
@@ -587,9 +581,8 @@ namespace com.obrevel.xy.proto {
             token11 = global::ProtoBuf.ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.SubmitCondition readParent = global::com.obrevel.xy.proto.TSModelSerializer.Read(oldParent, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token11, source);
-            global::com.obrevel.xy.proto.SubmitCondition parent = readParent;
-            if(parent != null) {
-              value.parentSubmitCondition_12 = parent;
+            if(readParent != null) {
+              value.parentSubmitCondition_12 = readParent;
             }
             break;
           }
@@ -699,9 +692,8 @@ namespace com.obrevel.xy.proto {
             token13 = global::ProtoBuf.ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.SubmitCondition readParent = global::com.obrevel.xy.proto.TSModelSerializer.Read(oldParent, source);
             global::ProtoBuf.ProtoReader.EndSubItem(token13, source);
-            global::com.obrevel.xy.proto.SubmitCondition parent = readParent;
-            if(parent != null) {
-              value.parentSubmitCondition_13 = parent;
+            if(readParent != null) {
+              value.parentSubmitCondition_13 = readParent;
             }
             break;
           }

@@ -72,11 +72,10 @@ namespace com.obrevel.xy.proto {
                         // merge rules.
                         SubmitCondition subItem = Read(value,reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken,reader);
-                        SubmitCondition local = subItem;
                         // A null result leaves any existing parent in place instead of clearing
                         // it.
-                        if((local)!=(null)) {
-                            obj.parentSubmitCondition_32 = local;
+                        if((subItem)!=(null)) {
+                            obj.parentSubmitCondition_32 = subItem;
                         }
                         continue;
                     }
@@ -196,9 +195,8 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         SubmitCondition subItem = Read(value,reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken,reader);
-                        SubmitCondition local = subItem;
-                        if((local)!=(null)) {
-                            obj.parentSubmitCondition_33 = local;
+                        if((subItem)!=(null)) {
+                            obj.parentSubmitCondition_33 = subItem;
                         }
                         continue;
                     }
@@ -340,9 +338,8 @@ namespace com.obrevel.xy.proto {
                         // the nested bytes are misread.
                         CycleSubmitCondition subItem = Read(value,reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken,reader);
-                        CycleSubmitCondition local = subItem;
-                        if((local)!=(null)) {
-                            obj.parentSubmitCondition_34 = local;
+                        if((subItem)!=(null)) {
+                            obj.parentSubmitCondition_34 = subItem;
                         }
                         continue;
                     }
@@ -421,9 +418,8 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         CycleSubmitCondition subItem = Read(value,reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken,reader);
-                        CycleSubmitCondition local = subItem;
-                        if((local)!=(null)) {
-                            obj.parentSubmitCondition_35 = local;
+                        if((subItem)!=(null)) {
+                            obj.parentSubmitCondition_35 = subItem;
                         }
                         continue;
                     }
@@ -507,9 +503,8 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         CycleSubmitCondition subItem = Read(value,reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken,reader);
-                        CycleSubmitCondition local = subItem;
-                        if((local)!=(null)) {
-                            obj.parentSubmitCondition_36 = local;
+                        if((subItem)!=(null)) {
+                            obj.parentSubmitCondition_36 = subItem;
                         }
                         continue;
                     }
@@ -587,9 +582,8 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         CycleSubmitCondition subItem = Read(value,reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken,reader);
-                        CycleSubmitCondition local = subItem;
-                        if((local)!=(null)) {
-                            obj.parentSubmitCondition_37 = local;
+                        if((subItem)!=(null)) {
+                            obj.parentSubmitCondition_37 = subItem;
                         }
                         continue;
                     }
@@ -668,9 +662,8 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         CycleSubmitCondition subItem = Read(value,reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken,reader);
-                        CycleSubmitCondition local = subItem;
-                        if((local)!=(null)) {
-                            obj.parentSubmitCondition_38 = local;
+                        if((subItem)!=(null)) {
+                            obj.parentSubmitCondition_38 = subItem;
                         }
                         continue;
                     }
@@ -748,9 +741,8 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         CycleSubmitCondition subItem = Read(value,reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken,reader);
-                        CycleSubmitCondition local = subItem;
-                        if((local)!=(null)) {
-                            obj.parentSubmitCondition_39 = local;
+                        if((subItem)!=(null)) {
+                            obj.parentSubmitCondition_39 = subItem;
                         }
                         continue;
                     }
@@ -817,9 +809,8 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                         SubmitCondition subItem = Read(value,reader);
                         ProtoBuf.ProtoReader.EndSubItem(itemToken,reader);
-                        SubmitCondition local = subItem;
-                        if((local)!=(null)) {
-                            obj.parentSubmitCondition_4 = local;
+                        if((subItem)!=(null)) {
+                            obj.parentSubmitCondition_4 = subItem;
                         }
                         continue;
                     }

@@ -59,9 +59,8 @@ namespace com.obrevel.xy.proto {
                 // instance instead of replacing it.
                 global::com.obrevel.xy.proto.CycleSubmitCondition tmp4 = Read(tmp2, reader);
                 ProtoBuf.ProtoReader.EndSubItem(tmp3, reader);
-                global::com.obrevel.xy.proto.CycleSubmitCondition tmp5 = tmp4;
                 // A null result leaves whatever parent obj already had.
-                if(tmp5 != null) obj.parentSubmitCondition_40 = tmp5;
+                if(tmp4 != null) obj.parentSubmitCondition_40 = tmp4;
                 continue;
             case 2:
                 if(obj == null) {
@@ -131,8 +130,7 @@ namespace com.obrevel.xy.proto {
                 // Passing the existing parent makes a repeated field 1 merge into it.
                 global::com.obrevel.xy.proto.CycleSubmitCondition tmp4 = Read(tmp2, reader);
                 ProtoBuf.ProtoReader.EndSubItem(tmp3, reader);
-                global::com.obrevel.xy.proto.CycleSubmitCondition tmp5 = tmp4;
-                if(tmp5 != null) obj.parentSubmitCondition_41 = tmp5;
+                if(tmp4 != null) obj.parentSubmitCondition_41 = tmp4;
                 continue;
             case 2:
                 if(obj == null) {
@@ -198,8 +196,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.SubItemToken tmp3 = ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::com.obrevel.xy.proto.SubmitCondition tmp4 = Read(tmp2, reader);
                 ProtoBuf.ProtoReader.EndSubItem(tmp3, reader);
-                global::com.obrevel.xy.proto.SubmitCondition tmp5 = tmp4;
-                if(tmp5 != null) obj.parentSubmitCondition_5 = tmp5;
+                if(tmp4 != null) obj.parentSubmitCondition_5 = tmp4;
                 continue;
             case 2:
                 if(obj == null) {
@@ -270,8 +267,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.SubItemToken tmp3 = ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::com.obrevel.xy.proto.SubmitCondition tmp4 = Read(tmp2, reader);
                 ProtoBuf.ProtoReader.EndSubItem(tmp3, reader);
-                global::com.obrevel.xy.proto.SubmitCondition tmp5 = tmp4;
-                if(tmp5 != null) obj.parentSubmitCondition_6 = tmp5;
+                if(tmp4 != null) obj.parentSubmitCondition_6 = tmp4;
                 continue;
             case 2:
                 if(obj == null) {
@@ -349,8 +345,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.SubItemToken tmp3 = ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::com.obrevel.xy.proto.SubmitCondition tmp4 = Read(tmp2, reader);
                 ProtoBuf.ProtoReader.EndSubItem(tmp3, reader);
-                global::com.obrevel.xy.proto.SubmitCondition tmp5 = tmp4;
-                if(tmp5 != null) obj.parentSubmitCondition_7 = tmp5;
+                if(tmp4 != null) obj.parentSubmitCondition_7 = tmp4;
                 continue;
             case 2:
                 if(obj == null) {
@@ -427,8 +422,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.SubItemToken tmp3 = ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::com.obrevel.xy.proto.SubmitCondition tmp4 = Read(tmp2, reader);
                 ProtoBuf.ProtoReader.EndSubItem(tmp3, reader);
-                global::com.obrevel.xy.proto.SubmitCondition tmp5 = tmp4;
-                if(tmp5 != null) obj.parentSubmitCondition_8 = tmp5;
+                if(tmp4 != null) obj.parentSubmitCondition_8 = tmp4;
                 continue;
             case 2:
                 if(obj == null) {
@@ -505,8 +499,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.SubItemToken tmp3 = ProtoBuf.ProtoReader.StartSubItem(reader);
                 global::com.obrevel.xy.proto.SubmitCondition tmp4 = Read(tmp2, reader);
                 ProtoBuf.ProtoReader.EndSubItem(tmp3, reader);
-                global::com.obrevel.xy.proto.SubmitCondition tmp5 = tmp4;
-                if(tmp5 != null) obj.parentSubmitCondition_9 = tmp5;
+                if(tmp4 != null) obj.parentSubmitCondition_9 = tmp4;
                 continue;
             case 2:
                 if(obj == null) {
@@ -578,14 +571,13 @@ namespace com.obrevel.xy.proto {
                 // only when the next header has the same field number; anything else is left for
                 // the outer loop.
                 do {
-                    System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> tmp4 = tmp2;
                     ProtoBuf.SubItemToken tmp5 = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Each element is read into a fresh instance, because null is passed in; it is
                     // never merged into an earlier one.
                     global::com.obrevel.xy.proto.GameObjectTypedMessage tmp6 = Read((global::com.obrevel.xy.proto.GameObjectTypedMessage)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(tmp5, reader);
                     // Elements are added in wire order after any already in the list.
-                    tmp4.Add(tmp6);
+                    tmp2.Add(tmp6);
                 } while(reader.TryReadFieldHeader(tmp3));
                 continue;
             default:
@@ -661,8 +653,7 @@ namespace com.obrevel.xy.proto {
                 // The existing GeneralResponse part is passed in, so repeats of field 1 merge.
                 global::com.obrevel.xy.proto.GeneralResponse tmp4 = Read(tmp2, reader);
                 ProtoBuf.ProtoReader.EndSubItem(tmp3, reader);
-                global::com.obrevel.xy.proto.GeneralResponse tmp5 = tmp4;
-                if(tmp5 != null) obj.parentSubmitRewards = tmp5;
+                if(tmp4 != null) obj.parentSubmitRewards = tmp4;
                 continue;
             case 2:
                 if(obj == null) {
@@ -676,12 +667,11 @@ namespace com.obrevel.xy.proto {
                 // Only consecutive field 2 headers are consumed here. A field 4 entry in between
                 // ends this run.
                 do {
-                    System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> tmp9 = tmp7;
                     ProtoBuf.SubItemToken tmp10 = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // Each reward is read into a new ItemDto.
                     global::com.obrevel.xy.proto.ItemDto tmp11 = Read((global::com.obrevel.xy.proto.ItemDto)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(tmp10, reader);
-                    tmp9.Add(tmp11);
+                    tmp7.Add(tmp11);
                 } while(reader.TryReadFieldHeader(tmp8));
                 continue;
             case 3:
@@ -705,11 +695,10 @@ namespace com.obrevel.xy.proto {
                 int tmp16 = reader.FieldNumber;
                 // Same run-reading as field 2, but for maleRewardArray.
                 do {
-                    System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> tmp17 = tmp15;
                     ProtoBuf.SubItemToken tmp18 = ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::com.obrevel.xy.proto.ItemDto tmp19 = Read((global::com.obrevel.xy.proto.ItemDto)null, reader);
                     ProtoBuf.ProtoReader.EndSubItem(tmp18, reader);
-                    tmp17.Add(tmp19);
+                    tmp15.Add(tmp19);
                 } while(reader.TryReadFieldHeader(tmp16));
                 continue;
             default:
@@ -762,9 +751,8 @@ namespace com.obrevel.xy.proto {
                 // A repeated field 1 merges into the existing GeneralResponse part.
                 global::com.obrevel.xy.proto.GeneralResponse tmp4 = Read(tmp2, reader);
                 ProtoBuf.ProtoReader.EndSubItem(tmp3, reader);
-                global::com.obrevel.xy.proto.GeneralResponse tmp5 = tmp4;
                 // A null result keeps the current parent.
-                if(tmp5 != null) obj.parentSuccessResponse = tmp5;
+                if(tmp4 != null) obj.parentSuccessResponse = tmp4;
                 continue;
             default:
                 if(obj == null) {

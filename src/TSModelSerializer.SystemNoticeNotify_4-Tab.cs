@@ -39,10 +39,9 @@ namespace com.obrevel.xy.proto
             // the outer message's bounds; without it, the following fields of this message would
             // be read as part of the parent.
             pb::ProtoReader.EndSubItem(token, source);
-            global::com.obrevel.xy.proto.SystemNotify tmp = readParent;
-            if (tmp != null)
+            if (readParent != null)
             {
-              instance.parentSystemNoticeNotify_4 = tmp;
+              instance.parentSystemNoticeNotify_4 = readParent;
             }
             continue;
           }
@@ -77,10 +76,9 @@ namespace com.obrevel.xy.proto
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::com.obrevel.xy.proto.PlayerInfoNotify tmp1 = readPlayerInfo;
-            if (tmp1 != null)
+            if (readPlayerInfo != null)
             {
-              instance.playerInfo = tmp1;
+              instance.playerInfo = readPlayerInfo;
             }
             continue;
           }
@@ -181,10 +179,9 @@ namespace com.obrevel.xy.proto
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.SystemNotify readParent = Read(parent, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::com.obrevel.xy.proto.SystemNotify tmp = readParent;
-            if (tmp != null)
+            if (readParent != null)
             {
-              instance.parentSystemNoticeNotify_5 = tmp;
+              instance.parentSystemNoticeNotify_5 = readParent;
             }
             continue;
           }
@@ -207,10 +204,9 @@ namespace com.obrevel.xy.proto
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::com.obrevel.xy.proto.PlayerInfoNotify tmp1 = readPlayerInfo;
-            if (tmp1 != null)
+            if (readPlayerInfo != null)
             {
-              instance.playerInfo = tmp1;
+              instance.playerInfo = readPlayerInfo;
             }
             continue;
           }
@@ -314,10 +310,9 @@ namespace com.obrevel.xy.proto
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.SystemNotify readParent = Read(parent, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::com.obrevel.xy.proto.SystemNotify tmp = readParent;
-            if (tmp != null)
+            if (readParent != null)
             {
-              instance.parentSystemNoticeNotify_6 = tmp;
+              instance.parentSystemNoticeNotify_6 = readParent;
             }
             continue;
           }
@@ -362,10 +357,9 @@ namespace com.obrevel.xy.proto
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::com.obrevel.xy.proto.PlayerInfoNotify tmp1 = readPlayerInfo;
-            if (tmp1 != null)
+            if (readPlayerInfo != null)
             {
-              instance.playerInfo = tmp1;
+              instance.playerInfo = readPlayerInfo;
             }
             continue;
           }
@@ -444,10 +438,9 @@ namespace com.obrevel.xy.proto
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.SystemNotify readParent = Read(parent, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::com.obrevel.xy.proto.SystemNotify tmp = readParent;
-            if (tmp != null)
+            if (readParent != null)
             {
-              instance.parentSystemNoticeNotify_7 = tmp;
+              instance.parentSystemNoticeNotify_7 = readParent;
             }
             continue;
           }
@@ -470,10 +463,9 @@ namespace com.obrevel.xy.proto
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::com.obrevel.xy.proto.PlayerInfoNotify tmp1 = readPlayerInfo;
-            if (tmp1 != null)
+            if (readPlayerInfo != null)
             {
-              instance.playerInfo = tmp1;
+              instance.playerInfo = readPlayerInfo;
             }
             continue;
           }
@@ -548,10 +540,9 @@ namespace com.obrevel.xy.proto
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.SystemNotify readParent = Read(parent, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::com.obrevel.xy.proto.SystemNotify tmp = readParent;
-            if (tmp != null)
+            if (readParent != null)
             {
-              instance.parentSystemNoticeNotify_8 = tmp;
+              instance.parentSystemNoticeNotify_8 = readParent;
             }
             continue;
           }
@@ -574,10 +565,9 @@ namespace com.obrevel.xy.proto
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::com.obrevel.xy.proto.PlayerInfoNotify tmp1 = readPlayerInfo;
-            if (tmp1 != null)
+            if (readPlayerInfo != null)
             {
-              instance.playerInfo = tmp1;
+              instance.playerInfo = readPlayerInfo;
             }
             continue;
           }
@@ -651,10 +641,9 @@ namespace com.obrevel.xy.proto
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.SystemNotify readParent = Read(parent, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::com.obrevel.xy.proto.SystemNotify tmp = readParent;
-            if (tmp != null)
+            if (readParent != null)
             {
-              instance.parentSystemNoticeNotify_9 = tmp;
+              instance.parentSystemNoticeNotify_9 = readParent;
             }
             continue;
           }
@@ -677,10 +666,9 @@ namespace com.obrevel.xy.proto
             pb::SubItemToken token = pb::ProtoReader.StartSubItem(source);
             global::com.obrevel.xy.proto.PlayerInfoNotify readPlayerInfo = Read(playerInfo, source);
             pb::ProtoReader.EndSubItem(token, source);
-            global::com.obrevel.xy.proto.PlayerInfoNotify tmp1 = readPlayerInfo;
-            if (tmp1 != null)
+            if (readPlayerInfo != null)
             {
-              instance.playerInfo = tmp1;
+              instance.playerInfo = readPlayerInfo;
             }
             continue;
           }

@@ -576,10 +576,9 @@ namespace com.obrevel.xy.proto
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     GameObjectTypedMessage readValue = Read(current, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    GameObjectTypedMessage message = readValue;
-                    if (message != null)
+                    if (readValue != null)
                     {
-                        obj.talentParam = message;
+                        obj.talentParam = readValue;
                     }
                 }
                 else if (fieldNumber == 14)
@@ -981,10 +980,9 @@ namespace com.obrevel.xy.proto
                     ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                     LogicParamAdapter readValue = Read(current, reader);
                     ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    LogicParamAdapter parent = readValue;
-                    if (parent != null)
+                    if (readValue != null)
                     {
-                        obj.parentTalentGradeParam = parent;
+                        obj.parentTalentGradeParam = readValue;
                     }
                 }
                 else

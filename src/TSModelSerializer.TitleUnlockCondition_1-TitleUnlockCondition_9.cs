@@ -28,10 +28,9 @@ public sealed partial class TSModelSerializer : TypeModel {
             // nested message.
             TitleUnlockCondition readParent = Read(existingParent, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            TitleUnlockCondition parent = readParent;
             // A null result leaves the current parent untouched.
-            if((parent != null)) {
-            value.parentTitleUnlockCondition_1 = parent; }
+            if((readParent != null)) {
+            value.parentTitleUnlockCondition_1 = readParent; }
             continue; }
             if(fieldNumber != ((int)2)){} else {if((value == null)) {
             TitleUnlockCondition_1  created = new TitleUnlockCondition_1 ();
@@ -107,9 +106,8 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             TitleUnlockCondition readParent = Read(existingParent, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            TitleUnlockCondition parent = readParent;
-            if((parent != null)) {
-            value.parentTitleUnlockCondition_10 = parent; }
+            if((readParent != null)) {
+            value.parentTitleUnlockCondition_10 = readParent; }
             continue; }
             if(fieldNumber != ((int)2)){} else {if((value == null)) {
             TitleUnlockCondition_10  created = new TitleUnlockCondition_10 ();
@@ -165,9 +163,8 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             TitleUnlockCondition readParent = Read(existingParent, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            TitleUnlockCondition parent = readParent;
-            if((parent != null)) {
-            value.parentTitleUnlockCondition_2 = parent; }
+            if((readParent != null)) {
+            value.parentTitleUnlockCondition_2 = readParent; }
             continue; }
             if(fieldNumber != ((int)2)){} else {if((value == null)) {
             TitleUnlockCondition_2  created = new TitleUnlockCondition_2 ();
@@ -223,9 +220,8 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             TitleUnlockCondition readParent = Read(existingParent, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            TitleUnlockCondition parent = readParent;
-            if((parent != null)) {
-            value.parentTitleUnlockCondition_3 = parent; }
+            if((readParent != null)) {
+            value.parentTitleUnlockCondition_3 = readParent; }
             continue; }
             if(fieldNumber != ((int)2)){} else {if((value == null)) {
             TitleUnlockCondition_3  created = new TitleUnlockCondition_3 ();
@@ -281,9 +277,8 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             TitleUnlockCondition readParent = Read(existingParent, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            TitleUnlockCondition parent = readParent;
-            if((parent != null)) {
-            value.parentTitleUnlockCondition_4 = parent; }
+            if((readParent != null)) {
+            value.parentTitleUnlockCondition_4 = readParent; }
             continue; }
             if(fieldNumber != ((int)2)){} else {if((value == null)) {
             TitleUnlockCondition_4  created = new TitleUnlockCondition_4 ();
@@ -339,9 +334,8 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             TitleUnlockCondition readParent = Read(existingParent, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            TitleUnlockCondition parent = readParent;
-            if((parent != null)) {
-            value.parentTitleUnlockCondition_5 = parent; }
+            if((readParent != null)) {
+            value.parentTitleUnlockCondition_5 = readParent; }
             continue; }
             if(fieldNumber != ((int)2)){} else {if((value == null)) {
             TitleUnlockCondition_5  created = new TitleUnlockCondition_5 ();
@@ -397,9 +391,8 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             TitleUnlockCondition readParent = Read(existingParent, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            TitleUnlockCondition parent = readParent;
-            if((parent != null)) {
-            value.parentTitleUnlockCondition_6 = parent; }
+            if((readParent != null)) {
+            value.parentTitleUnlockCondition_6 = readParent; }
             continue; }
             if(fieldNumber != ((int)2)){} else {if((value == null)) {
             TitleUnlockCondition_6  created = new TitleUnlockCondition_6 ();
@@ -455,9 +448,8 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             TitleUnlockCondition readParent = Read(existingParent, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            TitleUnlockCondition parent = readParent;
-            if((parent != null)) {
-            value.parentTitleUnlockCondition_7 = parent; }
+            if((readParent != null)) {
+            value.parentTitleUnlockCondition_7 = readParent; }
             continue; }
             if(fieldNumber != ((int)2)){} else {if((value == null)) {
             TitleUnlockCondition_7  created = new TitleUnlockCondition_7 ();
@@ -513,9 +505,8 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             TitleUnlockCondition readParent = Read(existingParent, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            TitleUnlockCondition parent = readParent;
-            if((parent != null)) {
-            value.parentTitleUnlockCondition_8 = parent; }
+            if((readParent != null)) {
+            value.parentTitleUnlockCondition_8 = readParent; }
             continue; }
             if(fieldNumber != ((int)2)){} else {if((value == null)) {
             TitleUnlockCondition_8  created = new TitleUnlockCondition_8 ();
@@ -571,9 +562,8 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             TitleUnlockCondition readParent = Read(existingParent, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-            TitleUnlockCondition parent = readParent;
-            if((parent != null)) {
-            value.parentTitleUnlockCondition_9 = parent; }
+            if((readParent != null)) {
+            value.parentTitleUnlockCondition_9 = readParent; }
             continue; }
             if(fieldNumber != ((int)2)){} else {if((value == null)) {
             TitleUnlockCondition_9  created = new TitleUnlockCondition_9 ();

@@ -642,11 +642,10 @@ namespace com.obrevel.xy.proto {
                         // The do/while consumes all directly following field-1 items in one pass.
                         // A non-adjacent field 1 re-enters this case and appends more elements.
                         do {
-                            List<TollgateEvent> target = pveEvents;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             TollgateEvent tollgateEvent = Read(default(TollgateEvent), reader);
                             ProtoReader.EndSubItem(token, reader);
-                            target.Add(tollgateEvent);
+                            pveEvents.Add(tollgateEvent);
                         }
                         while((reader.TryReadFieldHeader(fieldNumber)));
                         break;

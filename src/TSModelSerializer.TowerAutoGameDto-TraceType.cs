@@ -80,14 +80,13 @@ namespace com.obrevel.xy.proto
                             int tag = reader.FieldNumber;
                             do
                             {
-                                List<ItemDto> target = rewardItems;
                                 SubItemToken token = ProtoReader.StartSubItem(reader);
                                 // Each item is read from default rather than merged into an
                                 // earlier one, so every wire entry becomes a separate ItemDto in
                                 // wire order.
                                 ItemDto item = Read(default(ItemDto), reader);
                                 ProtoReader.EndSubItem(token, reader);
-                                target.Add(item);
+                                rewardItems.Add(item);
                             }
                             while (reader.TryReadFieldHeader(tag));
                         }
@@ -151,12 +150,11 @@ namespace com.obrevel.xy.proto
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     GeneralResponse read = Read(parentTowerAutoGameDto, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    GeneralResponse result = read;
                     // The stored parent is only replaced when the nested Read returns an object; a
                     // null result keeps whatever was there.
-                    if (result != null)
+                    if (read != null)
                     {
-                        instance.parentTowerAutoGameDto = result;
+                        instance.parentTowerAutoGameDto = read;
                     }
                 }
             }
@@ -483,10 +481,9 @@ namespace com.obrevel.xy.proto
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     GeneralResponse read = Read(parentTowerDto, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    GeneralResponse result = read;
-                    if (result != null)
+                    if (read != null)
                     {
-                        instance.parentTowerDto = result;
+                        instance.parentTowerDto = read;
                     }
                 }
             }
@@ -666,10 +663,9 @@ namespace com.obrevel.xy.proto
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     PveGameVideo read = Read(parentTowerPveGameVideo, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    PveGameVideo result = read;
-                    if (result != null)
+                    if (read != null)
                     {
-                        instance.parentTowerPveGameVideo = result;
+                        instance.parentTowerPveGameVideo = read;
                     }
                     continue;
                 }
@@ -800,10 +796,9 @@ namespace com.obrevel.xy.proto
                         SubItemToken token = ProtoReader.StartSubItem(reader);
                         ShortXYPlayerDto read = Read(playerDto, reader);
                         ProtoReader.EndSubItem(token, reader);
-                        ShortXYPlayerDto result = read;
-                        if (result != null)
+                        if (read != null)
                         {
-                            instance.playerDto = result;
+                            instance.playerDto = read;
                         }
                     }
                 }
@@ -820,10 +815,9 @@ namespace com.obrevel.xy.proto
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     GeneralResponse read = Read(parentTowerRankDto, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    GeneralResponse result = read;
-                    if (result != null)
+                    if (read != null)
                     {
-                        instance.parentTowerRankDto = result;
+                        instance.parentTowerRankDto = read;
                     }
                 }
             }
@@ -906,13 +900,12 @@ namespace com.obrevel.xy.proto
                         int tag = reader.FieldNumber;
                         do
                         {
-                            List<TowerRankDto> target = ranks;
                             SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Each rank starts from default, so entries never merge with one
                             // another. Every wire entry becomes a separate TowerRankDto.
                             TowerRankDto item = Read(default(TowerRankDto), reader);
                             ProtoReader.EndSubItem(token, reader);
-                            target.Add(item);
+                            ranks.Add(item);
                         }
                         while (reader.TryReadFieldHeader(tag));
                     }
@@ -929,10 +922,9 @@ namespace com.obrevel.xy.proto
                     SubItemToken token = ProtoReader.StartSubItem(reader);
                     GeneralResponse read = Read(parentTowerRankListDto, reader);
                     ProtoReader.EndSubItem(token, reader);
-                    GeneralResponse result = read;
-                    if (result != null)
+                    if (read != null)
                     {
-                        instance.parentTowerRankListDto = result;
+                        instance.parentTowerRankListDto = read;
                     }
                 }
             }

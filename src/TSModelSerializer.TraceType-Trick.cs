@@ -138,16 +138,14 @@ namespace com.obrevel.xy.proto {
             // follows list order.
             System.Collections.Generic.List<int> eventRate = instance.eventRate;
             if ((eventRate != null)) {
-                System.Collections.Generic.List<int> eventRateItems = eventRate;
-                foreach (int item in eventRateItems) {
+                foreach (int item in eventRate) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
             System.Collections.Generic.List<int> eventId = instance.eventId;
             if ((eventId != null)) {
-                System.Collections.Generic.List<int> eventIdItems = eventId;
-                foreach (int item in eventIdItems) {
+                foreach (int item in eventId) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
@@ -463,24 +461,21 @@ namespace com.obrevel.xy.proto {
             }
             System.Collections.Generic.List<int> carryId = instance.carryId;
             if ((carryId != null)) {
-                System.Collections.Generic.List<int> carryIdItems = carryId;
-                foreach (int item in carryIdItems) {
+                foreach (int item in carryId) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(31, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
             System.Collections.Generic.List<int> skillTypeId = instance.skillTypeId;
             if ((skillTypeId != null)) {
-                System.Collections.Generic.List<int> skillTypeIdItems = skillTypeId;
-                foreach (int item in skillTypeIdItems) {
+                foreach (int item in skillTypeId) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(32, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
             System.Collections.Generic.List<int> skillId = instance.skillId;
             if ((skillId != null)) {
-                System.Collections.Generic.List<int> skillIdItems = skillId;
-                foreach (int item in skillIdItems) {
+                foreach (int item in skillId) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(33, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
@@ -547,8 +542,7 @@ namespace com.obrevel.xy.proto {
             // null list.
             System.Collections.Generic.List<int> triggerRace = instance.triggerRace;
             if ((triggerRace != null)) {
-                System.Collections.Generic.List<int> triggerRaceItems = triggerRace;
-                foreach (int item in triggerRaceItems) {
+                foreach (int item in triggerRace) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(43, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
@@ -560,8 +554,7 @@ namespace com.obrevel.xy.proto {
             }
             System.Collections.Generic.List<int> targetRace = instance.targetRace;
             if ((targetRace != null)) {
-                System.Collections.Generic.List<int> targetRaceItems = targetRace;
-                foreach (int item in targetRaceItems) {
+                foreach (int item in targetRace) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(45, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
@@ -582,16 +575,14 @@ namespace com.obrevel.xy.proto {
             }
             System.Collections.Generic.List<int> triggerPetId = instance.triggerPetId;
             if ((triggerPetId != null)) {
-                System.Collections.Generic.List<int> triggerPetIdItems = triggerPetId;
-                foreach (int item in triggerPetIdItems) {
+                foreach (int item in triggerPetId) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(48, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }
             }
             System.Collections.Generic.List<int> targetPetId = instance.targetPetId;
             if ((targetPetId != null)) {
-                System.Collections.Generic.List<int> targetPetIdItems = targetPetId;
-                foreach (int item in targetPetIdItems) {
+                foreach (int item in targetPetId) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(49, ProtoBuf.WireType.Variant, writer);
                     ProtoBuf.ProtoWriter.WriteInt32(item, writer);
                 }

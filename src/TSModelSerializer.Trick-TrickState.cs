@@ -727,8 +727,7 @@ namespace com.obrevel.xy.proto
 			System.Collections.Generic.List<int> buffIdList = obj.buffId;
 			if (buffIdList != null)
 			{
-				System.Collections.Generic.List<int> buff_buffId_lst = buffIdList;
-				foreach (int buff_buffId_i in buff_buffId_lst)
+				foreach (int buff_buffId_i in buffIdList)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(buff_buffId_i, dest);
@@ -814,8 +813,7 @@ namespace com.obrevel.xy.proto
 			System.Collections.Generic.List<string> effectList = obj.effect;
 			if (effectList != null)
 			{
-				System.Collections.Generic.List<string> effect_lst = effectList;
-				foreach (string effect_i in effect_lst)
+				foreach (string effect_i in effectList)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.ProtoWriter.WriteString(effect_i, dest);
@@ -824,8 +822,7 @@ namespace com.obrevel.xy.proto
 			System.Collections.Generic.List<int> propertyIdList = obj.propertyId;
 			if (propertyIdList != null)
 			{
-				System.Collections.Generic.List<int> prop_propertyId_lst = propertyIdList;
-				foreach (int prop_propertyId_i in prop_propertyId_lst)
+				foreach (int prop_propertyId_i in propertyIdList)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(prop_propertyId_i, dest);
@@ -935,8 +932,7 @@ namespace com.obrevel.xy.proto
 			System.Collections.Generic.List<int> skillAiTypeList = obj.skillAiType;
 			if (skillAiTypeList != null)
 			{
-				System.Collections.Generic.List<int> skill_skillAiType_lst = skillAiTypeList;
-				foreach (int skill_skillAiType_i in skill_skillAiType_lst)
+				foreach (int skill_skillAiType_i in skillAiTypeList)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(skill_skillAiType_i, dest);
@@ -1027,8 +1023,7 @@ namespace com.obrevel.xy.proto
 			System.Collections.Generic.List<int> triggerTrickTypeList = obj.triggerTrickType;
 			if (triggerTrickTypeList != null)
 			{
-				System.Collections.Generic.List<int> tric_triggerTrickType_lst = triggerTrickTypeList;
-				foreach (int tric_triggerTrickType_i in tric_triggerTrickType_lst)
+				foreach (int tric_triggerTrickType_i in triggerTrickTypeList)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(tric_triggerTrickType_i, dest);
@@ -1147,10 +1142,9 @@ namespace com.obrevel.xy.proto
 			System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> allTargetStateList = obj.allTargetState;
 			if (allTargetStateList != null)
 			{
-				System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> allTargetState_lst = allTargetStateList;
 				// Each element gets its own header and length prefix; a null element would reach
 				// StartSubItem unchecked.
-				foreach (global::com.obrevel.xy.proto.GameObjectTypedMessage allTargetState_i in allTargetState_lst)
+				foreach (global::com.obrevel.xy.proto.GameObjectTypedMessage allTargetState_i in allTargetStateList)
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 					var token_allTargetState_i_2 = global::ProtoBuf.ProtoWriter.StartSubItem(allTargetState_i, dest);

@@ -76,7 +76,6 @@ namespace com.obrevel.xy.proto
 							int tmpfieldNumber = source.FieldNumber;
 							do
 							{
-								global::System.Collections.Generic.List<global::com.obrevel.xy.proto.GameObjectTypedMessage> obj2 = list;
 								SubItemToken tmptoken = ProtoReader.StartSubItem(source);
 								// Each target is decoded into a fresh object (null existing)
 								// rather than merged into an earlier one, so every wire entry
@@ -85,7 +84,7 @@ namespace com.obrevel.xy.proto
 								ProtoReader.EndSubItem(tmptoken, source);
 								// A null target would still be added here, so consumers of
 								// allTargetState should not assume every element is non-null.
-								obj2.Add(tmpvalue);
+								list.Add(tmpvalue);
 							}
 							while (source.TryReadFieldHeader(tmpfieldNumber));
 							break;
@@ -265,8 +264,7 @@ namespace com.obrevel.xy.proto
 			// packed block. The reader accepts both forms.
 			if ((tmplist = obj.cornucopia) != null)
 			{
-				global::System.Collections.Generic.List<bool> validate1 = tmplist;
-				foreach (bool item1 in validate1)
+				foreach (bool item1 in tmplist)
 				{
 					ProtoWriter.WriteFieldHeader(34, WireType.Variant, dest);
 					ProtoWriter.WriteBoolean(item1, dest);

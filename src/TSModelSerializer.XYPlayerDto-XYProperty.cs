@@ -412,10 +412,9 @@ namespace com.obrevel.xy.proto
 						SubItemToken token = ProtoReader.StartSubItem(readerProtoReader);
 						GeneralResponse generalResponse = TSModelSerializer.Read(readerObject, readerProtoReader);
 						ProtoReader.EndSubItem(token, readerProtoReader);
-						GeneralResponse generalResponse2 = generalResponse;
-						if (generalResponse2 != null)
+						if (generalResponse != null)
 						{
-							readerValue.parentXYPlayerDto = generalResponse2;
+							readerValue.parentXYPlayerDto = generalResponse;
 						}
 						continue;
 					}
@@ -598,13 +597,12 @@ namespace com.obrevel.xy.proto
 						int num9 = readerProtoReader.FieldNumber;
 						do
 						{
-							List<EquipmentDto> equipmentList = list2;
 							SubItemToken token3 = ProtoReader.StartSubItem(readerProtoReader);
 							// A fresh EquipmentDto is read for each element, so list entries never
 							// merge into earlier ones.
 							EquipmentDto item = TSModelSerializer.Read((EquipmentDto)null, readerProtoReader);
 							ProtoReader.EndSubItem(token3, readerProtoReader);
-							equipmentList.Add(item);
+							list2.Add(item);
 						}
 						while (readerProtoReader.TryReadFieldHeader(num9));
 						continue;
@@ -621,10 +619,9 @@ namespace com.obrevel.xy.proto
 						SubItemToken token4 = ProtoReader.StartSubItem(readerProtoReader);
 						WealthNotify wealthNotify = TSModelSerializer.Read(readerObject2, readerProtoReader);
 						ProtoReader.EndSubItem(token4, readerProtoReader);
-						WealthNotify wealthNotify2 = wealthNotify;
-						if (wealthNotify2 != null)
+						if (wealthNotify != null)
 						{
-							readerValue.wealth = wealthNotify2;
+							readerValue.wealth = wealthNotify;
 						}
 						continue;
 					}
@@ -640,10 +637,9 @@ namespace com.obrevel.xy.proto
 						SubItemToken token5 = ProtoReader.StartSubItem(readerProtoReader);
 						VipDto vipDto = TSModelSerializer.Read(readerObject3, readerProtoReader);
 						ProtoReader.EndSubItem(token5, readerProtoReader);
-						VipDto vipDto2 = vipDto;
-						if (vipDto2 != null)
+						if (vipDto != null)
 						{
-							readerValue.vip = vipDto2;
+							readerValue.vip = vipDto;
 						}
 						continue;
 					}
@@ -725,11 +721,10 @@ namespace com.obrevel.xy.proto
 						int num10 = readerProtoReader.FieldNumber;
 						do
 						{
-							List<PlayerBuffNotify> buffList = list3;
 							SubItemToken token7 = ProtoReader.StartSubItem(readerProtoReader);
 							PlayerBuffNotify item2 = TSModelSerializer.Read((PlayerBuffNotify)null, readerProtoReader);
 							ProtoReader.EndSubItem(token7, readerProtoReader);
-							buffList.Add(item2);
+							list3.Add(item2);
 						}
 						while (readerProtoReader.TryReadFieldHeader(num10));
 						continue;
@@ -797,10 +792,9 @@ namespace com.obrevel.xy.proto
 						SubItemToken token9 = ProtoReader.StartSubItem(readerProtoReader);
 						PlayerMountDto playerMountDto = TSModelSerializer.Read(readerObject5, readerProtoReader);
 						ProtoReader.EndSubItem(token9, readerProtoReader);
-						PlayerMountDto playerMountDto2 = playerMountDto;
-						if (playerMountDto2 != null)
+						if (playerMountDto != null)
 						{
-							readerValue.mountDto = playerMountDto2;
+							readerValue.mountDto = playerMountDto;
 						}
 						continue;
 					}
@@ -890,10 +884,9 @@ namespace com.obrevel.xy.proto
 						SubItemToken token10 = ProtoReader.StartSubItem(readerProtoReader);
 						PlayerConfigDto playerConfigDto = TSModelSerializer.Read(readerObject6, readerProtoReader);
 						ProtoReader.EndSubItem(token10, readerProtoReader);
-						PlayerConfigDto playerConfigDto2 = playerConfigDto;
-						if (playerConfigDto2 != null)
+						if (playerConfigDto != null)
 						{
-							readerValue.configDto = playerConfigDto2;
+							readerValue.configDto = playerConfigDto;
 						}
 						continue;
 					}
@@ -933,10 +926,9 @@ namespace com.obrevel.xy.proto
 						SubItemToken token11 = ProtoReader.StartSubItem(readerProtoReader);
 						PlayerDressDto playerDressDto = TSModelSerializer.Read(readerObject7, readerProtoReader);
 						ProtoReader.EndSubItem(token11, readerProtoReader);
-						PlayerDressDto playerDressDto2 = playerDressDto;
-						if (playerDressDto2 != null)
+						if (playerDressDto != null)
 						{
-							readerValue.dress = playerDressDto2;
+							readerValue.dress = playerDressDto;
 						}
 						continue;
 					}
@@ -976,10 +968,9 @@ namespace com.obrevel.xy.proto
 						SubItemToken token12 = ProtoReader.StartSubItem(readerProtoReader);
 						PlayerGameOnHookDto playerGameOnHookDto = TSModelSerializer.Read(readerObject8, readerProtoReader);
 						ProtoReader.EndSubItem(token12, readerProtoReader);
-						PlayerGameOnHookDto playerGameOnHookDto2 = playerGameOnHookDto;
-						if (playerGameOnHookDto2 != null)
+						if (playerGameOnHookDto != null)
 						{
-							readerValue.gameOnHookDto = playerGameOnHookDto2;
+							readerValue.gameOnHookDto = playerGameOnHookDto;
 						}
 						continue;
 					}

@@ -337,13 +337,12 @@ namespace com.obrevel.xy.proto {
                         // match, so any other header is left for the outer loop's ReadFieldHeader.
                         tmpFieldNo = source.FieldNumber;
                         do {
-                            System.Collections.Generic.List<google.protobuf.FieldDescriptorProto> tmp0 = list;
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Passing null makes each repeated entry a new object instead of
                             // merging it into an earlier one.
                             google.protobuf.FieldDescriptorProto tmp1 = com.obrevel.xy.proto.TSModelSerializer.Read(((google.protobuf.FieldDescriptorProto)(null)), source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            tmp0.Add(tmp1);
+                            list.Add(tmp1);
                         }
                         while (source.TryReadFieldHeader(tmpFieldNo));
                         break;
@@ -359,13 +358,12 @@ namespace com.obrevel.xy.proto {
                         }
                         tmpFieldNo = source.FieldNumber;
                         do {
-                            System.Collections.Generic.List<google.protobuf.DescriptorProto> tmp2 = list0;
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Nested types recurse into this same method, so the read depth
                             // follows the nesting in the stream.
                             google.protobuf.DescriptorProto tmp3 = com.obrevel.xy.proto.TSModelSerializer.Read(((google.protobuf.DescriptorProto)(null)), source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            tmp2.Add(tmp3);
+                            list0.Add(tmp3);
                         }
                         while (source.TryReadFieldHeader(tmpFieldNo));
                         break;
@@ -381,11 +379,10 @@ namespace com.obrevel.xy.proto {
                         }
                         tmpFieldNo = source.FieldNumber;
                         do {
-                            System.Collections.Generic.List<google.protobuf.EnumDescriptorProto> tmp4 = list1;
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
                             google.protobuf.EnumDescriptorProto tmp5 = com.obrevel.xy.proto.TSModelSerializer.Read(((google.protobuf.EnumDescriptorProto)(null)), source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            tmp4.Add(tmp5);
+                            list1.Add(tmp5);
                         }
                         while (source.TryReadFieldHeader(tmpFieldNo));
                         break;
@@ -401,11 +398,10 @@ namespace com.obrevel.xy.proto {
                         }
                         tmpFieldNo = source.FieldNumber;
                         do {
-                            System.Collections.Generic.List<google.protobuf.DescriptorProto.ExtensionRange> tmp6 = list2;
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
                             google.protobuf.DescriptorProto.ExtensionRange tmp7 = com.obrevel.xy.proto.TSModelSerializer.Read(((google.protobuf.DescriptorProto.ExtensionRange)(null)), source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            tmp6.Add(tmp7);
+                            list2.Add(tmp7);
                         }
                         while (source.TryReadFieldHeader(tmpFieldNo));
                         break;
@@ -421,11 +417,10 @@ namespace com.obrevel.xy.proto {
                         }
                         tmpFieldNo = source.FieldNumber;
                         do {
-                            System.Collections.Generic.List<google.protobuf.FieldDescriptorProto> tmp8 = list;
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
                             google.protobuf.FieldDescriptorProto tmp9 = com.obrevel.xy.proto.TSModelSerializer.Read(((google.protobuf.FieldDescriptorProto)(null)), source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            tmp8.Add(tmp9);
+                            list.Add(tmp9);
                         }
                         while (source.TryReadFieldHeader(tmpFieldNo));
                         break;
@@ -598,11 +593,10 @@ namespace com.obrevel.xy.proto {
                         }
                         tmpFieldNo = source.FieldNumber;
                         do {
-                            System.Collections.Generic.List<google.protobuf.EnumValueDescriptorProto> tmp0 = list;
                             token = ProtoBuf.ProtoReader.StartSubItem(source);
                             google.protobuf.EnumValueDescriptorProto tmp1 = com.obrevel.xy.proto.TSModelSerializer.Read(((google.protobuf.EnumValueDescriptorProto)(null)), source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            tmp0.Add(tmp1);
+                            list.Add(tmp1);
                         }
                         while (source.TryReadFieldHeader(tmpFieldNo));
                         break;
@@ -688,12 +682,11 @@ namespace com.obrevel.xy.proto {
                         }
                         int tmpFieldNo = source.FieldNumber;
                         do {
-                            System.Collections.Generic.List<google.protobuf.UninterpretedOption> tmp = list;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             // Each option is read into a new object; entries are never merged.
                             google.protobuf.UninterpretedOption tmp0 = com.obrevel.xy.proto.TSModelSerializer.Read(((google.protobuf.UninterpretedOption)(null)), source);
                             ProtoBuf.ProtoReader.EndSubItem(token, source);
-                            tmp.Add(tmp0);
+                            list.Add(tmp0);
                         }
                         while (source.TryReadFieldHeader(tmpFieldNo));
                         break;
