@@ -114,9 +114,9 @@ namespace com.obrevel.xy.proto {
         int num = value.id;
         // Zero is the field default and is not written. A reader that sees no field 1 leaves id at
         // its prior value, which is 0 for a new instance.
-        if (num != (int)0)
+        if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // A negative int32 takes ten bytes as a varint, so an id of -1 costs ten bytes after
             // its one-byte header.
             ProtoWriter.WriteInt32((int)num, dest);
@@ -131,7 +131,7 @@ namespace com.obrevel.xy.proto {
             // told apart; the reader keeps the field's prior value.
             if (str != (string)"")
             {
-                ProtoWriter.WriteFieldHeader((int)2, WireType.String, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 ProtoWriter.WriteString((string)str, dest);
             }
             else
@@ -199,9 +199,9 @@ namespace com.obrevel.xy.proto {
     {
         if (value.GetType() != typeof(global::com.obrevel.xy.proto.GameAi)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameAi), value.GetType());
         int num = value.id;
-        if (num != (int)0)
+        if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int)num, dest);
         }
         else
@@ -212,7 +212,7 @@ namespace com.obrevel.xy.proto {
         {
             if (str2 != (string)"")
             {
-                ProtoWriter.WriteFieldHeader((int)2, WireType.String, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 ProtoWriter.WriteString((string)str2, dest);
             }
             else
@@ -227,7 +227,7 @@ namespace com.obrevel.xy.proto {
         {
             if (str != (string)"")
             {
-                ProtoWriter.WriteFieldHeader((int)3, WireType.String, dest);
+                ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
                 ProtoWriter.WriteString((string)str, dest);
             }
             else
@@ -238,18 +238,18 @@ namespace com.obrevel.xy.proto {
         {
         }
         int num2 = value.actionSelectId;
-        if (num2 != (int)0)
+        if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)4, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int)num2, dest);
         }
         else
         {
         }
         int num3 = value.targetSelectId;
-        if (num3 != (int)0)
+        if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)5, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int)num3, dest);
         }
         else
@@ -259,7 +259,7 @@ namespace com.obrevel.xy.proto {
         // false is the default and is not written; only true produces field 6.
         if (flag)
         {
-            ProtoWriter.WriteFieldHeader((int)6, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteBoolean((bool)flag, dest);
         }
         else
@@ -396,27 +396,27 @@ namespace com.obrevel.xy.proto {
         // All three integers follow the same rule: zero is skipped, and anything else is written
         // as a varint under fields 1, 2 and 3.
         int num = value.id;
-        if (num != (int)0)
+        if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int)num, dest);
         }
         else
         {
         }
         int num2 = value.factor1;
-        if (num2 != (int)0)
+        if (num2 != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int)num2, dest);
         }
         else
         {
         }
         int num3 = value.factor2;
-        if (num3 != (int)0)
+        if (num3 != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)3, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int)num3, dest);
         }
         else
@@ -491,7 +491,7 @@ namespace com.obrevel.xy.proto {
             {
                 // Same omission rule as the start-focus notify. An empty id and a missing id
                 // produce identical bytes.
-                ProtoWriter.WriteFieldHeader((int)1, WireType.String, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 ProtoWriter.WriteString((string)str, dest);
             }
             else
@@ -543,9 +543,9 @@ namespace com.obrevel.xy.proto {
     {
         if (value.GetType() != typeof(global::com.obrevel.xy.proto.GameMap)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameMap), value.GetType());
         int num = value.id;
-        if (num != (int)0)
+        if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int)num, dest);
         }
         else
@@ -556,7 +556,7 @@ namespace com.obrevel.xy.proto {
         {
             if (str != (string)"")
             {
-                ProtoWriter.WriteFieldHeader((int)2, WireType.String, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 ProtoWriter.WriteString((string)str, dest);
             }
             else
@@ -622,18 +622,18 @@ namespace com.obrevel.xy.proto {
         // being written as a raw number.
         if (num != (GameObjectFieldOptions.FieldRoleType)0)
         {
-            ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             switch (num) {
             case (GameObjectFieldOptions.FieldRoleType)0: {
-                ProtoWriter.WriteInt32((int)0, dest);
+                ProtoWriter.WriteInt32(0, dest);
                 break;
             }
             case (GameObjectFieldOptions.FieldRoleType)1: {
-                ProtoWriter.WriteInt32((int)1, dest);
+                ProtoWriter.WriteInt32(1, dest);
                 break;
             }
             case (GameObjectFieldOptions.FieldRoleType)2: {
-                ProtoWriter.WriteInt32((int)2, dest);
+                ProtoWriter.WriteInt32(2, dest);
                 break;
             }
             default: {
@@ -665,15 +665,15 @@ namespace com.obrevel.xy.proto {
             int num2;
             num2 = source.ReadInt32();
             switch (num2) {
-            case (int)0: {
+            case 0: {
                 val = (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)0;
                 break;
             }
-            case (int)1: {
+            case 1: {
                 val = (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)1;
                 break;
             }
-            case (int)2: {
+            case 2: {
                 val = (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)2;
                 break;
             }
@@ -712,18 +712,18 @@ namespace com.obrevel.xy.proto {
     {
         // This standalone enum writer always emits field 1, including for value 0, unlike the
         // GameObjectFieldOptions writer, which skips 0.
-        ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         switch (value) {
         case (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)0: {
-            ProtoWriter.WriteInt32((int)0, dest);
+            ProtoWriter.WriteInt32(0, dest);
             break;
         }
         case (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)1: {
-            ProtoWriter.WriteInt32((int)1, dest);
+            ProtoWriter.WriteInt32(1, dest);
             break;
         }
         case (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)2: {
-            ProtoWriter.WriteInt32((int)2, dest);
+            ProtoWriter.WriteInt32(2, dest);
             break;
         }
         default: {
@@ -743,15 +743,15 @@ namespace com.obrevel.xy.proto {
         // consumed the header.
         int val = source.ReadInt32();
         switch (val) {
-        case (int)0: {
+        case 0: {
             result = (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)0;
             break;
         }
-        case (int)1: {
+        case 1: {
             result = (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)1;
             break;
         }
-        case (int)2: {
+        case 2: {
             result = (global::com.obrevel.xy.proto.GameObjectFieldOptions.FieldRoleType)2;
             break;
         }
@@ -769,9 +769,9 @@ namespace com.obrevel.xy.proto {
     {
         if (value.GetType() != typeof(global::com.obrevel.xy.proto.GameObjectMessageOptions)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.GameObjectMessageOptions), value.GetType());
         int num = value.message_type_id;
-        if (num != (int)0)
+        if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int)num, dest);
         }
         else
@@ -819,7 +819,7 @@ namespace com.obrevel.xy.proto {
         // Unlike the other integer fields here, message_type_id is written even when it is 0.
         // Every encoded typed message therefore contains field 1, including type 0.
         int val = value.message_type_id;
-        ProtoWriter.WriteFieldHeader((int)1, WireType.Variant, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32((int)val, dest);
         byte[] obj;
         obj = value.message_data;
@@ -827,7 +827,7 @@ namespace com.obrevel.xy.proto {
         // prefix, so on the wire an empty payload differs from an absent one.
         if (obj != null)
         {
-            ProtoWriter.WriteFieldHeader((int)2, WireType.String, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
             ProtoWriter.WriteBytes((byte[])obj, dest);
         }
         else
@@ -894,7 +894,7 @@ namespace com.obrevel.xy.proto {
         {
             if (str != (string)"")
             {
-                ProtoWriter.WriteFieldHeader((int)1, WireType.String, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 ProtoWriter.WriteString((string)str, dest);
             }
             else
@@ -907,9 +907,9 @@ namespace com.obrevel.xy.proto {
         int num = value.onHookLastTimes;
         // An onHookLastTimes of 0 is not written. The reader then leaves the field at its prior
         // value rather than setting it to 0.
-        if (num != (int)0)
+        if (num != 0)
         {
-            ProtoWriter.WriteFieldHeader((int)2, WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32((int)num, dest);
         }
         else
@@ -972,7 +972,7 @@ namespace com.obrevel.xy.proto {
         // it was.
         if (obj != null)
         {
-            ProtoWriter.WriteFieldHeader((int)1, WireType.String, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
             // StartSubItem opens a length-prefixed nested message and EndSubItem closes it with
             // the same token. The pair must enclose exactly the nested Write, or the outer
             // stream's framing breaks.
@@ -993,7 +993,7 @@ namespace com.obrevel.xy.proto {
             // length prefix. A null list and an empty list both write nothing.
             foreach (global::com.obrevel.xy.proto.GameObjectTypedMessage report in reports)
             {
-                ProtoWriter.WriteFieldHeader((int)2, WireType.String, dest);
+                ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
                 SubItemToken val2 = ProtoWriter.StartSubItem(report, dest);
                 Write((global::com.obrevel.xy.proto.GameObjectTypedMessage)report, (ProtoWriter)dest);
                 ProtoWriter.EndSubItem((SubItemToken)val2, (ProtoWriter)dest);
@@ -1090,7 +1090,7 @@ namespace com.obrevel.xy.proto {
             // extension data it encodes to zero bytes and reads back as a default instance.
             if (str != (string)"")
             {
-                ProtoWriter.WriteFieldHeader((int)1, WireType.String, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
                 ProtoWriter.WriteString((string)str, dest);
             }
             else

@@ -8,7 +8,7 @@ namespace com.obrevel.xy.proto {
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case (int) 1:
+          case 1:
               // NoteObject registers the new instance with the reader before any nested content is
               // read, so the reader's reference tracking sees this object ahead of its children.
               if (obj==null) {NpcTalkDto created = new NpcTalkDto(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
@@ -23,7 +23,7 @@ namespace com.obrevel.xy.proto {
             obj.parentNpcTalkDto = parent;
             else {}
             break;
-          case (int) 2:
+          case 2:
               if (obj==null) {NpcTalkDto created = new NpcTalkDto(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             System.Collections.Generic.List<GameObjectTypedMessage> list = obj.acceptables;
             if (list==null) obj.acceptables = list = new System.Collections.Generic.List<GameObjectTypedMessage>();
@@ -38,7 +38,7 @@ namespace com.obrevel.xy.proto {
               list.Add(item);
             } while (source.TryReadFieldHeader(tmp0));
             break;
-          case (int) 3:
+          case 3:
               if (obj==null) {NpcTalkDto created = new NpcTalkDto(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             // Same repeated sub-message pattern as field 2, for field 3.
             System.Collections.Generic.List<GameObjectTypedMessage> list1 = obj.acceptedmissions;
@@ -75,7 +75,7 @@ namespace com.obrevel.xy.proto {
       Npc parent;
       // The parent goes first as field 1, length-prefixed. StartSubItem and EndSubItem must stay
       // paired around Write, or the length prefix is wrong.
-      if ((parent = obj.parentNpcVariable)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);Write(parent, dest);ProtoBuf.ProtoWriter.EndSubItem(token, dest);}} else {}
+      if ((parent = obj.parentNpcVariable)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);Write(parent, dest);ProtoBuf.ProtoWriter.EndSubItem(token, dest);}} else {}
       System.Collections.Generic.List<int> list;
       // A null or empty list writes nothing.
       if ((list = obj.weatherId)!=null) {
@@ -84,27 +84,27 @@ namespace com.obrevel.xy.proto {
           int val = (int) en.Current;
           // Each element gets its own header (unpacked). Field 2 as a varint has the header byte
           // (2<<3)|0 = 0x10. The Read side also accepts the packed form.
-          ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
           // Int32 values go out as plain varints, so a negative value such as -1 takes 10 bytes
           // rather than 1.
           ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
       } else {}
       int tmp = (int) obj.dayNightType;
-      if (tmp!=(int) 0) { {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 3, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}} else {}
+      if (tmp!=0) { {ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}} else {}
       int tmp0 = (int) obj.refreshCycle;
-      if (tmp0!=(int) 0) { {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 4, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
+      if (tmp0!=0) { {ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
       int tmp1 = (int) obj.lifeTime;
-      if (tmp1!=(int) 0) { {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 5, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);}} else {}
+      if (tmp1!=0) { {ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);}} else {}
       int tmp2 = (int) obj.variableType;
-      if (tmp2!=(int) 0) { {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 6, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);}} else {}
+      if (tmp2!=0) { {ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);}} else {}
       bool tmp3 = (bool) obj.broadcast;
-      if (tmp3) { {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 7, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteBoolean(tmp3, dest);}} else {}
+      if (tmp3) { {ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteBoolean(tmp3, dest);}} else {}
       int tmp4 = (int) obj.brushBossId;
-      if (tmp4 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 8, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);}} else {}
+      if (tmp4 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);}} else {}
       // Field 9 is not written or read here. If it arrives, it goes to extension data.
       int tmp5 = (int) obj.npcVariableType;
-      if (tmp5 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 10, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);}} else {}
+      if (tmp5 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);}} else {}
       // Unknown fields kept from an earlier Read are written last, after all known fields.
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -115,7 +115,7 @@ namespace com.obrevel.xy.proto {
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case (int) 1:
+          case 1:
               if (obj==null) {NpcVariable created = new NpcVariable(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
               Npc parent = obj.parentNpcVariable;
               ProtoBuf.SubItemToken parentToken = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -125,7 +125,7 @@ namespace com.obrevel.xy.proto {
             obj.parentNpcVariable = parent;
             else {}
             break;
-          case (int) 2:
+          case 2:
               if (obj==null) {NpcVariable created = new NpcVariable(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             System.Collections.Generic.List<int> list;
             if ((list = obj.weatherId)==null) {
@@ -145,40 +145,40 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.EndSubItem(token, source);
             }
             break;
-          case (int) 3:
+          case 3:
               if (obj==null) {NpcVariable created = new NpcVariable(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             int tmp;
             // A later occurrence of the same scalar field overwrites an earlier one, so the last
             // value wins.
             obj.dayNightType = (int) (tmp = (int) source.ReadInt32());
             break;
-          case (int) 4:
+          case 4:
               if (obj==null) {NpcVariable created = new NpcVariable(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             int tmp0;
             obj.refreshCycle = (int) (tmp0 = (int) source.ReadInt32());
             break;
-          case (int) 5:
+          case 5:
               if (obj==null) {NpcVariable created = new NpcVariable(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             int tmp1;
             obj.lifeTime = (int) (tmp1 = (int) source.ReadInt32());
             break;
-          case (int) 6:
+          case 6:
               if (obj==null) {NpcVariable created = new NpcVariable(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             int tmp2;
             obj.variableType = (int) (tmp2 = (int) source.ReadInt32());
             break;
-          case (int) 7:
+          case 7:
               if (obj==null) {NpcVariable created = new NpcVariable(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             bool tmp3;
             // Any nonzero varint reads as true.
             obj.broadcast = (bool) (tmp3 = (bool) source.ReadBoolean());
             break;
-          case (int) 8:
+          case 8:
               if (obj==null) {NpcVariable created = new NpcVariable(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             int tmp4;
             obj.brushBossId = (int) (tmp4 = (int) source.ReadInt32());
             break;
-          case (int) 10:
+          case 10:
               if (obj==null) {NpcVariable created = new NpcVariable(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             int tmp5;
             obj.npcVariableType = (int) (tmp5 = (int) source.ReadInt32());
@@ -200,9 +200,9 @@ namespace com.obrevel.xy.proto {
     private static void Write(NumberEffectDto obj, ProtoBuf.ProtoWriter dest) {
       if (obj.GetType() != typeof(NumberEffectDto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NumberEffectDto), obj.GetType());
       int tmp0 = (int) obj.numberEffectId;
-      if (tmp0 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
+      if (tmp0 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
       int tmp1 = (int) obj.value;
-      if (tmp1 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);}} else {}
+      if (tmp1 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);}} else {}
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
@@ -213,12 +213,12 @@ namespace com.obrevel.xy.proto {
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case (int) 1:
+          case 1:
               if (obj==null) {NumberEffectDto created = new NumberEffectDto(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             int tmp0;
             obj.numberEffectId = (int) (tmp0 = (int) source.ReadInt32());
             break;
-          case (int) 2:
+          case 2:
               if (obj==null) {NumberEffectDto created = new NumberEffectDto(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             int tmp1;
             obj.value = (int) (tmp1 = (int) source.ReadInt32());
@@ -239,7 +239,7 @@ namespace com.obrevel.xy.proto {
     private static void Write(NumberEffectState obj, ProtoBuf.ProtoWriter dest) {
       if (obj.GetType() != typeof(NumberEffectState)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NumberEffectState), obj.GetType());
       GameVideoTargetState parent;
-      if ((parent = obj.parentNumberEffectState)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);Write(parent, dest);ProtoBuf.ProtoWriter.EndSubItem(token, dest);}} else {}
+      if ((parent = obj.parentNumberEffectState)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);Write(parent, dest);ProtoBuf.ProtoWriter.EndSubItem(token, dest);}} else {}
       System.Collections.Generic.List<NumberEffectDto> list;
       if ((list = obj.numberEffectDtos)!=null) {
         System.Collections.Generic.List<NumberEffectDto>.Enumerator en = list.GetEnumerator();
@@ -247,7 +247,7 @@ namespace com.obrevel.xy.proto {
         // nested Write.
         while (en.MoveNext()) {
           NumberEffectDto val = (NumberEffectDto) en.Current;
-          {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoWriter.StartSubItem(val, dest);Write(val, dest);ProtoBuf.ProtoWriter.EndSubItem(itemToken, dest);}
+          {ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoWriter.StartSubItem(val, dest);Write(val, dest);ProtoBuf.ProtoWriter.EndSubItem(itemToken, dest);}
         }
       } else {}
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -260,7 +260,7 @@ namespace com.obrevel.xy.proto {
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case (int) 1:
+          case 1:
               if (obj==null) {NumberEffectState created = new NumberEffectState(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
               GameVideoTargetState parent = obj.parentNumberEffectState;
               ProtoBuf.SubItemToken parentToken = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -270,7 +270,7 @@ namespace com.obrevel.xy.proto {
             obj.parentNumberEffectState = parent;
             else {}
             break;
-          case (int) 2:
+          case 2:
               if (obj==null) {NumberEffectState created = new NumberEffectState(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             System.Collections.Generic.List<NumberEffectDto> list = obj.numberEffectDtos;
             if (list==null) obj.numberEffectDtos = list = new System.Collections.Generic.List<NumberEffectDto>();
@@ -302,16 +302,16 @@ namespace com.obrevel.xy.proto {
       string tmp = (string) obj.playerId;
       // Field 1 as a string has the header byte (1<<3)|2 = 0x0A, followed by the UTF-8 byte
       // length.
-      if (tmp != (string) null) { if ((string) tmp!="") {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.String, dest);ProtoBuf.ProtoWriter.WriteString(tmp, dest);}} else {}
+      if (tmp != (string) null) { if ((string) tmp!="") {ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);ProtoBuf.ProtoWriter.WriteString(tmp, dest);}} else {}
       int tmp0 = (int) obj.onHookLastTimes;
-      if (tmp0 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
+      if (tmp0 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static OnHookTimesUpdNotify Read(OnHookTimesUpdNotify obj, ProtoBuf.ProtoReader source) {
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case (int) 1:
+          case 1:
               if (obj==null) {OnHookTimesUpdNotify created = new OnHookTimesUpdNotify(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             // A null string from the reader leaves the current playerId unchanged.
             string x = (string) source.ReadString();
@@ -319,7 +319,7 @@ namespace com.obrevel.xy.proto {
             obj.playerId = (string) x;
             else {}
             break;
-          case (int) 2:
+          case 2:
               if (obj==null) {OnHookTimesUpdNotify created = new OnHookTimesUpdNotify(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             int tmp0;
             obj.onHookLastTimes = (int) (tmp0 = (int) source.ReadInt32());
@@ -340,13 +340,13 @@ namespace com.obrevel.xy.proto {
     private static void Write(OnlineBonusData obj, ProtoBuf.ProtoWriter dest) {
       if (obj.GetType() != typeof(OnlineBonusData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnlineBonusData), obj.GetType());
       int tmp0 = (int) obj.id;
-      if (tmp0 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
+      if (tmp0 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
       int tmp1 = (int) obj.onlineTime;
-      if (tmp1 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);}} else {}
+      if (tmp1 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);}} else {}
       int tmp2 = (int) obj.itemConfigId;
-      if (tmp2 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 3, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);}} else {}
+      if (tmp2 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);}} else {}
       string tmp3 = (string) obj.memo;
-      if (tmp3 != (string) null) { if ((string) tmp3!="") {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 4, ProtoBuf.WireType.String, dest);ProtoBuf.ProtoWriter.WriteString(tmp3, dest);}} else {}
+      if (tmp3 != (string) null) { if ((string) tmp3!="") {ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);ProtoBuf.ProtoWriter.WriteString(tmp3, dest);}} else {}
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
@@ -357,22 +357,22 @@ namespace com.obrevel.xy.proto {
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case (int) 1:
+          case 1:
               if (obj==null) {OnlineBonusData created = new OnlineBonusData(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             int tmp0;
             obj.id = (int) (tmp0 = (int) source.ReadInt32());
             break;
-          case (int) 2:
+          case 2:
               if (obj==null) {OnlineBonusData created = new OnlineBonusData(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             int tmp1;
             obj.onlineTime = (int) (tmp1 = (int) source.ReadInt32());
             break;
-          case (int) 3:
+          case 3:
               if (obj==null) {OnlineBonusData created = new OnlineBonusData(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             int tmp2;
             obj.itemConfigId = (int) (tmp2 = (int) source.ReadInt32());
             break;
-          case (int) 4:
+          case 4:
               if (obj==null) {OnlineBonusData created = new OnlineBonusData(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             string x = (string) source.ReadString();
             if ((string) null != x)
@@ -395,24 +395,24 @@ namespace com.obrevel.xy.proto {
     private static void Write(PackItemDto obj, ProtoBuf.ProtoWriter dest) {
       if (obj.GetType() != typeof(PackItemDto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PackItemDto), obj.GetType());
       GeneralResponse parent;
-      if ((parent = obj.parentPackItemDto)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);Write(parent, dest);ProtoBuf.ProtoWriter.EndSubItem(token, dest);}} else {}
+      if ((parent = obj.parentPackItemDto)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);Write(parent, dest);ProtoBuf.ProtoWriter.EndSubItem(token, dest);}} else {}
       int tmp0 = (int) obj.index;
-      if (tmp0 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
+      if (tmp0 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
       int tmp1 = (int) obj.count;
-      if (tmp1 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 3, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);}} else {}
+      if (tmp1 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);}} else {}
       int tmp2 = (int) obj.itemId;
-      if (tmp2 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 4, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);}} else {}
+      if (tmp2 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);}} else {}
       int tmp3 = (int) obj.bindType;
-      if (tmp3 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 5, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);}} else {}
+      if (tmp3 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);}} else {}
       string tmp4 = (string) obj.uniqueId;
-      if (tmp4 != (string) null) { if ((string) tmp4!="") {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 6, ProtoBuf.WireType.String, dest);ProtoBuf.ProtoWriter.WriteString(tmp4, dest);}} else {}
+      if (tmp4 != (string) null) { if ((string) tmp4!="") {ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);ProtoBuf.ProtoWriter.WriteString(tmp4, dest);}} else {}
       GameObjectTypedMessage extra;
       // extra is written only when it is non-null, length-delimited like the parent.
-      if ((extra = obj.extra)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 7, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken extraToken = ProtoBuf.ProtoWriter.StartSubItem(extra, dest);Write(extra, dest);ProtoBuf.ProtoWriter.EndSubItem(extraToken, dest);}} else {}
+      if ((extra = obj.extra)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken extraToken = ProtoBuf.ProtoWriter.StartSubItem(extra, dest);Write(extra, dest);ProtoBuf.ProtoWriter.EndSubItem(extraToken, dest);}} else {}
       // expireAt is 64-bit. Field 8 as a varint has the header byte (8<<3)|0 = 0x40, and the value
       // is written with WriteInt64, which matches ReadInt64 on the Read side.
       long tmp5 = (long) obj.expireAt;
-      if (tmp5 != (long) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 8, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt64(tmp5, dest);}} else {}
+      if (tmp5 != (long) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt64(tmp5, dest);}} else {}
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
@@ -423,7 +423,7 @@ namespace com.obrevel.xy.proto {
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case (int) 1:
+          case 1:
               if (obj==null) {PackItemDto created = new PackItemDto(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
               GeneralResponse parent = obj.parentPackItemDto;
               ProtoBuf.SubItemToken parentToken = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -433,34 +433,34 @@ namespace com.obrevel.xy.proto {
             obj.parentPackItemDto = parent;
             else {}
             break;
-          case (int) 2:
+          case 2:
               if (obj==null) {PackItemDto created = new PackItemDto(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             int tmp0;
             obj.index = (int) (tmp0 = (int) source.ReadInt32());
             break;
-          case (int) 3:
+          case 3:
               if (obj==null) {PackItemDto created = new PackItemDto(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             int tmp1;
             obj.count = (int) (tmp1 = (int) source.ReadInt32());
             break;
-          case (int) 4:
+          case 4:
               if (obj==null) {PackItemDto created = new PackItemDto(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             int tmp2;
             obj.itemId = (int) (tmp2 = (int) source.ReadInt32());
             break;
-          case (int) 5:
+          case 5:
               if (obj==null) {PackItemDto created = new PackItemDto(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             int tmp3;
             obj.bindType = (int) (tmp3 = (int) source.ReadInt32());
             break;
-          case (int) 6:
+          case 6:
               if (obj==null) {PackItemDto created = new PackItemDto(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             string x = (string) source.ReadString();
             if ((string) null != x)
             obj.uniqueId = (string) x;
             else {}
             break;
-          case (int) 7:
+          case 7:
               if (obj==null) {PackItemDto created = new PackItemDto(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
               GameObjectTypedMessage extra = obj.extra;
               ProtoBuf.SubItemToken extraToken = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -472,7 +472,7 @@ namespace com.obrevel.xy.proto {
             obj.extra = extra;
             else {}
             break;
-          case (int) 8:
+          case 8:
               if (obj==null) {PackItemDto created = new PackItemDto(); ProtoBuf.ProtoReader.NoteObject(created, source); obj = created;}
             long tmp4;
             // Must stay ReadInt64. A 32-bit read would fail on values beyond the int range.
@@ -494,13 +494,13 @@ namespace com.obrevel.xy.proto {
     private static void Write(PackItemNotify obj, ProtoBuf.ProtoWriter dest) {
       if (obj.GetType() != typeof(PackItemNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PackItemNotify), obj.GetType());
       int tmp3 = (int) obj.backpackId;
-      if (tmp3 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);}} else {}
+      if (tmp3 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);}} else {}
       System.Collections.Generic.List<PackItemDto> list;
       if ((list = obj.updateItems)!=null) {
         System.Collections.Generic.List<PackItemDto>.Enumerator en = list.GetEnumerator();
         while (en.MoveNext()) {
           PackItemDto val = (PackItemDto) en.Current;
-          {ProtoBuf.ProtoWriter.WriteFieldHeader((int) 2, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoWriter.StartSubItem(val, dest);Write(val, dest);ProtoBuf.ProtoWriter.EndSubItem(itemToken, dest);}
+          {ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoWriter.StartSubItem(val, dest);Write(val, dest);ProtoBuf.ProtoWriter.EndSubItem(itemToken, dest);}
         }
       } else {}
       System.Collections.Generic.List<int> list0;
@@ -510,12 +510,12 @@ namespace com.obrevel.xy.proto {
         System.Collections.Generic.List<int>.Enumerator en0 = list0.GetEnumerator();
         while (en0.MoveNext()) {
           int val0 = (int) en0.Current;
-          ProtoBuf.ProtoWriter.WriteFieldHeader((int) 3, ProtoBuf.WireType.Variant, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         }
       } else {}
       int tmp4 = (int) obj.traceTypeId;
-      if (tmp4 != (int) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader((int) 4, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);}} else {}
+      if (tmp4 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);}} else {}
       // Extension data always comes last, after field 4.
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }

@@ -97,7 +97,7 @@ namespace com.obrevel.xy.proto {
         // A default value is skipped, so a reader sees the field as absent and keeps whatever the
         // constructor set. Writing 0 and leaving the field unset give identical bytes.
         if(value != default(int)) {
-          ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
+          ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           // WriteInt32 uses plain varints, so any negative id takes 10 bytes on the wire, while
           // small positive values take 1 or 2.
           ProtoWriter.WriteInt32(value, dest);
@@ -107,13 +107,13 @@ namespace com.obrevel.xy.proto {
         // Both 0.0f and -0.0f compare equal to default(float), so a negative zero is dropped and
         // reads back as the constructor's value. NaN is not equal to zero and is written.
         if(value != default(float)) {
-          ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Fixed32, dest);
+          ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Fixed32, dest);
           ProtoWriter.WriteSingle(value, dest);
         }
       }
       { float value = (float)(instance.max);
         if(value != default(float)) {
-          ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Fixed32, dest);
+          ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, dest);
           ProtoWriter.WriteSingle(value, dest);
         }
       }
@@ -152,7 +152,7 @@ namespace com.obrevel.xy.proto {
       }
       { int value = (int)(instance.id);
         if(value != default(int)) {
-          ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
+          ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
         }
       }
@@ -160,13 +160,13 @@ namespace com.obrevel.xy.proto {
         // The lower and upper grade limits are written independently; nothing here checks that
         // lower is at most upper.
         if(value != default(int)) {
-          ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
+          ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
         }
       }
       { int value = (int)(instance.gradeUpperLimit);
         if(value != default(int)) {
-          ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, dest);
+          ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
         }
       }
@@ -177,7 +177,7 @@ namespace com.obrevel.xy.proto {
           // empty list both write nothing, so a reader cannot tell them apart. Element order is
           // kept, and zero elements are written too, unlike zero scalars.
           foreach (int item in value) {
-            ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(item, dest);
           }
         }
@@ -186,7 +186,7 @@ namespace com.obrevel.xy.proto {
         List<int> value = (List<int>)(instance.maxEffect);
         if (value != null) {
           foreach (int item in value) {
-            ProtoWriter.WriteFieldHeader((int)5, global::ProtoBuf.WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(item, dest);
           }
         }
@@ -195,7 +195,7 @@ namespace com.obrevel.xy.proto {
         List<int> value = (List<int>)(instance.propertyId);
         if (value != null) {
           foreach (int item in value) {
-            ProtoWriter.WriteFieldHeader((int)6, global::ProtoBuf.WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(item, dest);
           }
         }
@@ -204,14 +204,14 @@ namespace com.obrevel.xy.proto {
         List<int> value = (List<int>)(instance.identityMaxEffect);
         if (value != null) {
           foreach (int item in value) {
-            ProtoWriter.WriteFieldHeader((int)7, global::ProtoBuf.WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(item, dest);
           }
         }
       }
       { int value = (int)(instance.seat);
         if(value != default(int)) {
-          ProtoWriter.WriteFieldHeader((int)8, global::ProtoBuf.WireType.Variant, dest);
+          ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
         }
       }
@@ -221,7 +221,7 @@ namespace com.obrevel.xy.proto {
           // Each double costs a one-byte header plus 8 fixed bytes. For example, three factors
           // take 27 bytes.
           foreach (double item in value) {
-            ProtoWriter.WriteFieldHeader((int)9, global::ProtoBuf.WireType.Fixed64, dest);
+            ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Fixed64, dest);
             ProtoWriter.WriteDouble(item, dest);
           }
         }
@@ -230,7 +230,7 @@ namespace com.obrevel.xy.proto {
         List<double> value = (List<double>)(instance.factor2);
         if (value != null) {
           foreach (double item in value) {
-            ProtoWriter.WriteFieldHeader((int)10, global::ProtoBuf.WireType.Fixed64, dest);
+            ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Fixed64, dest);
             ProtoWriter.WriteDouble(item, dest);
           }
         }
@@ -239,7 +239,7 @@ namespace com.obrevel.xy.proto {
         List<int> value = (List<int>)(instance.formula);
         if (value != null) {
           foreach (int item in value) {
-            ProtoWriter.WriteFieldHeader((int)11, global::ProtoBuf.WireType.Variant, dest);
+            ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
             ProtoWriter.WriteInt32(item, dest);
           }
         }
@@ -437,7 +437,7 @@ namespace com.obrevel.xy.proto {
         // must stay paired around the nested Write so the length prefix matches the bytes written.
         global::com.obrevel.xy.proto.XYItem value = (global::com.obrevel.xy.proto.XYItem)(instance.parentProps);
         if (value != null) {
-          ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.String, dest);
+          ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
           span = ProtoWriter.StartSubItem(value, dest);
           Write((global::com.obrevel.xy.proto.XYItem)value, dest);
           ProtoWriter.EndSubItem(span, dest);
@@ -445,20 +445,20 @@ namespace com.obrevel.xy.proto {
       }
       { int value = (int)(instance.logicId);
         if(value != default(int)) {
-          ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
+          ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
         }
       }
       { int value = (int)(instance.targetType);
         if(value != default(int)) {
-          ProtoWriter.WriteFieldHeader((int)3, global::ProtoBuf.WireType.Variant, dest);
+          ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
         }
       }
       { bool value = (bool)(instance.applyNow);
         // Only true is written; false is the default and is omitted.
         if(value) {
-          ProtoWriter.WriteFieldHeader((int)4, global::ProtoBuf.WireType.Variant, dest);
+          ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteBoolean(value, dest);
         }
       }
@@ -466,7 +466,7 @@ namespace com.obrevel.xy.proto {
         SubItemToken span;
         global::com.obrevel.xy.proto.GameObjectTypedMessage value = (global::com.obrevel.xy.proto.GameObjectTypedMessage)(instance.propsParam);
         if (value != null) {
-          ProtoWriter.WriteFieldHeader((int)6, global::ProtoBuf.WireType.String, dest);
+          ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
           span = ProtoWriter.StartSubItem(value, dest);
           Write((global::com.obrevel.xy.proto.GameObjectTypedMessage)value, dest);
           ProtoWriter.EndSubItem(span, dest);
@@ -474,13 +474,13 @@ namespace com.obrevel.xy.proto {
       }
       { int value = (int)(instance.targetSelectType);
         if(value != default(int)) {
-          ProtoWriter.WriteFieldHeader((int)7, global::ProtoBuf.WireType.Variant, dest);
+          ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
         }
       }
       { int value = (int)(instance.subItemType);
         if(value != default(int)) {
-          ProtoWriter.WriteFieldHeader((int)8, global::ProtoBuf.WireType.Variant, dest);
+          ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
         }
       }
@@ -488,13 +488,13 @@ namespace com.obrevel.xy.proto {
         // Both null and an empty string are skipped, so either one reads back as the constructor's
         // value.
         if(value != null && value != "") {
-          ProtoWriter.WriteFieldHeader((int)9, global::ProtoBuf.WireType.String, dest);
+          ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, dest);
           ProtoWriter.WriteString(value, dest);
         }
       }
       { bool value = (bool)(instance.showable);
         if(value) {
-          ProtoWriter.WriteFieldHeader((int)10, global::ProtoBuf.WireType.Variant, dest);
+          ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteBoolean(value, dest);
         }
       }
@@ -586,7 +586,7 @@ namespace com.obrevel.xy.proto {
       }
       { int value = (int)(instance.id);
         if(value != default(int)) {
-          ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.Variant, dest);
+          ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
         }
       }
@@ -619,7 +619,7 @@ namespace com.obrevel.xy.proto {
         // exact-type check.
         global::com.obrevel.xy.proto.LogicParamAdapter value = (global::com.obrevel.xy.proto.LogicParamAdapter)(instance.parentPropsParam);
         if (value != null) {
-          ProtoWriter.WriteFieldHeader((int)1, global::ProtoBuf.WireType.String, dest);
+          ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
           span = ProtoWriter.StartSubItem(value, dest);
           Write((global::com.obrevel.xy.proto.LogicParamAdapter)value, dest);
           ProtoWriter.EndSubItem(span, dest);
@@ -627,7 +627,7 @@ namespace com.obrevel.xy.proto {
       }
       { int value = (int)(instance.probability);
         if(value != default(int)) {
-          ProtoWriter.WriteFieldHeader((int)2, global::ProtoBuf.WireType.Variant, dest);
+          ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
         }
       }

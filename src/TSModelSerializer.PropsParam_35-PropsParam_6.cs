@@ -14,7 +14,7 @@ namespace com.obrevel.xy.proto {
             // Field 1 is a varint. For example, plotId 300 takes 3 bytes: header 0x08, then 0xAC
             // 0x02. A negative value is sign-extended and always takes 10 value bytes.
             int plotId = obj.plotId;
-            if(plotId != (int)0){
+            if(plotId != 0){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(plotId, dest);
             }
@@ -29,7 +29,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             int sceneId = obj.sceneId;
-            if(sceneId != (int)0){
+            if(sceneId != 0){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(sceneId, dest);
             }
@@ -171,7 +171,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             int point = obj.point;
-            if(point != (int)0){
+            if(point != 0){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(point, dest);
             }
@@ -244,7 +244,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             int fallItemId = obj.fallItemId;
-            if(fallItemId != (int)0){
+            if(fallItemId != 0){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(fallItemId, dest);
             }
@@ -315,7 +315,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             int fallPetId = obj.fallPetId;
-            if(fallPetId != (int)0){
+            if(fallPetId != 0){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(fallPetId, dest);
             }
@@ -386,17 +386,17 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             int rate = obj.rate;
-            if(rate != (int)0){
+            if(rate != 0){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(rate, dest);
             }
             int round = obj.round;
-            if(round != (int)0){
+            if(round != 0){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(round, dest);
             }
             int buffId = obj.buffId;
-            if(buffId != (int)0){
+            if(buffId != 0){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(buffId, dest);
             }
@@ -613,7 +613,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PropsParam_41), obj.GetType());
             }
             int pact = obj.pact;
-            if(pact != (int)0){
+            if(pact != 0){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(pact, dest);
             }
@@ -672,7 +672,7 @@ namespace com.obrevel.xy.proto {
             // exp is an int32 varint. A value of 150 takes 2 bytes after the header, and any
             // negative value takes 10.
             int exp = obj.exp;
-            if(exp != (int)0){
+            if(exp != 0){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(exp, dest);
             }
@@ -743,17 +743,17 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             int buffId = obj.buffId;
-            if(buffId != (int)0){
+            if(buffId != 0){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(buffId, dest);
             }
             int rate = obj.rate;
-            if(rate != (int)0){
+            if(rate != 0){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(rate, dest);
             }
             int round = obj.round;
-            if(round != (int)0){
+            if(round != 0){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(round, dest);
             }
@@ -841,17 +841,17 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             int rate = obj.rate;
-            if(rate != (int)0){
+            if(rate != 0){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(rate, dest);
             }
             int round = obj.round;
-            if(round != (int)0){
+            if(round != 0){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(round, dest);
             }
             int buffId = obj.buffId;
-            if(buffId != (int)0){
+            if(buffId != 0){
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(buffId, dest);
             }

@@ -29,7 +29,7 @@ namespace com.obrevel.xy.proto {
             int petId = obj.petId;
             // Zero is never written, so the wire cannot tell an explicit 0 from an absent field.
             // On read, both leave petId at whatever the target object already holds.
-            if(petId!=(((int)(0)))) {
+            if(petId!=(0)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
                 // The header is 0x10, and a small positive value costs a few bytes, e.g. 150 is
                 // written as 0x10 0x96 0x01. A negative value is sign-extended and always takes
@@ -37,7 +37,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteInt32(petId,writer);
             }
             int petCount = obj.petCount;
-            if(petCount!=(((int)(0)))) {
+            if(petCount!=(0)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(petCount,writer);
             }
@@ -55,7 +55,7 @@ namespace com.obrevel.xy.proto {
             // ReadFieldHeader returns 0 at the end of the message or of the current sub-item,
             // which ends the loop. Fields may arrive in any order, and a scalar field seen twice
             // keeps its last value.
-            while(((num=reader.ReadFieldHeader())>(((int)(0))))) {
+            while(((num=reader.ReadFieldHeader())>(0))) {
                 switch(num) {
                     case 1:
                     {
@@ -157,7 +157,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteSingle(radius,writer);
             }
             int sceneId = obj.sceneId;
-            if(sceneId!=(((int)(0)))) {
+            if(sceneId!=(0)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(sceneId,writer);
             }
@@ -169,12 +169,12 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteString(description,writer);
             }
             int propsId = obj.propsId;
-            if(propsId!=(((int)(0)))) {
+            if(propsId!=(0)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(7,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(propsId,writer);
             }
             int applyCount = obj.applyCount;
-            if(applyCount!=(((int)(0)))) {
+            if(applyCount!=(0)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(applyCount,writer);
             }
@@ -184,7 +184,7 @@ namespace com.obrevel.xy.proto {
             int num;
             // Field numbers 1 to 8 mirror the write order. Renumbering either side breaks data
             // already written with the other.
-            while(((num=reader.ReadFieldHeader())>(((int)(0))))) {
+            while(((num=reader.ReadFieldHeader())>(0))) {
                 switch(num) {
                     case 1:
                     {
@@ -311,12 +311,12 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.EndSubItem(itemToken,writer);
             }
             int copyId = obj.copyId;
-            if(copyId!=(((int)(0)))) {
+            if(copyId!=(0)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(copyId,writer);
             }
             int passCount = obj.passCount;
-            if(passCount!=(((int)(0)))) {
+            if(passCount!=(0)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(passCount,writer);
             }
@@ -324,7 +324,7 @@ namespace com.obrevel.xy.proto {
         }
         private static SubmitCondition_34 Read(SubmitCondition_34 obj,ProtoBuf.ProtoReader reader) {
             int num;
-            while(((num=reader.ReadFieldHeader())>(((int)(0))))) {
+            while(((num=reader.ReadFieldHeader())>(0))) {
                 switch(num) {
                     case 1:
                     {
@@ -394,12 +394,12 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.EndSubItem(itemToken,writer);
             }
             int copyId = obj.copyId;
-            if(copyId!=(((int)(0)))) {
+            if(copyId!=(0)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(copyId,writer);
             }
             int passCount = obj.passCount;
-            if(passCount!=(((int)(0)))) {
+            if(passCount!=(0)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(passCount,writer);
             }
@@ -407,7 +407,7 @@ namespace com.obrevel.xy.proto {
         }
         private static SubmitCondition_35 Read(SubmitCondition_35 obj,ProtoBuf.ProtoReader reader) {
             int num;
-            while(((num=reader.ReadFieldHeader())>(((int)(0))))) {
+            while(((num=reader.ReadFieldHeader())>(0))) {
                 switch(num) {
                     case 1:
                     {
@@ -477,14 +477,14 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.EndSubItem(itemToken,writer);
             }
             int equipmentId = obj.equipmentId;
-            if(equipmentId!=(((int)(0)))) {
+            if(equipmentId!=(0)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(equipmentId,writer);
             }
             // Field 3 carries identifyCount here. It shares its number and varint encoding with
             // refreshCount and starCount in the sibling types.
             int identifyCount = obj.identifyCount;
-            if(identifyCount!=(((int)(0)))) {
+            if(identifyCount!=(0)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(identifyCount,writer);
             }
@@ -492,7 +492,7 @@ namespace com.obrevel.xy.proto {
         }
         private static SubmitCondition_36 Read(SubmitCondition_36 obj,ProtoBuf.ProtoReader reader) {
             int num;
-            while(((num=reader.ReadFieldHeader())>(((int)(0))))) {
+            while(((num=reader.ReadFieldHeader())>(0))) {
                 switch(num) {
                     case 1:
                     {
@@ -557,13 +557,13 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.EndSubItem(itemToken,writer);
             }
             int equipmentId = obj.equipmentId;
-            if(equipmentId!=(((int)(0)))) {
+            if(equipmentId!=(0)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(equipmentId,writer);
             }
             // Field 3 carries refreshCount here. Zero is left out, like every count in this file.
             int refreshCount = obj.refreshCount;
-            if(refreshCount!=(((int)(0)))) {
+            if(refreshCount!=(0)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(refreshCount,writer);
             }
@@ -571,7 +571,7 @@ namespace com.obrevel.xy.proto {
         }
         private static SubmitCondition_37 Read(SubmitCondition_37 obj,ProtoBuf.ProtoReader reader) {
             int num;
-            while(((num=reader.ReadFieldHeader())>(((int)(0))))) {
+            while(((num=reader.ReadFieldHeader())>(0))) {
                 switch(num) {
                     case 1:
                     {
@@ -636,14 +636,14 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.EndSubItem(itemToken,writer);
             }
             int equipmentId = obj.equipmentId;
-            if(equipmentId!=(((int)(0)))) {
+            if(equipmentId!=(0)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(equipmentId,writer);
             }
             // Field 3 carries starCount here. Zero is omitted, so a star count of 0 reads back as
             // the target's current value.
             int starCount = obj.starCount;
-            if(starCount!=(((int)(0)))) {
+            if(starCount!=(0)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(starCount,writer);
             }
@@ -651,7 +651,7 @@ namespace com.obrevel.xy.proto {
         }
         private static SubmitCondition_38 Read(SubmitCondition_38 obj,ProtoBuf.ProtoReader reader) {
             int num;
-            while(((num=reader.ReadFieldHeader())>(((int)(0))))) {
+            while(((num=reader.ReadFieldHeader())>(0))) {
                 switch(num) {
                     case 1:
                     {
@@ -722,7 +722,7 @@ namespace com.obrevel.xy.proto {
             // escortCount is the only own field. Zero is omitted, so a condition with no escorts
             // and no parent writes nothing but extension data.
             int escortCount = obj.escortCount;
-            if(escortCount!=(((int)(0)))) {
+            if(escortCount!=(0)) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(escortCount,writer);
             }
@@ -730,7 +730,7 @@ namespace com.obrevel.xy.proto {
         }
         private static SubmitCondition_39 Read(SubmitCondition_39 obj,ProtoBuf.ProtoReader reader) {
             int num;
-            while(((num=reader.ReadFieldHeader())>(((int)(0))))) {
+            while(((num=reader.ReadFieldHeader())>(0))) {
                 switch(num) {
                     case 1:
                     {
@@ -798,7 +798,7 @@ namespace com.obrevel.xy.proto {
         /// </summary>
         private static SubmitCondition_4 Read(SubmitCondition_4 obj,ProtoBuf.ProtoReader reader) {
             int num;
-            while(((num=reader.ReadFieldHeader())>(((int)(0))))) {
+            while(((num=reader.ReadFieldHeader())>(0))) {
                 switch(num) {
                     case 1:
                     {

@@ -106,7 +106,7 @@ namespace com.obrevel.xy.proto {
 			int value_petId = instance.petId;
 			// Zero is omitted to keep the message compact. Because a missing field decodes as 0,
 			// sending 0 and sending nothing are the same on the wire.
-			if(value_petId != (int)0) {
+			if(value_petId != 0) {
 				// A varint header for field 2 is (2 << 3) | 0 = 16. The value 150 then takes two
 				// bytes. A negative int32 always takes ten bytes, because WriteInt32 sign-extends
 				// it to 64 bits.
@@ -114,7 +114,7 @@ namespace com.obrevel.xy.proto {
 				global::ProtoBuf.ProtoWriter.WriteInt32(value_petId, dest);
 				}
 			int value_propId = instance.propId;
-			if(value_propId != (int)0) {
+			if(value_propId != 0) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value_propId, dest);
 				}
@@ -264,12 +264,12 @@ namespace com.obrevel.xy.proto {
 				global::ProtoBuf.ProtoWriter.EndSubItem(token_parentSystemNoticeNotify_16, dest);
 				}
 			int value_itemId = instance.itemId;
-			if(value_itemId != (int)0) {
+			if(value_itemId != 0) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value_itemId, dest);
 				}
 			int value_shopId = instance.shopId;
-			if(value_shopId != (int)0) {
+			if(value_shopId != 0) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value_shopId, dest);
 				}
@@ -364,12 +364,12 @@ namespace com.obrevel.xy.proto {
 				global::ProtoBuf.ProtoWriter.EndSubItem(token_parentSystemNoticeNotify_17, dest);
 				}
 			int value_itemId = instance.itemId;
-			if(value_itemId != (int)0) {
+			if(value_itemId != 0) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value_itemId, dest);
 				}
 			int value_propId = instance.propId;
-			if(value_propId != (int)0) {
+			if(value_propId != 0) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value_propId, dest);
 				}
@@ -472,7 +472,7 @@ namespace com.obrevel.xy.proto {
 					}
 				}
 			int value_sceneId = instance.sceneId;
-			if(value_sceneId != (int)0) {
+			if(value_sceneId != 0) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value_sceneId, dest);
 				}
@@ -547,12 +547,12 @@ namespace com.obrevel.xy.proto {
 				global::ProtoBuf.ProtoWriter.EndSubItem(token_parentSystemNoticeNotify_19, dest);
 				}
 			int value_npcMonsterId = instance.npcMonsterId;
-			if(value_npcMonsterId != (int)0) {
+			if(value_npcMonsterId != 0) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value_npcMonsterId, dest);
 				}
 			int value_itemId = instance.itemId;
-			if(value_itemId != (int)0) {
+			if(value_itemId != 0) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value_itemId, dest);
 				}
@@ -565,7 +565,7 @@ namespace com.obrevel.xy.proto {
 				}
 			// A count of 0 is not sent, so a receiver cannot tell a zero count from a missing one.
 			int value_itemCount = instance.itemCount;
-			if(value_itemCount != (int)0) {
+			if(value_itemCount != 0) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
 				global::ProtoBuf.ProtoWriter.WriteInt32(value_itemCount, dest);
 				}

@@ -13,7 +13,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or the current sub-item, which
             // ends the loop. Fields may arrive in any order and may repeat.
-            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != ((int)1)){} else {if((value == null)) {
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != 1){} else {if((value == null)) {
             TitleUnlockCondition_1  created = new TitleUnlockCondition_1 ();
             // Each lazy creation registers the new instance with the reader before any field is
             // stored, so the reader tracks it as the object being built.
@@ -32,7 +32,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             if((readParent != null)) {
             value.parentTitleUnlockCondition_1 = readParent; }
             continue; }
-            if(fieldNumber != ((int)2)){} else {if((value == null)) {
+            if(fieldNumber != 2){} else {if((value == null)) {
             TitleUnlockCondition_1  created = new TitleUnlockCondition_1 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -72,7 +72,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             // object then keeps whatever parent that object already had.
             if(((parent == null))){} else {
             // This is the length-delimited header for field 1: (1 << 3) | 2 = 0x0A.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)1), ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             // The token ties StartSubItem to its EndSubItem. Together they frame the parent's
             // bytes with their length, so the reader can bound them.
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, writer);
@@ -82,8 +82,8 @@ public sealed partial class TSModelSerializer : TypeModel {
             // Zero is the default value and is not written, so after a round trip a 0 and an
             // absent field look the same. For example, propId 5 becomes the bytes 0x10 0x05
             // (header (2 << 3) | 0, then the varint), while propId 0 adds nothing.
-            if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
+            if((fieldValue != 0)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             // Under int32 varint encoding, negative values are sign-extended to 64 bits, so -1
             // takes 10 bytes on the wire.
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
@@ -98,7 +98,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         /// </summary>
         static TitleUnlockCondition_10  Read(TitleUnlockCondition_10  value, ProtoBuf.ProtoReader reader)  {
             int fieldNumber;
-            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != ((int)1)){} else {if((value == null)) {
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != 1){} else {if((value == null)) {
             TitleUnlockCondition_10  created = new TitleUnlockCondition_10 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -109,7 +109,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             if((readParent != null)) {
             value.parentTitleUnlockCondition_10 = readParent; }
             continue; }
-            if(fieldNumber != ((int)2)){} else {if((value == null)) {
+            if(fieldNumber != 2){} else {if((value == null)) {
             TitleUnlockCondition_10  created = new TitleUnlockCondition_10 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -138,13 +138,13 @@ public sealed partial class TSModelSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_2), value.GetType()); }
             TitleUnlockCondition parent = value.parentTitleUnlockCondition_2;
             if(((parent == null))){} else {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)1), ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, writer);
             Write(parent, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
             int fieldValue = value.deposit;
-            if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
+            if((fieldValue != 0)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -155,7 +155,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         /// </summary>
         static TitleUnlockCondition_2  Read(TitleUnlockCondition_2  value, ProtoBuf.ProtoReader reader)  {
             int fieldNumber;
-            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != ((int)1)){} else {if((value == null)) {
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != 1){} else {if((value == null)) {
             TitleUnlockCondition_2  created = new TitleUnlockCondition_2 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -166,7 +166,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             if((readParent != null)) {
             value.parentTitleUnlockCondition_2 = readParent; }
             continue; }
-            if(fieldNumber != ((int)2)){} else {if((value == null)) {
+            if(fieldNumber != 2){} else {if((value == null)) {
             TitleUnlockCondition_2  created = new TitleUnlockCondition_2 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -195,13 +195,13 @@ public sealed partial class TSModelSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_3), value.GetType()); }
             TitleUnlockCondition parent = value.parentTitleUnlockCondition_3;
             if(((parent == null))){} else {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)1), ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, writer);
             Write(parent, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
             int fieldValue = value.petsTotal;
-            if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
+            if((fieldValue != 0)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -212,7 +212,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         /// </summary>
         static TitleUnlockCondition_3  Read(TitleUnlockCondition_3  value, ProtoBuf.ProtoReader reader)  {
             int fieldNumber;
-            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != ((int)1)){} else {if((value == null)) {
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != 1){} else {if((value == null)) {
             TitleUnlockCondition_3  created = new TitleUnlockCondition_3 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -223,7 +223,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             if((readParent != null)) {
             value.parentTitleUnlockCondition_3 = readParent; }
             continue; }
-            if(fieldNumber != ((int)2)){} else {if((value == null)) {
+            if(fieldNumber != 2){} else {if((value == null)) {
             TitleUnlockCondition_3  created = new TitleUnlockCondition_3 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -252,13 +252,13 @@ public sealed partial class TSModelSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_4), value.GetType()); }
             TitleUnlockCondition parent = value.parentTitleUnlockCondition_4;
             if(((parent == null))){} else {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)1), ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, writer);
             Write(parent, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
             int fieldValue = value.missionId;
-            if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
+            if((fieldValue != 0)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -269,7 +269,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         /// </summary>
         static TitleUnlockCondition_4  Read(TitleUnlockCondition_4  value, ProtoBuf.ProtoReader reader)  {
             int fieldNumber;
-            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != ((int)1)){} else {if((value == null)) {
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != 1){} else {if((value == null)) {
             TitleUnlockCondition_4  created = new TitleUnlockCondition_4 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -280,7 +280,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             if((readParent != null)) {
             value.parentTitleUnlockCondition_4 = readParent; }
             continue; }
-            if(fieldNumber != ((int)2)){} else {if((value == null)) {
+            if(fieldNumber != 2){} else {if((value == null)) {
             TitleUnlockCondition_4  created = new TitleUnlockCondition_4 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -309,13 +309,13 @@ public sealed partial class TSModelSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_5), value.GetType()); }
             TitleUnlockCondition parent = value.parentTitleUnlockCondition_5;
             if(((parent == null))){} else {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)1), ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, writer);
             Write(parent, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
             int fieldValue = value.winStreak;
-            if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
+            if((fieldValue != 0)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -326,7 +326,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         /// </summary>
         static TitleUnlockCondition_5  Read(TitleUnlockCondition_5  value, ProtoBuf.ProtoReader reader)  {
             int fieldNumber;
-            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != ((int)1)){} else {if((value == null)) {
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != 1){} else {if((value == null)) {
             TitleUnlockCondition_5  created = new TitleUnlockCondition_5 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -337,7 +337,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             if((readParent != null)) {
             value.parentTitleUnlockCondition_5 = readParent; }
             continue; }
-            if(fieldNumber != ((int)2)){} else {if((value == null)) {
+            if(fieldNumber != 2){} else {if((value == null)) {
             TitleUnlockCondition_5  created = new TitleUnlockCondition_5 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -366,13 +366,13 @@ public sealed partial class TSModelSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_6), value.GetType()); }
             TitleUnlockCondition parent = value.parentTitleUnlockCondition_6;
             if(((parent == null))){} else {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)1), ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, writer);
             Write(parent, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
             int fieldValue = value.winTimes;
-            if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
+            if((fieldValue != 0)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -383,7 +383,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         /// </summary>
         static TitleUnlockCondition_6  Read(TitleUnlockCondition_6  value, ProtoBuf.ProtoReader reader)  {
             int fieldNumber;
-            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != ((int)1)){} else {if((value == null)) {
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != 1){} else {if((value == null)) {
             TitleUnlockCondition_6  created = new TitleUnlockCondition_6 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -394,7 +394,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             if((readParent != null)) {
             value.parentTitleUnlockCondition_6 = readParent; }
             continue; }
-            if(fieldNumber != ((int)2)){} else {if((value == null)) {
+            if(fieldNumber != 2){} else {if((value == null)) {
             TitleUnlockCondition_6  created = new TitleUnlockCondition_6 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -423,13 +423,13 @@ public sealed partial class TSModelSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_7), value.GetType()); }
             TitleUnlockCondition parent = value.parentTitleUnlockCondition_7;
             if(((parent == null))){} else {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)1), ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, writer);
             Write(parent, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
             int fieldValue = value.times;
-            if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
+            if((fieldValue != 0)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -440,7 +440,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         /// </summary>
         static TitleUnlockCondition_7  Read(TitleUnlockCondition_7  value, ProtoBuf.ProtoReader reader)  {
             int fieldNumber;
-            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != ((int)1)){} else {if((value == null)) {
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != 1){} else {if((value == null)) {
             TitleUnlockCondition_7  created = new TitleUnlockCondition_7 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -451,7 +451,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             if((readParent != null)) {
             value.parentTitleUnlockCondition_7 = readParent; }
             continue; }
-            if(fieldNumber != ((int)2)){} else {if((value == null)) {
+            if(fieldNumber != 2){} else {if((value == null)) {
             TitleUnlockCondition_7  created = new TitleUnlockCondition_7 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -480,13 +480,13 @@ public sealed partial class TSModelSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_8), value.GetType()); }
             TitleUnlockCondition parent = value.parentTitleUnlockCondition_8;
             if(((parent == null))){} else {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)1), ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, writer);
             Write(parent, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
             int fieldValue = value.continueCheckInTimes;
-            if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
+            if((fieldValue != 0)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -497,7 +497,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         /// </summary>
         static TitleUnlockCondition_8  Read(TitleUnlockCondition_8  value, ProtoBuf.ProtoReader reader)  {
             int fieldNumber;
-            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != ((int)1)){} else {if((value == null)) {
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != 1){} else {if((value == null)) {
             TitleUnlockCondition_8  created = new TitleUnlockCondition_8 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -508,7 +508,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             if((readParent != null)) {
             value.parentTitleUnlockCondition_8 = readParent; }
             continue; }
-            if(fieldNumber != ((int)2)){} else {if((value == null)) {
+            if(fieldNumber != 2){} else {if((value == null)) {
             TitleUnlockCondition_8  created = new TitleUnlockCondition_8 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -537,13 +537,13 @@ public sealed partial class TSModelSerializer : TypeModel {
             TypeModel.ThrowUnexpectedSubtype(typeof(TitleUnlockCondition_9), value.GetType()); }
             TitleUnlockCondition parent = value.parentTitleUnlockCondition_9;
             if(((parent == null))){} else {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)1), ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, writer);
             Write(parent, writer);
             ProtoBuf.ProtoWriter.EndSubItem(token, writer); }
             int fieldValue = value.level;
-            if((fieldValue != ((int)(0)))) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(((int)2), ProtoBuf.WireType.Variant, writer);
+            if((fieldValue != 0)) {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
             ProtoBuf.ProtoWriter.WriteInt32(fieldValue, writer); }
             ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
@@ -554,7 +554,7 @@ public sealed partial class TSModelSerializer : TypeModel {
         /// </summary>
         static TitleUnlockCondition_9  Read(TitleUnlockCondition_9  value, ProtoBuf.ProtoReader reader)  {
             int fieldNumber;
-            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != ((int)1)){} else {if((value == null)) {
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0) {if(fieldNumber != 1){} else {if((value == null)) {
             TitleUnlockCondition_9  created = new TitleUnlockCondition_9 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
@@ -565,7 +565,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             if((readParent != null)) {
             value.parentTitleUnlockCondition_9 = readParent; }
             continue; }
-            if(fieldNumber != ((int)2)){} else {if((value == null)) {
+            if(fieldNumber != 2){} else {if((value == null)) {
             TitleUnlockCondition_9  created = new TitleUnlockCondition_9 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
