@@ -9,228 +9,228 @@ namespace com.obrevel.xy.proto {
       // Every stat is sent only when it is nonzero. On read, a missing field leaves the property
       // at its default, so zero is carried by leaving the field out. The receiver must not treat
       // "absent" as different from 0. For example, hp = 0 and maxHp = 500 send only field 2.
-      int dataCode2 = (int)obj.hp;
-      if ((dataCode2 != 0)) {
+      int hp = (int)obj.hp;
+      if ((hp != 0)) {
         // Field numbers 1 to 43 are the wire contract and must match Read below. Renumbering or
         // reusing one makes older peers put the value into the wrong stat.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Int32 varints cost one byte for 0 to 127. Negative values always take ten bytes, because
         // they are sign-extended to 64 bits.
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(hp, writer);
       }
-      int dataCode5 = (int)obj.maxHp;
-      if ((dataCode5 != 0)) {
+      int maxHp = (int)obj.maxHp;
+      if ((maxHp != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode5, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(maxHp, writer);
       }
-      int dataCode8 = (int)obj.mp;
-      if ((dataCode8 != 0)) {
+      int mp = (int)obj.mp;
+      if ((mp != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode8, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(mp, writer);
       }
-      int dataCode11 = (int)obj.maxMp;
-      if ((dataCode11 != 0)) {
+      int maxMp = (int)obj.maxMp;
+      if ((maxMp != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode11, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(maxMp, writer);
       }
-      int dataCode14 = (int)obj.weapon;
-      if ((dataCode14 != 0)) {
+      int weapon = (int)obj.weapon;
+      if ((weapon != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode14, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(weapon, writer);
       }
-      int dataCode17 = (int)obj.phyAttack;
-      if ((dataCode17 != 0)) {
+      int phyAttack = (int)obj.phyAttack;
+      if ((phyAttack != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode17, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(phyAttack, writer);
       }
-      int dataCode20 = (int)obj.phyDefense;
-      if ((dataCode20 != 0)) {
+      int phyDefense = (int)obj.phyDefense;
+      if ((phyDefense != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode20, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(phyDefense, writer);
       }
-      int dataCode23 = (int)obj.phyCritRate;
-      if ((dataCode23 != 0)) {
+      int phyCritRate = (int)obj.phyCritRate;
+      if ((phyCritRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode23, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(phyCritRate, writer);
       }
-      int dataCode26 = (int)obj.phyHitRate;
-      if ((dataCode26 != 0)) {
+      int phyHitRate = (int)obj.phyHitRate;
+      if ((phyHitRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode26, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(phyHitRate, writer);
       }
-      int dataCode29 = (int)obj.phyDodgeRate;
-      if ((dataCode29 != 0)) {
+      int phyDodgeRate = (int)obj.phyDodgeRate;
+      if ((phyDodgeRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode29, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(phyDodgeRate, writer);
       }
-      int dataCode32 = (int)obj.magicAttack;
-      if ((dataCode32 != 0)) {
+      int magicAttack = (int)obj.magicAttack;
+      if ((magicAttack != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode32, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(magicAttack, writer);
       }
-      int dataCode35 = (int)obj.magicDefense;
-      if ((dataCode35 != 0)) {
+      int magicDefense = (int)obj.magicDefense;
+      if ((magicDefense != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode35, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(magicDefense, writer);
       }
-      int dataCode38 = (int)obj.magicCritRate;
-      if ((dataCode38 != 0)) {
+      int magicCritRate = (int)obj.magicCritRate;
+      if ((magicCritRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode38, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(magicCritRate, writer);
       }
-      int dataCode41 = (int)obj.magicHitRate;
-      if ((dataCode41 != 0)) {
+      int magicHitRate = (int)obj.magicHitRate;
+      if ((magicHitRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode41, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(magicHitRate, writer);
       }
-      int dataCode44 = (int)obj.magicDodgeRate;
-      if ((dataCode44 != 0)) {
+      int magicDodgeRate = (int)obj.magicDodgeRate;
+      if ((magicDodgeRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode44, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(magicDodgeRate, writer);
       }
       // batterRate (16) and batter (43) are separate fields with separate numbers. Keep them
       // distinct when adding or reordering stats.
-      int dataCode47 = (int)obj.batterRate;
-      if ((dataCode47 != 0)) {
+      int batterRate = (int)obj.batterRate;
+      if ((batterRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode47, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(batterRate, writer);
       }
-      int dataCode50 = (int)obj.treatment;
-      if ((dataCode50 != 0)) {
+      int treatment = (int)obj.treatment;
+      if ((treatment != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode50, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(treatment, writer);
       }
-      int dataCode53 = (int)obj.blockRate;
-      if ((dataCode53 != 0)) {
+      int blockRate = (int)obj.blockRate;
+      if ((blockRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode53, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(blockRate, writer);
       }
-      int dataCode56 = (int)obj.parryRate;
-      if ((dataCode56 != 0)) {
+      int parryRate = (int)obj.parryRate;
+      if ((parryRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode56, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(parryRate, writer);
       }
-      int dataCode59 = (int)obj.actionSpeed;
-      if ((dataCode59 != 0)) {
+      int actionSpeed = (int)obj.actionSpeed;
+      if ((actionSpeed != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode59, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(actionSpeed, writer);
       }
-      int dataCode62 = (int)obj.squelchRate;
-      if ((dataCode62 != 0)) {
+      int squelchRate = (int)obj.squelchRate;
+      if ((squelchRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode62, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(squelchRate, writer);
       }
-      int dataCode65 = (int)obj.squelchStrengthen;
-      if ((dataCode65 != 0)) {
+      int squelchStrengthen = (int)obj.squelchStrengthen;
+      if ((squelchStrengthen != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode65, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(squelchStrengthen, writer);
       }
       // The property is named reoundPercent, and that name has to stay in step with the DTO and
       // with Read.
-      int dataCode68 = (int)obj.reoundPercent;
-      if ((dataCode68 != 0)) {
+      int reoundPercent = (int)obj.reoundPercent;
+      if ((reoundPercent != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode68, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(reoundPercent, writer);
       }
-      int dataCode71 = (int)obj.absorbPercent;
-      if ((dataCode71 != 0)) {
+      int absorbPercent = (int)obj.absorbPercent;
+      if ((absorbPercent != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode71, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(absorbPercent, writer);
       }
-      int dataCode74 = (int)obj.ice;
-      if ((dataCode74 != 0)) {
+      int ice = (int)obj.ice;
+      if ((ice != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode74, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(ice, writer);
       }
-      int dataCode77 = (int)obj.iceDeepen;
-      if ((dataCode77 != 0)) {
+      int iceDeepen = (int)obj.iceDeepen;
+      if ((iceDeepen != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode77, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(iceDeepen, writer);
       }
-      int dataCode80 = (int)obj.iceDefense;
-      if ((dataCode80 != 0)) {
+      int iceDefense = (int)obj.iceDefense;
+      if ((iceDefense != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode80, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(iceDefense, writer);
       }
-      int dataCode83 = (int)obj.fire;
-      if ((dataCode83 != 0)) {
+      int fire = (int)obj.fire;
+      if ((fire != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode83, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(fire, writer);
       }
-      int dataCode86 = (int)obj.fireDeepen;
-      if ((dataCode86 != 0)) {
+      int fireDeepen = (int)obj.fireDeepen;
+      if ((fireDeepen != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode86, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(fireDeepen, writer);
       }
-      int dataCode89 = (int)obj.fireDefense;
-      if ((dataCode89 != 0)) {
+      int fireDefense = (int)obj.fireDefense;
+      if ((fireDefense != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode89, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(fireDefense, writer);
       }
-      int dataCode92 = (int)obj.thunder;
-      if ((dataCode92 != 0)) {
+      int thunder = (int)obj.thunder;
+      if ((thunder != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode92, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(thunder, writer);
       }
-      int dataCode95 = (int)obj.thunderDeepen;
-      if ((dataCode95 != 0)) {
+      int thunderDeepen = (int)obj.thunderDeepen;
+      if ((thunderDeepen != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode95, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(thunderDeepen, writer);
       }
-      int dataCode98 = (int)obj.thunderDefense;
-      if ((dataCode98 != 0)) {
+      int thunderDefense = (int)obj.thunderDefense;
+      if ((thunderDefense != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode98, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(thunderDefense, writer);
       }
-      int dataCode101 = (int)obj.toxin;
-      if ((dataCode101 != 0)) {
+      int toxin = (int)obj.toxin;
+      if ((toxin != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode101, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(toxin, writer);
       }
-      int dataCode104 = (int)obj.toxinDeepen;
-      if ((dataCode104 != 0)) {
+      int toxinDeepen = (int)obj.toxinDeepen;
+      if ((toxinDeepen != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode104, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(toxinDeepen, writer);
       }
-      int dataCode107 = (int)obj.toxinDefense;
-      if ((dataCode107 != 0)) {
+      int toxinDefense = (int)obj.toxinDefense;
+      if ((toxinDefense != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode107, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(toxinDefense, writer);
       }
-      int dataCode110 = (int)obj.phy;
-      if ((dataCode110 != 0)) {
+      int phy = (int)obj.phy;
+      if ((phy != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(37, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode110, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(phy, writer);
       }
-      int dataCode113 = (int)obj.chaos;
-      if ((dataCode113 != 0)) {
+      int chaos = (int)obj.chaos;
+      if ((chaos != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode113, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(chaos, writer);
       }
-      int dataCode116 = (int)obj.lethargy;
-      if ((dataCode116 != 0)) {
+      int lethargy = (int)obj.lethargy;
+      if ((lethargy != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode116, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(lethargy, writer);
       }
-      int dataCode119 = (int)obj.frantic;
-      if ((dataCode119 != 0)) {
+      int frantic = (int)obj.frantic;
+      if ((frantic != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode119, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(frantic, writer);
       }
-      int dataCode122 = (int)obj.petrifaction;
-      if ((dataCode122 != 0)) {
+      int petrifaction = (int)obj.petrifaction;
+      if ((petrifaction != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode122, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(petrifaction, writer);
       }
-      int dataCode125 = (int)obj.demon;
-      if ((dataCode125 != 0)) {
+      int demon = (int)obj.demon;
+      if ((demon != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(42, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode125, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(demon, writer);
       }
-      int dataCode128 = (int)obj.batter;
-      if ((dataCode128 != 0)) {
+      int batter = (int)obj.batter;
+      if ((batter != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode128, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(batter, writer);
       }
       // Unknown fields kept from an earlier Read are written back out after the known ones. This
       // lets a message from a newer peer pass through without losing data.
@@ -752,10 +752,10 @@ namespace com.obrevel.xy.proto {
       }
       // Only true is written. False is the default and is sent by leaving field 1 out, so an empty
       // BooleanMessage reads back as false.
-      bool dataCode2 = obj.value;
-      if (dataCode2) {
+      bool valueValue = obj.value;
+      if (valueValue) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(dataCode2, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(valueValue, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -797,10 +797,10 @@ namespace com.obrevel.xy.proto {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BossActivityBeginNotify), (obj).GetType());
       }
       // A remainTime of 0 is not sent, so the receiver sees 0 when the field is absent.
-      int dataCode2 = (int)obj.remainTime;
-      if ((dataCode2 != 0)) {
+      int remainTime = (int)obj.remainTime;
+      if ((remainTime != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode2, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(remainTime, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -842,25 +842,25 @@ namespace com.obrevel.xy.proto {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BossActivityEndNotify), (obj).GetType());
       }
       // killed is sent only when true. An absent field 1 reads back as false.
-      bool dataCode2 = obj.killed;
-      if (dataCode2) {
+      bool killed = obj.killed;
+      if (killed) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(dataCode2, writer);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(killed, writer);
       }
       // elapsedTime is written as an Int64 varint, so it must not be narrowed to int on either
       // side. Zero is left out.
-      long dataCode5 = (long)obj.elapsedTime;
-      if ((dataCode5 != 0)) {
+      long elapsedTime = (long)obj.elapsedTime;
+      if ((elapsedTime != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt64(dataCode5, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt64(elapsedTime, writer);
       }
       // A null list writes nothing, and so does an empty one. Both cases reach the receiver the
       // same way, as no field 3 entries, so a reader cannot tell null from empty.
-      global::System.Collections.Generic.List<PlayerBossActivityInfoDto> dataCode8 = obj.heros;
-      if ((dataCode8 == null)) {
+      global::System.Collections.Generic.List<PlayerBossActivityInfoDto> heros = obj.heros;
+      if ((heros == null)) {
       }
       else {
-        global::System.Collections.Generic.List<PlayerBossActivityInfoDto>.Enumerator enumerator = dataCode8.GetEnumerator();
+        global::System.Collections.Generic.List<PlayerBossActivityInfoDto>.Enumerator enumerator = heros.GetEnumerator();
         // Each hero is written as its own field 3 record, in list order. The repeated field is not
         // packed, so a reader collects the entries one by one in sequence.
         while (enumerator.MoveNext()) {
@@ -878,10 +878,10 @@ namespace com.obrevel.xy.proto {
       }
       // remainTime is field 4 here but field 1 in BossActivityBeginNotify. The numbering belongs
       // to each message on its own and is not shared between them.
-      int dataCode11 = (int)obj.remainTime;
-      if ((dataCode11 != 0)) {
+      int remainTime = (int)obj.remainTime;
+      if ((remainTime != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
-        global::ProtoBuf.ProtoWriter.WriteInt32(dataCode11, writer);
+        global::ProtoBuf.ProtoWriter.WriteInt32(remainTime, writer);
       }
       // Extension data is appended after field 4, so unknown fields come last in the output, as in
       // the other writers.

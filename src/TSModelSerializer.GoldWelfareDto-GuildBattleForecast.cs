@@ -17,12 +17,12 @@ namespace com.obrevel.xy.proto {
             if (instance == null) { instance = new com.obrevel.xy.proto.GoldWelfareDto(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
             // StartSubItem and EndSubItem must stay paired around the nested read. The end call
             // checks that the nested message used exactly the bytes its length prefix declared.
-            ProtoBuf.SubItemToken symbol = ProtoBuf.ProtoReader.StartSubItem(source);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             // Reading into the current parent merges the sub-message into any value already there.
             // The result replaces the field only when it is non-null, so an existing parent is
             // never cleared by this step.
             com.obrevel.xy.proto.GeneralResponse val = Read(instance.parentGoldWelfareDto, source);
-            ProtoBuf.ProtoReader.EndSubItem(symbol, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
             if (val != null) {
               instance.parentGoldWelfareDto = val;
             }
@@ -57,11 +57,11 @@ namespace com.obrevel.xy.proto {
             // loop stops at the first header for any other field without consuming it.
             int num0 = source.FieldNumber;
             do {
-              ProtoBuf.SubItemToken symbol0 = ProtoBuf.ProtoReader.StartSubItem(source);
+              ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
               // Each element is read into a null target, so every entry is a new ItemDto rather
               // than a merge into an earlier entry.
               com.obrevel.xy.proto.ItemDto val1 = Read((com.obrevel.xy.proto.ItemDto)null, source);
-              ProtoBuf.ProtoReader.EndSubItem(symbol0, source);
+              ProtoBuf.ProtoReader.EndSubItem(token0, source);
               // If a field 6 header reappears later, after other fields, it re-enters this case
               // and appends to the list again.
               items.Add(val1);
@@ -209,11 +209,11 @@ namespace com.obrevel.xy.proto {
         switch (num) {
           case 1:
             if (instance == null) { instance = new com.obrevel.xy.proto.GuildAddPlayerNotify(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            ProtoBuf.SubItemToken symbol = ProtoBuf.ProtoReader.StartSubItem(source);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             // As with the other nested fields, the read merges into the existing newPlayerDto and
             // assigns only a non-null result.
             com.obrevel.xy.proto.GuildPlayerDto val = Read(instance.newPlayerDto, source);
-            ProtoBuf.ProtoReader.EndSubItem(symbol, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
             if (val != null) {
               instance.newPlayerDto = val;
             }
@@ -280,9 +280,9 @@ namespace com.obrevel.xy.proto {
         switch (num) {
           case 1:
             if (instance == null) { instance = new com.obrevel.xy.proto.GuildApprovalPlayerDto(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            ProtoBuf.SubItemToken symbol = ProtoBuf.ProtoReader.StartSubItem(source);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             com.obrevel.xy.proto.GeneralResponse val = Read(instance.parentGuildApprovalPlayerDto, source);
-            ProtoBuf.ProtoReader.EndSubItem(symbol, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
             if (val != null) {
               instance.parentGuildApprovalPlayerDto = val;
             }
@@ -398,9 +398,9 @@ namespace com.obrevel.xy.proto {
         switch (num) {
           case 1:
             if (instance == null) { instance = new com.obrevel.xy.proto.GuildBaseDto(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            ProtoBuf.SubItemToken symbol = ProtoBuf.ProtoReader.StartSubItem(source);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
             com.obrevel.xy.proto.GeneralResponse val = Read(instance.parentGuildBaseDto, source);
-            ProtoBuf.ProtoReader.EndSubItem(symbol, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
             if (val != null) {
               instance.parentGuildBaseDto = val;
             }

@@ -310,19 +310,19 @@ namespace com.obrevel.xy.proto {
                         }
                         // Scalars simply overwrite, so if a field number repeats, the last value
                         // in the stream wins.
-                        int bufferLocal1 = reader.ReadInt32();
-                        obj.id = bufferLocal1;
+                        int idValue = reader.ReadInt32();
+                        obj.id = idValue;
                         continue;
                     case 2:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string bufferLocal2 = reader.ReadString();
+                        string nameValue = reader.ReadString();
                         // A null string never replaces the current value, so a field that decodes
                         // to null leaves any earlier value as it is.
-                        if ((bufferLocal2 != null)) {
-                            obj.name = bufferLocal2;
+                        if ((nameValue != null)) {
+                            obj.name = nameValue;
                         }
                         continue;
                     case 3:
@@ -330,9 +330,9 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string bufferLocal3 = reader.ReadString();
-                        if ((bufferLocal3 != null)) {
-                            obj.description = bufferLocal3;
+                        string description = reader.ReadString();
+                        if ((description != null)) {
+                            obj.description = description;
                         }
                         continue;
                     case 4:
@@ -340,80 +340,80 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal4 = reader.ReadInt32();
-                        obj.type = bufferLocal4;
+                        int typeValue = reader.ReadInt32();
+                        obj.type = typeValue;
                         continue;
                     case 5:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal5 = reader.ReadInt32();
-                        obj.targetType = bufferLocal5;
+                        int targetType = reader.ReadInt32();
+                        obj.targetType = targetType;
                         continue;
                     case 6:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal6 = reader.ReadInt32();
-                        obj.targetCount = bufferLocal6;
+                        int targetCount = reader.ReadInt32();
+                        obj.targetCount = targetCount;
                         continue;
                     case 7:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal7 = reader.ReadInt32();
-                        obj.mp = bufferLocal7;
+                        int mp = reader.ReadInt32();
+                        obj.mp = mp;
                         continue;
                     case 8:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal8 = reader.ReadInt32();
-                        obj.logicId = bufferLocal8;
+                        int logicId = reader.ReadInt32();
+                        obj.logicId = logicId;
                         continue;
                     case 9:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal9 = reader.ReadInt32();
-                        obj.targetSelectType = bufferLocal9;
+                        int targetSelectType = reader.ReadInt32();
+                        obj.targetSelectType = targetSelectType;
                         continue;
                     case 10:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal10 = reader.ReadInt32();
-                        obj.coolRound = bufferLocal10;
+                        int coolRound = reader.ReadInt32();
+                        obj.coolRound = coolRound;
                         continue;
                     case 11:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal11 = reader.ReadInt32();
-                        obj.mood = bufferLocal11;
+                        int mood = reader.ReadInt32();
+                        obj.mood = mood;
                         continue;
                     case 12:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal12 = reader.ReadInt32();
-                        obj.targetSelectId = bufferLocal12;
+                        int targetSelectId = reader.ReadInt32();
+                        obj.targetSelectId = targetSelectId;
                         continue;
                     case 13:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal13 = reader.ReadInt32();
-                        obj.flowId = bufferLocal13;
+                        int flowId = reader.ReadInt32();
+                        obj.flowId = flowId;
                         continue;
                     case 15:
                         if ((obj == null)) {
@@ -422,17 +422,17 @@ namespace com.obrevel.xy.proto {
                         }
                         // The existing skillParam is passed in, so a second field 15 in the same
                         // stream merges into the first instead of replacing it.
-                        global::com.obrevel.xy.proto.GameObjectTypedMessage bufferLocal14 = obj.skillParam;
+                        global::com.obrevel.xy.proto.GameObjectTypedMessage existingSkillParam = obj.skillParam;
                         // StartSubItem limits reading to the nested message's length prefix.
                         // EndSubItem then checks that exactly that many bytes were consumed, so
                         // these two calls must stay paired around the nested Read.
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::com.obrevel.xy.proto.GameObjectTypedMessage bufferLocal15 = Read(bufferLocal14, reader);
+                        global::com.obrevel.xy.proto.GameObjectTypedMessage skillParam = Read(existingSkillParam, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         // The result is only assigned when not null, which keeps an earlier
                         // skillParam if the nested Read yields nothing.
-                        if ((bufferLocal15 != null)) {
-                            obj.skillParam = bufferLocal15;
+                        if ((skillParam != null)) {
+                            obj.skillParam = skillParam;
                         }
                         continue;
                     case 17:
@@ -440,9 +440,9 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string bufferLocal16 = reader.ReadString();
-                        if ((bufferLocal16 != null)) {
-                            obj.triggerHp = bufferLocal16;
+                        string triggerHp = reader.ReadString();
+                        if ((triggerHp != null)) {
+                            obj.triggerHp = triggerHp;
                         }
                         continue;
                     case 18:
@@ -450,9 +450,9 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string bufferLocal17 = reader.ReadString();
-                        if ((bufferLocal17 != null)) {
-                            obj.triggerMp = bufferLocal17;
+                        string triggerMp = reader.ReadString();
+                        if ((triggerMp != null)) {
+                            obj.triggerMp = triggerMp;
                         }
                         continue;
                     case 19:
@@ -460,9 +460,9 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string bufferLocal18 = reader.ReadString();
-                        if ((bufferLocal18 != null)) {
-                            obj.triggerBuffRate = bufferLocal18;
+                        string triggerBuffRate = reader.ReadString();
+                        if ((triggerBuffRate != null)) {
+                            obj.triggerBuffRate = triggerBuffRate;
                         }
                         continue;
                     case 20:
@@ -482,14 +482,14 @@ namespace com.obrevel.xy.proto {
                         // means a packed block of varints from another writer. Dropping either
                         // branch would break data from that kind of sender.
                         if ((reader.WireType != global::ProtoBuf.WireType.String)) {
-                            int bufferLocal19 = reader.FieldNumber;
+                            int field20Number = reader.FieldNumber;
                             // TryReadFieldHeader consumes the next header only if it has this same
                             // field number. A run of repeated entries is drained in one visit, and
                             // any other field is left for the outer loop.
                             do {
                                 tmpTriggerBuffId.Add(reader.ReadInt32());
                             }
-                            while (reader.TryReadFieldHeader(bufferLocal19));
+                            while (reader.TryReadFieldHeader(field20Number));
                         }
                         else {
                             ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -514,11 +514,11 @@ namespace com.obrevel.xy.proto {
                         }
                         // Strings cannot be packed, so field 21 has only the
                         // one-header-per-element form and no length-delimited branch.
-                        int bufferLocal20 = reader.FieldNumber;
+                        int field21Number = reader.FieldNumber;
                         do {
                             tmpTriggerBuffEffect.Add(reader.ReadString());
                         }
-                        while (reader.TryReadFieldHeader(bufferLocal20));
+                        while (reader.TryReadFieldHeader(field21Number));
                         continue;
                     case 22:
                         if ((obj == null)) {
@@ -533,11 +533,11 @@ namespace com.obrevel.xy.proto {
                         // Same dual handling as field 20: one element per header, or a packed
                         // block.
                         if ((reader.WireType != global::ProtoBuf.WireType.String)) {
-                            int bufferLocal22 = reader.FieldNumber;
+                            int field22Number = reader.FieldNumber;
                             do {
                                 tmpTriggerBuffRound.Add(reader.ReadInt32());
                             }
-                            while (reader.TryReadFieldHeader(bufferLocal22));
+                            while (reader.TryReadFieldHeader(field22Number));
                         }
                         else {
                             ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -552,9 +552,9 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string bufferLocal23 = reader.ReadString();
-                        if ((bufferLocal23 != null)) {
-                            obj.targetHp = bufferLocal23;
+                        string targetHp = reader.ReadString();
+                        if ((targetHp != null)) {
+                            obj.targetHp = targetHp;
                         }
                         continue;
                     case 24:
@@ -562,9 +562,9 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string bufferLocal24 = reader.ReadString();
-                        if ((bufferLocal24 != null)) {
-                            obj.targetMp = bufferLocal24;
+                        string targetMp = reader.ReadString();
+                        if ((targetMp != null)) {
+                            obj.targetMp = targetMp;
                         }
                         continue;
                     case 25:
@@ -572,9 +572,9 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string bufferLocal25 = reader.ReadString();
-                        if ((bufferLocal25 != null)) {
-                            obj.targetBuffRate = bufferLocal25;
+                        string targetBuffRate = reader.ReadString();
+                        if ((targetBuffRate != null)) {
+                            obj.targetBuffRate = targetBuffRate;
                         }
                         continue;
                     case 26:
@@ -589,11 +589,11 @@ namespace com.obrevel.xy.proto {
                         }
                         // Same dual handling as field 20.
                         if ((reader.WireType != global::ProtoBuf.WireType.String)) {
-                            int bufferLocal26 = reader.FieldNumber;
+                            int field26Number = reader.FieldNumber;
                             do {
                                 tmpTargetBuffId.Add(reader.ReadInt32());
                             }
-                            while (reader.TryReadFieldHeader(bufferLocal26));
+                            while (reader.TryReadFieldHeader(field26Number));
                         }
                         else {
                             ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -615,11 +615,11 @@ namespace com.obrevel.xy.proto {
                         }
                         // Same single form as field 21: each string carries its own header and its
                         // own length prefix.
-                        int bufferLocal27 = reader.FieldNumber;
+                        int field27Number = reader.FieldNumber;
                         do {
                             tmpTargetBuffEffect.Add(reader.ReadString());
                         }
-                        while (reader.TryReadFieldHeader(bufferLocal27));
+                        while (reader.TryReadFieldHeader(field27Number));
                         continue;
                     case 28:
                         if ((obj == null)) {
@@ -633,11 +633,11 @@ namespace com.obrevel.xy.proto {
                         }
                         // Same dual handling as field 20.
                         if ((reader.WireType != global::ProtoBuf.WireType.String)) {
-                            int bufferLocal29 = reader.FieldNumber;
+                            int field28Number = reader.FieldNumber;
                             do {
                                 tmpTargetBuffRound.Add(reader.ReadInt32());
                             }
-                            while (reader.TryReadFieldHeader(bufferLocal29));
+                            while (reader.TryReadFieldHeader(field28Number));
                         }
                         else {
                             ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -652,9 +652,9 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string bufferLocal30 = reader.ReadString();
-                        if ((bufferLocal30 != null)) {
-                            obj.triggerHpRate = bufferLocal30;
+                        string triggerHpRate = reader.ReadString();
+                        if ((triggerHpRate != null)) {
+                            obj.triggerHpRate = triggerHpRate;
                         }
                         continue;
                     case 30:
@@ -662,9 +662,9 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string bufferLocal31 = reader.ReadString();
-                        if ((bufferLocal31 != null)) {
-                            obj.triggerMpRate = bufferLocal31;
+                        string triggerMpRate = reader.ReadString();
+                        if ((triggerMpRate != null)) {
+                            obj.triggerMpRate = triggerMpRate;
                         }
                         continue;
                     case 31:
@@ -672,9 +672,9 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string bufferLocal32 = reader.ReadString();
-                        if ((bufferLocal32 != null)) {
-                            obj.targetHpRate = bufferLocal32;
+                        string targetHpRate = reader.ReadString();
+                        if ((targetHpRate != null)) {
+                            obj.targetHpRate = targetHpRate;
                         }
                         continue;
                     case 32:
@@ -682,9 +682,9 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string bufferLocal33 = reader.ReadString();
-                        if ((bufferLocal33 != null)) {
-                            obj.targetMpRate = bufferLocal33;
+                        string targetMpRate = reader.ReadString();
+                        if ((targetMpRate != null)) {
+                            obj.targetMpRate = targetMpRate;
                         }
                         continue;
                     case 33:
@@ -692,8 +692,8 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal34 = reader.ReadInt32();
-                        obj.effectType = bufferLocal34;
+                        int effectType = reader.ReadInt32();
+                        obj.effectType = effectType;
                         continue;
                     case 34:
                         if ((obj == null)) {
@@ -707,11 +707,11 @@ namespace com.obrevel.xy.proto {
                         }
                         // Same dual handling as field 20.
                         if ((reader.WireType != global::ProtoBuf.WireType.String)) {
-                            int bufferLocal35 = reader.FieldNumber;
+                            int field34Number = reader.FieldNumber;
                             do {
                                 tmpSkillAiType.Add(reader.ReadInt32());
                             }
-                            while (reader.TryReadFieldHeader(bufferLocal35));
+                            while (reader.TryReadFieldHeader(field34Number));
                         }
                         else {
                             ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -726,9 +726,9 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string bufferLocal36 = reader.ReadString();
-                        if ((bufferLocal36 != null)) {
-                            obj.icon = bufferLocal36;
+                        string icon = reader.ReadString();
+                        if ((icon != null)) {
+                            obj.icon = icon;
                         }
                         continue;
                     case 36:
@@ -736,41 +736,41 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal37 = reader.ReadInt32();
-                        obj.category = bufferLocal37;
+                        int category = reader.ReadInt32();
+                        obj.category = category;
                         continue;
                     case 37:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal38 = reader.ReadInt32();
-                        obj.effectPosition = bufferLocal38;
+                        int effectPosition = reader.ReadInt32();
+                        obj.effectPosition = effectPosition;
                         continue;
                     case 38:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal39 = reader.ReadInt32();
-                        obj.hitEffectPosition = bufferLocal39;
+                        int hitEffectPosition = reader.ReadInt32();
+                        obj.hitEffectPosition = hitEffectPosition;
                         continue;
                     case 39:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal40 = reader.ReadInt32();
-                        obj.hitEffectScope = bufferLocal40;
+                        int hitEffectScope = reader.ReadInt32();
+                        obj.hitEffectScope = hitEffectScope;
                         continue;
                     case 40:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string bufferLocal41 = reader.ReadString();
-                        if ((bufferLocal41 != null)) {
-                            obj.targetExtraHp = bufferLocal41;
+                        string targetExtraHp = reader.ReadString();
+                        if ((targetExtraHp != null)) {
+                            obj.targetExtraHp = targetExtraHp;
                         }
                         continue;
                     case 41:
@@ -778,33 +778,33 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal42 = reader.ReadInt32();
-                        obj.selfType = bufferLocal42;
+                        int selfType = reader.ReadInt32();
+                        obj.selfType = selfType;
                         continue;
                     case 42:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal43 = reader.ReadInt32();
-                        obj.clientSelectType = bufferLocal43;
+                        int clientSelectType = reader.ReadInt32();
+                        obj.clientSelectType = clientSelectType;
                         continue;
                     case 43:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal44 = reader.ReadInt32();
-                        obj.hitRecoverMp = bufferLocal44;
+                        int hitRecoverMp = reader.ReadInt32();
+                        obj.hitRecoverMp = hitRecoverMp;
                         continue;
                     case 44:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        string bufferLocal45 = reader.ReadString();
-                        if ((bufferLocal45 != null)) {
-                            obj.clientSelectTip = bufferLocal45;
+                        string clientSelectTip = reader.ReadString();
+                        if ((clientSelectTip != null)) {
+                            obj.clientSelectTip = clientSelectTip;
                         }
                         continue;
                     case 46:
@@ -812,24 +812,24 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal46 = reader.ReadInt32();
-                        obj.vocationType = bufferLocal46;
+                        int vocationType = reader.ReadInt32();
+                        obj.vocationType = vocationType;
                         continue;
                     case 47:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal47 = reader.ReadInt32();
-                        obj.triggerTrickType = bufferLocal47;
+                        int triggerTrickType = reader.ReadInt32();
+                        obj.triggerTrickType = triggerTrickType;
                         continue;
                     case 48:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int bufferLocal48 = reader.ReadInt32();
-                        obj.elementType = bufferLocal48;
+                        int elementType = reader.ReadInt32();
+                        obj.elementType = elementType;
                         continue;
                 }
                 // Any field number without a case, including numbers absent from the switch, is
