@@ -9,7 +9,7 @@ namespace com.obrevel.xy.proto {
       // Every stat is sent only when it is nonzero. On read, a missing field leaves the property
       // at its default, so zero is carried by leaving the field out. The receiver must not treat
       // "absent" as different from 0. For example, hp = 0 and maxHp = 500 send only field 2.
-      int hp = (int)obj.hp;
+      int hp = obj.hp;
       if ((hp != 0)) {
         // Field numbers 1 to 43 are the wire contract and must match Read below. Renumbering or
         // reusing one makes older peers put the value into the wrong stat.
@@ -18,216 +18,216 @@ namespace com.obrevel.xy.proto {
         // they are sign-extended to 64 bits.
         global::ProtoBuf.ProtoWriter.WriteInt32(hp, writer);
       }
-      int maxHp = (int)obj.maxHp;
+      int maxHp = obj.maxHp;
       if ((maxHp != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(maxHp, writer);
       }
-      int mp = (int)obj.mp;
+      int mp = obj.mp;
       if ((mp != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(mp, writer);
       }
-      int maxMp = (int)obj.maxMp;
+      int maxMp = obj.maxMp;
       if ((maxMp != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(maxMp, writer);
       }
-      int weapon = (int)obj.weapon;
+      int weapon = obj.weapon;
       if ((weapon != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(weapon, writer);
       }
-      int phyAttack = (int)obj.phyAttack;
+      int phyAttack = obj.phyAttack;
       if ((phyAttack != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(phyAttack, writer);
       }
-      int phyDefense = (int)obj.phyDefense;
+      int phyDefense = obj.phyDefense;
       if ((phyDefense != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(phyDefense, writer);
       }
-      int phyCritRate = (int)obj.phyCritRate;
+      int phyCritRate = obj.phyCritRate;
       if ((phyCritRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(phyCritRate, writer);
       }
-      int phyHitRate = (int)obj.phyHitRate;
+      int phyHitRate = obj.phyHitRate;
       if ((phyHitRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(phyHitRate, writer);
       }
-      int phyDodgeRate = (int)obj.phyDodgeRate;
+      int phyDodgeRate = obj.phyDodgeRate;
       if ((phyDodgeRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(phyDodgeRate, writer);
       }
-      int magicAttack = (int)obj.magicAttack;
+      int magicAttack = obj.magicAttack;
       if ((magicAttack != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(magicAttack, writer);
       }
-      int magicDefense = (int)obj.magicDefense;
+      int magicDefense = obj.magicDefense;
       if ((magicDefense != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(magicDefense, writer);
       }
-      int magicCritRate = (int)obj.magicCritRate;
+      int magicCritRate = obj.magicCritRate;
       if ((magicCritRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(magicCritRate, writer);
       }
-      int magicHitRate = (int)obj.magicHitRate;
+      int magicHitRate = obj.magicHitRate;
       if ((magicHitRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(magicHitRate, writer);
       }
-      int magicDodgeRate = (int)obj.magicDodgeRate;
+      int magicDodgeRate = obj.magicDodgeRate;
       if ((magicDodgeRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(magicDodgeRate, writer);
       }
       // batterRate (16) and batter (43) are separate fields with separate numbers. Keep them
       // distinct when adding or reordering stats.
-      int batterRate = (int)obj.batterRate;
+      int batterRate = obj.batterRate;
       if ((batterRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(batterRate, writer);
       }
-      int treatment = (int)obj.treatment;
+      int treatment = obj.treatment;
       if ((treatment != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(treatment, writer);
       }
-      int blockRate = (int)obj.blockRate;
+      int blockRate = obj.blockRate;
       if ((blockRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(blockRate, writer);
       }
-      int parryRate = (int)obj.parryRate;
+      int parryRate = obj.parryRate;
       if ((parryRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(parryRate, writer);
       }
-      int actionSpeed = (int)obj.actionSpeed;
+      int actionSpeed = obj.actionSpeed;
       if ((actionSpeed != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(actionSpeed, writer);
       }
-      int squelchRate = (int)obj.squelchRate;
+      int squelchRate = obj.squelchRate;
       if ((squelchRate != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(squelchRate, writer);
       }
-      int squelchStrengthen = (int)obj.squelchStrengthen;
+      int squelchStrengthen = obj.squelchStrengthen;
       if ((squelchStrengthen != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(squelchStrengthen, writer);
       }
       // The property is named reoundPercent, and that name has to stay in step with the DTO and
       // with Read.
-      int reoundPercent = (int)obj.reoundPercent;
+      int reoundPercent = obj.reoundPercent;
       if ((reoundPercent != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(reoundPercent, writer);
       }
-      int absorbPercent = (int)obj.absorbPercent;
+      int absorbPercent = obj.absorbPercent;
       if ((absorbPercent != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(absorbPercent, writer);
       }
-      int ice = (int)obj.ice;
+      int ice = obj.ice;
       if ((ice != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(ice, writer);
       }
-      int iceDeepen = (int)obj.iceDeepen;
+      int iceDeepen = obj.iceDeepen;
       if ((iceDeepen != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(26, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(iceDeepen, writer);
       }
-      int iceDefense = (int)obj.iceDefense;
+      int iceDefense = obj.iceDefense;
       if ((iceDefense != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(27, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(iceDefense, writer);
       }
-      int fire = (int)obj.fire;
+      int fire = obj.fire;
       if ((fire != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(28, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fire, writer);
       }
-      int fireDeepen = (int)obj.fireDeepen;
+      int fireDeepen = obj.fireDeepen;
       if ((fireDeepen != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(29, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fireDeepen, writer);
       }
-      int fireDefense = (int)obj.fireDefense;
+      int fireDefense = obj.fireDefense;
       if ((fireDefense != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(fireDefense, writer);
       }
-      int thunder = (int)obj.thunder;
+      int thunder = obj.thunder;
       if ((thunder != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(thunder, writer);
       }
-      int thunderDeepen = (int)obj.thunderDeepen;
+      int thunderDeepen = obj.thunderDeepen;
       if ((thunderDeepen != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(thunderDeepen, writer);
       }
-      int thunderDefense = (int)obj.thunderDefense;
+      int thunderDefense = obj.thunderDefense;
       if ((thunderDefense != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(33, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(thunderDefense, writer);
       }
-      int toxin = (int)obj.toxin;
+      int toxin = obj.toxin;
       if ((toxin != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(34, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(toxin, writer);
       }
-      int toxinDeepen = (int)obj.toxinDeepen;
+      int toxinDeepen = obj.toxinDeepen;
       if ((toxinDeepen != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(35, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(toxinDeepen, writer);
       }
-      int toxinDefense = (int)obj.toxinDefense;
+      int toxinDefense = obj.toxinDefense;
       if ((toxinDefense != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(36, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(toxinDefense, writer);
       }
-      int phy = (int)obj.phy;
+      int phy = obj.phy;
       if ((phy != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(37, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(phy, writer);
       }
-      int chaos = (int)obj.chaos;
+      int chaos = obj.chaos;
       if ((chaos != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(38, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(chaos, writer);
       }
-      int lethargy = (int)obj.lethargy;
+      int lethargy = obj.lethargy;
       if ((lethargy != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(39, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(lethargy, writer);
       }
-      int frantic = (int)obj.frantic;
+      int frantic = obj.frantic;
       if ((frantic != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(frantic, writer);
       }
-      int petrifaction = (int)obj.petrifaction;
+      int petrifaction = obj.petrifaction;
       if ((petrifaction != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(41, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(petrifaction, writer);
       }
-      int demon = (int)obj.demon;
+      int demon = obj.demon;
       if ((demon != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(42, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(demon, writer);
       }
-      int batter = (int)obj.batter;
+      int batter = obj.batter;
       if ((batter != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(43, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(batter, writer);
@@ -797,7 +797,7 @@ namespace com.obrevel.xy.proto {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BossActivityBeginNotify), (obj).GetType());
       }
       // A remainTime of 0 is not sent, so the receiver sees 0 when the field is absent.
-      int remainTime = (int)obj.remainTime;
+      int remainTime = obj.remainTime;
       if ((remainTime != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(remainTime, writer);
@@ -849,7 +849,7 @@ namespace com.obrevel.xy.proto {
       }
       // elapsedTime is written as an Int64 varint, so it must not be narrowed to int on either
       // side. Zero is left out.
-      long elapsedTime = (long)obj.elapsedTime;
+      long elapsedTime = obj.elapsedTime;
       if ((elapsedTime != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt64(elapsedTime, writer);
@@ -878,7 +878,7 @@ namespace com.obrevel.xy.proto {
       }
       // remainTime is field 4 here but field 1 in BossActivityBeginNotify. The numbering belongs
       // to each message on its own and is not shared between them.
-      int remainTime = (int)obj.remainTime;
+      int remainTime = obj.remainTime;
       if ((remainTime != 0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(remainTime, writer);

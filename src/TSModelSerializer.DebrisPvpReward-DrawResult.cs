@@ -252,7 +252,7 @@ namespace com.obrevel.xy.proto
             {
                 // WriteInt32 encodes negative values as 10-byte varints. For example, -1 takes 10
                 // bytes, while 300 takes 2.
-                int val = (int)obj.depositTotal;
+                int val = obj.depositTotal;
                 if (val != default(int))
                 {
                     ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -260,7 +260,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             {
-                int val = (int)obj.newDepositTotal;
+                int val = obj.newDepositTotal;
                 if (val != default(int))
                 {
                     ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -319,7 +319,7 @@ namespace com.obrevel.xy.proto
         {
             if (obj.GetType() != typeof(global::com.obrevel.xy.proto.DisableTalkNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.DisableTalkNotify), obj.GetType());
             {
-                int val = (int)obj.seconds;
+                int val = obj.seconds;
                 if (val != default(int))
                 {
                     ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -367,7 +367,7 @@ namespace com.obrevel.xy.proto
         {
             if (obj.GetType() != typeof(global::com.obrevel.xy.proto.DismissAllianceNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.DismissAllianceNotify), obj.GetType());
             {
-                string val = (string)obj.guildId;
+                string val = obj.guildId;
                 if (val != null && val != "")
                 {
                     ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -467,7 +467,7 @@ namespace com.obrevel.xy.proto
         {
             if (obj.GetType() != typeof(global::com.obrevel.xy.proto.DonateFlowerNotify)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.DonateFlowerNotify), obj.GetType());
             {
-                string val = (string)obj.friendId;
+                string val = obj.friendId;
                 if (val != null && val != "")
                 {
                     ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
@@ -475,7 +475,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             {
-                int val = (int)obj.amount;
+                int val = obj.amount;
                 if (val != default(int))
                 {
                     ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -483,7 +483,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             {
-                string val = (string)obj.nickname;
+                string val = obj.nickname;
                 if (val != null && val != "")
                 {
                     ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
@@ -551,7 +551,7 @@ namespace com.obrevel.xy.proto
         {
             if (obj.GetType() != typeof(global::com.obrevel.xy.proto.DoubleMessage)) TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.DoubleMessage), obj.GetType());
             {
-                double val = (double)obj.value;
+                double val = obj.value;
                 if (val != default(double))
                 {
                     ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed64, writer);
@@ -608,7 +608,7 @@ namespace com.obrevel.xy.proto
                 ProtoWriter.EndSubItem(tmp_parentDrawAction_012, writer);
             }
             {
-                int val = (int)obj.type;
+                int val = obj.type;
                 if (val != default(int))
                 {
                     ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
@@ -631,7 +631,7 @@ namespace com.obrevel.xy.proto
             {
                 // false is the default and is not written, so only true produces a field-4 byte
                 // pair.
-                bool val = (bool)obj.refreshable;
+                bool val = obj.refreshable;
                 if (val != default(bool))
                 {
                     ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
@@ -639,7 +639,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             {
-                int val = (int)obj.refreshFee;
+                int val = obj.refreshFee;
                 if (val != default(int))
                 {
                     ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
@@ -647,7 +647,7 @@ namespace com.obrevel.xy.proto
                 }
             }
             {
-                int val = (int)obj.fallGroupId;
+                int val = obj.fallGroupId;
                 if (val != default(int))
                 {
                     ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);

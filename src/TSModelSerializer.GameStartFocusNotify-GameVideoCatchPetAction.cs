@@ -79,7 +79,7 @@ namespace com.obrevel.xy.proto {
 		private static void Write(com.obrevel.xy.proto.GameTargetSelect instance, global::ProtoBuf.ProtoWriter dest) {
 			if(instance.GetType() != typeof(com.obrevel.xy.proto.GameTargetSelect)) ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GameTargetSelect), instance.GetType());
 			{
-				int num = (int)instance.id;
+				int num = instance.id;
 				// Zero is skipped, so 0 and "never set" look the same on the wire. When the header
 				// is absent, Read leaves the field at whatever the new or passed-in instance
 				// holds.
@@ -149,21 +149,21 @@ namespace com.obrevel.xy.proto {
 			// their zero value.
 			if(instance.GetType() != typeof(com.obrevel.xy.proto.GameUIUp)) ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.GameUIUp), instance.GetType());
 			{
-				int num = (int)instance.id;
+				int num = instance.id;
 				if(num != 0) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 				}
 			}
 			{
-				int num = (int)instance.grade;
+				int num = instance.grade;
 				if(num != 0) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 				}
 			}
 			{
-				float num = (float)instance.showMulti;
+				float num = instance.showMulti;
 				// This uses float equality. -0.0f equals 0 and is not written, so its sign is
 				// lost. NaN never equals 0 and is always written.
 				if(num != default(float)) {
@@ -174,7 +174,7 @@ namespace com.obrevel.xy.proto {
 				}
 			}
 			{
-				float num = (float)instance.actualMulti;
+				float num = instance.actualMulti;
 				if(num != default(float)) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed32, dest);
 					global::ProtoBuf.ProtoWriter.WriteSingle(num, dest);
@@ -297,7 +297,7 @@ namespace com.obrevel.xy.proto {
 			}
 			{
 				// A negative map id would cost ten varint bytes.
-				int num = (int)instance.gameMapId;
+				int num = instance.gameMapId;
 				if(num != 0) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -313,14 +313,14 @@ namespace com.obrevel.xy.proto {
 				}
 			}
 			{
-				int num = (int)instance.maxRound;
+				int num = instance.maxRound;
 				if(num != 0) {
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
 				}
 			}
 			{
-				int num = (int)instance.commandTime;
+				int num = instance.commandTime;
 				if(num != 0) {
 					// Field 10 still fits a one-byte tag: (10 << 3) | 0 = 80.
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);

@@ -29,7 +29,7 @@ namespace com.obrevel.xy.proto {
             if (list==null) obj.acceptables = list = new System.Collections.Generic.List<GameObjectTypedMessage>();
             // Only headers with this same field number are consumed by the loop below. A later,
             // non-adjacent repeat of field 2 re-enters this case and appends again.
-            int tmp0 = (int) source.FieldNumber;
+            int tmp0 = source.FieldNumber;
             do {
               ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
               // Each element is read into a fresh instance, never merged with an earlier element.
@@ -43,7 +43,7 @@ namespace com.obrevel.xy.proto {
             // Same repeated sub-message pattern as field 2, for field 3.
             System.Collections.Generic.List<GameObjectTypedMessage> list1 = obj.acceptedmissions;
             if (list1==null) obj.acceptedmissions = list1 = new System.Collections.Generic.List<GameObjectTypedMessage>();
-            int tmp1 = (int) source.FieldNumber;
+            int tmp1 = source.FieldNumber;
             do {
               ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
               GameObjectTypedMessage item = Read((GameObjectTypedMessage) null, source);
@@ -81,7 +81,7 @@ namespace com.obrevel.xy.proto {
       if ((list = obj.weatherId)!=null) {
         System.Collections.Generic.List<int>.Enumerator en = list.GetEnumerator();
         while (en.MoveNext()) {
-          int val = (int) en.Current;
+          int val = en.Current;
           // Each element gets its own header (unpacked). Field 2 as a varint has the header byte
           // (2<<3)|0 = 0x10. The Read side also accepts the packed form.
           ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
@@ -90,20 +90,20 @@ namespace com.obrevel.xy.proto {
           ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
       } else {}
-      int tmp = (int) obj.dayNightType;
+      int tmp = obj.dayNightType;
       if (tmp!=0) { {ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);}} else {}
-      int tmp0 = (int) obj.refreshCycle;
+      int tmp0 = obj.refreshCycle;
       if (tmp0!=0) { {ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
-      int tmp1 = (int) obj.lifeTime;
+      int tmp1 = obj.lifeTime;
       if (tmp1!=0) { {ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);}} else {}
-      int tmp2 = (int) obj.variableType;
+      int tmp2 = obj.variableType;
       if (tmp2!=0) { {ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);}} else {}
-      bool tmp3 = (bool) obj.broadcast;
+      bool tmp3 = obj.broadcast;
       if (tmp3) { {ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteBoolean(tmp3, dest);}} else {}
-      int tmp4 = (int) obj.brushBossId;
+      int tmp4 = obj.brushBossId;
       if (tmp4 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);}} else {}
       // Field 9 is not written or read here. If it arrives, it goes to extension data.
-      int tmp5 = (int) obj.npcVariableType;
+      int tmp5 = obj.npcVariableType;
       if (tmp5 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp5, dest);}} else {}
       // Unknown fields kept from an earlier Read are written last, after all known fields.
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -135,7 +135,7 @@ namespace com.obrevel.xy.proto {
             // Unpacked form: one varint per header. The loop consumes consecutive entries for
             // field 2.
             if (source.WireType != ProtoBuf.WireType.String) {
-              int fieldNumber = (int) source.FieldNumber;
+              int fieldNumber = source.FieldNumber;
               do list.Add(source.ReadInt32()); while (source.TryReadFieldHeader(fieldNumber));
             } else {
               // Packed form: a single length-delimited block of varints, read until the block is
@@ -199,9 +199,9 @@ namespace com.obrevel.xy.proto {
     /// </summary>
     private static void Write(NumberEffectDto obj, ProtoBuf.ProtoWriter dest) {
       if (obj.GetType() != typeof(NumberEffectDto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(NumberEffectDto), obj.GetType());
-      int tmp0 = (int) obj.numberEffectId;
+      int tmp0 = obj.numberEffectId;
       if (tmp0 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
-      int tmp1 = (int) obj.value;
+      int tmp1 = obj.value;
       if (tmp1 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);}} else {}
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -246,7 +246,7 @@ namespace com.obrevel.xy.proto {
         // Elements are written in list order. A null element would reach the type check in the
         // nested Write.
         while (en.MoveNext()) {
-          NumberEffectDto val = (NumberEffectDto) en.Current;
+          NumberEffectDto val = en.Current;
           {ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoWriter.StartSubItem(val, dest);Write(val, dest);ProtoBuf.ProtoWriter.EndSubItem(itemToken, dest);}
         }
       } else {}
@@ -276,7 +276,7 @@ namespace com.obrevel.xy.proto {
             if (list==null) obj.numberEffectDtos = list = new System.Collections.Generic.List<NumberEffectDto>();
             // Only consecutive field 2 headers are taken inside the loop. Interleaved entries
             // return here later.
-            int tmp2 = (int) source.FieldNumber;
+            int tmp2 = source.FieldNumber;
             do {
               ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoReader.StartSubItem(source);
               NumberEffectDto item = Read((NumberEffectDto) null, source);
@@ -299,11 +299,11 @@ namespace com.obrevel.xy.proto {
     /// </summary>
     private static void Write(OnHookTimesUpdNotify obj, ProtoBuf.ProtoWriter dest) {
       if (obj.GetType() != typeof(OnHookTimesUpdNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnHookTimesUpdNotify), obj.GetType());
-      string tmp = (string) obj.playerId;
+      string tmp = obj.playerId;
       // Field 1 as a string has the header byte (1<<3)|2 = 0x0A, followed by the UTF-8 byte
       // length.
       if (tmp != (string) null) { if ((string) tmp!="") {ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);ProtoBuf.ProtoWriter.WriteString(tmp, dest);}} else {}
-      int tmp0 = (int) obj.onHookLastTimes;
+      int tmp0 = obj.onHookLastTimes;
       if (tmp0 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -339,13 +339,13 @@ namespace com.obrevel.xy.proto {
     /// </summary>
     private static void Write(OnlineBonusData obj, ProtoBuf.ProtoWriter dest) {
       if (obj.GetType() != typeof(OnlineBonusData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(OnlineBonusData), obj.GetType());
-      int tmp0 = (int) obj.id;
+      int tmp0 = obj.id;
       if (tmp0 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
-      int tmp1 = (int) obj.onlineTime;
+      int tmp1 = obj.onlineTime;
       if (tmp1 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);}} else {}
-      int tmp2 = (int) obj.itemConfigId;
+      int tmp2 = obj.itemConfigId;
       if (tmp2 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);}} else {}
-      string tmp3 = (string) obj.memo;
+      string tmp3 = obj.memo;
       if (tmp3 != (string) null) { if ((string) tmp3!="") {ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);ProtoBuf.ProtoWriter.WriteString(tmp3, dest);}} else {}
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -396,22 +396,22 @@ namespace com.obrevel.xy.proto {
       if (obj.GetType() != typeof(PackItemDto)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PackItemDto), obj.GetType());
       GeneralResponse parent;
       if ((parent = obj.parentPackItemDto)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(parent, dest);Write(parent, dest);ProtoBuf.ProtoWriter.EndSubItem(token, dest);}} else {}
-      int tmp0 = (int) obj.index;
+      int tmp0 = obj.index;
       if (tmp0 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);}} else {}
-      int tmp1 = (int) obj.count;
+      int tmp1 = obj.count;
       if (tmp1 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);}} else {}
-      int tmp2 = (int) obj.itemId;
+      int tmp2 = obj.itemId;
       if (tmp2 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);}} else {}
-      int tmp3 = (int) obj.bindType;
+      int tmp3 = obj.bindType;
       if (tmp3 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);}} else {}
-      string tmp4 = (string) obj.uniqueId;
+      string tmp4 = obj.uniqueId;
       if (tmp4 != (string) null) { if ((string) tmp4!="") {ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);ProtoBuf.ProtoWriter.WriteString(tmp4, dest);}} else {}
       GameObjectTypedMessage extra;
       // extra is written only when it is non-null, length-delimited like the parent.
       if ((extra = obj.extra)!=null) { {ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken extraToken = ProtoBuf.ProtoWriter.StartSubItem(extra, dest);Write(extra, dest);ProtoBuf.ProtoWriter.EndSubItem(extraToken, dest);}} else {}
       // expireAt is 64-bit. Field 8 as a varint has the header byte (8<<3)|0 = 0x40, and the value
       // is written with WriteInt64, which matches ReadInt64 on the Read side.
-      long tmp5 = (long) obj.expireAt;
+      long tmp5 = obj.expireAt;
       if (tmp5 != (long) 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt64(tmp5, dest);}} else {}
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -493,13 +493,13 @@ namespace com.obrevel.xy.proto {
     /// </summary>
     private static void Write(PackItemNotify obj, ProtoBuf.ProtoWriter dest) {
       if (obj.GetType() != typeof(PackItemNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PackItemNotify), obj.GetType());
-      int tmp3 = (int) obj.backpackId;
+      int tmp3 = obj.backpackId;
       if (tmp3 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);}} else {}
       System.Collections.Generic.List<PackItemDto> list;
       if ((list = obj.updateItems)!=null) {
         System.Collections.Generic.List<PackItemDto>.Enumerator en = list.GetEnumerator();
         while (en.MoveNext()) {
-          PackItemDto val = (PackItemDto) en.Current;
+          PackItemDto val = en.Current;
           {ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);ProtoBuf.SubItemToken itemToken = ProtoBuf.ProtoWriter.StartSubItem(val, dest);Write(val, dest);ProtoBuf.ProtoWriter.EndSubItem(itemToken, dest);}
         }
       } else {}
@@ -509,12 +509,12 @@ namespace com.obrevel.xy.proto {
       if ((list0 = obj.deleteItems)!=null) {
         System.Collections.Generic.List<int>.Enumerator en0 = list0.GetEnumerator();
         while (en0.MoveNext()) {
-          int val0 = (int) en0.Current;
+          int val0 = en0.Current;
           ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         }
       } else {}
-      int tmp4 = (int) obj.traceTypeId;
+      int tmp4 = obj.traceTypeId;
       if (tmp4 != 0) {{ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);ProtoBuf.ProtoWriter.WriteInt32(tmp4, dest);}} else {}
       // Extension data always comes last, after field 4.
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
