@@ -39,7 +39,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (obj == null) ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.DebrisPvpReward(), reader);
                             global::System.Collections.Generic.List<int> arr_itemId;
-                            arr_itemId = (global::System.Collections.Generic.List<int>)obj.itemId;
+                            arr_itemId = obj.itemId;
                             if (arr_itemId == null) obj.itemId = arr_itemId = new global::System.Collections.Generic.List<int>();
 
                             // A repeated scalar can arrive packed (one length-delimited block of
@@ -68,7 +68,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (obj == null) ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.DebrisPvpReward(), reader);
                             global::System.Collections.Generic.List<int> arr_itemCount;
-                            arr_itemCount = (global::System.Collections.Generic.List<int>)obj.itemCount;
+                            arr_itemCount = obj.itemCount;
                             if (arr_itemCount == null) obj.itemCount = arr_itemCount = new global::System.Collections.Generic.List<int>();
 
                             // Same packed or unpacked handling as itemId. itemCount is read
@@ -619,7 +619,7 @@ namespace com.obrevel.xy.proto
             // prefix, and an empty or null list writes nothing.
             if (obj.items != null)
             {
-                global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> val = (global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>)obj.items;
+                global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> val = obj.items;
                 foreach (global::com.obrevel.xy.proto.ItemDto item in val)
                 {
                     ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
@@ -691,7 +691,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (obj == null) ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.DrawAction(), reader);
                             global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> arr_items;
-                            arr_items = (global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>)obj.items;
+                            arr_items = obj.items;
                             if (arr_items == null) obj.items = arr_items = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>();
 
                             // Captures field 3 so that consecutive ItemDto headers are read in one
@@ -758,7 +758,7 @@ namespace com.obrevel.xy.proto
             }
             if (obj.items != null)
             {
-                global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> val = (global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>)obj.items;
+                global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> val = obj.items;
                 foreach (global::com.obrevel.xy.proto.ItemDto item in val)
                 {
                     ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
@@ -795,7 +795,7 @@ namespace com.obrevel.xy.proto
                         {
                             if (obj == null) ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.DrawResult(), reader);
                             global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto> arr_items;
-                            arr_items = (global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>)obj.items;
+                            arr_items = obj.items;
                             if (arr_items == null) obj.items = arr_items = new global::System.Collections.Generic.List<global::com.obrevel.xy.proto.ItemDto>();
 
                             int field = reader.FieldNumber;

@@ -93,7 +93,7 @@ namespace com.obrevel.xy.proto {
       if (instance.GetType() != typeof(global::com.obrevel.xy.proto.PropertyRarity)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropertyRarity), instance.GetType());
       }
-      { int value = (int)(instance.id);
+      { int value = instance.id;
         // A default value is skipped, so a reader sees the field as absent and keeps whatever the
         // constructor set. Writing 0 and leaving the field unset give identical bytes.
         if(value != default(int)) {
@@ -103,7 +103,7 @@ namespace com.obrevel.xy.proto {
           ProtoWriter.WriteInt32(value, dest);
         }
       }
-      { float value = (float)(instance.min);
+      { float value = instance.min;
         // Both 0.0f and -0.0f compare equal to default(float), so a negative zero is dropped and
         // reads back as the constructor's value. NaN is not equal to zero and is written.
         if(value != default(float)) {
@@ -111,7 +111,7 @@ namespace com.obrevel.xy.proto {
           ProtoWriter.WriteSingle(value, dest);
         }
       }
-      { float value = (float)(instance.max);
+      { float value = instance.max;
         if(value != default(float)) {
           ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Fixed32, dest);
           ProtoWriter.WriteSingle(value, dest);
@@ -150,13 +150,13 @@ namespace com.obrevel.xy.proto {
       if (instance.GetType() != typeof(global::com.obrevel.xy.proto.PropertyRefresh)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropertyRefresh), instance.GetType());
       }
-      { int value = (int)(instance.id);
+      { int value = instance.id;
         if(value != default(int)) {
           ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
         }
       }
-      { int value = (int)(instance.gradeLowerLimit);
+      { int value = instance.gradeLowerLimit;
         // The lower and upper grade limits are written independently; nothing here checks that
         // lower is at most upper.
         if(value != default(int)) {
@@ -164,14 +164,14 @@ namespace com.obrevel.xy.proto {
           ProtoWriter.WriteInt32(value, dest);
         }
       }
-      { int value = (int)(instance.gradeUpperLimit);
+      { int value = instance.gradeUpperLimit;
         if(value != default(int)) {
           ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
         }
       }
       {
-        List<int> value = (List<int>)(instance.minEffect);
+        List<int> value = instance.minEffect;
         if (value != null) {
           // Lists are written unpacked: every element gets its own header. A null list and an
           // empty list both write nothing, so a reader cannot tell them apart. Element order is
@@ -183,7 +183,7 @@ namespace com.obrevel.xy.proto {
         }
       }
       {
-        List<int> value = (List<int>)(instance.maxEffect);
+        List<int> value = instance.maxEffect;
         if (value != null) {
           foreach (int item in value) {
             ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
@@ -192,7 +192,7 @@ namespace com.obrevel.xy.proto {
         }
       }
       {
-        List<int> value = (List<int>)(instance.propertyId);
+        List<int> value = instance.propertyId;
         if (value != null) {
           foreach (int item in value) {
             ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
@@ -201,7 +201,7 @@ namespace com.obrevel.xy.proto {
         }
       }
       {
-        List<int> value = (List<int>)(instance.identityMaxEffect);
+        List<int> value = instance.identityMaxEffect;
         if (value != null) {
           foreach (int item in value) {
             ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
@@ -209,14 +209,14 @@ namespace com.obrevel.xy.proto {
           }
         }
       }
-      { int value = (int)(instance.seat);
+      { int value = instance.seat;
         if(value != default(int)) {
           ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
         }
       }
       {
-        List<double> value = (List<double>)(instance.factor1);
+        List<double> value = instance.factor1;
         if (value != null) {
           // Each double costs a one-byte header plus 8 fixed bytes. For example, three factors
           // take 27 bytes.
@@ -227,7 +227,7 @@ namespace com.obrevel.xy.proto {
         }
       }
       {
-        List<double> value = (List<double>)(instance.factor2);
+        List<double> value = instance.factor2;
         if (value != null) {
           foreach (double item in value) {
             ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Fixed64, dest);
@@ -236,7 +236,7 @@ namespace com.obrevel.xy.proto {
         }
       }
       {
-        List<int> value = (List<int>)(instance.formula);
+        List<int> value = instance.formula;
         if (value != null) {
           foreach (int item in value) {
             ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
@@ -435,7 +435,7 @@ namespace com.obrevel.xy.proto {
         SubItemToken span;
         // A nested message is written as a length-delimited sub-item. StartSubItem and EndSubItem
         // must stay paired around the nested Write so the length prefix matches the bytes written.
-        global::com.obrevel.xy.proto.XYItem value = (global::com.obrevel.xy.proto.XYItem)(instance.parentProps);
+        global::com.obrevel.xy.proto.XYItem value = instance.parentProps;
         if (value != null) {
           ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
           span = ProtoWriter.StartSubItem(value, dest);
@@ -443,19 +443,19 @@ namespace com.obrevel.xy.proto {
           ProtoWriter.EndSubItem(span, dest);
         }
       }
-      { int value = (int)(instance.logicId);
+      { int value = instance.logicId;
         if(value != default(int)) {
           ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
         }
       }
-      { int value = (int)(instance.targetType);
+      { int value = instance.targetType;
         if(value != default(int)) {
           ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
         }
       }
-      { bool value = (bool)(instance.applyNow);
+      { bool value = instance.applyNow;
         // Only true is written; false is the default and is omitted.
         if(value) {
           ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
@@ -464,7 +464,7 @@ namespace com.obrevel.xy.proto {
       }
       {
         SubItemToken span;
-        global::com.obrevel.xy.proto.GameObjectTypedMessage value = (global::com.obrevel.xy.proto.GameObjectTypedMessage)(instance.propsParam);
+        global::com.obrevel.xy.proto.GameObjectTypedMessage value = instance.propsParam;
         if (value != null) {
           ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
           span = ProtoWriter.StartSubItem(value, dest);
@@ -472,19 +472,19 @@ namespace com.obrevel.xy.proto {
           ProtoWriter.EndSubItem(span, dest);
         }
       }
-      { int value = (int)(instance.targetSelectType);
+      { int value = instance.targetSelectType;
         if(value != default(int)) {
           ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
         }
       }
-      { int value = (int)(instance.subItemType);
+      { int value = instance.subItemType;
         if(value != default(int)) {
           ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
         }
       }
-      { string value = (string)(instance.applyTip);
+      { string value = instance.applyTip;
         // Both null and an empty string are skipped, so either one reads back as the constructor's
         // value.
         if(value != null && value != "") {
@@ -492,7 +492,7 @@ namespace com.obrevel.xy.proto {
           ProtoWriter.WriteString(value, dest);
         }
       }
-      { bool value = (bool)(instance.showable);
+      { bool value = instance.showable;
         if(value) {
           ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteBoolean(value, dest);
@@ -584,7 +584,7 @@ namespace com.obrevel.xy.proto {
       if (instance.GetType() != typeof(global::com.obrevel.xy.proto.PropsDto)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.PropsDto), instance.GetType());
       }
-      { int value = (int)(instance.id);
+      { int value = instance.id;
         if(value != default(int)) {
           ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
@@ -617,7 +617,7 @@ namespace com.obrevel.xy.proto {
         SubItemToken span;
         // The nested adapter is written by its own Write overload, which performs its own
         // exact-type check.
-        global::com.obrevel.xy.proto.LogicParamAdapter value = (global::com.obrevel.xy.proto.LogicParamAdapter)(instance.parentPropsParam);
+        global::com.obrevel.xy.proto.LogicParamAdapter value = instance.parentPropsParam;
         if (value != null) {
           ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
           span = ProtoWriter.StartSubItem(value, dest);
@@ -625,7 +625,7 @@ namespace com.obrevel.xy.proto {
           ProtoWriter.EndSubItem(span, dest);
         }
       }
-      { int value = (int)(instance.probability);
+      { int value = instance.probability;
         if(value != default(int)) {
           ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
           ProtoWriter.WriteInt32(value, dest);
