@@ -231,8 +231,7 @@ namespace com.obrevel.xy.proto {
             }
             // For scalar fields the last occurrence in the stream wins, since each read simply
             // overwrites the field.
-            int number = reader.ReadInt32();
-            obj.id = number;
+            obj.id = reader.ReadInt32();
             break;
           }
           case 2: {
@@ -289,8 +288,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
-            long time = reader.ReadInt64();
-            obj.startTime = time;
+            obj.startTime = reader.ReadInt64();
             break;
           }
           case 7: {
@@ -299,8 +297,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
-            long time = reader.ReadInt64();
-            obj.endTime = time;
+            obj.endTime = reader.ReadInt64();
             break;
           }
         }
@@ -344,8 +341,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
-            int number = reader.ReadInt32();
-            obj.id = number;
+            obj.id = reader.ReadInt32();
             break;
           }
         }
@@ -528,8 +524,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
-            int value = reader.ReadInt32();
-            obj.id = value;
+            obj.id = reader.ReadInt32();
             break;
           }
           case 2: {
@@ -562,8 +557,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
-            int value = reader.ReadInt32();
-            obj.leftAreaMapId = value;
+            obj.leftAreaMapId = reader.ReadInt32();
             break;
           }
           case 6: {
@@ -572,8 +566,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
-            int value = reader.ReadInt32();
-            obj.rightAreaMapId = value;
+            obj.rightAreaMapId = reader.ReadInt32();
             break;
           }
           case 7: {
@@ -583,8 +576,7 @@ namespace com.obrevel.xy.proto {
               obj = created;
             }
             // ReadSingle expects the Fixed32 encoding the writer uses for fields 7 to 10.
-            float value = reader.ReadSingle();
-            obj.xa = value;
+            obj.xa = reader.ReadSingle();
             break;
           }
           case 8: {
@@ -593,8 +585,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
-            float value = reader.ReadSingle();
-            obj.xb = value;
+            obj.xb = reader.ReadSingle();
             break;
           }
           case 9: {
@@ -603,8 +594,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
-            float value = reader.ReadSingle();
-            obj.ya = value;
+            obj.ya = reader.ReadSingle();
             break;
           }
           case 10: {
@@ -613,8 +603,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
-            float value = reader.ReadSingle();
-            obj.yb = value;
+            obj.yb = reader.ReadSingle();
             break;
           }
         }
@@ -739,8 +728,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
-            bool value = reader.ReadBoolean();
-            obj.showTransmit = value;
+            obj.showTransmit = reader.ReadBoolean();
             break;
           }
           case 4: {
@@ -749,8 +737,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
-            int value = reader.ReadInt32();
-            obj.transmitCd = value;
+            obj.transmitCd = reader.ReadInt32();
             break;
           }
           case 5: {
@@ -759,8 +746,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
-            int value = reader.ReadInt32();
-            obj.areaMapId = value;
+            obj.areaMapId = reader.ReadInt32();
             break;
           }
           case 6: {
@@ -769,8 +755,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
-            int value = reader.ReadInt32();
-            obj.sceneId = value;
+            obj.sceneId = reader.ReadInt32();
             break;
           }
           case 7: {
@@ -779,8 +764,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
-            int value = reader.ReadInt32();
-            obj.transimitTimes = value;
+            obj.transimitTimes = reader.ReadInt32();
             break;
           }
         }
@@ -854,8 +838,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(created, reader);
               obj = created;
             }
-            int value = reader.ReadInt32();
-            obj.sceneId = value;
+            obj.sceneId = reader.ReadInt32();
             break;
           }
           case 3: {
@@ -865,8 +848,7 @@ namespace com.obrevel.xy.proto {
               obj = created;
             }
             // ReadBoolean accepts any varint; the value sent for true is 1.
-            bool value = reader.ReadBoolean();
-            obj.explored = value;
+            obj.explored = reader.ReadBoolean();
             break;
           }
         }

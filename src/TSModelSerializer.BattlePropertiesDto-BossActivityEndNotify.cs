@@ -259,8 +259,7 @@ namespace com.obrevel.xy.proto {
               }
               // Values are read as Int32 to match WriteInt32. Changing a field to a long or an
               // unsigned type on only one side would corrupt large or negative values.
-              int val = reader.ReadInt32();
-              obj.hp = val;
+              obj.hp = reader.ReadInt32();
               continue;
             }
           case 2:
@@ -270,8 +269,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp311, reader);
                 obj = tmp311;
               }
-              int val312 = reader.ReadInt32();
-              obj.maxHp = val312;
+              obj.maxHp = reader.ReadInt32();
               continue;
             }
           case 3:
@@ -281,8 +279,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp314, reader);
                 obj = tmp314;
               }
-              int val315 = reader.ReadInt32();
-              obj.mp = val315;
+              obj.mp = reader.ReadInt32();
               continue;
             }
           case 4:
@@ -292,8 +289,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp317, reader);
                 obj = tmp317;
               }
-              int val318 = reader.ReadInt32();
-              obj.maxMp = val318;
+              obj.maxMp = reader.ReadInt32();
               continue;
             }
           case 5:
@@ -303,8 +299,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp320, reader);
                 obj = tmp320;
               }
-              int val321 = reader.ReadInt32();
-              obj.weapon = val321;
+              obj.weapon = reader.ReadInt32();
               continue;
             }
           case 6:
@@ -314,8 +309,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp323, reader);
                 obj = tmp323;
               }
-              int val324 = reader.ReadInt32();
-              obj.phyAttack = val324;
+              obj.phyAttack = reader.ReadInt32();
               continue;
             }
           case 7:
@@ -325,8 +319,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp326, reader);
                 obj = tmp326;
               }
-              int val327 = reader.ReadInt32();
-              obj.phyDefense = val327;
+              obj.phyDefense = reader.ReadInt32();
               continue;
             }
           case 8:
@@ -336,8 +329,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp329, reader);
                 obj = tmp329;
               }
-              int val330 = reader.ReadInt32();
-              obj.phyCritRate = val330;
+              obj.phyCritRate = reader.ReadInt32();
               continue;
             }
           case 9:
@@ -347,8 +339,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp332, reader);
                 obj = tmp332;
               }
-              int val333 = reader.ReadInt32();
-              obj.phyHitRate = val333;
+              obj.phyHitRate = reader.ReadInt32();
               continue;
             }
           case 10:
@@ -358,8 +349,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp335, reader);
                 obj = tmp335;
               }
-              int val336 = reader.ReadInt32();
-              obj.phyDodgeRate = val336;
+              obj.phyDodgeRate = reader.ReadInt32();
               continue;
             }
           case 11:
@@ -369,8 +359,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp338, reader);
                 obj = tmp338;
               }
-              int val339 = reader.ReadInt32();
-              obj.magicAttack = val339;
+              obj.magicAttack = reader.ReadInt32();
               continue;
             }
           case 12:
@@ -380,8 +369,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp341, reader);
                 obj = tmp341;
               }
-              int val342 = reader.ReadInt32();
-              obj.magicDefense = val342;
+              obj.magicDefense = reader.ReadInt32();
               continue;
             }
           case 13:
@@ -391,8 +379,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp344, reader);
                 obj = tmp344;
               }
-              int val345 = reader.ReadInt32();
-              obj.magicCritRate = val345;
+              obj.magicCritRate = reader.ReadInt32();
               continue;
             }
           case 14:
@@ -402,8 +389,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp347, reader);
                 obj = tmp347;
               }
-              int val348 = reader.ReadInt32();
-              obj.magicHitRate = val348;
+              obj.magicHitRate = reader.ReadInt32();
               continue;
             }
           case 15:
@@ -413,8 +399,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp350, reader);
                 obj = tmp350;
               }
-              int val351 = reader.ReadInt32();
-              obj.magicDodgeRate = val351;
+              obj.magicDodgeRate = reader.ReadInt32();
               continue;
             }
           case 16:
@@ -424,8 +409,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp353, reader);
                 obj = tmp353;
               }
-              int val354 = reader.ReadInt32();
-              obj.batterRate = val354;
+              obj.batterRate = reader.ReadInt32();
               continue;
             }
           case 17:
@@ -435,8 +419,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp356, reader);
                 obj = tmp356;
               }
-              int val357 = reader.ReadInt32();
-              obj.treatment = val357;
+              obj.treatment = reader.ReadInt32();
               continue;
             }
           case 18:
@@ -446,8 +429,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp359, reader);
                 obj = tmp359;
               }
-              int val360 = reader.ReadInt32();
-              obj.blockRate = val360;
+              obj.blockRate = reader.ReadInt32();
               continue;
             }
           case 19:
@@ -457,8 +439,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp362, reader);
                 obj = tmp362;
               }
-              int val363 = reader.ReadInt32();
-              obj.parryRate = val363;
+              obj.parryRate = reader.ReadInt32();
               continue;
             }
           case 20:
@@ -468,8 +449,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp365, reader);
                 obj = tmp365;
               }
-              int val366 = reader.ReadInt32();
-              obj.actionSpeed = val366;
+              obj.actionSpeed = reader.ReadInt32();
               continue;
             }
           case 21:
@@ -479,8 +459,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp368, reader);
                 obj = tmp368;
               }
-              int val369 = reader.ReadInt32();
-              obj.squelchRate = val369;
+              obj.squelchRate = reader.ReadInt32();
               continue;
             }
           case 22:
@@ -490,8 +469,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp371, reader);
                 obj = tmp371;
               }
-              int val372 = reader.ReadInt32();
-              obj.squelchStrengthen = val372;
+              obj.squelchStrengthen = reader.ReadInt32();
               continue;
             }
           case 23:
@@ -501,8 +479,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp374, reader);
                 obj = tmp374;
               }
-              int val375 = reader.ReadInt32();
-              obj.reoundPercent = val375;
+              obj.reoundPercent = reader.ReadInt32();
               continue;
             }
           case 24:
@@ -512,8 +489,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp377, reader);
                 obj = tmp377;
               }
-              int val378 = reader.ReadInt32();
-              obj.absorbPercent = val378;
+              obj.absorbPercent = reader.ReadInt32();
               continue;
             }
           case 25:
@@ -523,8 +499,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp380, reader);
                 obj = tmp380;
               }
-              int val381 = reader.ReadInt32();
-              obj.ice = val381;
+              obj.ice = reader.ReadInt32();
               continue;
             }
           case 26:
@@ -534,8 +509,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp383, reader);
                 obj = tmp383;
               }
-              int val384 = reader.ReadInt32();
-              obj.iceDeepen = val384;
+              obj.iceDeepen = reader.ReadInt32();
               continue;
             }
           case 27:
@@ -545,8 +519,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp386, reader);
                 obj = tmp386;
               }
-              int val387 = reader.ReadInt32();
-              obj.iceDefense = val387;
+              obj.iceDefense = reader.ReadInt32();
               continue;
             }
           case 28:
@@ -556,8 +529,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp389, reader);
                 obj = tmp389;
               }
-              int val390 = reader.ReadInt32();
-              obj.fire = val390;
+              obj.fire = reader.ReadInt32();
               continue;
             }
           case 29:
@@ -567,8 +539,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp392, reader);
                 obj = tmp392;
               }
-              int val393 = reader.ReadInt32();
-              obj.fireDeepen = val393;
+              obj.fireDeepen = reader.ReadInt32();
               continue;
             }
           case 30:
@@ -578,8 +549,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp395, reader);
                 obj = tmp395;
               }
-              int val396 = reader.ReadInt32();
-              obj.fireDefense = val396;
+              obj.fireDefense = reader.ReadInt32();
               continue;
             }
           case 31:
@@ -589,8 +559,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp398, reader);
                 obj = tmp398;
               }
-              int val399 = reader.ReadInt32();
-              obj.thunder = val399;
+              obj.thunder = reader.ReadInt32();
               continue;
             }
           case 32:
@@ -600,8 +569,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp401, reader);
                 obj = tmp401;
               }
-              int val402 = reader.ReadInt32();
-              obj.thunderDeepen = val402;
+              obj.thunderDeepen = reader.ReadInt32();
               continue;
             }
           case 33:
@@ -611,8 +579,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp404, reader);
                 obj = tmp404;
               }
-              int val405 = reader.ReadInt32();
-              obj.thunderDefense = val405;
+              obj.thunderDefense = reader.ReadInt32();
               continue;
             }
           case 34:
@@ -622,8 +589,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp407, reader);
                 obj = tmp407;
               }
-              int val408 = reader.ReadInt32();
-              obj.toxin = val408;
+              obj.toxin = reader.ReadInt32();
               continue;
             }
           case 35:
@@ -633,8 +599,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp410, reader);
                 obj = tmp410;
               }
-              int val411 = reader.ReadInt32();
-              obj.toxinDeepen = val411;
+              obj.toxinDeepen = reader.ReadInt32();
               continue;
             }
           case 36:
@@ -644,8 +609,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp413, reader);
                 obj = tmp413;
               }
-              int val414 = reader.ReadInt32();
-              obj.toxinDefense = val414;
+              obj.toxinDefense = reader.ReadInt32();
               continue;
             }
           case 37:
@@ -655,8 +619,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp416, reader);
                 obj = tmp416;
               }
-              int val417 = reader.ReadInt32();
-              obj.phy = val417;
+              obj.phy = reader.ReadInt32();
               continue;
             }
           case 38:
@@ -666,8 +629,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp419, reader);
                 obj = tmp419;
               }
-              int val420 = reader.ReadInt32();
-              obj.chaos = val420;
+              obj.chaos = reader.ReadInt32();
               continue;
             }
           case 39:
@@ -677,8 +639,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp422, reader);
                 obj = tmp422;
               }
-              int val423 = reader.ReadInt32();
-              obj.lethargy = val423;
+              obj.lethargy = reader.ReadInt32();
               continue;
             }
           case 40:
@@ -688,8 +649,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp425, reader);
                 obj = tmp425;
               }
-              int val426 = reader.ReadInt32();
-              obj.frantic = val426;
+              obj.frantic = reader.ReadInt32();
               continue;
             }
           case 41:
@@ -699,8 +659,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp428, reader);
                 obj = tmp428;
               }
-              int val429 = reader.ReadInt32();
-              obj.petrifaction = val429;
+              obj.petrifaction = reader.ReadInt32();
               continue;
             }
           case 42:
@@ -710,8 +669,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp431, reader);
                 obj = tmp431;
               }
-              int val432 = reader.ReadInt32();
-              obj.demon = val432;
+              obj.demon = reader.ReadInt32();
               continue;
             }
           case 43:
@@ -721,8 +679,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp434, reader);
                 obj = tmp434;
               }
-              int val435 = reader.ReadInt32();
-              obj.batter = val435;
+              obj.batter = reader.ReadInt32();
               continue;
             }
         }
@@ -772,8 +729,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                 obj = tmp;
               }
-              bool val = reader.ReadBoolean();
-              obj.value = val;
+              obj.value = reader.ReadBoolean();
               continue;
             }
         }
@@ -817,8 +773,7 @@ namespace com.obrevel.xy.proto {
                 global::ProtoBuf.ProtoReader.NoteObject(tmp, reader);
                 obj = tmp;
               }
-              int val = reader.ReadInt32();
-              obj.remainTime = val;
+              obj.remainTime = reader.ReadInt32();
               continue;
             }
         }

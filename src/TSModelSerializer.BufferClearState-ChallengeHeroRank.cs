@@ -314,8 +314,7 @@ namespace com.obrevel.xy.proto
             }
             // When field 2 appears more than once, the last value wins, which is protobuf's rule
             // for scalar fields.
-            bool x2 = reader.ReadBoolean();
-            obj.success = x2;
+            obj.success = reader.ReadBoolean();
           }
           break;
           case 3:
@@ -325,8 +324,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.CatchPetResult();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int x3 = reader.ReadInt32();
-            obj.petId = x3;
+            obj.petId = reader.ReadInt32();
           }
           break;
           case 4:
@@ -414,8 +412,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.CatchPetTip();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.id = r;
+            obj.id = reader.ReadInt32();
           }
           break;
           case 2:
@@ -425,8 +422,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.CatchPetTip();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.minSuccessRate = r;
+            obj.minSuccessRate = reader.ReadInt32();
           }
           break;
           case 3:
@@ -573,8 +569,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.id = r;
+            obj.id = reader.ReadInt32();
           }
           break;
           case 2:
@@ -584,8 +579,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.manualWinPlayerExp = r;
+            obj.manualWinPlayerExp = reader.ReadInt32();
           }
           break;
           case 3:
@@ -595,8 +589,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.manualWinPetExp = r;
+            obj.manualWinPetExp = reader.ReadInt32();
           }
           break;
           case 4:
@@ -606,8 +599,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.manualLosePlayerExp = r;
+            obj.manualLosePlayerExp = reader.ReadInt32();
           }
           break;
           case 5:
@@ -617,8 +609,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.manualLosePetExp = r;
+            obj.manualLosePetExp = reader.ReadInt32();
           }
           break;
           case 6:
@@ -628,8 +619,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.autoWinPlayerExp = r;
+            obj.autoWinPlayerExp = reader.ReadInt32();
           }
           break;
           case 7:
@@ -639,8 +629,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.autoWinPetExp = r;
+            obj.autoWinPetExp = reader.ReadInt32();
           }
           break;
           case 8:
@@ -650,8 +639,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.autoLosePlayerExp = r;
+            obj.autoLosePlayerExp = reader.ReadInt32();
           }
           break;
           case 9:
@@ -661,8 +649,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.autoLosePetExp = r;
+            obj.autoLosePetExp = reader.ReadInt32();
           }
           break;
           case 10:
@@ -672,8 +659,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.manualWinCopper = r;
+            obj.manualWinCopper = reader.ReadInt32();
           }
           break;
           case 11:
@@ -683,8 +669,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.manualLoseCopper = r;
+            obj.manualLoseCopper = reader.ReadInt32();
           }
           break;
           case 12:
@@ -694,8 +679,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.autoWinCopper = r;
+            obj.autoWinCopper = reader.ReadInt32();
           }
           break;
           case 13:
@@ -705,8 +689,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.ChallengeBonus();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.autoLoseCopper = r;
+            obj.autoLoseCopper = reader.ReadInt32();
           }
           break;
           default:
@@ -785,8 +768,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.ChallengeCountNotify();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.remainCount = r;
+            obj.remainCount = reader.ReadInt32();
           }
           break;
           case 2:
@@ -796,8 +778,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.ChallengeCountNotify();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.maxCount = r;
+            obj.maxCount = reader.ReadInt32();
           }
           break;
           case 3:
@@ -824,8 +805,7 @@ namespace com.obrevel.xy.proto
               obj = new global::com.obrevel.xy.proto.ChallengeCountNotify();
               global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
             }
-            int r = reader.ReadInt32();
-            obj.buyCount = r;
+            obj.buyCount = reader.ReadInt32();
           }
           break;
           default:

@@ -471,8 +471,7 @@ namespace com.obrevel.xy.proto {
                         ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    int winStreak = reader.ReadInt32();
-                    obj.winStreak = winStreak;
+                    obj.winStreak = reader.ReadInt32();
                     continue;
                 }
             }
@@ -523,8 +522,7 @@ namespace com.obrevel.xy.proto {
                         }
                         // The channel type is copied with no range check, so any int that arrives,
                         // negative ones included, is stored.
-                        int channelType = reader.ReadInt32();
-                        obj.channelType = channelType;
+                        obj.channelType = reader.ReadInt32();
                         continue;
                     }
                 } else {
@@ -836,8 +834,7 @@ namespace com.obrevel.xy.proto {
                         ProtoReader.NoteObject(created, reader);
                         obj = created;
                     }
-                    int propId = reader.ReadInt32();
-                    obj.propId = propId;
+                    obj.propId = reader.ReadInt32();
                     continue;
                 }
             }

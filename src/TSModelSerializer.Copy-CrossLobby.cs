@@ -188,8 +188,7 @@ namespace com.obrevel.xy.proto {
                         ProtoReader.NoteObject(obj2, b);
                         a = obj2;
                     }
-                    int num2 = b.ReadInt32();
-                    a.id = num2;
+                    a.id = b.ReadInt32();
                     continue;
                 }
                 if (wireType == 2) {
@@ -223,8 +222,7 @@ namespace com.obrevel.xy.proto {
                         ProtoReader.NoteObject(obj5, b);
                         a = obj5;
                     }
-                    int num3 = b.ReadInt32();
-                    a.minGrade = num3;
+                    a.minGrade = b.ReadInt32();
                     continue;
                 }
                 if (wireType == 5) {
@@ -233,8 +231,7 @@ namespace com.obrevel.xy.proto {
                         ProtoReader.NoteObject(obj6, b);
                         a = obj6;
                     }
-                    int num4 = b.ReadInt32();
-                    a.maxCount = num4;
+                    a.maxCount = b.ReadInt32();
                     continue;
                 }
                 if (wireType == 8) {
@@ -301,8 +298,7 @@ namespace com.obrevel.xy.proto {
                         ProtoReader.NoteObject(obj9, b);
                         a = obj9;
                     }
-                    int num6 = b.ReadInt32();
-                    a.exitSceneId = num6;
+                    a.exitSceneId = b.ReadInt32();
                     continue;
                 }
                 if (wireType == 11) {
@@ -311,8 +307,7 @@ namespace com.obrevel.xy.proto {
                         ProtoReader.NoteObject(obj10, b);
                         a = obj10;
                     }
-                    float num7 = b.ReadSingle();
-                    a.x = num7;
+                    a.x = b.ReadSingle();
                     continue;
                 }
                 if (wireType == 12) {
@@ -321,8 +316,7 @@ namespace com.obrevel.xy.proto {
                         ProtoReader.NoteObject(obj11, b);
                         a = obj11;
                     }
-                    float num8 = b.ReadSingle();
-                    a.y = num8;
+                    a.y = b.ReadSingle();
                     continue;
                 }
                 if (wireType == 13) {
@@ -331,8 +325,7 @@ namespace com.obrevel.xy.proto {
                         ProtoReader.NoteObject(obj12, b);
                         a = obj12;
                     }
-                    float num9 = b.ReadSingle();
-                    a.radius = num9;
+                    a.radius = b.ReadSingle();
                     continue;
                 }
                 if (wireType == 14) {
@@ -418,8 +411,7 @@ namespace com.obrevel.xy.proto {
                         ProtoReader.NoteObject(obj16, b);
                         a = obj16;
                     }
-                    int num13 = b.ReadInt32();
-                    a.toSceneId = num13;
+                    a.toSceneId = b.ReadInt32();
                     continue;
                 }
                 if (wireType == 0x12) {
@@ -428,8 +420,7 @@ namespace com.obrevel.xy.proto {
                         ProtoReader.NoteObject(obj17, b);
                         a = obj17;
                     }
-                    int num14 = b.ReadInt32();
-                    a.easyFallGroupId = num14;
+                    a.easyFallGroupId = b.ReadInt32();
                     continue;
                 }
                 if (wireType == 0x13) {
@@ -438,8 +429,7 @@ namespace com.obrevel.xy.proto {
                         ProtoReader.NoteObject(obj18, b);
                         a = obj18;
                     }
-                    int num15 = b.ReadInt32();
-                    a.hardFallGroupId = num15;
+                    a.hardFallGroupId = b.ReadInt32();
                     continue;
                 }
                 if (wireType == 0x16) {
@@ -498,8 +488,7 @@ namespace com.obrevel.xy.proto {
                         ProtoReader.NoteObject(obj21, b);
                         a = obj21;
                     }
-                    int num18 = b.ReadInt32();
-                    a.minHardGrade = num18;
+                    a.minHardGrade = b.ReadInt32();
                     continue;
                 }
                 if (wireType == 0x19) {
@@ -691,8 +680,7 @@ namespace com.obrevel.xy.proto {
                         ProtoReader.NoteObject(obj2, b);
                         a = obj2;
                     }
-                    int num2 = b.ReadInt32();
-                    a.id = num2;
+                    a.id = b.ReadInt32();
                     continue;
                 }
                 if (wireType == 2) {
@@ -701,8 +689,7 @@ namespace com.obrevel.xy.proto {
                         ProtoReader.NoteObject(obj3, b);
                         a = obj3;
                     }
-                    int num3 = b.ReadInt32();
-                    a.putGold = num3;
+                    a.putGold = b.ReadInt32();
                     continue;
                 }
                 if (wireType == 3) {
@@ -711,8 +698,7 @@ namespace com.obrevel.xy.proto {
                         ProtoReader.NoteObject(obj4, b);
                         a = obj4;
                     }
-                    int num4 = b.ReadInt32();
-                    a.rate = num4;
+                    a.rate = b.ReadInt32();
                     continue;
                 }
                 if (wireType == 4) {
@@ -721,8 +707,7 @@ namespace com.obrevel.xy.proto {
                         ProtoReader.NoteObject(obj5, b);
                         a = obj5;
                     }
-                    int num5 = b.ReadInt32();
-                    a.extraGold = num5;
+                    a.extraGold = b.ReadInt32();
                     continue;
                 }
                 if (wireType == 5) {

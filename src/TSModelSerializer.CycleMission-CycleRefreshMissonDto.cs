@@ -44,8 +44,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int cycleMissionTypeId = reader.ReadInt32();
-                    obj.cycleMissionTypeId = cycleMissionTypeId;
+                    obj.cycleMissionTypeId = reader.ReadInt32();
                     break;
                 }
                 case 3: {
@@ -54,8 +53,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int randomMaxCount = reader.ReadInt32();
-                    obj.randomMaxCount = randomMaxCount;
+                    obj.randomMaxCount = reader.ReadInt32();
                     break;
                 }
                 case 4: {
@@ -103,8 +101,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int submitLogicId = reader.ReadInt32();
-                    obj.submitLogicId = submitLogicId;
+                    obj.submitLogicId = reader.ReadInt32();
                     break;
                 }
                 case 6: {
@@ -113,8 +110,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int randomMinCount = reader.ReadInt32();
-                    obj.randomMinCount = randomMinCount;
+                    obj.randomMinCount = reader.ReadInt32();
                     break;
                 }
                 case 7: {
@@ -123,8 +119,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int refreshType = reader.ReadInt32();
-                    obj.refreshType = refreshType;
+                    obj.refreshType = reader.ReadInt32();
                     break;
                 }
                 default: {
@@ -336,8 +331,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int id = reader.ReadInt32();
-                    obj.id = id;
+                    obj.id = reader.ReadInt32();
                     break;
                 }
                 case 2: {
@@ -359,8 +353,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int maxCount = reader.ReadInt32();
-                    obj.maxCount = maxCount;
+                    obj.maxCount = reader.ReadInt32();
                     break;
                 }
                 case 4: {
@@ -369,8 +362,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int extraRewardCount = reader.ReadInt32();
-                    obj.extraRewardCount = extraRewardCount;
+                    obj.extraRewardCount = reader.ReadInt32();
                     break;
                 }
                 case 5: {
@@ -379,8 +371,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int fallItemId = reader.ReadInt32();
-                    obj.fallItemId = fallItemId;
+                    obj.fallItemId = reader.ReadInt32();
                     break;
                 }
                 case 6: {
@@ -401,8 +392,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int minGrade = reader.ReadInt32();
-                    obj.minGrade = minGrade;
+                    obj.minGrade = reader.ReadInt32();
                     break;
                 }
                 case 8: {
@@ -411,8 +401,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int maxGrade = reader.ReadInt32();
-                    obj.maxGrade = maxGrade;
+                    obj.maxGrade = reader.ReadInt32();
                     break;
                 }
                 case 9: {
@@ -421,8 +410,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int expFactor = reader.ReadInt32();
-                    obj.expFactor1 = expFactor;
+                    obj.expFactor1 = reader.ReadInt32();
                     break;
                 }
                 case 10: {
@@ -431,8 +419,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int expFactor2 = reader.ReadInt32();
-                    obj.expFactor2 = expFactor2;
+                    obj.expFactor2 = reader.ReadInt32();
                     break;
                 }
                 case 11: {
@@ -441,8 +428,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int silverFactor = reader.ReadInt32();
-                    obj.silverFactor1 = silverFactor;
+                    obj.silverFactor1 = reader.ReadInt32();
                     break;
                 }
                 case 12: {
@@ -451,8 +437,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int silverFactor2 = reader.ReadInt32();
-                    obj.silverFactor2 = silverFactor2;
+                    obj.silverFactor2 = reader.ReadInt32();
                     break;
                 }
                 case 13: {
@@ -461,8 +446,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int contributionFactor = reader.ReadInt32();
-                    obj.contributionFactor1 = contributionFactor;
+                    obj.contributionFactor1 = reader.ReadInt32();
                     break;
                 }
                 case 14: {
@@ -471,8 +455,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int contributionFactor2 = reader.ReadInt32();
-                    obj.contributionFactor2 = contributionFactor2;
+                    obj.contributionFactor2 = reader.ReadInt32();
                     break;
                 }
                 case 15: {
@@ -481,8 +464,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int guildAssetsFactor = reader.ReadInt32();
-                    obj.guildAssetsFactor1 = guildAssetsFactor;
+                    obj.guildAssetsFactor1 = reader.ReadInt32();
                     break;
                 }
                 case 16: {
@@ -491,8 +473,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int guildAssetsFactor2 = reader.ReadInt32();
-                    obj.guildAssetsFactor2 = guildAssetsFactor2;
+                    obj.guildAssetsFactor2 = reader.ReadInt32();
                     break;
                 }
                 case 17: {
@@ -501,8 +482,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int cycleMissionTypeId = reader.ReadInt32();
-                    obj.cycleMissionTypeId = cycleMissionTypeId;
+                    obj.cycleMissionTypeId = reader.ReadInt32();
                     break;
                 }
                 default: {
@@ -561,8 +541,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int cycleMissionTypeId = reader.ReadInt32();
-                    obj.cycleMissionTypeId = cycleMissionTypeId;
+                    obj.cycleMissionTypeId = reader.ReadInt32();
                     break;
                 }
                 case 2: {
@@ -571,8 +550,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int submitCount = reader.ReadInt32();
-                    obj.submitCount = submitCount;
+                    obj.submitCount = reader.ReadInt32();
                     break;
                 }
                 case 3: {
@@ -581,8 +559,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int progressCount = reader.ReadInt32();
-                    obj.progressCount = progressCount;
+                    obj.progressCount = reader.ReadInt32();
                     break;
                 }
                 default: {
@@ -655,8 +632,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int id = reader.ReadInt32();
-                    obj.id = id;
+                    obj.id = reader.ReadInt32();
                     break;
                 }
                 case 2: {
@@ -665,8 +641,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int minGrade = reader.ReadInt32();
-                    obj.minGrade = minGrade;
+                    obj.minGrade = reader.ReadInt32();
                     break;
                 }
                 case 3: {
@@ -675,8 +650,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int maxGrade = reader.ReadInt32();
-                    obj.maxGrade = maxGrade;
+                    obj.maxGrade = reader.ReadInt32();
                     break;
                 }
                 case 4: {
@@ -685,8 +659,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int accpetMissionNpcId = reader.ReadInt32();
-                    obj.accpetMissionNpcId = accpetMissionNpcId;
+                    obj.accpetMissionNpcId = reader.ReadInt32();
                     break;
                 }
                 case 5: {
@@ -695,8 +668,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int submitMissionNpcId = reader.ReadInt32();
-                    obj.submitMissionNpcId = submitMissionNpcId;
+                    obj.submitMissionNpcId = reader.ReadInt32();
                     break;
                 }
                 case 6: {
@@ -705,8 +677,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int fallItemId = reader.ReadInt32();
-                    obj.fallItemId = fallItemId;
+                    obj.fallItemId = reader.ReadInt32();
                     break;
                 }
                 default: {
@@ -803,8 +774,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    long remainRefreshTimes = reader.ReadInt64();
-                    obj.remainRefreshTimes = remainRefreshTimes;
+                    obj.remainRefreshTimes = reader.ReadInt64();
                     break;
                 }
                 case 4: {
@@ -837,8 +807,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(result, reader);
                         obj = result;
                     }
-                    int overCount = reader.ReadInt32();
-                    obj.overCount = overCount;
+                    obj.overCount = reader.ReadInt32();
                     break;
                 }
                 case 6: {
@@ -848,8 +817,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         obj = result;
                     }
                     // Any nonzero varint on the wire reads as true.
-                    bool rewarded = reader.ReadBoolean();
-                    obj.rewarded = rewarded;
+                    obj.rewarded = reader.ReadBoolean();
                     break;
                 }
                 default: {

@@ -96,8 +96,7 @@ namespace com.obrevel.xy.proto
                     obj = new CycleRefreshRewardLevel();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-        int val = source.ReadInt32();
-						obj.id = val;
+						obj.id = source.ReadInt32();
                 continue;
               }
       
@@ -107,8 +106,7 @@ namespace com.obrevel.xy.proto
                     obj = new CycleRefreshRewardLevel();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-        int val = source.ReadInt32();
-						obj.expFactor1 = val;
+						obj.expFactor1 = source.ReadInt32();
                 continue;
               }
       
@@ -118,8 +116,7 @@ namespace com.obrevel.xy.proto
                     obj = new CycleRefreshRewardLevel();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-        int val = source.ReadInt32();
-						obj.expFactor2 = val;
+						obj.expFactor2 = source.ReadInt32();
                 continue;
               }
       
@@ -129,8 +126,7 @@ namespace com.obrevel.xy.proto
                     obj = new CycleRefreshRewardLevel();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-        int val = source.ReadInt32();
-						obj.sliverFactor1 = val;
+						obj.sliverFactor1 = source.ReadInt32();
                 continue;
               }
       
@@ -140,8 +136,7 @@ namespace com.obrevel.xy.proto
                     obj = new CycleRefreshRewardLevel();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-        int val = source.ReadInt32();
-						obj.sliverFactor2 = val;
+						obj.sliverFactor2 = source.ReadInt32();
                 continue;
               }
       
@@ -151,8 +146,7 @@ namespace com.obrevel.xy.proto
                     obj = new CycleRefreshRewardLevel();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-        int val = source.ReadInt32();
-						obj.missionId = val;
+						obj.missionId = source.ReadInt32();
                 continue;
               }
       
@@ -162,8 +156,7 @@ namespace com.obrevel.xy.proto
                     obj = new CycleRefreshRewardLevel();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-        int val = source.ReadInt32();
-						obj.level = val;
+						obj.level = source.ReadInt32();
                 continue;
               }
       
@@ -173,8 +166,7 @@ namespace com.obrevel.xy.proto
                     obj = new CycleRefreshRewardLevel();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-        int val = source.ReadInt32();
-						obj.rate = val;
+						obj.rate = source.ReadInt32();
                 continue;
               }
       
@@ -184,8 +176,7 @@ namespace com.obrevel.xy.proto
                     obj = new CycleRefreshRewardLevel();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-        int val = source.ReadInt32();
-						obj.itemConfigId = val;
+						obj.itemConfigId = source.ReadInt32();
                 continue;
               }
         default: {
@@ -281,8 +272,7 @@ namespace com.obrevel.xy.proto
                     obj = new CycleSubmitCondition();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-        int val = source.ReadInt32();
-						obj.sceneId = val;
+						obj.sceneId = source.ReadInt32();
                 continue;
               }
       
@@ -292,8 +282,7 @@ namespace com.obrevel.xy.proto
                     obj = new CycleSubmitCondition();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-        float val = source.ReadSingle();
-						obj.x = val;
+						obj.x = source.ReadSingle();
                 continue;
               }
       
@@ -303,8 +292,7 @@ namespace com.obrevel.xy.proto
                     obj = new CycleSubmitCondition();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-        float val = source.ReadSingle();
-						obj.y = val;
+						obj.y = source.ReadSingle();
                 continue;
               }
         default: {
@@ -469,8 +457,7 @@ namespace com.obrevel.xy.proto
                     obj = new DataListVersion();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-        int val = source.ReadInt32();
-						obj.id = val;
+						obj.id = source.ReadInt32();
                 continue;
               }
       
@@ -556,8 +543,7 @@ namespace com.obrevel.xy.proto
                     obj = new DayNightNotify();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-        bool val = source.ReadBoolean();
-						obj.night = val;
+						obj.night = source.ReadBoolean();
                 continue;
               }
         default: {
@@ -632,8 +618,7 @@ namespace com.obrevel.xy.proto
                     obj = new DebrisItem();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-        int val = source.ReadInt32();
-						obj.id = val;
+						obj.id = source.ReadInt32();
                 continue;
               }
       
@@ -643,8 +628,7 @@ namespace com.obrevel.xy.proto
                     obj = new DebrisItem();
                     ProtoBuf.ProtoReader.NoteObject(obj, source);
                 }
-        int val = source.ReadInt32();
-						obj.openGrade = val;
+						obj.openGrade = source.ReadInt32();
                 continue;
               }
       

@@ -262,8 +262,7 @@ namespace com.obrevel.xy.proto {
                         }
                         // The value is stored even when it is 0, so an explicit 0 on the wire
                         // resets a number merged into an existing object.
-                        int number = source.ReadInt32();
-                        obj.number = number;
+                        obj.number = source.ReadInt32();
                         break;
                     case 4:
                         if((obj == null)) {
@@ -729,8 +728,7 @@ namespace com.obrevel.xy.proto {
                         }
                         // Any non-zero varint reads as true. An explicit false on the wire
                         // overwrites a true already held by a merged object.
-                        bool packed = source.ReadBoolean();
-                        obj.packed = packed;
+                        obj.packed = source.ReadBoolean();
                         break;
                     case 3:
                         if((obj == null)) {
@@ -738,8 +736,7 @@ namespace com.obrevel.xy.proto {
                             ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
-                        bool deprecated = source.ReadBoolean();
-                        obj.deprecated = deprecated;
+                        obj.deprecated = source.ReadBoolean();
                         break;
                     case 9:
                         if((obj == null)) {

@@ -310,15 +310,13 @@ namespace com.obrevel.xy.proto {
           case 3:
           {
             if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
-            int tmp = reader.ReadInt32();
-            obj.extraCount = tmp;
+            obj.extraCount = reader.ReadInt32();
             continue;
           }
           case 4:
           {
             if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
-            int tmp = reader.ReadInt32();
-            obj.suitId = tmp;
+            obj.suitId = reader.ReadInt32();
             continue;
           }
           case 6:
@@ -399,8 +397,7 @@ namespace com.obrevel.xy.proto {
           case 9:
           {
             if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
-            int tmp = reader.ReadInt32();
-            obj.fallItemId = tmp;
+            obj.fallItemId = reader.ReadInt32();
             continue;
           }
           case 10:
@@ -473,36 +470,31 @@ namespace com.obrevel.xy.proto {
           case 13:
           {
             if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
-            int tmp = reader.ReadInt32();
-            obj.minQualityHole = tmp;
+            obj.minQualityHole = reader.ReadInt32();
             continue;
           }
           case 14:
           {
             if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
-            int tmp = reader.ReadInt32();
-            obj.maxQualityHole = tmp;
+            obj.maxQualityHole = reader.ReadInt32();
             continue;
           }
           case 15:
           {
             if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
-            int tmp = reader.ReadInt32();
-            obj.minPartHole = tmp;
+            obj.minPartHole = reader.ReadInt32();
             continue;
           }
           case 16:
           {
             if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
-            int tmp = reader.ReadInt32();
-            obj.maxPartHole = tmp;
+            obj.maxPartHole = reader.ReadInt32();
             continue;
           }
           case 17:
           {
             if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
-            int tmp = reader.ReadInt32();
-            obj.type = tmp;
+            obj.type = reader.ReadInt32();
             continue;
           }
           case 18:
@@ -593,15 +585,13 @@ namespace com.obrevel.xy.proto {
           case 23:
           {
             if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
-            int tmp = reader.ReadInt32();
-            obj.rankType = tmp;
+            obj.rankType = reader.ReadInt32();
             continue;
           }
           case 24:
           {
             if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
-            int tmp = reader.ReadInt32();
-            obj.maxNimbus = tmp;
+            obj.maxNimbus = reader.ReadInt32();
             continue;
           }
           case 25:
@@ -628,36 +618,31 @@ namespace com.obrevel.xy.proto {
           case 27:
           {
             if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
-            int tmp = reader.ReadInt32();
-            obj.power = tmp;
+            obj.power = reader.ReadInt32();
             continue;
           }
           case 28:
           {
             if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
-            int tmp = reader.ReadInt32();
-            obj.agility = tmp;
+            obj.agility = reader.ReadInt32();
             continue;
           }
           case 29:
           {
             if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
-            int tmp = reader.ReadInt32();
-            obj.intelligence = tmp;
+            obj.intelligence = reader.ReadInt32();
             continue;
           }
           case 30:
           {
             if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
-            int tmp = reader.ReadInt32();
-            obj.endurance = tmp;
+            obj.endurance = reader.ReadInt32();
             continue;
           }
           case 31:
           {
             if(obj == null) { global::com.obrevel.xy.proto.Equipment created = new global::com.obrevel.xy.proto.Equipment(); ProtoReader.NoteObject(created, reader); obj = created; }
-            int tmp = reader.ReadInt32();
-            obj.spirit = tmp;
+            obj.spirit = reader.ReadInt32();
             continue;
           }
           default:
@@ -772,8 +757,7 @@ namespace com.obrevel.xy.proto {
           case 4:
           {
             if(obj == null) { global::com.obrevel.xy.proto.EquipmentDto created = new global::com.obrevel.xy.proto.EquipmentDto(); ProtoReader.NoteObject(created, reader); obj = created; }
-            int tmp = reader.ReadInt32();
-            obj.equipmentId = tmp;
+            obj.equipmentId = reader.ReadInt32();
             continue;
           }
           default:

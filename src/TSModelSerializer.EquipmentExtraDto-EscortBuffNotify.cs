@@ -191,8 +191,7 @@ namespace com.obrevel.xy.proto {
               }
               // ReadInt32 takes the varint and narrows it to 32 bits. A 10-byte negative encoding
               // comes back as the original negative value.
-              int Read_Ext0 = source.ReadInt32();
-              obj.starId = Read_Ext0;
+              obj.starId = source.ReadInt32();
               break;
             }
           case 5:
@@ -202,8 +201,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext1 = source.ReadInt32();
-              obj.highStar = Read_Ext1;
+              obj.highStar = source.ReadInt32();
               break;
             }
           case 6:
@@ -213,8 +211,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext2 = source.ReadInt32();
-              obj.lowStar = Read_Ext2;
+              obj.lowStar = source.ReadInt32();
               break;
             }
           case 7:
@@ -224,8 +221,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext3 = source.ReadInt32();
-              obj.holeCount = Read_Ext3;
+              obj.holeCount = source.ReadInt32();
               break;
             }
           case 9:
@@ -235,8 +231,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext4 = source.ReadInt32();
-              obj.refineCount = Read_Ext4;
+              obj.refineCount = source.ReadInt32();
               break;
             }
           case 10:
@@ -246,8 +241,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext5 = source.ReadInt32();
-              obj.nimbus = Read_Ext5;
+              obj.nimbus = source.ReadInt32();
               break;
             }
           // Any unhandled field number, including 8 and numbers above 10, is stored raw on obj so
@@ -320,8 +314,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext0 = source.ReadInt32();
-              obj.id = Read_Ext0;
+              obj.id = source.ReadInt32();
               break;
             }
           case 2:
@@ -331,8 +324,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext1 = source.ReadInt32();
-              obj.propsId = Read_Ext1;
+              obj.propsId = source.ReadInt32();
               break;
             }
           case 3:
@@ -342,8 +334,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext2 = source.ReadInt32();
-              obj.propsAmount = Read_Ext2;
+              obj.propsAmount = source.ReadInt32();
               break;
             }
           case 4:
@@ -353,8 +344,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext3 = source.ReadInt32();
-              obj.silver = Read_Ext3;
+              obj.silver = source.ReadInt32();
               break;
             }
           default:
@@ -424,8 +414,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext0 = source.ReadInt32();
-              obj.id = Read_Ext0;
+              obj.id = source.ReadInt32();
               break;
             }
           case 2:
@@ -435,8 +424,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext1 = source.ReadInt32();
-              obj.propsId = Read_Ext1;
+              obj.propsId = source.ReadInt32();
               break;
             }
           case 3:
@@ -446,8 +434,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext2 = source.ReadInt32();
-              obj.propsAmount = Read_Ext2;
+              obj.propsAmount = source.ReadInt32();
               break;
             }
           case 4:
@@ -457,8 +444,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext3 = source.ReadInt32();
-              obj.silver = Read_Ext3;
+              obj.silver = source.ReadInt32();
               break;
             }
           default:
@@ -526,8 +512,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext0 = source.ReadInt32();
-              obj.id = Read_Ext0;
+              obj.id = source.ReadInt32();
               break;
             }
           case 2:
@@ -537,8 +522,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext1 = source.ReadInt32();
-              obj.propsId = Read_Ext1;
+              obj.propsId = source.ReadInt32();
               break;
             }
           case 3:
@@ -548,8 +532,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext2 = source.ReadInt32();
-              obj.propsAmount = Read_Ext2;
+              obj.propsAmount = source.ReadInt32();
               break;
             }
           case 4:
@@ -559,8 +542,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext3 = source.ReadInt32();
-              obj.silver = Read_Ext3;
+              obj.silver = source.ReadInt32();
               break;
             }
           default:
@@ -676,8 +658,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext0 = source.ReadInt32();
-              obj.id = Read_Ext0;
+              obj.id = source.ReadInt32();
               break;
             }
           case 2:
@@ -687,8 +668,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext1 = source.ReadInt32();
-              obj.propsId = Read_Ext1;
+              obj.propsId = source.ReadInt32();
               break;
             }
           case 3:
@@ -698,8 +678,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext2 = source.ReadInt32();
-              obj.propsAmount = Read_Ext2;
+              obj.propsAmount = source.ReadInt32();
               break;
             }
           case 4:
@@ -709,8 +688,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext3 = source.ReadInt32();
-              obj.successRate = Read_Ext3;
+              obj.successRate = source.ReadInt32();
               break;
             }
           case 5:
@@ -720,8 +698,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext4 = source.ReadInt32();
-              obj.factor = Read_Ext4;
+              obj.factor = source.ReadInt32();
               break;
             }
           case 6:
@@ -731,8 +708,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext5 = source.ReadInt32();
-              obj.failToId = Read_Ext5;
+              obj.failToId = source.ReadInt32();
               break;
             }
           case 7:
@@ -742,8 +718,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext6 = source.ReadInt32();
-              obj.itemConfigId = Read_Ext6;
+              obj.itemConfigId = source.ReadInt32();
               break;
             }
           case 8:
@@ -753,8 +728,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext7 = source.ReadInt32();
-              obj.high = Read_Ext7;
+              obj.high = source.ReadInt32();
               break;
             }
           case 9:
@@ -764,8 +738,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext8 = source.ReadInt32();
-              obj.low = Read_Ext8;
+              obj.low = source.ReadInt32();
               break;
             }
           case 10:
@@ -775,8 +748,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext9 = source.ReadInt32();
-              obj.fixValue = Read_Ext9;
+              obj.fixValue = source.ReadInt32();
               break;
             }
           case 11:
@@ -786,8 +758,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext10 = source.ReadInt32();
-              obj.silver = Read_Ext10;
+              obj.silver = source.ReadInt32();
               break;
             }
           case 12:
@@ -797,8 +768,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext11 = source.ReadInt32();
-              obj.plusHoleCount = Read_Ext11;
+              obj.plusHoleCount = source.ReadInt32();
               break;
             }
           case 13:
@@ -808,8 +778,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext12 = source.ReadInt32();
-              obj.mixStarConsume = Read_Ext12;
+              obj.mixStarConsume = source.ReadInt32();
               break;
             }
           default:
@@ -905,8 +874,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext0 = source.ReadInt32();
-              obj.errorCode = Read_Ext0;
+              obj.errorCode = source.ReadInt32();
               break;
             }
           case 3:
@@ -916,8 +884,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoReader.NoteObject(obj0, source);
                 obj = obj0;
               }
-              int Read_Ext2 = source.ReadInt32();
-              obj.serialCode = Read_Ext2;
+              obj.serialCode = source.ReadInt32();
               break;
             }
           case 4:

@@ -49,8 +49,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.opType = newEntry;
+                        value.opType = source.ReadInt32();
                         continue;
                     }
                     // Field numbers this reader does not handle are kept as extension data, not
@@ -188,8 +187,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.toolIds = newEntry;
+                        value.toolIds = source.ReadInt32();
                         continue;
                     }
                     case 3:
@@ -200,8 +198,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.failAddRate = newEntry;
+                        value.failAddRate = source.ReadInt32();
                         continue;
                     }
                     case 4:
@@ -212,8 +209,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.lastEscortTimes = newEntry;
+                        value.lastEscortTimes = source.ReadInt32();
                         continue;
                     }
                     case 5:
@@ -224,8 +220,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.lastRobTimes = newEntry;
+                        value.lastRobTimes = source.ReadInt32();
                         continue;
                     }
                     case 6:
@@ -236,8 +231,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.beRobAmount = newEntry;
+                        value.beRobAmount = source.ReadInt32();
                         continue;
                     }
                     default:
@@ -347,8 +341,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        bool newEntry = source.ReadBoolean();
-                        value.success = newEntry;
+                        value.success = source.ReadBoolean();
                         continue;
                     }
                     case 3:
@@ -666,8 +659,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.id = newEntry;
+                        value.id = source.ReadInt32();
                         continue;
                     }
                     case 2:
@@ -726,8 +718,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.successRate = newEntry;
+                        value.successRate = source.ReadInt32();
                         continue;
                     }
                     case 6:
@@ -738,8 +729,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.failAddRate = newEntry;
+                        value.failAddRate = source.ReadInt32();
                         continue;
                     }
                     case 7:
@@ -750,8 +740,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.excortTime = newEntry;
+                        value.excortTime = source.ReadInt32();
                         continue;
                     }
                     case 10:
@@ -762,8 +751,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.rewardItemsId = newEntry;
+                        value.rewardItemsId = source.ReadInt32();
                         continue;
                     }
                     case 11:
@@ -774,8 +762,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.specialAddRate = newEntry;
+                        value.specialAddRate = source.ReadInt32();
                         continue;
                     }
                     case 12:
@@ -786,8 +773,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.order = newEntry;
+                        value.order = source.ReadInt32();
                         continue;
                     }
                     case 15:
@@ -798,8 +784,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.deBuffTime = newEntry;
+                        value.deBuffTime = source.ReadInt32();
                         continue;
                     }
                     case 16:
@@ -810,8 +795,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.buffTime = newEntry;
+                        value.buffTime = source.ReadInt32();
                         continue;
                     }
                     case 17:
@@ -822,8 +806,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.sliverFactor1 = newEntry;
+                        value.sliverFactor1 = source.ReadInt32();
                         continue;
                     }
                     case 18:
@@ -834,8 +817,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.sliverFactor2 = newEntry;
+                        value.sliverFactor2 = source.ReadInt32();
                         continue;
                     }
                     case 19:
@@ -846,8 +828,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.expFactor1 = newEntry;
+                        value.expFactor1 = source.ReadInt32();
                         continue;
                     }
                     case 20:
@@ -858,8 +839,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.expFactor2 = newEntry;
+                        value.expFactor2 = source.ReadInt32();
                         continue;
                     }
                     case 21:
@@ -870,8 +850,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.robSilverRate = newEntry;
+                        value.robSilverRate = source.ReadInt32();
                         continue;
                     }
                     case 22:
@@ -882,8 +861,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.robExpRate = newEntry;
+                        value.robExpRate = source.ReadInt32();
                         continue;
                     }
                     case 23:
@@ -894,8 +872,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.beRobSilverRate = newEntry;
+                        value.beRobSilverRate = source.ReadInt32();
                         continue;
                     }
                     case 24:
@@ -906,8 +883,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.beRobExpRate = newEntry;
+                        value.beRobExpRate = source.ReadInt32();
                         continue;
                     }
                     case 25:
@@ -918,8 +894,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.copper = newEntry;
+                        value.copper = source.ReadInt32();
                         continue;
                     }
                     case 26:
@@ -930,8 +905,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.robPoint = newEntry;
+                        value.robPoint = source.ReadInt32();
                         continue;
                     }
                     case 27:
@@ -942,8 +916,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(newValue, source);
                             value = newValue;
                         }
-                        int newEntry = source.ReadInt32();
-                        value.point = newEntry;
+                        value.point = source.ReadInt32();
                         continue;
                     }
                     default:

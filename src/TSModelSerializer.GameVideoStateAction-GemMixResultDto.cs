@@ -246,8 +246,7 @@ namespace com.obrevel.xy.proto
                             a = obj;
                         }
                         // A repeated field 2 overwrites dead, so the last value on the wire wins.
-                        bool val = b.ReadBoolean();
-                        a.@dead = val;
+                        a.@dead = b.ReadBoolean();
                         break;
                     default:
                         if (a == null)
@@ -589,8 +588,7 @@ namespace com.obrevel.xy.proto
                         }
                         // A negative value written as a ten-byte varint reads back as the same
                         // int. A repeated field overwrites, and the last value wins.
-                        int val1 = b.ReadInt32();
-                        a.@nextId = val1;
+                        a.@nextId = b.ReadInt32();
                         break;
                     case 3:
                         if (a == null) 
@@ -599,8 +597,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                             a = obj;
                         }
-                        int val2 = b.ReadInt32();
-                        a.@mainPropertyId = val2;
+                        a.@mainPropertyId = b.ReadInt32();
                         break;
                     case 4:
                         if (a == null) 
@@ -609,8 +606,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                             a = obj;
                         }
-                        int val3 = b.ReadInt32();
-                        a.@mainPropertyEffect = val3;
+                        a.@mainPropertyEffect = b.ReadInt32();
                         break;
                     case 5:
                         if (a == null) 
@@ -619,8 +615,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                             a = obj;
                         }
-                        int val4 = b.ReadInt32();
-                        a.@mixRate = val4;
+                        a.@mixRate = b.ReadInt32();
                         break;
                     case 6:
                         if (a == null) 
@@ -629,8 +624,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                             a = obj;
                         }
-                        int val5 = b.ReadInt32();
-                        a.@sliver = val5;
+                        a.@sliver = b.ReadInt32();
                         break;
                     case 7:
                         if (a == null) 
@@ -639,8 +633,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                             a = obj;
                         }
-                        int val6 = b.ReadInt32();
-                        a.@grade = val6;
+                        a.@grade = b.ReadInt32();
                         break;
                     case 8:
                         if (a == null) 
@@ -649,8 +642,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                             a = obj;
                         }
-                        int val7 = b.ReadInt32();
-                        a.@flag = val7;
+                        a.@flag = b.ReadInt32();
                         break;
                     default:
                         if (a == null)
@@ -801,8 +793,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                             a = obj;
                         }
-                        int val1 = b.ReadInt32();
-                        a.@successTimes = val1;
+                        a.@successTimes = b.ReadInt32();
                         break;
                     case 4:
                         if (a == null) 
@@ -811,8 +802,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                             a = obj;
                         }
-                        int val2 = b.ReadInt32();
-                        a.@failTimes = val2;
+                        a.@failTimes = b.ReadInt32();
                         break;
                     case 5:
                         if (a == null) 
@@ -821,8 +811,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                             a = obj;
                         }
-                        int val3 = b.ReadInt32();
-                        a.@silverConsume = val3;
+                        a.@silverConsume = b.ReadInt32();
                         break;
                     case 6:
                         if (a == null) 
@@ -918,8 +907,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                             a = obj;
                         }
-                        int val = b.ReadInt32();
-                        a.@id = val;
+                        a.@id = b.ReadInt32();
                         break;
                     // Case numbers must match the writer: 1, 3, 4, 5. A field 2 falls to the
                     // default case below.
@@ -930,8 +918,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                             a = obj;
                         }
-                        int val0 = b.ReadInt32();
-                        a.@upgradeSilverConsume = val0;
+                        a.@upgradeSilverConsume = b.ReadInt32();
                         break;
                     case 4:
                         if (a == null) 
@@ -940,8 +927,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                             a = obj;
                         }
-                        int val1 = b.ReadInt32();
-                        a.@upgradeRate = val1;
+                        a.@upgradeRate = b.ReadInt32();
                         break;
                     case 5:
                         if (a == null) 
@@ -950,8 +936,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                             a = obj;
                         }
-                        int val2 = b.ReadInt32();
-                        a.@nextGrade = val2;
+                        a.@nextGrade = b.ReadInt32();
                         break;
                     default:
                         if (a == null)
@@ -1022,8 +1007,7 @@ namespace com.obrevel.xy.proto
                             global::ProtoBuf.ProtoReader.NoteObject(obj, b);
                             a = obj;
                         }
-                        bool val = b.ReadBoolean();
-                        a.@success = val;
+                        a.@success = b.ReadBoolean();
                         break;
                     case 2:
                         if (a == null) 

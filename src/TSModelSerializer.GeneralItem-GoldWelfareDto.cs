@@ -60,8 +60,7 @@ namespace com.obrevel.xy.proto
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GeneralItem(), source); }
                 // ReadInt32 decodes the varint written by WriteInt32, including negative ids,
                 // which take the long ten-byte form.
-                int baseValue = source.ReadInt32();
-                obj.id = baseValue;
+                obj.id = source.ReadInt32();
                 continue;
             }
             else if(num == 2)
@@ -90,8 +89,7 @@ namespace com.obrevel.xy.proto
             else if(num == 5)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GeneralItem(), source); }
-                bool boolValue = source.ReadBoolean();
-                obj.ignoreCapacity = boolValue;
+                obj.ignoreCapacity = source.ReadBoolean();
                 continue;
             }
             // A field number not handled above is stored as extension data instead of being
@@ -156,15 +154,13 @@ namespace com.obrevel.xy.proto
             if(num == 1)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GeneralRequest(), source); }
-                int baseValue = source.ReadInt32();
-                obj.serial = baseValue;
+                obj.serial = source.ReadInt32();
                 continue;
             }
             else if(num == 2)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GeneralRequest(), source); }
-                int baseValue = source.ReadInt32();
-                obj.sid = baseValue;
+                obj.sid = source.ReadInt32();
                 continue;
             }
             else if(num == 3)
@@ -227,8 +223,7 @@ namespace com.obrevel.xy.proto
             if(num == 1)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GeneralResponse(), source); }
-                int baseValue = source.ReadInt32();
-                obj.serial = baseValue;
+                obj.serial = source.ReadInt32();
                 continue;
             }
             if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GeneralResponse(), source); }
@@ -384,15 +379,13 @@ namespace com.obrevel.xy.proto
             if(num == 1)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.id = baseValue;
+                obj.id = source.ReadInt32();
                 continue;
             }
             else if(num == 2)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.petId = baseValue;
+                obj.petId = source.ReadInt32();
                 continue;
             }
             else if(num == 3)
@@ -405,127 +398,109 @@ namespace com.obrevel.xy.proto
             else if(num == 4)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.cultivationId = baseValue;
+                obj.cultivationId = source.ReadInt32();
                 continue;
             }
             else if(num == 5)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.upgradeSpiritualPower = baseValue;
+                obj.upgradeSpiritualPower = source.ReadInt32();
                 continue;
             }
             else if(num == 6)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.initSpiritualPower = baseValue;
+                obj.initSpiritualPower = source.ReadInt32();
                 continue;
             }
             else if(num == 7)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.minPower = baseValue;
+                obj.minPower = source.ReadInt32();
                 continue;
             }
             else if(num == 8)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.maxPower = baseValue;
+                obj.maxPower = source.ReadInt32();
                 continue;
             }
             else if(num == 9)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.powerGrowing = baseValue;
+                obj.powerGrowing = source.ReadInt32();
                 continue;
             }
             else if(num == 10)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.minAgility = baseValue;
+                obj.minAgility = source.ReadInt32();
                 continue;
             }
             else if(num == 11)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.maxAgility = baseValue;
+                obj.maxAgility = source.ReadInt32();
                 continue;
             }
             else if(num == 12)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.agilityGrowing = baseValue;
+                obj.agilityGrowing = source.ReadInt32();
                 continue;
             }
             else if(num == 13)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.minIntelligence = baseValue;
+                obj.minIntelligence = source.ReadInt32();
                 continue;
             }
             else if(num == 14)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.maxIntelligence = baseValue;
+                obj.maxIntelligence = source.ReadInt32();
                 continue;
             }
             else if(num == 15)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.intelligenceGrowing = baseValue;
+                obj.intelligenceGrowing = source.ReadInt32();
                 continue;
             }
             else if(num == 16)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.minEndurance = baseValue;
+                obj.minEndurance = source.ReadInt32();
                 continue;
             }
             else if(num == 17)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.maxEndurance = baseValue;
+                obj.maxEndurance = source.ReadInt32();
                 continue;
             }
             else if(num == 18)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.enduranceGrowing = baseValue;
+                obj.enduranceGrowing = source.ReadInt32();
                 continue;
             }
             else if(num == 19)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.minSpirit = baseValue;
+                obj.minSpirit = source.ReadInt32();
                 continue;
             }
             else if(num == 20)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.maxSpirit = baseValue;
+                obj.maxSpirit = source.ReadInt32();
                 continue;
             }
             else if(num == 21)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
-                int baseValue = source.ReadInt32();
-                obj.spiritGrowing = baseValue;
+                obj.spiritGrowing = source.ReadInt32();
                 continue;
             }
             if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GodsConfig(), source); }
@@ -593,36 +568,31 @@ namespace com.obrevel.xy.proto
             if(num == 1)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GoldWelfare(), source); }
-                int baseValue = source.ReadInt32();
-                obj.id = baseValue;
+                obj.id = source.ReadInt32();
                 continue;
             }
             else if(num == 2)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GoldWelfare(), source); }
-                int baseValue = source.ReadInt32();
-                obj.logic = baseValue;
+                obj.logic = source.ReadInt32();
                 continue;
             }
             else if(num == 3)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GoldWelfare(), source); }
-                int baseValue = source.ReadInt32();
-                obj.gradeId = baseValue;
+                obj.gradeId = source.ReadInt32();
                 continue;
             }
             else if(num == 4)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GoldWelfare(), source); }
-                int baseValue = source.ReadInt32();
-                obj.minLimit = baseValue;
+                obj.minLimit = source.ReadInt32();
                 continue;
             }
             else if(num == 5)
             {
                 if(obj==null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::com.obrevel.xy.proto.GoldWelfare(), source); }
-                int baseValue = source.ReadInt32();
-                obj.mark = baseValue;
+                obj.mark = source.ReadInt32();
                 continue;
             }
             else if(num == 6)

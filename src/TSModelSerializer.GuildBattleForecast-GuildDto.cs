@@ -46,8 +46,7 @@ namespace com.obrevel.xy.proto{
                             com.obrevel.xy.proto.GuildBattleForecast obj2 = (_ = new com.obrevel.xy.proto.GuildBattleForecast());
                             ProtoBuf.ProtoReader.NoteObject(obj2, protoReader);
                         }
-                        int num2 = protoReader.ReadInt32();
-                        _.remainTime = num2;
+                        _.remainTime = protoReader.ReadInt32();
                         continue;
                     }
                     case 3: {
@@ -55,8 +54,7 @@ namespace com.obrevel.xy.proto{
                             com.obrevel.xy.proto.GuildBattleForecast obj3 = (_ = new com.obrevel.xy.proto.GuildBattleForecast());
                             ProtoBuf.ProtoReader.NoteObject(obj3, protoReader);
                         }
-                        int num3 = protoReader.ReadInt32();
-                        _.sceneId = num3;
+                        _.sceneId = protoReader.ReadInt32();
                         continue;
                     }
                 }
@@ -180,8 +178,7 @@ namespace com.obrevel.xy.proto{
                             com.obrevel.xy.proto.GuildBattleInfoDto obj4 = (_ = new com.obrevel.xy.proto.GuildBattleInfoDto());
                             ProtoBuf.ProtoReader.NoteObject(obj4, protoReader);
                         }
-                        int num2 = protoReader.ReadInt32();
-                        _.totalRes = num2;
+                        _.totalRes = protoReader.ReadInt32();
                         continue;
                     }
                     case 5: {
@@ -189,8 +186,7 @@ namespace com.obrevel.xy.proto{
                             com.obrevel.xy.proto.GuildBattleInfoDto obj5 = (_ = new com.obrevel.xy.proto.GuildBattleInfoDto());
                             ProtoBuf.ProtoReader.NoteObject(obj5, protoReader);
                         }
-                        int num3 = protoReader.ReadInt32();
-                        _.totalMoney = num3;
+                        _.totalMoney = protoReader.ReadInt32();
                         continue;
                     }
                 }
@@ -353,8 +349,7 @@ namespace com.obrevel.xy.proto{
                             com.obrevel.xy.proto.GuildBattleRankBonus obj = (_ = new com.obrevel.xy.proto.GuildBattleRankBonus());
                             ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                         }
-                        int num2 = protoReader.ReadInt32();
-                        _.id = num2;
+                        _.id = protoReader.ReadInt32();
                         continue;
                     }
                     case 2:{
@@ -485,8 +480,7 @@ namespace com.obrevel.xy.proto{
                             com.obrevel.xy.proto.GuildBattleResourceConfig obj = (_ = new com.obrevel.xy.proto.GuildBattleResourceConfig());
                             ProtoBuf.ProtoReader.NoteObject(obj, protoReader);
                         }
-                        int num2 = protoReader.ReadInt32();
-                        _.id = num2;
+                        _.id = protoReader.ReadInt32();
                         continue;
                     }
                     case 2: {
@@ -505,8 +499,7 @@ namespace com.obrevel.xy.proto{
                             com.obrevel.xy.proto.GuildBattleResourceConfig obj3 = (_ = new com.obrevel.xy.proto.GuildBattleResourceConfig());
                             ProtoBuf.ProtoReader.NoteObject(obj3, protoReader);
                         }
-                        int num3 = protoReader.ReadInt32();
-                        _.max = num3;
+                        _.max = protoReader.ReadInt32();
                         continue;
                     }
                     case 4: {
@@ -514,8 +507,7 @@ namespace com.obrevel.xy.proto{
                             com.obrevel.xy.proto.GuildBattleResourceConfig obj4 = (_ = new com.obrevel.xy.proto.GuildBattleResourceConfig());
                             ProtoBuf.ProtoReader.NoteObject(obj4, protoReader);
                         }
-                        int num4 = protoReader.ReadInt32();
-                        _.interval = num4;
+                        _.interval = protoReader.ReadInt32();
                         continue;
                     }
                     case 5: {
@@ -523,8 +515,7 @@ namespace com.obrevel.xy.proto{
                             com.obrevel.xy.proto.GuildBattleResourceConfig obj5 = (_ = new com.obrevel.xy.proto.GuildBattleResourceConfig());
                             ProtoBuf.ProtoReader.NoteObject(obj5, protoReader);
                         }
-                        int num5 = protoReader.ReadInt32();
-                        _.slot = num5;
+                        _.slot = protoReader.ReadInt32();
                         continue;
                     }
                     case 6: {
@@ -532,8 +523,7 @@ namespace com.obrevel.xy.proto{
                             com.obrevel.xy.proto.GuildBattleResourceConfig obj6 = (_ = new com.obrevel.xy.proto.GuildBattleResourceConfig());
                             ProtoBuf.ProtoReader.NoteObject(obj6, protoReader);
                         }
-                        int num6 = protoReader.ReadInt32();
-                        _.profit = num6;
+                        _.profit = protoReader.ReadInt32();
                         continue;
                     }
                     case 7: {
@@ -541,8 +531,7 @@ namespace com.obrevel.xy.proto{
                             com.obrevel.xy.proto.GuildBattleResourceConfig obj7 = (_ = new com.obrevel.xy.proto.GuildBattleResourceConfig());
                             ProtoBuf.ProtoReader.NoteObject(obj7, protoReader);
                         }
-                        int num7 = protoReader.ReadInt32();
-                        _.contribution = num7;
+                        _.contribution = protoReader.ReadInt32();
                         continue;
                     }
                     case 8: {
@@ -550,8 +539,7 @@ namespace com.obrevel.xy.proto{
                             com.obrevel.xy.proto.GuildBattleResourceConfig obj8 = (_ = new com.obrevel.xy.proto.GuildBattleResourceConfig());
                             ProtoBuf.ProtoReader.NoteObject(obj8, protoReader);
                         }
-                        int num8 = protoReader.ReadInt32();
-                        _.exp = num8;
+                        _.exp = protoReader.ReadInt32();
                         continue;
                     }
                     case 9: {
@@ -559,8 +547,7 @@ namespace com.obrevel.xy.proto{
                             com.obrevel.xy.proto.GuildBattleResourceConfig obj9 = (_ = new com.obrevel.xy.proto.GuildBattleResourceConfig());
                             ProtoBuf.ProtoReader.NoteObject(obj9, protoReader);
                         }
-                        int num9 = protoReader.ReadInt32();
-                        _.defenseContribution = num9;
+                        _.defenseContribution = protoReader.ReadInt32();
                         continue;
                     }
                     case 10: {
@@ -568,8 +555,7 @@ namespace com.obrevel.xy.proto{
                             com.obrevel.xy.proto.GuildBattleResourceConfig obj10 = (_ = new com.obrevel.xy.proto.GuildBattleResourceConfig());
                             ProtoBuf.ProtoReader.NoteObject(obj10, protoReader);
                         }
-                        int num10 = protoReader.ReadInt32();
-                        _.defenseExp = num10;
+                        _.defenseExp = protoReader.ReadInt32();
                         continue;
                     }
                 }
@@ -653,8 +639,7 @@ namespace com.obrevel.xy.proto{
                             com.obrevel.xy.proto.GuildBattleSceneDto obj2 = (_ = new com.obrevel.xy.proto.GuildBattleSceneDto());
                             ProtoBuf.ProtoReader.NoteObject(obj2, protoReader);
                         }
-                        int num2 = protoReader.ReadInt32();
-                        _.state = num2;
+                        _.state = protoReader.ReadInt32();
                         continue;
                     }
                     case 3: {
@@ -662,8 +647,7 @@ namespace com.obrevel.xy.proto{
                             com.obrevel.xy.proto.GuildBattleSceneDto obj3 = (_ = new com.obrevel.xy.proto.GuildBattleSceneDto());
                             ProtoBuf.ProtoReader.NoteObject(obj3, protoReader);
                         }
-                        int num3 = protoReader.ReadInt32();
-                        _.remainTime = num3;
+                        _.remainTime = protoReader.ReadInt32();
                         continue;
                     }
                     case 4: {

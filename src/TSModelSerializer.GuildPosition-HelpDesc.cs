@@ -139,92 +139,77 @@ namespace com.obrevel.xy.proto {
                     }
                     case 3: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildPosition(), reader);
-                        int newData335 = reader.ReadInt32();
-                        obj.isUpGrade = newData335;
+                        obj.isUpGrade = reader.ReadInt32();
                         break;
                     }
                     case 4: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildPosition(), reader);
-                        int newData341 = reader.ReadInt32();
-                        obj.isUpNotice = newData341;
+                        obj.isUpNotice = reader.ReadInt32();
                         break;
                     }
                     case 5: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildPosition(), reader);
-                        int newData347 = reader.ReadInt32();
-                        obj.isApproval = newData347;
+                        obj.isApproval = reader.ReadInt32();
                         break;
                     }
                     case 6: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildPosition(), reader);
-                        int newData353 = reader.ReadInt32();
-                        obj.isAppointPosition = newData353;
+                        obj.isAppointPosition = reader.ReadInt32();
                         break;
                     }
                     case 7: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildPosition(), reader);
-                        int newData359 = reader.ReadInt32();
-                        obj.isInvita = newData359;
+                        obj.isInvita = reader.ReadInt32();
                         break;
                     }
                     case 8: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildPosition(), reader);
-                        int newData365 = reader.ReadInt32();
-                        obj.isExpel = newData365;
+                        obj.isExpel = reader.ReadInt32();
                         break;
                     }
                     case 9: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildPosition(), reader);
-                        int newData371 = reader.ReadInt32();
-                        obj.isTransferBoss = newData371;
+                        obj.isTransferBoss = reader.ReadInt32();
                         break;
                     }
                     case 10: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildPosition(), reader);
-                        int newData377 = reader.ReadInt32();
-                        obj.isLeave = newData377;
+                        obj.isLeave = reader.ReadInt32();
                         break;
                     }
                     case 11: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildPosition(), reader);
-                        int newData383 = reader.ReadInt32();
-                        obj.idDismiss = newData383;
+                        obj.idDismiss = reader.ReadInt32();
                         break;
                     }
                     case 12: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildPosition(), reader);
-                        int newData389 = reader.ReadInt32();
-                        obj.isEnterScene = newData389;
+                        obj.isEnterScene = reader.ReadInt32();
                         break;
                     }
                     case 13: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildPosition(), reader);
-                        int newData395 = reader.ReadInt32();
-                        obj.isDonate = newData395;
+                        obj.isDonate = reader.ReadInt32();
                         break;
                     }
                     case 14: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildPosition(), reader);
-                        int newData401 = reader.ReadInt32();
-                        obj.playersLimit = newData401;
+                        obj.playersLimit = reader.ReadInt32();
                         break;
                     }
                     case 15: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildPosition(), reader);
-                        int newData407 = reader.ReadInt32();
-                        obj.dayDonatelimit = newData407;
+                        obj.dayDonatelimit = reader.ReadInt32();
                         break;
                     }
                     case 16: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildPosition(), reader);
-                        int newData413 = reader.ReadInt32();
-                        obj.isHolyTreeUpGrade = newData413;
+                        obj.isHolyTreeUpGrade = reader.ReadInt32();
                         break;
                     }
                     case 17: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildPosition(), reader);
-                        int newData419 = reader.ReadInt32();
-                        obj.ally = newData419;
+                        obj.ally = reader.ReadInt32();
                         break;
                     }
                     default: {
@@ -363,8 +348,7 @@ namespace com.obrevel.xy.proto {
                     }
                     case 4: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildTitleNofity(), reader);
-                        int newData668 = reader.ReadInt32();
-                        obj.position = newData668;
+                        obj.position = reader.ReadInt32();
                         break;
                     }
                     default: {
@@ -420,8 +404,7 @@ namespace com.obrevel.xy.proto {
                 switch (num) {
                     case 1: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildUpGrade(), reader);
-                        int newData117 = reader.ReadInt32();
-                        obj.id = newData117;
+                        obj.id = reader.ReadInt32();
                         break;
                     }
                     case 3: {
@@ -439,8 +422,7 @@ namespace com.obrevel.xy.proto {
                     }
                     case 5: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new GuildUpGrade(), reader);
-                        int newData129 = reader.ReadInt32();
-                        obj.consumeGuildAssets = newData129;
+                        obj.consumeGuildAssets = reader.ReadInt32();
                         break;
                     }
                     case 6: {
@@ -513,14 +495,12 @@ namespace com.obrevel.xy.proto {
                 switch (num) {
                     case 1: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new Help(), reader);
-                        int newData563 = reader.ReadInt32();
-                        obj.id = newData563;
+                        obj.id = reader.ReadInt32();
                         break;
                     }
                     case 2: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new Help(), reader);
-                        int newData567 = reader.ReadInt32();
-                        obj.index = newData567;
+                        obj.index = reader.ReadInt32();
                         break;
                     }
                     case 3: {
@@ -531,14 +511,12 @@ namespace com.obrevel.xy.proto {
                     }
                     case 4: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new Help(), reader);
-                        int newData575 = reader.ReadInt32();
-                        obj.type = newData575;
+                        obj.type = reader.ReadInt32();
                         break;
                     }
                     case 5: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new Help(), reader);
-                        int newData581 = reader.ReadInt32();
-                        obj.param = newData581;
+                        obj.param = reader.ReadInt32();
                         break;
                     }
                     case 6: {
@@ -598,8 +576,7 @@ namespace com.obrevel.xy.proto {
                 switch (num) {
                     case 1: {
                         if (obj is null) ProtoBuf.ProtoReader.NoteObject(obj = new HelpDesc(), reader);
-                        int newData597 = reader.ReadInt32();
-                        obj.id = newData597;
+                        obj.id = reader.ReadInt32();
                         break;
                     }
                     case 2: {

@@ -25,8 +25,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 						instance = obj;
 					}
-					int num2 = source.ReadInt32();
-					instance.mallItemId = num2;
+					instance.mallItemId = source.ReadInt32();
 					break;
 				}
 				case 2:
@@ -37,8 +36,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						instance = obj2;
 					}
-					int num2 = source.ReadInt32();
-					instance.residueNum = num2;
+					instance.residueNum = source.ReadInt32();
 					break;
 				}
 				// Unknown field numbers are stored on the instance instead of being dropped. The
@@ -250,8 +248,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 						instance = obj;
 					}
-					int num2 = source.ReadInt32();
-					instance.id = num2;
+					instance.id = source.ReadInt32();
 					break;
 				}
 				case 2:
@@ -262,8 +259,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						instance = obj2;
 					}
-					int num2 = source.ReadInt32();
-					instance.type = num2;
+					instance.type = source.ReadInt32();
 					break;
 				}
 				case 3:
@@ -274,8 +270,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj3, source);
 						instance = obj3;
 					}
-					int num2 = source.ReadInt32();
-					instance.mapId = num2;
+					instance.mapId = source.ReadInt32();
 					break;
 				}
 				case 4:
@@ -286,8 +281,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj4, source);
 						instance = obj4;
 					}
-					int num2 = source.ReadInt32();
-					instance.x = num2;
+					instance.x = source.ReadInt32();
 					break;
 				}
 				case 5:
@@ -298,8 +292,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj5, source);
 						instance = obj5;
 					}
-					int num2 = source.ReadInt32();
-					instance.y = num2;
+					instance.y = source.ReadInt32();
 					break;
 				}
 				case 6:
@@ -310,8 +303,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj6, source);
 						instance = obj6;
 					}
-					int num2 = source.ReadInt32();
-					instance.radius = num2;
+					instance.radius = source.ReadInt32();
 					break;
 				}
 				case 7:
@@ -322,8 +314,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj7, source);
 						instance = obj7;
 					}
-					int num2 = source.ReadInt32();
-					instance.shotId = num2;
+					instance.shotId = source.ReadInt32();
 					break;
 				}
 				default:
@@ -444,8 +435,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 						instance = obj;
 					}
-					int num2 = source.ReadInt32();
-					instance.id = num2;
+					instance.id = source.ReadInt32();
 					break;
 				}
 				case 2:
@@ -456,8 +446,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						instance = obj2;
 					}
-					int num2 = source.ReadInt32();
-					instance.difficulty = num2;
+					instance.difficulty = source.ReadInt32();
 					break;
 				}
 				case 3:
@@ -468,8 +457,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj3, source);
 						instance = obj3;
 					}
-					int num2 = source.ReadInt32();
-					instance.duration = num2;
+					instance.duration = source.ReadInt32();
 					break;
 				}
 				case 4:
@@ -480,8 +468,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj4, source);
 						instance = obj4;
 					}
-					int num2 = source.ReadInt32();
-					instance.mazeType = num2;
+					instance.mazeType = source.ReadInt32();
 					break;
 				}
 				case 5:
@@ -492,8 +479,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj5, source);
 						instance = obj5;
 					}
-					int num2 = source.ReadInt32();
-					instance.minLayer = num2;
+					instance.minLayer = source.ReadInt32();
 					break;
 				}
 				case 6:
@@ -504,8 +490,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj6, source);
 						instance = obj6;
 					}
-					int num2 = source.ReadInt32();
-					instance.maxLayer = num2;
+					instance.maxLayer = source.ReadInt32();
 					break;
 				}
 				case 7:
@@ -516,8 +501,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj7, source);
 						instance = obj7;
 					}
-					int num2 = source.ReadInt32();
-					instance.minMonsterCount = num2;
+					instance.minMonsterCount = source.ReadInt32();
 					break;
 				}
 				case 8:
@@ -528,8 +512,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj8, source);
 						instance = obj8;
 					}
-					int num2 = source.ReadInt32();
-					instance.maxMonsterCount = num2;
+					instance.maxMonsterCount = source.ReadInt32();
 					break;
 				}
 				case 9:
@@ -540,8 +523,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj9, source);
 						instance = obj9;
 					}
-					int num2 = source.ReadInt32();
-					instance.bossGroupId = num2;
+					instance.bossGroupId = source.ReadInt32();
 					break;
 				}
 				case 10:
@@ -680,8 +662,7 @@ namespace com.obrevel.xy.proto
 						instance = obj2;
 					}
 					// Field 2 is read as a 64-bit value to match WriteInt64 in the writer.
-					long num2 = source.ReadInt64();
-					instance.expireAt = num2;
+					instance.expireAt = source.ReadInt64();
 					break;
 				}
 				case 3:
@@ -692,8 +673,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj3, source);
 						instance = obj3;
 					}
-					int num3 = source.ReadInt32();
-					instance.delayTimes = num3;
+					instance.delayTimes = source.ReadInt32();
 					break;
 				}
 				default:
@@ -757,8 +737,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj, source);
 						instance = obj;
 					}
-					int num2 = source.ReadInt32();
-					instance.id = num2;
+					instance.id = source.ReadInt32();
 					break;
 				}
 				case 2:
@@ -905,8 +884,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj2, source);
 						instance = obj2;
 					}
-					long num2 = source.ReadInt64();
-					instance.expireAt = num2;
+					instance.expireAt = source.ReadInt64();
 					break;
 				}
 				case 5:
@@ -917,8 +895,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj3, source);
 						instance = obj3;
 					}
-					int num3 = source.ReadInt32();
-					instance.delayTimes = num3;
+					instance.delayTimes = source.ReadInt32();
 					break;
 				}
 				case 6:
@@ -929,8 +906,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj4, source);
 						instance = obj4;
 					}
-					int num3 = source.ReadInt32();
-					instance.currentLayer = num3;
+					instance.currentLayer = source.ReadInt32();
 					break;
 				}
 				case 7:
@@ -941,8 +917,7 @@ namespace com.obrevel.xy.proto
 						ProtoBuf.ProtoReader.NoteObject(obj5, source);
 						instance = obj5;
 					}
-					int num3 = source.ReadInt32();
-					instance.maxLayer = num3;
+					instance.maxLayer = source.ReadInt32();
 					break;
 				}
 				// Fields 2 and 4 have no case here. If present, they land in extension data and

@@ -865,8 +865,7 @@ namespace com.obrevel.xy.proto
 						global::ProtoBuf.ProtoReader.NoteObject(uninterpretedOption3, source);
 						obj = uninterpretedOption3;
 					}
-					ulong num2 = source.ReadUInt64();
-					obj.positive_int_value = num2;
+					obj.positive_int_value = source.ReadUInt64();
 				}
 				else if (num == 5)
 				{
@@ -876,8 +875,7 @@ namespace com.obrevel.xy.proto
 						global::ProtoBuf.ProtoReader.NoteObject(uninterpretedOption4, source);
 						obj = uninterpretedOption4;
 					}
-					long num3 = source.ReadInt64();
-					obj.negative_int_value = num3;
+					obj.negative_int_value = source.ReadInt64();
 				}
 				else if (num == 6)
 				{
@@ -887,8 +885,7 @@ namespace com.obrevel.xy.proto
 						global::ProtoBuf.ProtoReader.NoteObject(uninterpretedOption5, source);
 						obj = uninterpretedOption5;
 					}
-					double num4 = source.ReadDouble();
-					obj.double_value = num4;
+					obj.double_value = source.ReadDouble();
 				}
 				else if (num == 7)
 				{

@@ -182,13 +182,11 @@ namespace com.obrevel.xy.proto {
           // The instance is created lazily on the first field, and NoteObject registers it with
           // the reader.
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value = b.ReadInt32();
-          a.id = value;
+          a.id = b.ReadInt32();
           continue;
         case 2:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value2 = b.ReadInt32();
-          a.grade = value2;
+          a.grade = b.ReadInt32();
           continue;
         case 3:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
@@ -198,28 +196,23 @@ namespace com.obrevel.xy.proto {
           continue;
         case 4:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value4 = b.ReadInt32();
-          a.missionTargetId = value4;
+          a.missionTargetId = b.ReadInt32();
           continue;
         case 5:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value5 = b.ReadInt32();
-          a.gameAiId = value5;
+          a.gameAiId = b.ReadInt32();
           continue;
         case 6:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value6 = b.ReadInt32();
-          a.petId = value6;
+          a.petId = b.ReadInt32();
           continue;
         case 7:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value7 = b.ReadInt32();
-          a.nature = value7;
+          a.nature = b.ReadInt32();
           continue;
         case 9:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value8 = b.ReadInt32();
-          a.moodId = value8;
+          a.moodId = b.ReadInt32();
           continue;
         case 10:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
@@ -243,8 +236,7 @@ namespace com.obrevel.xy.proto {
           continue;
         case 11:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value9 = b.ReadInt32();
-          a.skillPoint = value9;
+          a.skillPoint = b.ReadInt32();
           continue;
         case 12:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
@@ -261,43 +253,35 @@ namespace com.obrevel.xy.proto {
           continue;
         case 13:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value10 = b.ReadInt32();
-          a.batter = value10;
+          a.batter = b.ReadInt32();
           continue;
         case 14:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value11 = b.ReadInt32();
-          a.seat = value11;
+          a.seat = b.ReadInt32();
           continue;
         case 16:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value12 = b.ReadInt32();
-          a.tollgateId = value12;
+          a.tollgateId = b.ReadInt32();
           continue;
         case 17:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value13 = b.ReadInt32();
-          a.fallItemId = value13;
+          a.fallItemId = b.ReadInt32();
           continue;
         case 18:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value14 = b.ReadInt32();
-          a.missionFallItemId = value14;
+          a.missionFallItemId = b.ReadInt32();
           continue;
         case 19:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value15 = b.ReadInt32();
-          a.missionId = value15;
+          a.missionId = b.ReadInt32();
           continue;
         case 20:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value16 = b.ReadInt32();
-          a.fallPetId = value16;
+          a.fallPetId = b.ReadInt32();
           continue;
         case 21:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value17 = b.ReadInt32();
-          a.fallPetRate = value17;
+          a.fallPetRate = b.ReadInt32();
           continue;
         case 22:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
@@ -319,23 +303,19 @@ namespace com.obrevel.xy.proto {
           continue;
         case 25:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value18 = b.ReadInt32();
-          a.combatType = value18;
+          a.combatType = b.ReadInt32();
           continue;
         case 26:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          bool value19 = b.ReadBoolean();
-          a.additionable = value19;
+          a.additionable = b.ReadBoolean();
           continue;
         case 27:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value20 = b.ReadInt32();
-          a.monsterGradeId = value20;
+          a.monsterGradeId = b.ReadInt32();
           continue;
         case 28:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Monster(), b);
-          int value21 = b.ReadInt32();
-          a.catchRate = value21;
+          a.catchRate = b.ReadInt32();
           continue;
         // Unknown field numbers, including the gaps such as 8 and 15, are stored as extension data
         // rather than discarded, so Write can emit them again.
@@ -382,23 +362,19 @@ namespace com.obrevel.xy.proto {
       while((field = b.ReadFieldHeader()) > 0) switch (field) {
         case 1:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.MonsterGrade(), b);
-          int value = b.ReadInt32();
-          a.id = value;
+          a.id = b.ReadInt32();
           continue;
         case 2:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.MonsterGrade(), b);
-          int value2 = b.ReadInt32();
-          a.petExp = value2;
+          a.petExp = b.ReadInt32();
           continue;
         case 3:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.MonsterGrade(), b);
-          int value3 = b.ReadInt32();
-          a.exp = value3;
+          a.exp = b.ReadInt32();
           continue;
         case 4:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.MonsterGrade(), b);
-          int value4 = b.ReadInt32();
-          a.silver = value4;
+          a.silver = b.ReadInt32();
           continue;
         default:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.MonsterGrade(), b);
@@ -424,8 +400,7 @@ namespace com.obrevel.xy.proto {
         switch (field) {
           case 1:
             if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.MonsterGradeAddition(), b);
-            int value = b.ReadInt32();
-            a.id = value;
+            a.id = b.ReadInt32();
             continue;
           default:
             if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.MonsterGradeAddition(), b);
@@ -455,8 +430,7 @@ namespace com.obrevel.xy.proto {
       while((field = b.ReadFieldHeader()) > 0) switch (field) {
         case 1:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Mood(), b);
-          int value = b.ReadInt32();
-          a.id = value;
+          a.id = b.ReadInt32();
           continue;
         case 2:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.Mood(), b);
@@ -486,8 +460,7 @@ namespace com.obrevel.xy.proto {
         switch (field) {
           case 1:
             if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.MountExpNotify(), b);
-            int value = b.ReadInt32();
-            a.exp = value;
+            a.exp = b.ReadInt32();
             continue;
           default:
             if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.MountExpNotify(), b);
@@ -548,8 +521,7 @@ namespace com.obrevel.xy.proto {
       while((field = b.ReadFieldHeader()) > 0) switch (field) {
         case 1:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.MountMould(), b);
-          int value = b.ReadInt32();
-          a.id = value;
+          a.id = b.ReadInt32();
           continue;
         case 2:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.MountMould(), b);
@@ -558,8 +530,7 @@ namespace com.obrevel.xy.proto {
           continue;
         case 3:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.MountMould(), b);
-          int value3 = b.ReadInt32();
-          a.type = value3;
+          a.type = b.ReadInt32();
           continue;
         case 4:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.MountMould(), b);
@@ -568,13 +539,11 @@ namespace com.obrevel.xy.proto {
           continue;
         case 5:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.MountMould(), b);
-          int value5 = b.ReadInt32();
-          a.validTime = value5;
+          a.validTime = b.ReadInt32();
           continue;
         case 6:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.MountMould(), b);
-          int value6 = b.ReadInt32();
-          a.logicId = value6;
+          a.logicId = b.ReadInt32();
           continue;
         case 7:
           if(a == null) global::ProtoBuf.ProtoReader.NoteObject(a = new global::com.obrevel.xy.proto.MountMould(), b);

@@ -49,8 +49,7 @@ namespace com.obrevel.xy.proto
                         }
                         // A repeated field number overwrites the earlier value, so the last
                         // occurrence wins.
-                        int obj0 = source.ReadInt32();
-                        instance.id = obj0;
+                        instance.id = source.ReadInt32();
                     }
                 }
                 else
@@ -158,8 +157,7 @@ namespace com.obrevel.xy.proto
                             instance = new MountMouldUnlockCondition_1();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int obj0 = source.ReadInt32();
-                        instance.minGrade = obj0;
+                        instance.minGrade = source.ReadInt32();
                     }
                 }
                 else
@@ -279,8 +277,7 @@ namespace com.obrevel.xy.proto
                             instance = new com.obrevel.xy.proto.MountNotify();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int obj1 = source.ReadInt32();
-                        instance.ridingPetId = obj1;
+                        instance.ridingPetId = source.ReadInt32();
                     }
                 }
                 else
@@ -290,8 +287,7 @@ namespace com.obrevel.xy.proto
                         instance = new com.obrevel.xy.proto.MountNotify();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int obj2 = source.ReadInt32();
-                    instance.opType = obj2;
+                    instance.opType = source.ReadInt32();
                 }
             }
             if (instance == null)
@@ -469,8 +465,7 @@ namespace com.obrevel.xy.proto
                                                                                 instance = new MountUpGrade();
                                                                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                                             }
-                                                                            int obj0 = source.ReadInt32();
-                                                                            instance.spirit = obj0;
+                                                                            instance.spirit = source.ReadInt32();
                                                                         }
                                                                     }
                                                                     else
@@ -480,8 +475,7 @@ namespace com.obrevel.xy.proto
                                                                             instance = new MountUpGrade();
                                                                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                                         }
-                                                                        int obj1 = source.ReadInt32();
-                                                                        instance.endurance = obj1;
+                                                                        instance.endurance = source.ReadInt32();
                                                                     }
                                                                 }
                                                                 else
@@ -491,8 +485,7 @@ namespace com.obrevel.xy.proto
                                                                         instance = new MountUpGrade();
                                                                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                                     }
-                                                                    int obj2 = source.ReadInt32();
-                                                                    instance.intelligence = obj2;
+                                                                    instance.intelligence = source.ReadInt32();
                                                                 }
                                                             }
                                                             else
@@ -502,8 +495,7 @@ namespace com.obrevel.xy.proto
                                                                     instance = new MountUpGrade();
                                                                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                                 }
-                                                                int obj3 = source.ReadInt32();
-                                                                instance.agility = obj3;
+                                                                instance.agility = source.ReadInt32();
                                                             }
                                                         }
                                                         else
@@ -513,8 +505,7 @@ namespace com.obrevel.xy.proto
                                                                 instance = new MountUpGrade();
                                                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                             }
-                                                            int obj4 = source.ReadInt32();
-                                                            instance.power = obj4;
+                                                            instance.power = source.ReadInt32();
                                                         }
                                                     }
                                                     else
@@ -524,8 +515,7 @@ namespace com.obrevel.xy.proto
                                                             instance = new MountUpGrade();
                                                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                         }
-                                                        int obj5 = source.ReadInt32();
-                                                        instance.addMoveSpeed = obj5;
+                                                        instance.addMoveSpeed = source.ReadInt32();
                                                     }
                                                 }
                                                 else
@@ -535,8 +525,7 @@ namespace com.obrevel.xy.proto
                                                         instance = new MountUpGrade();
                                                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                     }
-                                                    int obj6 = source.ReadInt32();
-                                                    instance.teachOccurCritRate = obj6;
+                                                    instance.teachOccurCritRate = source.ReadInt32();
                                                 }
                                             }
                                             else
@@ -546,8 +535,7 @@ namespace com.obrevel.xy.proto
                                                     instance = new MountUpGrade();
                                                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                 }
-                                                int obj7 = source.ReadInt32();
-                                                instance.teachDecreasePropId = obj7;
+                                                instance.teachDecreasePropId = source.ReadInt32();
                                             }
                                         }
                                         else
@@ -557,8 +545,7 @@ namespace com.obrevel.xy.proto
                                                 instance = new MountUpGrade();
                                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                                             }
-                                            int obj8 = source.ReadInt32();
-                                            instance.teachDecreaseGold = obj8;
+                                            instance.teachDecreaseGold = source.ReadInt32();
                                         }
                                     }
                                     else
@@ -568,8 +555,7 @@ namespace com.obrevel.xy.proto
                                             instance = new MountUpGrade();
                                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                                         }
-                                        int obj9 = source.ReadInt32();
-                                        instance.teachIncreaseExp = obj9;
+                                        instance.teachIncreaseExp = source.ReadInt32();
                                     }
                                 }
                                 else
@@ -579,8 +565,7 @@ namespace com.obrevel.xy.proto
                                         instance = new MountUpGrade();
                                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                                     }
-                                    int obj10 = source.ReadInt32();
-                                    instance.feedOccurCritRate = obj10;
+                                    instance.feedOccurCritRate = source.ReadInt32();
                                 }
                             }
                             else
@@ -590,8 +575,7 @@ namespace com.obrevel.xy.proto
                                     instance = new MountUpGrade();
                                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                                 }
-                                int obj11 = source.ReadInt32();
-                                instance.feedDecreaseSilver = obj11;
+                                instance.feedDecreaseSilver = source.ReadInt32();
                             }
                         }
                         else
@@ -601,8 +585,7 @@ namespace com.obrevel.xy.proto
                                 instance = new MountUpGrade();
                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            int obj12 = source.ReadInt32();
-                            instance.feedIncreaseExp = obj12;
+                            instance.feedIncreaseExp = source.ReadInt32();
                         }
                     }
                     else
@@ -612,8 +595,7 @@ namespace com.obrevel.xy.proto
                             instance = new MountUpGrade();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int obj13 = source.ReadInt32();
-                        instance.needExp = obj13;
+                        instance.needExp = source.ReadInt32();
                     }
                 }
                 else
@@ -623,8 +605,7 @@ namespace com.obrevel.xy.proto
                         instance = new MountUpGrade();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int obj14 = source.ReadInt32();
-                    instance.id = obj14;
+                    instance.id = source.ReadInt32();
                 }
             }
             // An empty MountUpGrade message still produces an object with every stat at 0.
@@ -692,8 +673,7 @@ namespace com.obrevel.xy.proto
                             instance = new MountUpgradeNotify();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int obj0 = source.ReadInt32();
-                        instance.oldGrade = obj0;
+                        instance.oldGrade = source.ReadInt32();
                     }
                 }
                 else
@@ -703,8 +683,7 @@ namespace com.obrevel.xy.proto
                         instance = new MountUpgradeNotify();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int obj1 = source.ReadInt32();
-                    instance.grade = obj1;
+                    instance.grade = source.ReadInt32();
                 }
             }
             if (instance == null)
@@ -795,8 +774,7 @@ namespace com.obrevel.xy.proto
                         instance = new MpRevertState();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int obj1 = source.ReadInt32();
-                    instance.mp = obj1;
+                    instance.mp = source.ReadInt32();
                 }
             }
             if (instance == null)
@@ -884,8 +862,7 @@ namespace com.obrevel.xy.proto
                                     instance = new MpRule();
                                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                                 }
-                                int obj0 = source.ReadInt32();
-                                instance.targetMp = obj0;
+                                instance.targetMp = source.ReadInt32();
                             }
                         }
                         else
@@ -895,8 +872,7 @@ namespace com.obrevel.xy.proto
                                 instance = new MpRule();
                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            int obj1 = source.ReadInt32();
-                            instance.triggerMp = obj1;
+                            instance.triggerMp = source.ReadInt32();
                         }
                     }
                     else
@@ -921,8 +897,7 @@ namespace com.obrevel.xy.proto
                         instance = new MpRule();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int obj3 = source.ReadInt32();
-                    instance.id = obj3;
+                    instance.id = source.ReadInt32();
                 }
             }
             if (instance == null)
@@ -1039,8 +1014,7 @@ namespace com.obrevel.xy.proto
                                                     instance = new com.obrevel.xy.proto.Nature();
                                                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                                                 }
-                                                int obj0 = source.ReadInt32();
-                                                instance.speed = obj0;
+                                                instance.speed = source.ReadInt32();
                                             }
                                         }
                                         else
@@ -1050,8 +1024,7 @@ namespace com.obrevel.xy.proto
                                                 instance = new com.obrevel.xy.proto.Nature();
                                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                                             }
-                                            int obj1 = source.ReadInt32();
-                                            instance.hp = obj1;
+                                            instance.hp = source.ReadInt32();
                                         }
                                     }
                                     else
@@ -1061,8 +1034,7 @@ namespace com.obrevel.xy.proto
                                             instance = new com.obrevel.xy.proto.Nature();
                                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                                         }
-                                        int obj2 = source.ReadInt32();
-                                        instance.treat = obj2;
+                                        instance.treat = source.ReadInt32();
                                     }
                                 }
                                 else
@@ -1072,8 +1044,7 @@ namespace com.obrevel.xy.proto
                                         instance = new com.obrevel.xy.proto.Nature();
                                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                                     }
-                                    int obj3 = source.ReadInt32();
-                                    instance.magicDefense = obj3;
+                                    instance.magicDefense = source.ReadInt32();
                                 }
                             }
                             else
@@ -1083,8 +1054,7 @@ namespace com.obrevel.xy.proto
                                     instance = new com.obrevel.xy.proto.Nature();
                                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                                 }
-                                int obj4 = source.ReadInt32();
-                                instance.magicAttack = obj4;
+                                instance.magicAttack = source.ReadInt32();
                             }
                         }
                         else
@@ -1094,8 +1064,7 @@ namespace com.obrevel.xy.proto
                                 instance = new com.obrevel.xy.proto.Nature();
                                 ProtoBuf.ProtoReader.NoteObject(instance, source);
                             }
-                            int obj5 = source.ReadInt32();
-                            instance.phyDefense = obj5;
+                            instance.phyDefense = source.ReadInt32();
                         }
                     }
                     else
@@ -1105,8 +1074,7 @@ namespace com.obrevel.xy.proto
                             instance = new com.obrevel.xy.proto.Nature();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        int obj6 = source.ReadInt32();
-                        instance.phyAttack = obj6;
+                        instance.phyAttack = source.ReadInt32();
                     }
                 }
                 else
@@ -1116,8 +1084,7 @@ namespace com.obrevel.xy.proto
                         instance = new com.obrevel.xy.proto.Nature();
                         ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    int obj7 = source.ReadInt32();
-                    instance.id = obj7;
+                    instance.id = source.ReadInt32();
                 }
             }
             if (instance == null)

@@ -57,8 +57,7 @@ public sealed partial class TSModelSerializer : TypeModel {
                         ProtoReader.NoteObject(newObj, source);
                         value = newObj;
                     }
-                    bool tmp2 = source.ReadBoolean();
-                    value.is_extension = tmp2;
+                    value.is_extension = source.ReadBoolean();
                     break;
                 }
                 default:{

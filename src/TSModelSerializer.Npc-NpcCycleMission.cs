@@ -241,8 +241,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
 
-                        float tmp0 = reader.ReadSingle();
-                        instance.x = tmp0;
+                        instance.x = reader.ReadSingle();
                         continue;
                     case 6:
                         if ((instance == null))
@@ -251,8 +250,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
 
-                        float tmp1 = reader.ReadSingle();
-                        instance.y = tmp1;
+                        instance.y = reader.ReadSingle();
                         continue;
                     case 7:
                         if ((instance == null))
@@ -261,8 +259,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
 
-                        float tmp2 = reader.ReadSingle();
-                        instance.z = tmp2;
+                        instance.z = reader.ReadSingle();
                         continue;
                     case 8:
                         if ((instance == null))
@@ -271,8 +268,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
 
-                        float tmp3 = reader.ReadSingle();
-                        instance.radius = tmp3;
+                        instance.radius = reader.ReadSingle();
                         continue;
                     case 9:
                         if ((instance == null))
@@ -305,8 +301,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
 
-                        bool tmp4 = reader.ReadBoolean();
-                        instance.miniable = tmp4;
+                        instance.miniable = reader.ReadBoolean();
                         continue;
                     case 12:
                         if ((instance == null))
@@ -329,8 +324,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
 
-                        float tmp5 = reader.ReadSingle();
-                        instance.rotateY = tmp5;
+                        instance.rotateY = reader.ReadSingle();
                         continue;
                     case 14:
                         if ((instance == null))
@@ -339,8 +333,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
 
-                        bool tmp6 = reader.ReadBoolean();
-                        instance.hideable = tmp6;
+                        instance.hideable = reader.ReadBoolean();
                         continue;
                     // Field numbers with no case are stored on the instance, so the matching Write
                     // can append them again.
@@ -421,8 +414,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
 
-                        int tmp0 = reader.ReadInt32();
-                        instance.sceneId = tmp0;
+                        instance.sceneId = reader.ReadInt32();
                         continue;
                     case 2:
                         if ((instance == null))
@@ -513,8 +505,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
 
-                        int tmp0 = reader.ReadInt32();
-                        instance.npcMonsterId = tmp0;
+                        instance.npcMonsterId = reader.ReadInt32();
                         continue;
                     // A field 2 in the input has no case here. It lands in extension data and goes
                     // back out through the Write above.
@@ -525,8 +516,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
 
-                        bool tmp1 = reader.ReadBoolean();
-                        instance.busy = tmp1;
+                        instance.busy = reader.ReadBoolean();
                         continue;
                     default:
                         if ((instance == null))
@@ -718,8 +708,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         }
 
-                        bool tmp7 = reader.ReadBoolean();
-                        instance.missionLimit = tmp7;
+                        instance.missionLimit = reader.ReadBoolean();
                         continue;
                     default:
                         if ((instance == null))

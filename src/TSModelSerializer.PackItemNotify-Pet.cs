@@ -46,8 +46,7 @@ namespace com.obrevel.xy.proto
 									instance = new PackItemNotify();
 									ProtoReader.NoteObject(instance, source);
 								}
-								int traceTypeId = source.ReadInt32();
-								instance.traceTypeId = traceTypeId;
+								instance.traceTypeId = source.ReadInt32();
 							}
 						}
 						else
@@ -137,8 +136,7 @@ namespace com.obrevel.xy.proto
 						instance = new PackItemNotify();
 						ProtoReader.NoteObject(instance, source);
 					}
-					int backpackId = source.ReadInt32();
-					instance.backpackId = backpackId;
+					instance.backpackId = source.ReadInt32();
 				}
 			}
 			if (instance == null)
@@ -207,8 +205,7 @@ namespace com.obrevel.xy.proto
 							instance = new ParrySuccessState();
 							ProtoReader.NoteObject(instance, source);
 						}
-						int hp = source.ReadInt32();
-						instance.hp = hp;
+						instance.hp = source.ReadInt32();
 					}
 				}
 				else

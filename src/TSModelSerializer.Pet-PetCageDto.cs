@@ -33,8 +33,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int id = source.ReadInt32();
-                        instance.id = id;
+                        instance.id = source.ReadInt32();
                         break;
                     case 2:
                         if (instance == null)
@@ -59,8 +58,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int intimate = source.ReadInt32();
-                        instance.intimate = intimate;
+                        instance.intimate = source.ReadInt32();
                         break;
                     case 9:
                         if (instance == null)
@@ -69,8 +67,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int grade = source.ReadInt32();
-                        instance.grade = grade;
+                        instance.grade = source.ReadInt32();
                         break;
                     case 10:
                         if (instance == null)
@@ -92,8 +89,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int raceId = source.ReadInt32();
-                        instance.raceId = raceId;
+                        instance.raceId = source.ReadInt32();
                         break;
                     case 12:
                         if (instance == null)
@@ -102,8 +98,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int nature = source.ReadInt32();
-                        instance.nature = nature;
+                        instance.nature = source.ReadInt32();
                         break;
                     case 13:
                         if (instance == null)
@@ -112,8 +107,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int variety = source.ReadInt32();
-                        instance.variety = variety;
+                        instance.variety = source.ReadInt32();
                         break;
                     case 14:
                         if (instance == null)
@@ -122,8 +116,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int scale = source.ReadInt32();
-                        instance.scale = scale;
+                        instance.scale = source.ReadInt32();
                         break;
                     case 15:
                         if (instance == null)
@@ -132,8 +125,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int population = source.ReadInt32();
-                        instance.population = population;
+                        instance.population = source.ReadInt32();
                         break;
                     case 16:
                         if (instance == null)
@@ -142,8 +134,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int level = source.ReadInt32();
-                        instance.level = level;
+                        instance.level = source.ReadInt32();
                         break;
                     case 17:
                         if (instance == null)
@@ -152,8 +143,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int moodId = source.ReadInt32();
-                        instance.moodId = moodId;
+                        instance.moodId = source.ReadInt32();
                         break;
                     case 18:
                         if (instance == null)
@@ -246,8 +236,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int degree = source.ReadInt32();
-                        instance.degree = degree;
+                        instance.degree = source.ReadInt32();
                         break;
                     case 21:
                         if (instance == null)
@@ -256,8 +245,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int materialValue = source.ReadInt32();
-                        instance.materialValue = materialValue;
+                        instance.materialValue = source.ReadInt32();
                         break;
                     case 22:
                         if (instance == null)
@@ -266,8 +254,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int resultValue = source.ReadInt32();
-                        instance.resultValue = resultValue;
+                        instance.resultValue = source.ReadInt32();
                         break;
                     case 23:
                         if (instance == null)
@@ -276,8 +263,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int composeMateridlId = source.ReadInt32();
-                        instance.composeMateridlId = composeMateridlId;
+                        instance.composeMateridlId = source.ReadInt32();
                         break;
                     case 24:
                         if (instance == null)
@@ -286,8 +272,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int composeMaterialNum = source.ReadInt32();
-                        instance.composeMaterialNum = composeMaterialNum;
+                        instance.composeMaterialNum = source.ReadInt32();
                         break;
                     case 25:
                         if (instance == null)
@@ -296,8 +281,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int powerGrowing = source.ReadInt32();
-                        instance.powerGrowing = powerGrowing;
+                        instance.powerGrowing = source.ReadInt32();
                         break;
                     case 26:
                         if (instance == null)
@@ -306,8 +290,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int agilityGrowing = source.ReadInt32();
-                        instance.agilityGrowing = agilityGrowing;
+                        instance.agilityGrowing = source.ReadInt32();
                         break;
                     case 27:
                         if (instance == null)
@@ -316,8 +299,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int intelligenceGrowing = source.ReadInt32();
-                        instance.intelligenceGrowing = intelligenceGrowing;
+                        instance.intelligenceGrowing = source.ReadInt32();
                         break;
                     case 28:
                         if (instance == null)
@@ -326,8 +308,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int enduranceGrowing = source.ReadInt32();
-                        instance.enduranceGrowing = enduranceGrowing;
+                        instance.enduranceGrowing = source.ReadInt32();
                         break;
                     case 29:
                         if (instance == null)
@@ -336,8 +317,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int spiritGrowing = source.ReadInt32();
-                        instance.spiritGrowing = spiritGrowing;
+                        instance.spiritGrowing = source.ReadInt32();
                         break;
                     case 30:
                         if (instance == null)
@@ -346,8 +326,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int gameAiId = source.ReadInt32();
-                        instance.gameAiId = gameAiId;
+                        instance.gameAiId = source.ReadInt32();
                         break;
                     case 31:
                         if (instance == null)
@@ -356,8 +335,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int batter = source.ReadInt32();
-                        instance.batter = batter;
+                        instance.batter = source.ReadInt32();
                         break;
                     case 32:
                         if (instance == null)
@@ -366,8 +344,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int shapeType = source.ReadInt32();
-                        instance.shapeType = shapeType;
+                        instance.shapeType = source.ReadInt32();
                         break;
                     case 33:
                         if (instance == null)
@@ -410,8 +387,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int composeDeSilver = source.ReadInt32();
-                        instance.composeDeSilver = composeDeSilver;
+                        instance.composeDeSilver = source.ReadInt32();
                         break;
                     case 35:
                         if (instance == null)
@@ -420,8 +396,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int guideOrder = source.ReadInt32();
-                        instance.guideOrder = guideOrder;
+                        instance.guideOrder = source.ReadInt32();
                         break;
                     case 36:
                         if (instance == null)
@@ -455,8 +430,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int minPower = source.ReadInt32();
-                        instance.minPower = minPower;
+                        instance.minPower = source.ReadInt32();
                         break;
                     case 38:
                         if (instance == null)
@@ -465,8 +439,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int maxPower = source.ReadInt32();
-                        instance.maxPower = maxPower;
+                        instance.maxPower = source.ReadInt32();
                         break;
                     case 39:
                         if (instance == null)
@@ -475,8 +448,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int minAgility = source.ReadInt32();
-                        instance.minAgility = minAgility;
+                        instance.minAgility = source.ReadInt32();
                         break;
                     case 40:
                         if (instance == null)
@@ -485,8 +457,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int maxAgility = source.ReadInt32();
-                        instance.maxAgility = maxAgility;
+                        instance.maxAgility = source.ReadInt32();
                         break;
                     case 41:
                         if (instance == null)
@@ -495,8 +466,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int minIntelligence = source.ReadInt32();
-                        instance.minIntelligence = minIntelligence;
+                        instance.minIntelligence = source.ReadInt32();
                         break;
                     case 42:
                         if (instance == null)
@@ -505,8 +475,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int maxIntelligence = source.ReadInt32();
-                        instance.maxIntelligence = maxIntelligence;
+                        instance.maxIntelligence = source.ReadInt32();
                         break;
                     case 43:
                         if (instance == null)
@@ -515,8 +484,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int minEndurance = source.ReadInt32();
-                        instance.minEndurance = minEndurance;
+                        instance.minEndurance = source.ReadInt32();
                         break;
                     case 44:
                         if (instance == null)
@@ -525,8 +493,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int maxEndurance = source.ReadInt32();
-                        instance.maxEndurance = maxEndurance;
+                        instance.maxEndurance = source.ReadInt32();
                         break;
                     case 45:
                         if (instance == null)
@@ -535,8 +502,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int minSpirit = source.ReadInt32();
-                        instance.minSpirit = minSpirit;
+                        instance.minSpirit = source.ReadInt32();
                         break;
                     case 46:
                         if (instance == null)
@@ -545,8 +511,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int maxSpirit = source.ReadInt32();
-                        instance.maxSpirit = maxSpirit;
+                        instance.maxSpirit = source.ReadInt32();
                         break;
                     case 47:
                         if (instance == null)
@@ -555,8 +520,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int type = source.ReadInt32();
-                        instance.type = type;
+                        instance.type = source.ReadInt32();
                         break;
                     case 48:
                         if (instance == null)
@@ -565,8 +529,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int composeRate = source.ReadInt32();
-                        instance.composeRate = composeRate;
+                        instance.composeRate = source.ReadInt32();
                         break;
                     case 49:
                         if (instance == null)
@@ -575,8 +538,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int returnFallItemId = source.ReadInt32();
-                        instance.returnFallItemId = returnFallItemId;
+                        instance.returnFallItemId = source.ReadInt32();
                         break;
                     case 50:
                         if (instance == null)
@@ -611,8 +573,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int composeIntimate = source.ReadInt32();
-                        instance.composeIntimate = composeIntimate;
+                        instance.composeIntimate = source.ReadInt32();
                         break;
                     case 53:
                         if (instance == null)
@@ -621,8 +582,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int followScale = source.ReadInt32();
-                        instance.followScale = followScale;
+                        instance.followScale = source.ReadInt32();
                         break;
                     case 54:
                         if (instance == null)
@@ -631,8 +591,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int keepRun = source.ReadInt32();
-                        instance.keepRun = keepRun;
+                        instance.keepRun = source.ReadInt32();
                         break;
                     case 56:
                         if (instance == null)
@@ -641,8 +600,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int callOfPropId = source.ReadInt32();
-                        instance.callOfPropId = callOfPropId;
+                        instance.callOfPropId = source.ReadInt32();
                         break;
                     case 57:
                         if (instance == null)
@@ -651,8 +609,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int callOfPropCount = source.ReadInt32();
-                        instance.callOfPropCount = callOfPropCount;
+                        instance.callOfPropCount = source.ReadInt32();
                         break;
                     case 58:
                         if (instance == null)
@@ -661,8 +618,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int unlockGrade = source.ReadInt32();
-                        instance.unlockGrade = unlockGrade;
+                        instance.unlockGrade = source.ReadInt32();
                         break;
                     case 59:
                         if (instance == null)
@@ -671,8 +627,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int rideAction = source.ReadInt32();
-                        instance.rideAction = rideAction;
+                        instance.rideAction = source.ReadInt32();
                         break;
                     case 60:
                         if (instance == null)
@@ -681,8 +636,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int ridePrice = source.ReadInt32();
-                        instance.ridePrice = ridePrice;
+                        instance.ridePrice = source.ReadInt32();
                         break;
                     case 61:
                         if (instance == null)
@@ -691,8 +645,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int rideSpeed = source.ReadInt32();
-                        instance.rideSpeed = rideSpeed;
+                        instance.rideSpeed = source.ReadInt32();
                         break;
                     case 62:
                         if (instance == null)
@@ -704,8 +657,7 @@ namespace com.obrevel.xy.proto
                         // ReadSingle reads a float and honours the wire type of the current
                         // header. This field, like x and y below, is not read as an integer, so
                         // the writer must encode it as a float for the value to survive.
-                        float rideScale = source.ReadSingle();
-                        instance.rideScale = rideScale;
+                        instance.rideScale = source.ReadSingle();
                         break;
                     case 63:
                         if (instance == null)
@@ -714,8 +666,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int pact = source.ReadInt32();
-                        instance.pact = pact;
+                        instance.pact = source.ReadInt32();
                         break;
                     case 64:
                         if (instance == null)
@@ -724,8 +675,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int sceneId = source.ReadInt32();
-                        instance.sceneId = sceneId;
+                        instance.sceneId = source.ReadInt32();
                         break;
                     case 65:
                         if (instance == null)
@@ -734,8 +684,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        float x = source.ReadSingle();
-                        instance.x = x;
+                        instance.x = source.ReadSingle();
                         break;
                     case 66:
                         if (instance == null)
@@ -744,8 +693,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        float y = source.ReadSingle();
-                        instance.y = y;
+                        instance.y = source.ReadSingle();
                         break;
                     case 67:
                         if (instance == null)
@@ -754,8 +702,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int initSpiritualPower = source.ReadInt32();
-                        instance.initSpiritualPower = initSpiritualPower;
+                        instance.initSpiritualPower = source.ReadInt32();
                         break;
                     case 68:
                         if (instance == null)
@@ -764,8 +711,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int initCultivationId = source.ReadInt32();
-                        instance.initCultivationId = initCultivationId;
+                        instance.initCultivationId = source.ReadInt32();
                         break;
                     case 69:
                         if (instance == null)
@@ -774,8 +720,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(pet, source);
                             instance = pet;
                         }
-                        int maxCultivationId = source.ReadInt32();
-                        instance.maxCultivationId = maxCultivationId;
+                        instance.maxCultivationId = source.ReadInt32();
                         break;
                     case 71:
                         if (instance == null)
@@ -955,8 +900,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(notify, source);
                             instance = notify;
                         }
-                        int traceTypeId = source.ReadInt32();
-                        instance.traceTypeId = traceTypeId;
+                        instance.traceTypeId = source.ReadInt32();
                         break;
                     case 3:
                         if (instance == null)

@@ -75,8 +75,7 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                     }
-                    int value = reader.ReadInt32();
-                    obj.id = value;
+                    obj.id = reader.ReadInt32();
                     continue;
                 }
                 if ((field == 2)) {
@@ -359,8 +358,7 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                     }
-                    int value = reader.ReadInt32();
-                    obj.id = value;
+                    obj.id = reader.ReadInt32();
                     continue;
                 }
                 if ((field == 2)) {
@@ -369,8 +367,7 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                     }
-                    int value = reader.ReadInt32();
-                    obj.type = value;
+                    obj.type = reader.ReadInt32();
                     continue;
                 }
                 if ((field == 3)) {
@@ -379,8 +376,7 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                     }
-                    int value = reader.ReadInt32();
-                    obj.param = value;
+                    obj.param = reader.ReadInt32();
                     continue;
                 }
                 if ((field == 5)) {
@@ -402,8 +398,7 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                     }
-                    int value = reader.ReadInt32();
-                    obj.nextId = value;
+                    obj.nextId = reader.ReadInt32();
                     continue;
                 }
                 if ((field == 7)) {
@@ -412,8 +407,7 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                     }
-                    int value = reader.ReadInt32();
-                    obj.nextRate = value;
+                    obj.nextRate = reader.ReadInt32();
                     continue;
                 }
                 if ((field == 12)) {
@@ -422,8 +416,7 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                     }
-                    int value = reader.ReadInt32();
-                    obj.advanceRefreshConsumeType = value;
+                    obj.advanceRefreshConsumeType = reader.ReadInt32();
                     continue;
                 }
                 if ((field == 13)) {
@@ -432,8 +425,7 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                     }
-                    int value = reader.ReadInt32();
-                    obj.advanceRefreshConsumeParam = value;
+                    obj.advanceRefreshConsumeParam = reader.ReadInt32();
                     continue;
                 }
                 if ((field == 14)) {
@@ -469,8 +461,7 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                     }
-                    int value = reader.ReadInt32();
-                    obj.minLevel = value;
+                    obj.minLevel = reader.ReadInt32();
                     continue;
                 }
                 if ((field == 16)) {
@@ -479,8 +470,7 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                     }
-                    int value = reader.ReadInt32();
-                    obj.maxLevel = value;
+                    obj.maxLevel = reader.ReadInt32();
                     continue;
                 }
                 if ((field == 17)) {
@@ -489,8 +479,7 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                     }
-                    int value = reader.ReadInt32();
-                    obj.maxFreeTimes = value;
+                    obj.maxFreeTimes = reader.ReadInt32();
                     continue;
                 }
                 if ((field == 18)) {
@@ -499,8 +488,7 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                     }
-                    int value = reader.ReadInt32();
-                    obj.freeTimesCd = value;
+                    obj.freeTimesCd = reader.ReadInt32();
                     continue;
                 }
                 if ((field == 19)) {
@@ -509,8 +497,7 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                     }
-                    int value = reader.ReadInt32();
-                    obj.flagType = value;
+                    obj.flagType = reader.ReadInt32();
                     continue;
                 }
                 if (((obj) == null)) {
@@ -601,8 +588,7 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                     }
-                    int value = reader.ReadInt32();
-                    obj.petDrawId = value;
+                    obj.petDrawId = reader.ReadInt32();
                     continue;
                 }
                 if ((field == 3)) {
@@ -627,8 +613,7 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                     }
-                    int value = reader.ReadInt32();
-                    obj.freeTimesCd = value;
+                    obj.freeTimesCd = reader.ReadInt32();
                     continue;
                 }
                 if ((field == 5)) {
@@ -637,8 +622,7 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                     }
-                    int value = reader.ReadInt32();
-                    obj.remainFreeTimes = value;
+                    obj.remainFreeTimes = reader.ReadInt32();
                     continue;
                 }
                 if (((obj) == null)) {
@@ -740,8 +724,7 @@ namespace com.obrevel.xy.proto {
                         ProtoBuf.ProtoReader.NoteObject(instance, reader);
                         obj = instance;
                     }
-                    int value = reader.ReadInt32();
-                    obj.remainTime = value;
+                    obj.remainTime = reader.ReadInt32();
                     continue;
                 }
                 if ((field == 3)) {

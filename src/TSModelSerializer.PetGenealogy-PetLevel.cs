@@ -912,8 +912,7 @@ namespace com.obrevel.xy.proto
                                 ProtoReader.NoteObject(obj2, source);
                                 instance = obj2;
                             }
-                            int intimate = source.ReadInt32();
-                            instance.intimate = intimate;
+                            instance.intimate = source.ReadInt32();
                             continue;
                         }
                 }

@@ -257,8 +257,7 @@ namespace com
 													// If field 6 appears more than once, each occurrence
 													// overwrites the last, so only the final value is
 													// kept.
-													int num2 = reader_.ReadInt32();
-													PetSpecialPetComposeInstance.composeMaterialNum = num2;
+													PetSpecialPetComposeInstance.composeMaterialNum = reader_.ReadInt32();
 												}
 											}
 											else
@@ -269,8 +268,7 @@ namespace com
 													ProtoReader.NoteObject(petSpecialPetCompose3, reader_);
 													PetSpecialPetComposeInstance = petSpecialPetCompose3;
 												}
-												int num2 = reader_.ReadInt32();
-												PetSpecialPetComposeInstance.composeMaterialId = num2;
+												PetSpecialPetComposeInstance.composeMaterialId = reader_.ReadInt32();
 											}
 										}
 										else
@@ -281,8 +279,7 @@ namespace com
 												ProtoReader.NoteObject(petSpecialPetCompose4, reader_);
 												PetSpecialPetComposeInstance = petSpecialPetCompose4;
 											}
-											int num2 = reader_.ReadInt32();
-											PetSpecialPetComposeInstance.resultPetId = num2;
+											PetSpecialPetComposeInstance.resultPetId = reader_.ReadInt32();
 										}
 									}
 									else
@@ -293,8 +290,7 @@ namespace com
 											ProtoReader.NoteObject(petSpecialPetCompose5, reader_);
 											PetSpecialPetComposeInstance = petSpecialPetCompose5;
 										}
-										int num2 = reader_.ReadInt32();
-										PetSpecialPetComposeInstance.petId2 = num2;
+										PetSpecialPetComposeInstance.petId2 = reader_.ReadInt32();
 									}
 								}
 								else
@@ -305,8 +301,7 @@ namespace com
 										ProtoReader.NoteObject(petSpecialPetCompose6, reader_);
 										PetSpecialPetComposeInstance = petSpecialPetCompose6;
 									}
-									int num2 = reader_.ReadInt32();
-									PetSpecialPetComposeInstance.petId1 = num2;
+									PetSpecialPetComposeInstance.petId1 = reader_.ReadInt32();
 								}
 							}
 							else
@@ -317,8 +312,7 @@ namespace com
 									ProtoReader.NoteObject(petSpecialPetCompose7, reader_);
 									PetSpecialPetComposeInstance = petSpecialPetCompose7;
 								}
-								int num2 = reader_.ReadInt32();
-								PetSpecialPetComposeInstance.id = num2;
+								PetSpecialPetComposeInstance.id = reader_.ReadInt32();
 							}
 						}
 						if (PetSpecialPetComposeInstance == null)
@@ -411,8 +405,7 @@ namespace com
 														ProtoReader.NoteObject(petSpecialRaceCompose2, reader_);
 														PetSpecialRaceComposeInstance = petSpecialRaceCompose2;
 													}
-													int num2 = reader_.ReadInt32();
-													PetSpecialRaceComposeInstance.composeMaterialNum = num2;
+													PetSpecialRaceComposeInstance.composeMaterialNum = reader_.ReadInt32();
 												}
 											}
 											else
@@ -423,8 +416,7 @@ namespace com
 													ProtoReader.NoteObject(petSpecialRaceCompose3, reader_);
 													PetSpecialRaceComposeInstance = petSpecialRaceCompose3;
 												}
-												int num2 = reader_.ReadInt32();
-												PetSpecialRaceComposeInstance.composeMaterialId = num2;
+												PetSpecialRaceComposeInstance.composeMaterialId = reader_.ReadInt32();
 											}
 										}
 										else
@@ -435,8 +427,7 @@ namespace com
 												ProtoReader.NoteObject(petSpecialRaceCompose4, reader_);
 												PetSpecialRaceComposeInstance = petSpecialRaceCompose4;
 											}
-											int num2 = reader_.ReadInt32();
-											PetSpecialRaceComposeInstance.resultPetId = num2;
+											PetSpecialRaceComposeInstance.resultPetId = reader_.ReadInt32();
 										}
 									}
 									else
@@ -447,8 +438,7 @@ namespace com
 											ProtoReader.NoteObject(petSpecialRaceCompose5, reader_);
 											PetSpecialRaceComposeInstance = petSpecialRaceCompose5;
 										}
-										int num2 = reader_.ReadInt32();
-										PetSpecialRaceComposeInstance.raceId = num2;
+										PetSpecialRaceComposeInstance.raceId = reader_.ReadInt32();
 									}
 								}
 								else
@@ -459,8 +449,7 @@ namespace com
 										ProtoReader.NoteObject(petSpecialRaceCompose6, reader_);
 										PetSpecialRaceComposeInstance = petSpecialRaceCompose6;
 									}
-									int num2 = reader_.ReadInt32();
-									PetSpecialRaceComposeInstance.petId = num2;
+									PetSpecialRaceComposeInstance.petId = reader_.ReadInt32();
 								}
 							}
 							else
@@ -471,8 +460,7 @@ namespace com
 									ProtoReader.NoteObject(petSpecialRaceCompose7, reader_);
 									PetSpecialRaceComposeInstance = petSpecialRaceCompose7;
 								}
-								int num2 = reader_.ReadInt32();
-								PetSpecialRaceComposeInstance.id = num2;
+								PetSpecialRaceComposeInstance.id = reader_.ReadInt32();
 							}
 						}
 						if (PetSpecialRaceComposeInstance == null)
@@ -560,8 +548,7 @@ namespace com
 									ProtoReader.NoteObject(petUpgradeNotify3, reader_);
 									PetUpgradeNotifyInstance = petUpgradeNotify3;
 								}
-								int num2 = reader_.ReadInt32();
-								PetUpgradeNotifyInstance.oldGrade = num2;
+								PetUpgradeNotifyInstance.oldGrade = reader_.ReadInt32();
 							}
 						}
 						if (PetUpgradeNotifyInstance == null)
@@ -693,8 +680,7 @@ namespace com
 											}
 											// ReadSingle expects the Fixed32 wire type that the
 											// writer uses for fields 2 to 4.
-											float num2 = reader_.ReadSingle();
-											PlanWalkPointNotifyInstance.moveSpeed = num2;
+											PlanWalkPointNotifyInstance.moveSpeed = reader_.ReadSingle();
 										}
 									}
 									else
@@ -705,8 +691,7 @@ namespace com
 											ProtoReader.NoteObject(planWalkPointNotify4, reader_);
 											PlanWalkPointNotifyInstance = planWalkPointNotify4;
 										}
-										float num2 = reader_.ReadSingle();
-										PlanWalkPointNotifyInstance.y = num2;
+										PlanWalkPointNotifyInstance.y = reader_.ReadSingle();
 									}
 								}
 								else
@@ -717,8 +702,7 @@ namespace com
 										ProtoReader.NoteObject(planWalkPointNotify5, reader_);
 										PlanWalkPointNotifyInstance = planWalkPointNotify5;
 									}
-									float num2 = reader_.ReadSingle();
-									PlanWalkPointNotifyInstance.x = num2;
+									PlanWalkPointNotifyInstance.x = reader_.ReadSingle();
 								}
 							}
 							else
@@ -729,8 +713,7 @@ namespace com
 									ProtoReader.NoteObject(planWalkPointNotify6, reader_);
 									PlanWalkPointNotifyInstance = planWalkPointNotify6;
 								}
-								int num2 = reader_.ReadInt32();
-								PlanWalkPointNotifyInstance.sceneId = num2;
+								PlanWalkPointNotifyInstance.sceneId = reader_.ReadInt32();
 							}
 						}
 						if (PlanWalkPointNotifyInstance == null)
@@ -874,8 +857,7 @@ namespace com
 										ProtoReader.NoteObject(playerActiveDto4, reader_);
 										PlayerActiveDtoInstance = playerActiveDto4;
 									}
-									int num2 = reader_.ReadInt32();
-									PlayerActiveDtoInstance.point = num2;
+									PlayerActiveDtoInstance.point = reader_.ReadInt32();
 								}
 							}
 							else

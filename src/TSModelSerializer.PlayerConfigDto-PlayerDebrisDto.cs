@@ -44,8 +44,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerConfigDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        bool prop11 = source.ReadBoolean();
-                        instance.challengeInviteEnable = prop11;
+                        instance.challengeInviteEnable = source.ReadBoolean();
                         
                         break;
                     case 3:
@@ -53,8 +52,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerConfigDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        bool prop12 = source.ReadBoolean();
-                        instance.followPetVisible = prop12;
+                        instance.followPetVisible = source.ReadBoolean();
                         
                         break;
                     case 4:
@@ -62,8 +60,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerConfigDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        bool prop13 = source.ReadBoolean();
-                        instance.pvpInviteEnable = prop13;
+                        instance.pvpInviteEnable = source.ReadBoolean();
                         
                         break;
                     case 5:
@@ -71,8 +68,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerConfigDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        bool prop14 = source.ReadBoolean();
-                        instance.surrenderMonster = prop14;
+                        instance.surrenderMonster = source.ReadBoolean();
                         
                         break;
                     case 6:
@@ -80,8 +76,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerConfigDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int prop15 = source.ReadInt32();
-                        instance.banAccountRemainSeconds = prop15;
+                        instance.banAccountRemainSeconds = source.ReadInt32();
                         
                         break;
                     case 7:
@@ -89,8 +84,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerConfigDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int prop16 = source.ReadInt32();
-                        instance.disableTalkRemainSeconds = prop16;
+                        instance.disableTalkRemainSeconds = source.ReadInt32();
                         
                         break;
                     default:
@@ -196,8 +190,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerCopyDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int prop26 = source.ReadInt32();
-                        instance.copyId = prop26;
+                        instance.copyId = source.ReadInt32();
                         
                         break;
                     case 3:
@@ -205,8 +198,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerCopyDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int prop27 = source.ReadInt32();
-                        instance.lastTimes = prop27;
+                        instance.lastTimes = source.ReadInt32();
                         
                         break;
                     case 4:
@@ -214,8 +206,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerCopyDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        bool prop18 = source.ReadBoolean();
-                        instance.hasPassedBase = prop18;
+                        instance.hasPassedBase = source.ReadBoolean();
                         
                         break;
                     case 5:
@@ -223,8 +214,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerCopyDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int prop28 = source.ReadInt32();
-                        instance.keepCopyId = prop28;
+                        instance.keepCopyId = source.ReadInt32();
                         
                         break;
                     case 6:
@@ -232,8 +222,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerCopyDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int prop29 = source.ReadInt32();
-                        instance.challengeType = prop29;
+                        instance.challengeType = source.ReadInt32();
                         
                         break;
                     case 7:
@@ -241,8 +230,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerCopyDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int prop30 = source.ReadInt32();
-                        instance.buyVipChannengeTime = prop30;
+                        instance.buyVipChannengeTime = source.ReadInt32();
                         
                         break;
                     default:
@@ -321,8 +309,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerCopyListDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int prop38 = source.ReadInt32();
-                        instance.keepCopyId = prop38;
+                        instance.keepCopyId = source.ReadInt32();
                         
                         break;
                     case 3:
@@ -439,8 +426,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerCornucopiaBodyDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int prop55 = source.ReadInt32();
-                        instance.id = prop55;
+                        instance.id = source.ReadInt32();
                         
                         break;
                     case 3:
@@ -505,8 +491,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerCornucopiaBodyDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int prop58 = source.ReadInt32();
-                        instance.activityDay = prop58;
+                        instance.activityDay = source.ReadInt32();
                         
                         break;
                     default:
@@ -608,8 +593,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerCornucopiaDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        long prop67 = source.ReadInt64();
-                        instance.createPLayerTimes = prop67;
+                        instance.createPLayerTimes = source.ReadInt64();
                         
                         break;
                     default:
@@ -683,8 +667,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerCycleRefreshMissonDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int prop73 = source.ReadInt32();
-                        instance.rewardLevel = prop73;
+                        instance.rewardLevel = source.ReadInt32();
                         
                         break;
                     case 3:
@@ -692,8 +675,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerCycleRefreshMissonDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int prop74 = source.ReadInt32();
-                        instance.orderId = prop74;
+                        instance.orderId = source.ReadInt32();
                         
                         break;
                     default:
@@ -770,8 +752,7 @@ namespace com.obrevel.xy.proto {
                             instance = new PlayerDebrisDto();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int prop85 = source.ReadInt32();
-                        instance.lastPvpTimes = prop85;
+                        instance.lastPvpTimes = source.ReadInt32();
                         
                         break;
                     case 3:

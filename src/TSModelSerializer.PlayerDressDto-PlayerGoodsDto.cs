@@ -185,8 +185,7 @@ namespace com.obrevel.xy.proto {
                         }
                         // Last value wins when a scalar field appears more than once, as in
                         // standard protobuf merging.
-                        long num4 = b.ReadInt64();
-                        a.exp = num4;
+                        a.exp = b.ReadInt64();
                         break;
                     case 2:
                         if ((null == a)) {
@@ -194,8 +193,7 @@ namespace com.obrevel.xy.proto {
                             ProtoBuf.ProtoReader.NoteObject(value1, b);
                             a = value1;
                         }
-                        int num5 = b.ReadInt32();
-                        a.traceTypeId = num5;
+                        a.traceTypeId = b.ReadInt32();
                         break;
                     case 3:
                         if ((null == a)) {
@@ -203,8 +201,7 @@ namespace com.obrevel.xy.proto {
                             ProtoBuf.ProtoReader.NoteObject(value2, b);
                             a = value2;
                         }
-                        int num6 = b.ReadInt32();
-                        a.grade = num6;
+                        a.grade = b.ReadInt32();
                         break;
                     case 4:
                         if ((null == a)) {
@@ -212,8 +209,7 @@ namespace com.obrevel.xy.proto {
                             ProtoBuf.ProtoReader.NoteObject(value3, b);
                             a = value3;
                         }
-                        int num7 = b.ReadInt32();
-                        a.oldGrade = num7;
+                        a.oldGrade = b.ReadInt32();
                         break;
                     case 5:
                         if ((null == a)) {
@@ -403,8 +399,7 @@ namespace com.obrevel.xy.proto {
                             ProtoBuf.ProtoReader.NoteObject(obj2, b);
                             a = obj2;
                         }
-                        int num4 = b.ReadInt32();
-                        a.lastAutoGameTimes = num4;
+                        a.lastAutoGameTimes = b.ReadInt32();
                         break;
                     default:
                         if ((null == a)) {
@@ -591,8 +586,7 @@ namespace com.obrevel.xy.proto {
                             ProtoBuf.ProtoReader.NoteObject(obj5, b);
                             a = obj5;
                         }
-                        bool num4 = b.ReadBoolean();
-                        a.backupFull = num4;
+                        a.backupFull = b.ReadBoolean();
                         break;
                     case 5:
                         if ((null == a)) {
@@ -600,8 +594,7 @@ namespace com.obrevel.xy.proto {
                             ProtoBuf.ProtoReader.NoteObject(obj6, b);
                             a = obj6;
                         }
-                        bool num5 = b.ReadBoolean();
-                        a.petcageFull = num5;
+                        a.petcageFull = b.ReadBoolean();
                         break;
                     case 6:
                         if ((null == a)) {
@@ -609,8 +602,7 @@ namespace com.obrevel.xy.proto {
                             ProtoBuf.ProtoReader.NoteObject(obj7, b);
                             a = obj7;
                         }
-                        bool num6 = b.ReadBoolean();
-                        a.playerUpgrade = num6;
+                        a.playerUpgrade = b.ReadBoolean();
                         break;
                     case 7:
                         if ((null == a)) {
@@ -637,8 +629,7 @@ namespace com.obrevel.xy.proto {
                             ProtoBuf.ProtoReader.NoteObject(obj9, b);
                             a = obj9;
                         }
-                        int num9 = b.ReadInt32();
-                        a.challengeRank = num9;
+                        a.challengeRank = b.ReadInt32();
                         break;
                     default:
                         if ((null == a)) {

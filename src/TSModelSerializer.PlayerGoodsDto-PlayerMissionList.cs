@@ -42,8 +42,7 @@ namespace com.obrevel.xy.proto {
               pb::ProtoReader.NoteObject(goodsDto2, source);
               instance = goodsDto2;
             }
-            int int32_1 = source.ReadInt32();
-            instance.receiveStatus = int32_1;
+            instance.receiveStatus = source.ReadInt32();
             continue;
           case 3:
             if (instance == null)
@@ -81,8 +80,7 @@ namespace com.obrevel.xy.proto {
               pb::ProtoReader.NoteObject(goodsDto2, source);
               instance = goodsDto2;
             }
-            long int64 = source.ReadInt64();
-            instance.remainTime = int64;
+            instance.remainTime = source.ReadInt64();
             continue;
           case 5:
             if (instance == null)
@@ -91,8 +89,7 @@ namespace com.obrevel.xy.proto {
               pb::ProtoReader.NoteObject(goodsDto2, source);
               instance = goodsDto2;
             }
-            int int32_2 = source.ReadInt32();
-            instance.goodsId = int32_2;
+            instance.goodsId = source.ReadInt32();
             continue;
           // Unknown field numbers are not discarded. They are kept as extension data, so a newer
           // sender's fields survive a read-then-write round trip.
@@ -257,8 +254,7 @@ namespace com.obrevel.xy.proto {
               pb::ProtoReader.NoteObject(gradeRewardDto1, source);
               instance = gradeRewardDto1;
             }
-            int int32 = source.ReadInt32();
-            instance.grade = int32;
+            instance.grade = source.ReadInt32();
             continue;
           default:
             if (instance == null)
@@ -407,8 +403,7 @@ namespace com.obrevel.xy.proto {
               pb::ProtoReader.NoteObject(battleInfoDto1, source);
               instance = battleInfoDto1;
             }
-            int int32_1 = source.ReadInt32();
-            instance.winTimes = int32_1;
+            instance.winTimes = source.ReadInt32();
             continue;
           case 5:
             if (instance == null)
@@ -417,8 +412,7 @@ namespace com.obrevel.xy.proto {
               pb::ProtoReader.NoteObject(battleInfoDto1, source);
               instance = battleInfoDto1;
             }
-            int int32_2 = source.ReadInt32();
-            instance.reliveCd = int32_2;
+            instance.reliveCd = source.ReadInt32();
             continue;
           // Case 7 follows case 5 directly. Field 6 is deliberately not matched here.
           case 7:
@@ -428,8 +422,7 @@ namespace com.obrevel.xy.proto {
               pb::ProtoReader.NoteObject(battleInfoDto1, source);
               instance = battleInfoDto1;
             }
-            long int64 = source.ReadInt64();
-            instance.guildId = int64;
+            instance.guildId = source.ReadInt64();
             continue;
           case 8:
             if (instance == null)
@@ -438,8 +431,7 @@ namespace com.obrevel.xy.proto {
               pb::ProtoReader.NoteObject(battleInfoDto1, source);
               instance = battleInfoDto1;
             }
-            int int32_3 = source.ReadInt32();
-            instance.rank = int32_3;
+            instance.rank = source.ReadInt32();
             continue;
           case 9:
             if (instance == null)
@@ -597,8 +589,7 @@ namespace com.obrevel.xy.proto {
               pb::ProtoReader.NoteObject(playerInfoNotify1, source);
               instance = playerInfoNotify1;
             }
-            long int64 = source.ReadInt64();
-            instance.playerId = int64;
+            instance.playerId = source.ReadInt64();
             continue;
           case 2:
             if (instance == null)
@@ -823,8 +814,7 @@ namespace com.obrevel.xy.proto {
               pb::ProtoReader.NoteObject(missionDto1, source);
               instance = missionDto1;
             }
-            int int32_1 = source.ReadInt32();
-            instance.missionId = int32_1;
+            instance.missionId = source.ReadInt32();
             continue;
           case 3:
             if (instance == null)
@@ -833,8 +823,7 @@ namespace com.obrevel.xy.proto {
               pb::ProtoReader.NoteObject(missionDto1, source);
               instance = missionDto1;
             }
-            int int32_2 = source.ReadInt32();
-            instance.status = int32_2;
+            instance.status = source.ReadInt32();
             continue;
           case 4:
             if (instance == null)

@@ -21,8 +21,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(newLocal, source);
               instance = newLocal;
             }
-            int normalRemainFreeTimes = source.ReadInt32();
-            instance.normalRemainFreeTimes = normalRemainFreeTimes;
+            instance.normalRemainFreeTimes = source.ReadInt32();
             continue;
 
           case 2:
@@ -31,8 +30,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(newLocal1, source);
               instance = newLocal1;
             }
-            int normalFreeCd = source.ReadInt32();
-            instance.normalFreeCd = normalFreeCd;
+            instance.normalFreeCd = source.ReadInt32();
             continue;
 
           case 3:
@@ -41,8 +39,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(newLocal2, source);
               instance = newLocal2;
             }
-            int advanceRemainFreeTimes = source.ReadInt32();
-            instance.advanceRemainFreeTimes = advanceRemainFreeTimes;
+            instance.advanceRemainFreeTimes = source.ReadInt32();
             continue;
 
           case 4:
@@ -51,8 +48,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(newLocal3, source);
               instance = newLocal3;
             }
-            int advanceFreeCd = source.ReadInt32();
-            instance.advanceFreeCd = advanceFreeCd;
+            instance.advanceFreeCd = source.ReadInt32();
             continue;
 
           // Unknown field numbers leave the switch and fall through to the extension-data step
@@ -163,8 +159,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(newLocal4, source);
               instance = newLocal4;
             }
-            int holeId = source.ReadInt32();
-            instance.holeId = holeId;
+            instance.holeId = source.ReadInt32();
             continue;
 
           case 3:
@@ -173,8 +168,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(newLocal5, source);
               instance = newLocal5;
             }
-            bool hasOpen = source.ReadBoolean();
-            instance.hasOpen = hasOpen;
+            instance.hasOpen = source.ReadBoolean();
             continue;
 
           case 4:
@@ -183,8 +177,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(newLocal6, source);
               instance = newLocal6;
             }
-            long lastCdTimes = source.ReadInt64();
-            instance.lastCdTimes = lastCdTimes;
+            instance.lastCdTimes = source.ReadInt64();
             continue;
 
           default:
@@ -358,8 +351,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(newLocal, source);
               instance = newLocal;
             }
-            int typeId = source.ReadInt32();
-            instance.typeId = typeId;
+            instance.typeId = source.ReadInt32();
             continue;
 
           case 2:
@@ -511,8 +503,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(newLocal4, source);
               instance = newLocal4;
             }
-            int copyId = source.ReadInt32();
-            instance.copyId = copyId;
+            instance.copyId = source.ReadInt32();
             continue;
 
           case 3:
@@ -521,8 +512,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(newLocal5, source);
               instance = newLocal5;
             }
-            int lastTimes = source.ReadInt32();
-            instance.lastTimes = lastTimes;
+            instance.lastTimes = source.ReadInt32();
             continue;
 
           case 4:
@@ -531,8 +521,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(newLocal6, source);
               instance = newLocal6;
             }
-            bool hasPassedBase = source.ReadBoolean();
-            instance.hasPassedBase = hasPassedBase;
+            instance.hasPassedBase = source.ReadBoolean();
             continue;
 
           case 5:
@@ -541,8 +530,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(newLocal7, source);
               instance = newLocal7;
             }
-            int buyVipChannengeTime = source.ReadInt32();
-            instance.buyVipChannengeTime = buyVipChannengeTime;
+            instance.buyVipChannengeTime = source.ReadInt32();
             continue;
 
           default:
@@ -611,8 +599,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(newLocal, source);
               instance = newLocal;
             }
-            int id = source.ReadInt32();
-            instance.id = id;
+            instance.id = source.ReadInt32();
             continue;
 
           case 2:
@@ -621,8 +608,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(newLocal1, source);
               instance = newLocal1;
             }
-            int gradeId = source.ReadInt32();
-            instance.gradeId = gradeId;
+            instance.gradeId = source.ReadInt32();
             continue;
 
           case 3:
@@ -726,8 +712,7 @@ namespace com.obrevel.xy.proto {
               ProtoBuf.ProtoReader.NoteObject(newLocal4, source);
               instance = newLocal4;
             }
-            int count = source.ReadInt32();
-            instance.count = count;
+            instance.count = source.ReadInt32();
             continue;
 
           case 3:
@@ -829,8 +814,7 @@ namespace com.obrevel.xy.proto {
             }
             // Field 2 is a varint int32. Zero is never written by Write, so a 0 here only comes
             // from another encoder.
-            int treasureId = source.ReadInt32();
-            instance.treasureId = treasureId;
+            instance.treasureId = source.ReadInt32();
             continue;
 
           default:

@@ -292,8 +292,7 @@ namespace com.obrevel.xy.proto
                           ProtoReader.NoteObject(created, reader);
                           message = created;
                         }
-                        bool play = reader.ReadBoolean();
-                        message.play = play;
+                        message.play = reader.ReadBoolean();
                         continue;
                       }
                       if (message == null) {
@@ -301,8 +300,7 @@ namespace com.obrevel.xy.proto
                         ProtoReader.NoteObject(created, reader);
                         message = created;
                       }
-                      int triggerParam = reader.ReadInt32();
-                      message.triggerParam = triggerParam;
+                      message.triggerParam = reader.ReadInt32();
                       continue;
                     }
                     if (message == null) {
@@ -310,8 +308,7 @@ namespace com.obrevel.xy.proto
                       ProtoReader.NoteObject(created, reader);
                       message = created;
                     }
-                    int triggerType = reader.ReadInt32();
-                    message.triggerType = triggerType;
+                    message.triggerType = reader.ReadInt32();
                     continue;
                   }
                   if (message == null) {
@@ -319,8 +316,7 @@ namespace com.obrevel.xy.proto
                     ProtoReader.NoteObject(created, reader);
                     message = created;
                   }
-                  bool ignoreable = reader.ReadBoolean();
-                  message.ignoreable = ignoreable;
+                  message.ignoreable = reader.ReadBoolean();
                   continue;
                 }
                 if (message == null) {
@@ -411,8 +407,7 @@ namespace com.obrevel.xy.proto
           }
           // Integers are read as plain varints, matching WriteInt32, not zigzag. Negative ids
           // survive the round trip.
-          int id = reader.ReadInt32();
-          message.id = id;
+          message.id = reader.ReadInt32();
         }
       }
       if (message == null) {
@@ -601,8 +596,7 @@ namespace com.obrevel.xy.proto
                 ProtoReader.NoteObject(created, reader);
                 message = created;
               }
-              int shotId = reader.ReadInt32();
-              message.shotId = shotId;
+              message.shotId = reader.ReadInt32();
             }
           } else {
             if (message == null) {
@@ -611,8 +605,7 @@ namespace com.obrevel.xy.proto
               message = created;
             }
             // ReadSingle expects the Fixed32 layout that Write produces for fields 1 and 2.
-            float y = reader.ReadSingle();
-            message.y = y;
+            message.y = reader.ReadSingle();
           }
         } else {
           if (message == null) {
@@ -620,8 +613,7 @@ namespace com.obrevel.xy.proto
             ProtoReader.NoteObject(created, reader);
             message = created;
           }
-          float x = reader.ReadSingle();
-          message.x = x;
+          message.x = reader.ReadSingle();
         }
       }
       if (message == null) {
@@ -676,8 +668,7 @@ namespace com.obrevel.xy.proto
               ProtoReader.NoteObject(created, reader);
               message = created;
             }
-            int point = reader.ReadInt32();
-            message.point = point;
+            message.point = reader.ReadInt32();
           }
         } else {
           if (message == null) {
@@ -685,8 +676,7 @@ namespace com.obrevel.xy.proto
             ProtoReader.NoteObject(created, reader);
             message = created;
           }
-          int id = reader.ReadInt32();
-          message.id = id;
+          message.id = reader.ReadInt32();
         }
       }
       if (message == null) {
@@ -758,8 +748,7 @@ namespace com.obrevel.xy.proto
                     ProtoReader.NoteObject(created, reader);
                     message = created;
                   }
-                  int moveSpeed = reader.ReadInt32();
-                  message.moveSpeed = moveSpeed;
+                  message.moveSpeed = reader.ReadInt32();
                 }
               } else {
                 if (message == null) {
@@ -767,8 +756,7 @@ namespace com.obrevel.xy.proto
                   ProtoReader.NoteObject(created, reader);
                   message = created;
                 }
-                float y = reader.ReadSingle();
-                message.y = y;
+                message.y = reader.ReadSingle();
               }
             } else {
               if (message == null) {
@@ -776,8 +764,7 @@ namespace com.obrevel.xy.proto
                 ProtoReader.NoteObject(created, reader);
                 message = created;
               }
-              float x = reader.ReadSingle();
-              message.x = x;
+              message.x = reader.ReadSingle();
             }
           } else {
             if (message == null) {
@@ -785,8 +772,7 @@ namespace com.obrevel.xy.proto
               ProtoReader.NoteObject(created, reader);
               message = created;
             }
-            int sceneId = reader.ReadInt32();
-            message.sceneId = sceneId;
+            message.sceneId = reader.ReadInt32();
           }
         } else {
           if (message == null) {

@@ -79,8 +79,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				int val = source.ReadInt32();
-				obj.hp = val;
+				obj.hp = source.ReadInt32();
 				break; }
 				// Any field number other than 1 and 2 is kept as raw extension data on obj rather
 				// than skipped; that stored data is what Write appends again.
@@ -175,8 +174,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				int val = source.ReadInt32();
-				obj.rate = val;
+				obj.rate = source.ReadInt32();
 				break; }
 				case 3: {
 				if(obj == null) {
@@ -184,8 +182,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				int val = source.ReadInt32();
-				obj.round = val;
+				obj.round = source.ReadInt32();
 				break; }
 				case 4: {
 				if(obj == null) {
@@ -193,8 +190,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				int val = source.ReadInt32();
-				obj.buffId = val;
+				obj.buffId = source.ReadInt32();
 				break; }
 				default: {
 				if(obj == null) {
@@ -282,8 +278,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				int val = source.ReadInt32();
-				obj.rate = val;
+				obj.rate = source.ReadInt32();
 				break; }
 				case 3: {
 				if(obj == null) {
@@ -291,8 +286,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				int val = source.ReadInt32();
-				obj.round = val;
+				obj.round = source.ReadInt32();
 				break; }
 				case 4: {
 				if(obj == null) {
@@ -300,8 +294,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				int val = source.ReadInt32();
-				obj.buffId = val;
+				obj.buffId = source.ReadInt32();
 				break; }
 				default: {
 				if(obj == null) {
@@ -385,8 +378,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				int val = source.ReadInt32();
-				obj.rate = val;
+				obj.rate = source.ReadInt32();
 				break; }
 				case 3: {
 				if(obj == null) {
@@ -394,8 +386,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				int val = source.ReadInt32();
-				obj.round = val;
+				obj.round = source.ReadInt32();
 				break; }
 				case 4: {
 				if(obj == null) {
@@ -403,8 +394,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				int val = source.ReadInt32();
-				obj.buffId = val;
+				obj.buffId = source.ReadInt32();
 				break; }
 				default: {
 				if(obj == null) {
@@ -488,8 +478,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				int val = source.ReadInt32();
-				obj.rate = val;
+				obj.rate = source.ReadInt32();
 				break; }
 				case 3: {
 				if(obj == null) {
@@ -497,8 +486,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				int val = source.ReadInt32();
-				obj.round = val;
+				obj.round = source.ReadInt32();
 				break; }
 				case 4: {
 				if(obj == null) {
@@ -506,8 +494,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				int val = source.ReadInt32();
-				obj.buffId = val;
+				obj.buffId = source.ReadInt32();
 				break; }
 				default: {
 				if(obj == null) {
@@ -575,8 +562,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				int val = source.ReadInt32();
-				obj.hp = val;
+				obj.hp = source.ReadInt32();
 				break; }
 				default: {
 				if(obj == null) {
@@ -644,8 +630,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				int val = source.ReadInt32();
-				obj.mp = val;
+				obj.mp = source.ReadInt32();
 				break; }
 				default: {
 				if(obj == null) {
@@ -714,8 +699,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				int val = source.ReadInt32();
-				obj.buffId = val;
+				obj.buffId = source.ReadInt32();
 				break; }
 				default: {
 				if(obj == null) {
@@ -843,8 +827,7 @@ public sealed partial class TSModelSerializer : TypeModel {
 					ProtoReader.NoteObject(newObj, source);
 					obj = newObj;
 				}
-				int val = source.ReadInt32();
-				obj.itemConfigId = val;
+				obj.itemConfigId = source.ReadInt32();
 				break; }
 				default: {
 				if(obj == null) {

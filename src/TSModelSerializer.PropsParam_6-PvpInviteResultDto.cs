@@ -58,8 +58,7 @@ namespace com.obrevel.xy.proto
                         }
                         // A field that appears more than once is last-wins for these scalars. Zero
                         // is a legal value here even though Write never emits it.
-                        int rate = reader.ReadInt32();
-                        obj.rate = rate;
+                        obj.rate = reader.ReadInt32();
                     }
                     else
                     {
@@ -72,8 +71,7 @@ namespace com.obrevel.xy.proto
                                 obj = new global::com.obrevel.xy.proto.PropsParam_6();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
-                            int round = reader.ReadInt32();
-                            obj.round = round;
+                            obj.round = reader.ReadInt32();
                         }
                         else
                         {
@@ -86,8 +84,7 @@ namespace com.obrevel.xy.proto
                                     obj = new global::com.obrevel.xy.proto.PropsParam_6();
                                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 }
-                                int buffId = reader.ReadInt32();
-                                obj.buffId = buffId;
+                                obj.buffId = reader.ReadInt32();
                             }
                             else
                             {
@@ -213,8 +210,7 @@ namespace com.obrevel.xy.proto
                             obj = new global::com.obrevel.xy.proto.PropsParam_7();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int rate = reader.ReadInt32();
-                        obj.rate = rate;
+                        obj.rate = reader.ReadInt32();
                     }
                     else
                     {
@@ -227,8 +223,7 @@ namespace com.obrevel.xy.proto
                                 obj = new global::com.obrevel.xy.proto.PropsParam_7();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
-                            int round = reader.ReadInt32();
-                            obj.round = round;
+                            obj.round = reader.ReadInt32();
                         }
                         else
                         {
@@ -241,8 +236,7 @@ namespace com.obrevel.xy.proto
                                     obj = new global::com.obrevel.xy.proto.PropsParam_7();
                                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 }
-                                int buffId = reader.ReadInt32();
-                                obj.buffId = buffId;
+                                obj.buffId = reader.ReadInt32();
                             }
                             else
                             {
@@ -357,8 +351,7 @@ namespace com.obrevel.xy.proto
                             obj = new global::com.obrevel.xy.proto.PropsParam_8();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int rate = reader.ReadInt32();
-                        obj.rate = rate;
+                        obj.rate = reader.ReadInt32();
                     }
                     else
                     {
@@ -371,8 +364,7 @@ namespace com.obrevel.xy.proto
                                 obj = new global::com.obrevel.xy.proto.PropsParam_8();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
-                            int round = reader.ReadInt32();
-                            obj.round = round;
+                            obj.round = reader.ReadInt32();
                         }
                         else
                         {
@@ -385,8 +377,7 @@ namespace com.obrevel.xy.proto
                                     obj = new global::com.obrevel.xy.proto.PropsParam_8();
                                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 }
-                                int buffId = reader.ReadInt32();
-                                obj.buffId = buffId;
+                                obj.buffId = reader.ReadInt32();
                             }
                             else
                             {
@@ -497,8 +488,7 @@ namespace com.obrevel.xy.proto
                             obj = new global::com.obrevel.xy.proto.PropsParam_9();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int rate = reader.ReadInt32();
-                        obj.rate = rate;
+                        obj.rate = reader.ReadInt32();
                     }
                     else
                     {
@@ -511,8 +501,7 @@ namespace com.obrevel.xy.proto
                                 obj = new global::com.obrevel.xy.proto.PropsParam_9();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
-                            int round = reader.ReadInt32();
-                            obj.round = round;
+                            obj.round = reader.ReadInt32();
                         }
                         else
                         {
@@ -525,8 +514,7 @@ namespace com.obrevel.xy.proto
                                     obj = new global::com.obrevel.xy.proto.PropsParam_9();
                                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 }
-                                int buffId = reader.ReadInt32();
-                                obj.buffId = buffId;
+                                obj.buffId = reader.ReadInt32();
                             }
                             else
                             {
@@ -731,8 +719,7 @@ namespace com.obrevel.xy.proto
                     }
                     // Field 1 is a plain variant here, not a sub-message, so it must stay in step
                     // with the Write above.
-                    int id = reader.ReadInt32();
-                    obj.id = id;
+                    obj.id = reader.ReadInt32();
                 }
                 else
                 {
@@ -764,8 +751,7 @@ namespace com.obrevel.xy.proto
                                 obj = new global::com.obrevel.xy.proto.ProvinceMap();
                                 ProtoBuf.ProtoReader.NoteObject(obj, reader);
                             }
-                            int areaMapId = reader.ReadInt32();
-                            obj.areaMapId = areaMapId;
+                            obj.areaMapId = reader.ReadInt32();
                         }
                         else
                         {
@@ -778,8 +764,7 @@ namespace com.obrevel.xy.proto
                                     obj = new global::com.obrevel.xy.proto.ProvinceMap();
                                     ProtoBuf.ProtoReader.NoteObject(obj, reader);
                                 }
-                                int entranceSceneId = reader.ReadInt32();
-                                obj.entranceSceneId = entranceSceneId;
+                                obj.entranceSceneId = reader.ReadInt32();
                             }
                             else
                             {
@@ -794,8 +779,7 @@ namespace com.obrevel.xy.proto
                                     }
                                     // For a field that appears more than once, the last value
                                     // wins.
-                                    bool showable = reader.ReadBoolean();
-                                    obj.showable = showable;
+                                    obj.showable = reader.ReadBoolean();
                                 }
                                 else
                                 {
@@ -893,8 +877,7 @@ namespace com.obrevel.xy.proto
                             obj = new global::com.obrevel.xy.proto.PveGameVideo();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int npcMonsterId = reader.ReadInt32();
-                        obj.npcMonsterId = npcMonsterId;
+                        obj.npcMonsterId = reader.ReadInt32();
                     }
                     else
                     {
@@ -1140,8 +1123,7 @@ namespace com.obrevel.xy.proto
                             obj = new global::com.obrevel.xy.proto.PvpInviteNotify();
                             ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int remainTime = reader.ReadInt32();
-                        obj.remainTime = remainTime;
+                        obj.remainTime = reader.ReadInt32();
                     }
                     else
                     {

@@ -471,8 +471,7 @@ namespace com.obrevel.xy.proto
                             value = (com.obrevel.xy.proto.Section)obj;
                         }
                         // Any non-zero varint reads as true.
-                        bool res = source.ReadBoolean();
-                        value.all = res;
+                        value.all = source.ReadBoolean();
                         break;
                     }
                     #endregion
@@ -1125,8 +1124,7 @@ namespace com.obrevel.xy.proto
                             ProtoBuf.ProtoReader.NoteObject(obj, source);
                             value = (com.obrevel.xy.proto.ShopItem)obj;
                         }
-                        bool res = source.ReadBoolean();
-                        value.sell = res;
+                        value.sell = source.ReadBoolean();
                         break;
                     }
                     #endregion

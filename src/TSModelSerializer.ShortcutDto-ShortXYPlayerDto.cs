@@ -41,8 +41,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    int tmp8 = source.ReadInt32();
-                    obj.key = tmp8;
+                    obj.key = source.ReadInt32();
                     break;
                 case 3:
                     if (obj == null) {
@@ -50,8 +49,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    int tmp9 = source.ReadInt32();
-                    obj.type = tmp9;
+                    obj.type = source.ReadInt32();
                     break;
                 case 4:
                     if (obj == null) {
@@ -59,8 +57,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    int tmp12 = source.ReadInt32();
-                    obj.value = tmp12;
+                    obj.value = source.ReadInt32();
                     break;
                 default:
                     if (obj == null) {
@@ -538,8 +535,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    int tmp2 = source.ReadInt32();
-                    obj.grade = tmp2;
+                    obj.grade = source.ReadInt32();
                     break;
                 case 3:
                     if (obj == null) {
@@ -549,8 +545,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                     }
                     // This matches the int64 encoding from Write. For example, an exp of
                     // 5000000000 needs the 64-bit read to survive.
-                    long tmp3 = source.ReadInt64();
-                    obj.exp = tmp3;
+                    obj.exp = source.ReadInt64();
                     break;
                 case 4:
                     if (obj == null) {
@@ -558,8 +553,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    int tmp8 = source.ReadInt32();
-                    obj.power = tmp8;
+                    obj.power = source.ReadInt32();
                     break;
                 case 5:
                     if (obj == null) {
@@ -567,8 +561,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    int tmp10 = source.ReadInt32();
-                    obj.agility = tmp10;
+                    obj.agility = source.ReadInt32();
                     break;
                 case 6:
                     if (obj == null) {
@@ -576,8 +569,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    int tmp12 = source.ReadInt32();
-                    obj.intelligence = tmp12;
+                    obj.intelligence = source.ReadInt32();
                     break;
                 case 7:
                     if (obj == null) {
@@ -585,8 +577,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    int tmp14 = source.ReadInt32();
-                    obj.endurance = tmp14;
+                    obj.endurance = source.ReadInt32();
                     break;
                 case 8:
                     if (obj == null) {
@@ -594,8 +585,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    int tmp16 = source.ReadInt32();
-                    obj.spirit = tmp16;
+                    obj.spirit = source.ReadInt32();
                     break;
                 case 9:
                     if (obj == null) {
@@ -737,8 +727,7 @@ public sealed partial class TSModelSerializer : global::ProtoBuf.Meta.TypeModel 
                         global::ProtoBuf.ProtoReader.NoteObject(created, source);
                         obj = created;
                     }
-                    int tmp = source.ReadInt32();
-                    obj.id = tmp;
+                    obj.id = source.ReadInt32();
                     break;
                 case 2:
                     if (obj == null) {

@@ -111,8 +111,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp3, reader);
               obj = tmp3;
             }
-            int tmp4 = reader.ReadInt32();
-            obj.grade = tmp4;
+            obj.grade = reader.ReadInt32();
             continue;
           case 3:
             if (obj == null) {
@@ -120,8 +119,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp5, reader);
               obj = tmp5;
             }
-            long tmp6 = reader.ReadInt64();
-            obj.exp = tmp6;
+            obj.exp = reader.ReadInt64();
             continue;
           case 4:
             if (obj == null) {
@@ -129,8 +127,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp7, reader);
               obj = tmp7;
             }
-            int tmp8 = reader.ReadInt32();
-            obj.power = tmp8;
+            obj.power = reader.ReadInt32();
             continue;
           case 5:
             if (obj == null) {
@@ -138,8 +135,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp9, reader);
               obj = tmp9;
             }
-            int tmp10 = reader.ReadInt32();
-            obj.agility = tmp10;
+            obj.agility = reader.ReadInt32();
             continue;
           case 6:
             if (obj == null) {
@@ -147,8 +143,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp11, reader);
               obj = tmp11;
             }
-            int tmp12 = reader.ReadInt32();
-            obj.intelligence = tmp12;
+            obj.intelligence = reader.ReadInt32();
             continue;
           case 7:
             if (obj == null) {
@@ -156,8 +151,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp13, reader);
               obj = tmp13;
             }
-            int tmp14 = reader.ReadInt32();
-            obj.endurance = tmp14;
+            obj.endurance = reader.ReadInt32();
             continue;
           case 8:
             if (obj == null) {
@@ -165,8 +159,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp15, reader);
               obj = tmp15;
             }
-            int tmp16 = reader.ReadInt32();
-            obj.spirit = tmp16;
+            obj.spirit = reader.ReadInt32();
             continue;
           case 9:
             if (obj == null) {
@@ -193,8 +186,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp22, reader);
               obj = tmp22;
             }
-            int tmp23 = reader.ReadInt32();
-            obj.cultivationId = tmp23;
+            obj.cultivationId = reader.ReadInt32();
             continue;
           case 12:
             if (obj == null) {
@@ -202,8 +194,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp24, reader);
               obj = tmp24;
             }
-            long tmp25 = reader.ReadInt64();
-            obj.spiritualPower = tmp25;
+            obj.spiritualPower = reader.ReadInt64();
             continue;
           default:
             // Unrecognised field numbers still force the instance to exist, so their bytes can be
@@ -428,8 +419,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp10, reader);
               obj = tmp10;
             }
-            int tmp11 = reader.ReadInt32();
-            obj.grade = tmp11;
+            obj.grade = reader.ReadInt32();
             continue;
           case 5:
             if (obj == null) {
@@ -439,8 +429,7 @@ namespace com.obrevel.xy.proto {
             }
             // The value must arrive as Fixed32 to match the Write side. Another wire type here
             // makes the reader fail, not convert.
-            float tmp13 = reader.ReadSingle();
-            obj.x = tmp13;
+            obj.x = reader.ReadSingle();
             continue;
           case 6:
             if (obj == null) {
@@ -448,8 +437,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp14, reader);
               obj = tmp14;
             }
-            float tmp15 = reader.ReadSingle();
-            obj.y = tmp15;
+            obj.y = reader.ReadSingle();
             continue;
           case 7:
             if (obj == null) {
@@ -457,8 +445,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp16, reader);
               obj = tmp16;
             }
-            int tmp17 = reader.ReadInt32();
-            obj.sceneId = tmp17;
+            obj.sceneId = reader.ReadInt32();
             continue;
           case 8:
             if (obj == null) {
@@ -466,8 +453,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp18, reader);
               obj = tmp18;
             }
-            int tmp19 = reader.ReadInt32();
-            obj.moveSpeed = tmp19;
+            obj.moveSpeed = reader.ReadInt32();
             continue;
           case 9:
             if (obj == null) {
@@ -475,8 +461,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp20, reader);
               obj = tmp20;
             }
-            int tmp21 = reader.ReadInt32();
-            obj.gender = tmp21;
+            obj.gender = reader.ReadInt32();
             continue;
           case 10:
             if (obj == null) {
@@ -484,8 +469,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp22, reader);
               obj = tmp22;
             }
-            int tmp23 = reader.ReadInt32();
-            obj.heroId = tmp23;
+            obj.heroId = reader.ReadInt32();
             continue;
           case 11:
             if (obj == null) {
@@ -509,8 +493,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp29, reader);
               obj = tmp29;
             }
-            int tmp30 = reader.ReadInt32();
-            obj.escortId = tmp30;
+            obj.escortId = reader.ReadInt32();
             continue;
           case 13:
             if (obj == null) {
@@ -518,8 +501,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp31, reader);
               obj = tmp31;
             }
-            bool tmp32 = reader.ReadBoolean();
-            obj.gm = tmp32;
+            obj.gm = reader.ReadBoolean();
             continue;
           case 14:
             if (obj == null) {
@@ -527,8 +509,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp33, reader);
               obj = tmp33;
             }
-            bool tmp34 = reader.ReadBoolean();
-            obj.game = tmp34;
+            obj.game = reader.ReadBoolean();
             continue;
           case 15:
             if (obj == null) {
@@ -536,8 +517,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp35, reader);
               obj = tmp35;
             }
-            int tmp36 = reader.ReadInt32();
-            obj.shotId = tmp36;
+            obj.shotId = reader.ReadInt32();
             continue;
           case 16:
             if (obj == null) {
@@ -545,8 +525,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp37, reader);
               obj = tmp37;
             }
-            int tmp38 = reader.ReadInt32();
-            obj.followPetId = tmp38;
+            obj.followPetId = reader.ReadInt32();
             continue;
           case 17:
             if (obj == null) {
@@ -554,8 +533,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp39, reader);
               obj = tmp39;
             }
-            int tmp40 = reader.ReadInt32();
-            obj.titleId = tmp40;
+            obj.titleId = reader.ReadInt32();
             continue;
           case 18:
             if (obj == null) {
@@ -592,8 +570,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp45, reader);
               obj = tmp45;
             }
-            bool tmp46 = reader.ReadBoolean();
-            obj.instructor = tmp46;
+            obj.instructor = reader.ReadBoolean();
             continue;
           case 20:
             if (obj == null) {
@@ -633,8 +610,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp57, reader);
               obj = tmp57;
             }
-            int tmp58 = reader.ReadInt32();
-            obj.charm = tmp58;
+            obj.charm = reader.ReadInt32();
             continue;
           case 23:
             if (obj == null) {
@@ -666,8 +642,7 @@ namespace com.obrevel.xy.proto {
               ProtoReader.NoteObject(tmp63, reader);
               obj = tmp63;
             }
-            int tmp64 = reader.ReadInt32();
-            obj.position = tmp64;
+            obj.position = reader.ReadInt32();
             continue;
           // Any field number outside 1–25 is kept as extension data and re-emitted by Write.
           default:

@@ -310,8 +310,7 @@ namespace com.obrevel.xy.proto {
                         }
                         // Scalars simply overwrite, so if a field number repeats, the last value
                         // in the stream wins.
-                        int idValue = reader.ReadInt32();
-                        obj.id = idValue;
+                        obj.id = reader.ReadInt32();
                         continue;
                     case 2:
                         if ((obj == null)) {
@@ -340,80 +339,70 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int typeValue = reader.ReadInt32();
-                        obj.type = typeValue;
+                        obj.type = reader.ReadInt32();
                         continue;
                     case 5:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int targetType = reader.ReadInt32();
-                        obj.targetType = targetType;
+                        obj.targetType = reader.ReadInt32();
                         continue;
                     case 6:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int targetCount = reader.ReadInt32();
-                        obj.targetCount = targetCount;
+                        obj.targetCount = reader.ReadInt32();
                         continue;
                     case 7:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int mp = reader.ReadInt32();
-                        obj.mp = mp;
+                        obj.mp = reader.ReadInt32();
                         continue;
                     case 8:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int logicId = reader.ReadInt32();
-                        obj.logicId = logicId;
+                        obj.logicId = reader.ReadInt32();
                         continue;
                     case 9:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int targetSelectType = reader.ReadInt32();
-                        obj.targetSelectType = targetSelectType;
+                        obj.targetSelectType = reader.ReadInt32();
                         continue;
                     case 10:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int coolRound = reader.ReadInt32();
-                        obj.coolRound = coolRound;
+                        obj.coolRound = reader.ReadInt32();
                         continue;
                     case 11:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int mood = reader.ReadInt32();
-                        obj.mood = mood;
+                        obj.mood = reader.ReadInt32();
                         continue;
                     case 12:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int targetSelectId = reader.ReadInt32();
-                        obj.targetSelectId = targetSelectId;
+                        obj.targetSelectId = reader.ReadInt32();
                         continue;
                     case 13:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int flowId = reader.ReadInt32();
-                        obj.flowId = flowId;
+                        obj.flowId = reader.ReadInt32();
                         continue;
                     case 15:
                         if ((obj == null)) {
@@ -692,8 +681,7 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int effectType = reader.ReadInt32();
-                        obj.effectType = effectType;
+                        obj.effectType = reader.ReadInt32();
                         continue;
                     case 34:
                         if ((obj == null)) {
@@ -736,32 +724,28 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int category = reader.ReadInt32();
-                        obj.category = category;
+                        obj.category = reader.ReadInt32();
                         continue;
                     case 37:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int effectPosition = reader.ReadInt32();
-                        obj.effectPosition = effectPosition;
+                        obj.effectPosition = reader.ReadInt32();
                         continue;
                     case 38:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int hitEffectPosition = reader.ReadInt32();
-                        obj.hitEffectPosition = hitEffectPosition;
+                        obj.hitEffectPosition = reader.ReadInt32();
                         continue;
                     case 39:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int hitEffectScope = reader.ReadInt32();
-                        obj.hitEffectScope = hitEffectScope;
+                        obj.hitEffectScope = reader.ReadInt32();
                         continue;
                     case 40:
                         if ((obj == null)) {
@@ -778,24 +762,21 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int selfType = reader.ReadInt32();
-                        obj.selfType = selfType;
+                        obj.selfType = reader.ReadInt32();
                         continue;
                     case 42:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int clientSelectType = reader.ReadInt32();
-                        obj.clientSelectType = clientSelectType;
+                        obj.clientSelectType = reader.ReadInt32();
                         continue;
                     case 43:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int hitRecoverMp = reader.ReadInt32();
-                        obj.hitRecoverMp = hitRecoverMp;
+                        obj.hitRecoverMp = reader.ReadInt32();
                         continue;
                     case 44:
                         if ((obj == null)) {
@@ -812,24 +793,21 @@ namespace com.obrevel.xy.proto {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int vocationType = reader.ReadInt32();
-                        obj.vocationType = vocationType;
+                        obj.vocationType = reader.ReadInt32();
                         continue;
                     case 47:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int triggerTrickType = reader.ReadInt32();
-                        obj.triggerTrickType = triggerTrickType;
+                        obj.triggerTrickType = reader.ReadInt32();
                         continue;
                     case 48:
                         if ((obj == null)) {
                             obj = new com.obrevel.xy.proto.Skill();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
-                        int elementType = reader.ReadInt32();
-                        obj.elementType = elementType;
+                        obj.elementType = reader.ReadInt32();
                         continue;
                 }
                 // Any field number without a case, including numbers absent from the switch, is

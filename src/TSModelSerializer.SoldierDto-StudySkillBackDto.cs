@@ -203,8 +203,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sSoldierDto2, reader);
 						value = sSoldierDto2;
 					}
-					int num = reader.ReadInt32();
-					value.mp = num;
+					value.mp = reader.ReadInt32();
 				}
 				else if (fieldNumber == 3)
 				{
@@ -214,8 +213,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sSoldierDto3, reader);
 						value = sSoldierDto3;
 					}
-					int num2 = reader.ReadInt32();
-					value.hp = num2;
+					value.hp = reader.ReadInt32();
 				}
 				else if (fieldNumber == 4)
 				{
@@ -225,8 +223,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sSoldierDto4, reader);
 						value = sSoldierDto4;
 					}
-					int num3 = reader.ReadInt32();
-					value.phyAttack = num3;
+					value.phyAttack = reader.ReadInt32();
 				}
 				else if (fieldNumber == 5)
 				{
@@ -236,8 +233,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sSoldierDto5, reader);
 						value = sSoldierDto5;
 					}
-					int num4 = reader.ReadInt32();
-					value.phyDefense = num4;
+					value.phyDefense = reader.ReadInt32();
 				}
 				else if (fieldNumber == 6)
 				{
@@ -247,8 +243,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sSoldierDto6, reader);
 						value = sSoldierDto6;
 					}
-					int num5 = reader.ReadInt32();
-					value.magicAttack = num5;
+					value.magicAttack = reader.ReadInt32();
 				}
 				else if (fieldNumber == 7)
 				{
@@ -258,8 +253,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sSoldierDto7, reader);
 						value = sSoldierDto7;
 					}
-					int num6 = reader.ReadInt32();
-					value.magicDefense = num6;
+					value.magicDefense = reader.ReadInt32();
 				}
 				else if (fieldNumber == 8)
 				{
@@ -269,8 +263,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sSoldierDto8, reader);
 						value = sSoldierDto8;
 					}
-					int num7 = reader.ReadInt32();
-					value.actionSpeed = num7;
+					value.actionSpeed = reader.ReadInt32();
 				}
 				else if (fieldNumber == 9)
 				{
@@ -294,8 +287,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sSoldierDto10, reader);
 						value = sSoldierDto10;
 					}
-					bool flag = reader.ReadBoolean();
-					value.dead = flag;
+					value.dead = reader.ReadBoolean();
 				}
 				else if (fieldNumber == 11)
 				{
@@ -305,8 +297,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sSoldierDto11, reader);
 						value = sSoldierDto11;
 					}
-					int num8 = reader.ReadInt32();
-					value.maxHp = num8;
+					value.maxHp = reader.ReadInt32();
 				}
 				else if (fieldNumber == 12)
 				{
@@ -316,8 +307,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sSoldierDto12, reader);
 						value = sSoldierDto12;
 					}
-					int num9 = reader.ReadInt32();
-					value.petId = num9;
+					value.petId = reader.ReadInt32();
 				}
 				else if (fieldNumber == 13)
 				{
@@ -327,8 +317,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sSoldierDto13, reader);
 						value = sSoldierDto13;
 					}
-					int num10 = reader.ReadInt32();
-					value.skillPoint = num10;
+					value.skillPoint = reader.ReadInt32();
 				}
 				else if (fieldNumber == 14)
 				{
@@ -338,8 +327,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sSoldierDto14, reader);
 						value = sSoldierDto14;
 					}
-					int num11 = reader.ReadInt32();
-					value.maxMp = num11;
+					value.maxMp = reader.ReadInt32();
 				}
 				else if (fieldNumber == 15)
 				{
@@ -425,8 +413,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sSoldierDto17, reader);
 						value = sSoldierDto17;
 					}
-					int num14 = reader.ReadInt32();
-					value.gameAiId = num14;
+					value.gameAiId = reader.ReadInt32();
 				}
 				else if (fieldNumber == 18)
 				{
@@ -466,8 +453,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sSoldierDto19, reader);
 						value = sSoldierDto19;
 					}
-					int num16 = reader.ReadInt32();
-					value.grade = num16;
+					value.grade = reader.ReadInt32();
 				}
 				else if (fieldNumber == 20)
 				{
@@ -477,8 +463,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sSoldierDto20, reader);
 						value = sSoldierDto20;
 					}
-					int num17 = reader.ReadInt32();
-					value.monsterId = num17;
+					value.monsterId = reader.ReadInt32();
 				}
 				else if (fieldNumber == 21)
 				{
@@ -488,8 +473,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sSoldierDto21, reader);
 						value = sSoldierDto21;
 					}
-					int num18 = reader.ReadInt32();
-					value.cultivationId = num18;
+					value.cultivationId = reader.ReadInt32();
 				}
 				else
 				{
@@ -603,8 +587,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sSquelchState3, reader);
 						value = sSquelchState3;
 					}
-					int num = reader.ReadInt32();
-					value.hp = num;
+					value.hp = reader.ReadInt32();
 				}
 				else
 				{
@@ -679,8 +662,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sStair, reader);
 						value = sStair;
 					}
-					int num = reader.ReadInt32();
-					value.id = num;
+					value.id = reader.ReadInt32();
 				}
 				else if (fieldNumber == 2)
 				{
@@ -704,8 +686,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sStair3, reader);
 						value = sStair3;
 					}
-					int num2 = reader.ReadInt32();
-					value.minScore = num2;
+					value.minScore = reader.ReadInt32();
 				}
 				else if (fieldNumber == 4)
 				{
@@ -715,8 +696,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sStair4, reader);
 						value = sStair4;
 					}
-					int num3 = reader.ReadInt32();
-					value.minJoinCount = num3;
+					value.minJoinCount = reader.ReadInt32();
 				}
 				else
 				{
@@ -792,8 +772,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(sStaticConfig, reader);
 						value = sStaticConfig;
 					}
-					int num = reader.ReadInt32();
-					value.id = num;
+					value.id = reader.ReadInt32();
 				}
 				else if (fieldNumber == 2)
 				{

@@ -205,8 +205,7 @@ namespace com.obrevel.xy.proto {
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
             }
-            int currentCount = source.ReadInt32();
-            value.currentCount = currentCount;
+            value.currentCount = source.ReadInt32();
             break;
           }
           case 4: {
@@ -215,8 +214,7 @@ namespace com.obrevel.xy.proto {
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
             }
-            int index = source.ReadInt32();
-            value.index = index;
+            value.index = source.ReadInt32();
             break;
           }
           default: {
@@ -290,8 +288,7 @@ namespace com.obrevel.xy.proto {
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
             }
-            int missionTargetId = source.ReadInt32();
-            value.missionTargetId = missionTargetId;
+            value.missionTargetId = source.ReadInt32();
             break;
           }
           case 3: {
@@ -300,8 +297,7 @@ namespace com.obrevel.xy.proto {
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
             }
-            int missionTargetCount = source.ReadInt32();
-            value.missionTargetCount = missionTargetCount;
+            value.missionTargetCount = source.ReadInt32();
             break;
           }
           default: {
@@ -373,8 +369,7 @@ namespace com.obrevel.xy.proto {
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
             }
-            int gemId = source.ReadInt32();
-            value.gemId = gemId;
+            value.gemId = source.ReadInt32();
             break;
           }
           case 3: {
@@ -383,8 +378,7 @@ namespace com.obrevel.xy.proto {
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
             }
-            int gemCount = source.ReadInt32();
-            value.gemCount = gemCount;
+            value.gemCount = source.ReadInt32();
             break;
           }
           default: {
@@ -472,8 +466,7 @@ namespace com.obrevel.xy.proto {
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
             }
-            int tollgateId = source.ReadInt32();
-            value.tollgateId = tollgateId;
+            value.tollgateId = source.ReadInt32();
             break;
           }
           case 3: {
@@ -482,8 +475,7 @@ namespace com.obrevel.xy.proto {
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
             }
-            int tollgateCount = source.ReadInt32();
-            value.tollgateCount = tollgateCount;
+            value.tollgateCount = source.ReadInt32();
             break;
           }
           case 4: {
@@ -506,8 +498,7 @@ namespace com.obrevel.xy.proto {
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
             }
-            bool autoGuide = source.ReadBoolean();
-            value.autoGuide = autoGuide;
+            value.autoGuide = source.ReadBoolean();
             break;
           }
           default: {
@@ -592,8 +583,7 @@ namespace com.obrevel.xy.proto {
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
             }
-            int tollgateId = source.ReadInt32();
-            value.tollgateId = tollgateId;
+            value.tollgateId = source.ReadInt32();
             break;
           }
           case 3: {
@@ -602,8 +592,7 @@ namespace com.obrevel.xy.proto {
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
             }
-            int tollgateWinCount = source.ReadInt32();
-            value.tollgateWinCount = tollgateWinCount;
+            value.tollgateWinCount = source.ReadInt32();
             break;
           }
           case 4: {
@@ -624,8 +613,7 @@ namespace com.obrevel.xy.proto {
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
             }
-            bool autoGuide = source.ReadBoolean();
-            value.autoGuide = autoGuide;
+            value.autoGuide = source.ReadBoolean();
             break;
           }
           default: {
@@ -703,8 +691,7 @@ namespace com.obrevel.xy.proto {
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
             }
-            int npcId = source.ReadInt32();
-            value.npcId = npcId;
+            value.npcId = source.ReadInt32();
             break;
           }
           case 3: {
@@ -713,8 +700,7 @@ namespace com.obrevel.xy.proto {
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
             }
-            int talkCount = source.ReadInt32();
-            value.talkCount = talkCount;
+            value.talkCount = source.ReadInt32();
             break;
           }
           case 4: {
@@ -723,8 +709,7 @@ namespace com.obrevel.xy.proto {
               global::ProtoBuf.ProtoReader.NoteObject(created, source);
               value = created;
             }
-            bool autoGuide = source.ReadBoolean();
-            value.autoGuide = autoGuide;
+            value.autoGuide = source.ReadBoolean();
             break;
           }
           default: {

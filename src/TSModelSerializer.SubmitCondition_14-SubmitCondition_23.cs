@@ -54,8 +54,7 @@ namespace com.obrevel.xy.proto
 					}
 					// ReadSingle reads a 32-bit float for x. Fields 3 and 4 read y and radius the
 					// same way.
-					float num2 = b.ReadSingle();
-					a.x = num2;
+					a.x = b.ReadSingle();
 					continue;
 				}
 				if (num == 3)
@@ -66,8 +65,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(subItem3 = new SubmitCondition_14(), b);
 						a = subItem3;
 					}
-					float num3 = b.ReadSingle();
-					a.y = num3;
+					a.y = b.ReadSingle();
 					continue;
 				}
 				if (num == 4)
@@ -78,8 +76,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(subItem4 = new SubmitCondition_14(), b);
 						a = subItem4;
 					}
-					float num4 = b.ReadSingle();
-					a.radius = num4;
+					a.radius = b.ReadSingle();
 					continue;
 				}
 				if (num == 5)
@@ -90,8 +87,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(subItem5 = new SubmitCondition_14(), b);
 						a = subItem5;
 					}
-					int num5 = b.ReadInt32();
-					a.sceneId = num5;
+					a.sceneId = b.ReadInt32();
 					continue;
 				}
 				// Every field number other than 1 to 6 lands here. Field 6 is handled in the else
@@ -187,8 +183,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(subItem = new SubmitCondition_15(), b);
 						a = subItem;
 					}
-					int num2 = b.ReadInt32();
-					a.count = num2;
+					a.count = b.ReadInt32();
 				}
 				else
 				{
@@ -274,8 +269,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(subItem = new SubmitCondition_16(), b);
 						a = subItem;
 					}
-					int num2 = b.ReadInt32();
-					a.count = num2;
+					a.count = b.ReadInt32();
 				}
 				else
 				{
@@ -357,8 +351,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(subItem = new SubmitCondition_17(), b);
 						a = subItem;
 					}
-					int num2 = b.ReadInt32();
-					a.questionTypeId = num2;
+					a.questionTypeId = b.ReadInt32();
 				}
 				else
 				{
@@ -468,8 +461,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(subItem2 = new SubmitCondition_18(), b);
 						a = subItem2;
 					}
-					int num2 = b.ReadInt32();
-					a.equipmentId = num2;
+					a.equipmentId = b.ReadInt32();
 				}
 				else if (num == 3)
 				{
@@ -479,8 +471,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(subItem3 = new SubmitCondition_18(), b);
 						a = subItem3;
 					}
-					int num3 = b.ReadInt32();
-					a.starCount = num3;
+					a.starCount = b.ReadInt32();
 				}
 				else
 				{
@@ -564,8 +555,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(subItem2 = new SubmitCondition_19(), b);
 						a = subItem2;
 					}
-					int num2 = b.ReadInt32();
-					a.equipmentId = num2;
+					a.equipmentId = b.ReadInt32();
 				}
 				else if (num == 3)
 				{
@@ -575,8 +565,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(subItem3 = new SubmitCondition_19(), b);
 						a = subItem3;
 					}
-					int num3 = b.ReadInt32();
-					a.star = num3;
+					a.star = b.ReadInt32();
 				}
 				else
 				{
@@ -665,8 +654,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(subItem2 = new SubmitCondition_2(), b);
 						a = subItem2;
 					}
-					int num2 = b.ReadInt32();
-					a.itemId = num2;
+					a.itemId = b.ReadInt32();
 				}
 				else if (num == 3)
 				{
@@ -676,8 +664,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(subItem3 = new SubmitCondition_2(), b);
 						a = subItem3;
 					}
-					int num3 = b.ReadInt32();
-					a.itemCount = num3;
+					a.itemCount = b.ReadInt32();
 				}
 				else
 				{
@@ -757,8 +744,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(subItem2 = new SubmitCondition_20(), b);
 						a = subItem2;
 					}
-					int num2 = b.ReadInt32();
-					a.escortCount = num2;
+					a.escortCount = b.ReadInt32();
 				}
 				else
 				{
@@ -902,8 +888,7 @@ namespace com.obrevel.xy.proto
 						ProtoReader.NoteObject(subItem2 = new SubmitCondition_22(), b);
 						a = subItem2;
 					}
-					int num2 = b.ReadInt32();
-					a.gold = num2;
+					a.gold = b.ReadInt32();
 				}
 				else
 				{

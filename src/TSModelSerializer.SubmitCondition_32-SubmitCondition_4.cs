@@ -85,8 +85,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_32()),reader);
                         }
-                        int field = reader.ReadInt32();
-                        obj.petId = field;
+                        obj.petId = reader.ReadInt32();
                         continue;
                     }
                     
@@ -95,8 +94,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_32()),reader);
                         }
-                        int field = reader.ReadInt32();
-                        obj.petCount = field;
+                        obj.petCount = reader.ReadInt32();
                         continue;
                     }
                     
@@ -208,8 +206,7 @@ namespace com.obrevel.xy.proto {
                         }
                         // Field 2 on this type holds a four-byte float. On every other type here,
                         // field 2 holds an integer varint, so the layouts are not interchangeable.
-                        float field = reader.ReadSingle();
-                        obj.x = field;
+                        obj.x = reader.ReadSingle();
                         continue;
                     }
                     
@@ -218,8 +215,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_33()),reader);
                         }
-                        float field = reader.ReadSingle();
-                        obj.y = field;
+                        obj.y = reader.ReadSingle();
                         continue;
                     }
                     
@@ -228,8 +224,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_33()),reader);
                         }
-                        float field = reader.ReadSingle();
-                        obj.radius = field;
+                        obj.radius = reader.ReadSingle();
                         continue;
                     }
                     
@@ -238,8 +233,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_33()),reader);
                         }
-                        int field = reader.ReadInt32();
-                        obj.sceneId = field;
+                        obj.sceneId = reader.ReadInt32();
                         continue;
                     }
                     
@@ -262,8 +256,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_33()),reader);
                         }
-                        int field = reader.ReadInt32();
-                        obj.propsId = field;
+                        obj.propsId = reader.ReadInt32();
                         continue;
                     }
                     
@@ -272,8 +265,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_33()),reader);
                         }
-                        int field = reader.ReadInt32();
-                        obj.applyCount = field;
+                        obj.applyCount = reader.ReadInt32();
                         continue;
                     }
                     
@@ -349,8 +341,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_34()),reader);
                         }
-                        int field = reader.ReadInt32();
-                        obj.copyId = field;
+                        obj.copyId = reader.ReadInt32();
                         continue;
                     }
                     
@@ -359,8 +350,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_34()),reader);
                         }
-                        int field = reader.ReadInt32();
-                        obj.passCount = field;
+                        obj.passCount = reader.ReadInt32();
                         continue;
                     }
                     
@@ -429,8 +419,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_35()),reader);
                         }
-                        int field = reader.ReadInt32();
-                        obj.copyId = field;
+                        obj.copyId = reader.ReadInt32();
                         continue;
                     }
                     
@@ -439,8 +428,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_35()),reader);
                         }
-                        int field = reader.ReadInt32();
-                        obj.passCount = field;
+                        obj.passCount = reader.ReadInt32();
                         continue;
                     }
                     
@@ -514,8 +502,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_36()),reader);
                         }
-                        int field = reader.ReadInt32();
-                        obj.equipmentId = field;
+                        obj.equipmentId = reader.ReadInt32();
                         continue;
                     }
                     
@@ -524,8 +511,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_36()),reader);
                         }
-                        int field = reader.ReadInt32();
-                        obj.identifyCount = field;
+                        obj.identifyCount = reader.ReadInt32();
                         continue;
                     }
                     
@@ -593,8 +579,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_37()),reader);
                         }
-                        int field = reader.ReadInt32();
-                        obj.equipmentId = field;
+                        obj.equipmentId = reader.ReadInt32();
                         continue;
                     }
                     
@@ -603,8 +588,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_37()),reader);
                         }
-                        int field = reader.ReadInt32();
-                        obj.refreshCount = field;
+                        obj.refreshCount = reader.ReadInt32();
                         continue;
                     }
                     
@@ -673,8 +657,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_38()),reader);
                         }
-                        int field = reader.ReadInt32();
-                        obj.equipmentId = field;
+                        obj.equipmentId = reader.ReadInt32();
                         continue;
                     }
                     
@@ -683,8 +666,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_38()),reader);
                         }
-                        int field = reader.ReadInt32();
-                        obj.starCount = field;
+                        obj.starCount = reader.ReadInt32();
                         continue;
                     }
                     
@@ -752,8 +734,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_39()),reader);
                         }
-                        int field = reader.ReadInt32();
-                        obj.escortCount = field;
+                        obj.escortCount = reader.ReadInt32();
                         continue;
                     }
                     

@@ -68,8 +68,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoReader.NoteObject(tmp6, reader);
                     obj = tmp6;
                 }
-                int tmp7 = reader.ReadInt32();
-                obj.count = tmp7;
+                obj.count = reader.ReadInt32();
                 continue;
             default:
                 if(obj == null) {
@@ -138,8 +137,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoReader.NoteObject(tmp6, reader);
                     obj = tmp6;
                 }
-                int tmp7 = reader.ReadInt32();
-                obj.winCount = tmp7;
+                obj.winCount = reader.ReadInt32();
                 continue;
             default:
                 if(obj == null) {
@@ -204,8 +202,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoReader.NoteObject(tmp6, reader);
                     obj = tmp6;
                 }
-                int tmp7 = reader.ReadInt32();
-                obj.contribution = tmp7;
+                obj.contribution = reader.ReadInt32();
                 continue;
             default:
                 if(obj == null) {
@@ -275,8 +272,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoReader.NoteObject(tmp6, reader);
                     obj = tmp6;
                 }
-                int tmp7 = reader.ReadInt32();
-                obj.propsId = tmp7;
+                obj.propsId = reader.ReadInt32();
                 continue;
             case 3:
                 if(obj == null) {
@@ -284,8 +280,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoReader.NoteObject(tmp8, reader);
                     obj = tmp8;
                 }
-                int tmp9 = reader.ReadInt32();
-                obj.applyCount = tmp9;
+                obj.applyCount = reader.ReadInt32();
                 continue;
             default:
                 if(obj == null) {
@@ -353,8 +348,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoReader.NoteObject(tmp6, reader);
                     obj = tmp6;
                 }
-                int tmp7 = reader.ReadInt32();
-                obj.equipmentId = tmp7;
+                obj.equipmentId = reader.ReadInt32();
                 continue;
             case 3:
                 if(obj == null) {
@@ -362,8 +356,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoReader.NoteObject(tmp8, reader);
                     obj = tmp8;
                 }
-                int tmp9 = reader.ReadInt32();
-                obj.identifyCount = tmp9;
+                obj.identifyCount = reader.ReadInt32();
                 continue;
             default:
                 if(obj == null) {
@@ -430,8 +423,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoReader.NoteObject(tmp6, reader);
                     obj = tmp6;
                 }
-                int tmp7 = reader.ReadInt32();
-                obj.equipmentId = tmp7;
+                obj.equipmentId = reader.ReadInt32();
                 continue;
             case 3:
                 if(obj == null) {
@@ -439,8 +431,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoReader.NoteObject(tmp8, reader);
                     obj = tmp8;
                 }
-                int tmp9 = reader.ReadInt32();
-                obj.refreshCount = tmp9;
+                obj.refreshCount = reader.ReadInt32();
                 continue;
             default:
                 if(obj == null) {
@@ -507,8 +498,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoReader.NoteObject(tmp6, reader);
                     obj = tmp6;
                 }
-                int tmp7 = reader.ReadInt32();
-                obj.equipmentId = tmp7;
+                obj.equipmentId = reader.ReadInt32();
                 continue;
             case 3:
                 if(obj == null) {
@@ -516,8 +506,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoReader.NoteObject(tmp8, reader);
                     obj = tmp8;
                 }
-                int tmp9 = reader.ReadInt32();
-                obj.embedGemCount = tmp9;
+                obj.embedGemCount = reader.ReadInt32();
                 continue;
             default:
                 if(obj == null) {
@@ -681,8 +670,7 @@ namespace com.obrevel.xy.proto {
                     obj = tmp12;
                 }
                 // A repeated petId keeps the last value read.
-                int tmp13 = reader.ReadInt32();
-                obj.petId = tmp13;
+                obj.petId = reader.ReadInt32();
                 continue;
             case 4:
                 if(obj == null) {

@@ -43,8 +43,7 @@ namespace com.obrevel.xy.proto {
 					// A scalar that appears more than once is overwritten, so the last value on
 					// the wire wins. If the field is absent, the value stays at 0 or whatever the
 					// passed instance already held.
-					int newnpcMonsterId = source.ReadInt32();
-					instance.npcMonsterId = newnpcMonsterId;
+					instance.npcMonsterId = source.ReadInt32();
 					break;
 				case 3:
 					if(instance == null) {
@@ -156,16 +155,14 @@ namespace com.obrevel.xy.proto {
 						instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_14();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 						}
-					int newpetId = source.ReadInt32();
-					instance.petId = newpetId;
+					instance.petId = source.ReadInt32();
 					break;
 				case 3:
 					if(instance == null) {
 						instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_14();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 						}
-					int newpropId = source.ReadInt32();
-					instance.propId = newpropId;
+					instance.propId = source.ReadInt32();
 					break;
 				case 4:
 					if(instance == null) {
@@ -308,16 +305,14 @@ namespace com.obrevel.xy.proto {
 						instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_16();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 						}
-					int newitemId = source.ReadInt32();
-					instance.itemId = newitemId;
+					instance.itemId = source.ReadInt32();
 					break;
 				case 3:
 					if(instance == null) {
 						instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_16();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 						}
-					int newshopId = source.ReadInt32();
-					instance.shopId = newshopId;
+					instance.shopId = source.ReadInt32();
 					break;
 				case 4:
 					if(instance == null) {
@@ -407,16 +402,14 @@ namespace com.obrevel.xy.proto {
 						instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_17();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 						}
-					int newitemId = source.ReadInt32();
-					instance.itemId = newitemId;
+					instance.itemId = source.ReadInt32();
 					break;
 				case 3:
 					if(instance == null) {
 						instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_17();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 						}
-					int newpropId = source.ReadInt32();
-					instance.propId = newpropId;
+					instance.propId = source.ReadInt32();
 					break;
 				case 4:
 					if(instance == null) {
@@ -513,8 +506,7 @@ namespace com.obrevel.xy.proto {
 						instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_18();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 						}
-					int newsceneId = source.ReadInt32();
-					instance.sceneId = newsceneId;
+					instance.sceneId = source.ReadInt32();
 					break;
 				default:
 					if(instance == null) {
@@ -597,16 +589,14 @@ namespace com.obrevel.xy.proto {
 						instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_19();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 						}
-					int newnpcMonsterId = source.ReadInt32();
-					instance.npcMonsterId = newnpcMonsterId;
+					instance.npcMonsterId = source.ReadInt32();
 					break;
 				case 3:
 					if(instance == null) {
 						instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_19();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 						}
-					int newitemId = source.ReadInt32();
-					instance.itemId = newitemId;
+					instance.itemId = source.ReadInt32();
 					break;
 				case 4:
 					if(instance == null) {
@@ -626,8 +616,7 @@ namespace com.obrevel.xy.proto {
 						instance = new global::com.obrevel.xy.proto.SystemNoticeNotify_19();
 						global::ProtoBuf.ProtoReader.NoteObject(instance, source);
 						}
-					int newitemCount = source.ReadInt32();
-					instance.itemCount = newitemCount;
+					instance.itemCount = source.ReadInt32();
 					break;
 				default:
 					if(instance == null) {

@@ -120,8 +120,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(val, reader);
                             obj = val;
                         }
-                        int mallId = reader.ReadInt32();
-                        obj.mallId = mallId;
+                        obj.mallId = reader.ReadInt32();
                         continue;
                 }
                 // Any field number without a case above ends up here. It is stored as extension
@@ -383,8 +382,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(val, reader);
                             obj = val;
                         }
-                        int days = reader.ReadInt32();
-                        obj.days = days;
+                        obj.days = reader.ReadInt32();
                         continue;
                 }
                 if ((obj == null))
@@ -566,8 +564,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(val, reader);
                             obj = val;
                         }
-                        int itemId = reader.ReadInt32();
-                        obj.itemId = itemId;
+                        obj.itemId = reader.ReadInt32();
                         continue;
                 }
                 if ((obj == null))
@@ -671,8 +668,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(val, reader);
                             obj = val;
                         }
-                        int itemId = reader.ReadInt32();
-                        obj.itemId = itemId;
+                        obj.itemId = reader.ReadInt32();
                         continue;
                     case 4:
                         if ((obj == null))
@@ -681,8 +677,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(val, reader);
                             obj = val;
                         }
-                        int count = reader.ReadInt32();
-                        obj.count = count;
+                        obj.count = reader.ReadInt32();
                         continue;
                 }
                 if ((obj == null))
@@ -778,8 +773,7 @@ namespace com.obrevel.xy.proto
                             ProtoReader.NoteObject(val, reader);
                             obj = val;
                         }
-                        int amount = reader.ReadInt32();
-                        obj.amount = amount;
+                        obj.amount = reader.ReadInt32();
                         continue;
                 }
                 if ((obj == null))

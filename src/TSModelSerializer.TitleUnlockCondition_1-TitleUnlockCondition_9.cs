@@ -37,8 +37,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
             // If field 2 appears more than once, the last value read is the one kept.
-            int fieldValue = reader.ReadInt32();
-            value.playerGrade = fieldValue;
+            value.playerGrade = reader.ReadInt32();
             continue; }
             // Any other field number is unknown here. It still forces an instance to exist, so
             // there is somewhere to keep the field.
@@ -113,8 +112,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             TitleUnlockCondition_10  created = new TitleUnlockCondition_10 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
-            int fieldValue = reader.ReadInt32();
-            value.propId = fieldValue;
+            value.propId = reader.ReadInt32();
             continue; }
             if((value == null)) {
             TitleUnlockCondition_10  created = new TitleUnlockCondition_10 ();
@@ -170,8 +168,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             TitleUnlockCondition_2  created = new TitleUnlockCondition_2 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
-            int fieldValue = reader.ReadInt32();
-            value.deposit = fieldValue;
+            value.deposit = reader.ReadInt32();
             continue; }
             if((value == null)) {
             TitleUnlockCondition_2  created = new TitleUnlockCondition_2 ();
@@ -227,8 +224,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             TitleUnlockCondition_3  created = new TitleUnlockCondition_3 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
-            int fieldValue = reader.ReadInt32();
-            value.petsTotal = fieldValue;
+            value.petsTotal = reader.ReadInt32();
             continue; }
             if((value == null)) {
             TitleUnlockCondition_3  created = new TitleUnlockCondition_3 ();
@@ -284,8 +280,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             TitleUnlockCondition_4  created = new TitleUnlockCondition_4 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
-            int fieldValue = reader.ReadInt32();
-            value.missionId = fieldValue;
+            value.missionId = reader.ReadInt32();
             continue; }
             if((value == null)) {
             TitleUnlockCondition_4  created = new TitleUnlockCondition_4 ();
@@ -341,8 +336,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             TitleUnlockCondition_5  created = new TitleUnlockCondition_5 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
-            int fieldValue = reader.ReadInt32();
-            value.winStreak = fieldValue;
+            value.winStreak = reader.ReadInt32();
             continue; }
             if((value == null)) {
             TitleUnlockCondition_5  created = new TitleUnlockCondition_5 ();
@@ -398,8 +392,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             TitleUnlockCondition_6  created = new TitleUnlockCondition_6 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
-            int fieldValue = reader.ReadInt32();
-            value.winTimes = fieldValue;
+            value.winTimes = reader.ReadInt32();
             continue; }
             if((value == null)) {
             TitleUnlockCondition_6  created = new TitleUnlockCondition_6 ();
@@ -455,8 +448,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             TitleUnlockCondition_7  created = new TitleUnlockCondition_7 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
-            int fieldValue = reader.ReadInt32();
-            value.times = fieldValue;
+            value.times = reader.ReadInt32();
             continue; }
             if((value == null)) {
             TitleUnlockCondition_7  created = new TitleUnlockCondition_7 ();
@@ -512,8 +504,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             TitleUnlockCondition_8  created = new TitleUnlockCondition_8 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
-            int fieldValue = reader.ReadInt32();
-            value.continueCheckInTimes = fieldValue;
+            value.continueCheckInTimes = reader.ReadInt32();
             continue; }
             if((value == null)) {
             TitleUnlockCondition_8  created = new TitleUnlockCondition_8 ();
@@ -569,8 +560,7 @@ public sealed partial class TSModelSerializer : TypeModel {
             TitleUnlockCondition_9  created = new TitleUnlockCondition_9 ();
             ProtoBuf.ProtoReader.NoteObject(created, reader);
             value = created; }
-            int fieldValue = reader.ReadInt32();
-            value.level = fieldValue;
+            value.level = reader.ReadInt32();
             continue; }
             if((value == null)) {
             TitleUnlockCondition_9  created = new TitleUnlockCondition_9 ();

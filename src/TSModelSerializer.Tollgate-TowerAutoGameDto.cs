@@ -188,8 +188,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int id = reader.ReadInt32();
-                        value.id = id;
+                        value.id = reader.ReadInt32();
                         break;
                     case 2:
                         if(value == null) {
@@ -197,8 +196,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int grade = reader.ReadInt32();
-                        value.grade = grade;
+                        value.grade = reader.ReadInt32();
                         break;
                     case 3:
                         if(value == null) {
@@ -206,8 +204,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int reliveSceneId = reader.ReadInt32();
-                        value.reliveSceneId = reliveSceneId;
+                        value.reliveSceneId = reader.ReadInt32();
                         break;
                     case 4:
                         if(value == null) {
@@ -215,8 +212,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        float reliveX = reader.ReadSingle();
-                        value.reliveX = reliveX;
+                        value.reliveX = reader.ReadSingle();
                         break;
                     case 5:
                         if(value == null) {
@@ -224,8 +220,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        float reliveY = reader.ReadSingle();
-                        value.reliveY = reliveY;
+                        value.reliveY = reader.ReadSingle();
                         break;
                     case 8:
                         if(value == null) {
@@ -233,8 +228,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int fleeRate = reader.ReadInt32();
-                        value.fleeRate = fleeRate;
+                        value.fleeRate = reader.ReadInt32();
                         break;
                     case 9:
                         if(value == null) {
@@ -242,8 +236,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int minGrade = reader.ReadInt32();
-                        value.minGrade = minGrade;
+                        value.minGrade = reader.ReadInt32();
                         break;
                     case 10:
                         if(value == null) {
@@ -251,8 +244,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int maxGrade = reader.ReadInt32();
-                        value.maxGrade = maxGrade;
+                        value.maxGrade = reader.ReadInt32();
                         break;
                     case 11:
                         if(value == null) {
@@ -260,8 +252,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        bool catchable = reader.ReadBoolean();
-                        value.catchable = catchable;
+                        value.catchable = reader.ReadBoolean();
                         break;
                     case 12:
                         if(value == null) {
@@ -269,8 +260,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int firstPopu = reader.ReadInt32();
-                        value.firstPopu = firstPopu;
+                        value.firstPopu = reader.ReadInt32();
                         break;
                     case 13:
                         if(value == null) {
@@ -313,8 +303,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int gameMapId = reader.ReadInt32();
-                        value.gameMapId = gameMapId;
+                        value.gameMapId = reader.ReadInt32();
                         break;
                     case 16:
                         if(value == null) {
@@ -322,8 +311,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int point = reader.ReadInt32();
-                        value.point = point;
+                        value.point = reader.ReadInt32();
                         break;
                     case 17:
                         if(value == null) {
@@ -344,8 +332,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int tollgateOverGuideId = reader.ReadInt32();
-                        value.tollgateOverGuideId = tollgateOverGuideId;
+                        value.tollgateOverGuideId = reader.ReadInt32();
                         break;
                     case 19:
                         if(value == null) {
@@ -373,8 +360,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        float reliveRadius = reader.ReadSingle();
-                        value.reliveRadius = reliveRadius;
+                        value.reliveRadius = reader.ReadSingle();
                         break;
                     case 21:
                         if(value == null) {
@@ -393,8 +379,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int reliveShotId = reader.ReadInt32();
-                        value.reliveShotId = reliveShotId;
+                        value.reliveShotId = reader.ReadInt32();
                         break;
                     case 23:
                         if(value == null) {
@@ -429,8 +414,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int alertRate = reader.ReadInt32();
-                        value.alertRate = alertRate;
+                        value.alertRate = reader.ReadInt32();
                         break;
                 }
             }
@@ -511,8 +495,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int condId = reader.ReadInt32();
-                        value.condId = condId;
+                        value.condId = reader.ReadInt32();
                         break;
                     case 2:
                         if(value == null) {
@@ -520,8 +503,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int condRound = reader.ReadInt32();
-                        value.condRound = condRound;
+                        value.condRound = reader.ReadInt32();
                         break;
                     case 3:
                         if(value == null) {
@@ -529,8 +511,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int condMonsterId = reader.ReadInt32();
-                        value.condMonsterId = condMonsterId;
+                        value.condMonsterId = reader.ReadInt32();
                         break;
                     case 4:
                         if(value == null) {
@@ -538,8 +519,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int evtId = reader.ReadInt32();
-                        value.evtId = evtId;
+                        value.evtId = reader.ReadInt32();
                         break;
                     case 8:
                         if(value == null) {
@@ -697,8 +677,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int id = reader.ReadInt32();
-                        value.id = id;
+                        value.id = reader.ReadInt32();
                         break;
                     case 2:
                         if(value == null) {
@@ -786,8 +765,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        int id = reader.ReadInt32();
-                        value.id = id;
+                        value.id = reader.ReadInt32();
                         break;
                     case 2:
                         if(value == null) {
@@ -795,8 +773,7 @@ namespace com.obrevel.xy.proto {
                             ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        bool open = reader.ReadBoolean();
-                        value.open = open;
+                        value.open = reader.ReadBoolean();
                         break;
                     case 3:
                         if(value == null) {

@@ -97,8 +97,7 @@ namespace com.obrevel.xy.proto
 								ProtoReader.NoteObject(newObj, source);
 								existing = newObj;
 							}
-							int value2 = source.ReadInt32();
-							existing.trickId = value2;
+							existing.trickId = source.ReadInt32();
 							break;
 						}
 					default:
@@ -558,8 +557,7 @@ namespace com.obrevel.xy.proto
 								ProtoReader.NoteObject(newObj, source);
 								existing = newObj;
 							}
-							bool value4 = source.ReadBoolean();
-							existing.openVipHole = value4;
+							existing.openVipHole = source.ReadBoolean();
 							break;
 						}
 					case 32: // System.Int32 pact
@@ -635,8 +633,7 @@ namespace com.obrevel.xy.proto
 								ProtoReader.NoteObject(newObj, source);
 								existing = newObj;
 							}
-							bool value5 = source.ReadBoolean();
-							existing.openVipMall = value5;
+							existing.openVipMall = source.ReadBoolean();
 							break;
 						}
 					case 36: // System.Boolean openTowerGlod
@@ -647,8 +644,7 @@ namespace com.obrevel.xy.proto
 								ProtoReader.NoteObject(newObj, source);
 								existing = newObj;
 							}
-							bool value6 = source.ReadBoolean();
-							existing.openTowerGlod = value6;
+							existing.openTowerGlod = source.ReadBoolean();
 							break;
 						}
 					case 37: // System.Boolean ingoreStair
@@ -659,8 +655,7 @@ namespace com.obrevel.xy.proto
 								ProtoReader.NoteObject(newObj, source);
 								existing = newObj;
 							}
-							bool value7 = source.ReadBoolean();
-							existing.ingoreStair = value7;
+							existing.ingoreStair = source.ReadBoolean();
 							break;
 						}
 					case 38: // System.Int32 refineCritRate
@@ -831,8 +826,7 @@ namespace com.obrevel.xy.proto
 								ProtoReader.NoteObject(newObj, source);
 								existing = newObj;
 							}
-							int value2 = source.ReadInt32();
-							existing.vipId = value2;
+							existing.vipId = source.ReadInt32();
 							break;
 						}
 					case 5: // System.String playerId

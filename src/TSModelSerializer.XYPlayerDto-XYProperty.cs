@@ -458,8 +458,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto4;
 					}
 					{
-						int num2 = readerProtoReader.ReadInt32();
-						readerValue.grade = num2;
+						readerValue.grade = readerProtoReader.ReadInt32();
 						continue;
 					}
 				case 5:
@@ -470,8 +469,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto5;
 					}
 					{
-						int num3 = readerProtoReader.ReadInt32();
-						readerValue.sceneId = num3;
+						readerValue.sceneId = readerProtoReader.ReadInt32();
 						continue;
 					}
 
@@ -483,8 +481,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto6;
 					}
 					{
-						float num4 = readerProtoReader.ReadSingle();
-						readerValue.x = num4;
+						readerValue.x = readerProtoReader.ReadSingle();
 						continue;
 					}
 				case 7:
@@ -495,8 +492,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto7;
 					}
 					{
-						float num5 = readerProtoReader.ReadSingle();
-						readerValue.y = num5;
+						readerValue.y = readerProtoReader.ReadSingle();
 						continue;
 					}
 				case 8:
@@ -507,8 +503,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto8;
 					}
 					{
-						int num6 = readerProtoReader.ReadInt32();
-						readerValue.moveSpeed = num6;
+						readerValue.moveSpeed = readerProtoReader.ReadInt32();
 						continue;
 					}
 				case 9:
@@ -519,8 +514,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto9;
 					}
 					{
-						int num7 = readerProtoReader.ReadInt32();
-						readerValue.titleId = num7;
+						readerValue.titleId = readerProtoReader.ReadInt32();
 						continue;
 					}
 				case 10:
@@ -573,8 +567,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto11;
 					}
 					{
-						int num8 = readerProtoReader.ReadInt32();
-						readerValue.gender = num8;
+						readerValue.gender = readerProtoReader.ReadInt32();
 						continue;
 					}
 				case 12:
@@ -670,8 +663,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto16;
 					}
 					{
-						bool flag = readerProtoReader.ReadBoolean();
-						readerValue.night = flag;
+						readerValue.night = readerProtoReader.ReadBoolean();
 						continue;
 					}
 				case 17:
@@ -776,8 +768,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto21;
 					}
 					{
-						long exp = readerProtoReader.ReadInt64();
-						readerValue.exp = exp;
+						readerValue.exp = readerProtoReader.ReadInt64();
 						continue;
 					}
 				case 22:
@@ -806,8 +797,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto23;
 					}
 					{
-						int num11 = readerProtoReader.ReadInt32();
-						readerValue.type = num11;
+						readerValue.type = readerProtoReader.ReadInt32();
 						continue;
 					}
 				case 24:
@@ -818,8 +808,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto24;
 					}
 					{
-						int num12 = readerProtoReader.ReadInt32();
-						readerValue.heroId = num12;
+						readerValue.heroId = readerProtoReader.ReadInt32();
 						continue;
 					}
 				case 25:
@@ -830,8 +819,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto25;
 					}
 					{
-						int num13 = readerProtoReader.ReadInt32();
-						readerValue.shotId = num13;
+						readerValue.shotId = readerProtoReader.ReadInt32();
 						continue;
 					}
 				case 26:
@@ -842,8 +830,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto26;
 					}
 					{
-						int num14 = readerProtoReader.ReadInt32();
-						readerValue.plotId = num14;
+						readerValue.plotId = readerProtoReader.ReadInt32();
 						continue;
 					}
 
@@ -855,8 +842,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto27;
 					}
 					{
-						int num15 = readerProtoReader.ReadInt32();
-						readerValue.boughtPointTime = num15;
+						readerValue.boughtPointTime = readerProtoReader.ReadInt32();
 						continue;
 					}
 				// Field numbers 28 and 33 have no case and go to the default path below.
@@ -868,8 +854,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto28;
 					}
 					{
-						int num16 = readerProtoReader.ReadInt32();
-						readerValue.deposit = num16;
+						readerValue.deposit = readerProtoReader.ReadInt32();
 						continue;
 					}
 				case 30:
@@ -898,8 +883,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto30;
 					}
 					{
-						int num17 = readerProtoReader.ReadInt32();
-						readerValue.serviceId = num17;
+						readerValue.serviceId = readerProtoReader.ReadInt32();
 						continue;
 					}
 				case 32:
@@ -910,8 +894,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto31;
 					}
 					{
-						int num18 = readerProtoReader.ReadInt32();
-						readerValue.uid = num18;
+						readerValue.uid = readerProtoReader.ReadInt32();
 						continue;
 					}
 				case 34:
@@ -940,8 +923,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto33;
 					}
 					{
-						int num19 = readerProtoReader.ReadInt32();
-						readerValue.charm = num19;
+						readerValue.charm = readerProtoReader.ReadInt32();
 						continue;
 					}
 				case 36:
@@ -952,8 +934,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto34;
 					}
 					{
-						int num20 = readerProtoReader.ReadInt32();
-						readerValue.stairId = num20;
+						readerValue.stairId = readerProtoReader.ReadInt32();
 						continue;
 					}
 				case 37:
@@ -982,8 +963,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto36;
 					}
 					{
-						int num21 = readerProtoReader.ReadInt32();
-						readerValue.gameOverTimes = num21;
+						readerValue.gameOverTimes = readerProtoReader.ReadInt32();
 						continue;
 					}
 				case 39:
@@ -994,8 +974,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto37;
 					}
 					{
-						int num22 = readerProtoReader.ReadInt32();
-						readerValue.newDepositTotal = num22;
+						readerValue.newDepositTotal = readerProtoReader.ReadInt32();
 						continue;
 					}
 				case 40:
@@ -1006,8 +985,7 @@ namespace com.obrevel.xy.proto
 						readerValue = XYPlayerDto38;
 					}
 					{
-						int num23 = readerProtoReader.ReadInt32();
-						readerValue.offlineTime = num23;
+						readerValue.offlineTime = readerProtoReader.ReadInt32();
 						continue;
 					}
 				}

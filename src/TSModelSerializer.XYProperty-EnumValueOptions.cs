@@ -765,8 +765,7 @@ namespace com.obrevel.xy.proto {
                         }
                         // Every occurrence stores its value, so a repeated field 2 leaves the last
                         // number read.
-                        int number = source.ReadInt32();
-                        instance.number = number;
+                        instance.number = source.ReadInt32();
                         break;
                     case 3:
                         if ((instance == null)) {
