@@ -4,7 +4,7 @@ namespace com.obrevel.xy.proto {
       // Only the exact BattlePropertiesDto type is accepted here. A subclass would lose its extra
       // fields, because this writer has no subtype header, so it throws instead.
       if (obj.GetType() != typeof(global::com.obrevel.xy.proto.BattlePropertiesDto)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BattlePropertiesDto), (obj).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BattlePropertiesDto), obj.GetType());
       }
       // Every stat is sent only when it is nonzero. On read, a missing field leaves the property
       // at its default, so zero is carried by leaving the field out. The receiver must not treat
@@ -705,7 +705,7 @@ namespace com.obrevel.xy.proto {
       // The exact-type check matches the other writers. Subtypes are rejected because no
       // inheritance is modelled for them.
       if (obj.GetType() != typeof(global::com.obrevel.xy.proto.BooleanMessage)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BooleanMessage), (obj).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BooleanMessage), obj.GetType());
       }
       // Only true is written. False is the default and is sent by leaving field 1 out, so an empty
       // BooleanMessage reads back as false.
@@ -750,7 +750,7 @@ namespace com.obrevel.xy.proto {
     }
     private static void Write(global::com.obrevel.xy.proto.BossActivityBeginNotify obj, global::ProtoBuf.ProtoWriter writer) {
       if (obj.GetType() != typeof(global::com.obrevel.xy.proto.BossActivityBeginNotify)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BossActivityBeginNotify), (obj).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BossActivityBeginNotify), obj.GetType());
       }
       // A remainTime of 0 is not sent, so the receiver sees 0 when the field is absent.
       int remainTime = obj.remainTime;
@@ -794,7 +794,7 @@ namespace com.obrevel.xy.proto {
     }
     private static void Write(global::com.obrevel.xy.proto.BossActivityEndNotify obj, global::ProtoBuf.ProtoWriter writer) {
       if (obj.GetType() != typeof(global::com.obrevel.xy.proto.BossActivityEndNotify)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BossActivityEndNotify), (obj).GetType());
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::com.obrevel.xy.proto.BossActivityEndNotify), obj.GetType());
       }
       // killed is sent only when true. An absent field 1 reads back as false.
       bool killed = obj.killed;

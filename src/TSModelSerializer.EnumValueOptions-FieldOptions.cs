@@ -26,7 +26,7 @@ namespace com.obrevel.xy.proto {
                         // AppendExtensionData consumes the current field's payload. Without it,
                         // the reader would be left mid-field and the next header would be read
                         // from the payload bytes.
-                        source.AppendExtensionData(((obj)));
+                        source.AppendExtensionData(obj);
                         break;
                     case 999:
                         if((obj == null)) {
@@ -210,7 +210,7 @@ namespace com.obrevel.xy.proto {
             // Extension data goes after all known fields, so fields that were kept as unknown on
             // read are written back out. A reader that meets a field number twice sees this copy
             // last.
-            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)), dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace com.obrevel.xy.proto {
                             ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
-                        source.AppendExtensionData(((obj)));
+                        source.AppendExtensionData(obj);
                         break;
                     case 1:
                         if((obj == null)) {
@@ -675,7 +675,7 @@ namespace com.obrevel.xy.proto {
             }
             // Unknown fields kept on read are written after the known fields, including the 999
             // and 1100 entries.
-            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)), dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
         }
 
         /// <summary>
@@ -692,7 +692,7 @@ namespace com.obrevel.xy.proto {
                             ProtoBuf.ProtoReader.NoteObject(created, source);
                             obj = created;
                         }
-                        source.AppendExtensionData(((obj)));
+                        source.AppendExtensionData(obj);
                         break;
                     case 1:
                         if((obj == null)) {

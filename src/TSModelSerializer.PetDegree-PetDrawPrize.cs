@@ -53,7 +53,7 @@ namespace com.obrevel.xy.proto {
             }
             // Replays fields this model did not recognise when the object was read, so data from a
             // newer schema survives a read and write round trip.
-            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         /// <summary>
@@ -176,7 +176,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
-                reader.AppendExtensionData(((obj)));
+                reader.AppendExtensionData(obj);
             }
             // An empty message (zero bytes) still yields a fresh instance, so callers never
             // receive null from this method.
@@ -207,7 +207,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoWriter.WriteString(value, writer);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         /// <summary>
@@ -239,7 +239,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
-                reader.AppendExtensionData(((obj)));
+                reader.AppendExtensionData(obj);
             }
             if (((obj) == null)) {
                 PetDeleteNotify instance = new PetDeleteNotify();
@@ -341,7 +341,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(19, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(flagType, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         /// <summary>
@@ -505,7 +505,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
-                reader.AppendExtensionData(((obj)));
+                reader.AppendExtensionData(obj);
             }
             if (((obj) == null)) {
                 PetDraw instance = new PetDraw();
@@ -554,7 +554,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(remainFreeTimes, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         /// <summary>
@@ -630,7 +630,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
-                reader.AppendExtensionData(((obj)));
+                reader.AppendExtensionData(obj);
             }
             if (((obj) == null)) {
                 PetDrawAdvanceRefreshResultDto instance = new PetDrawAdvanceRefreshResultDto();
@@ -693,7 +693,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
         
         /// <summary>
@@ -797,7 +797,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoReader.NoteObject(instance, reader);
                     obj = instance;
                 }
-                reader.AppendExtensionData(((obj)));
+                reader.AppendExtensionData(obj);
             }
             if (((obj) == null)) {
                 PetDrawDto instance = new PetDrawDto();
@@ -847,7 +847,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
                 ProtoBuf.ProtoWriter.WriteInt32(enable, writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)), writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
 }

@@ -73,7 +73,7 @@ namespace com.obrevel.xy.proto
             }
             // Unknown fields kept from an earlier read are re-emitted last. They always follow the
             // known fields, whatever their field numbers.
-            ProtoWriter.AppendExtensionData((value), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
 
         /// <summary>
@@ -246,7 +246,7 @@ namespace com.obrevel.xy.proto
                                 ProtoReader.NoteObject((Object)(created), reader);
                                 value = created;
                             }
-                            reader.AppendExtensionData((value));
+                            reader.AppendExtensionData(value);
                             continue;
                         }
                 }
@@ -278,7 +278,7 @@ namespace com.obrevel.xy.proto
                 Write(parent, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
-            ProtoWriter.AppendExtensionData((value), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
 
         private static SkillParam_3 Read(SkillParam_3 value, ProtoReader reader)
@@ -323,7 +323,7 @@ namespace com.obrevel.xy.proto
                                 ProtoReader.NoteObject((Object)(created), reader);
                                 value = created;
                             }
-                            reader.AppendExtensionData((value));
+                            reader.AppendExtensionData(value);
                             continue;
                         }
                 }
@@ -386,7 +386,7 @@ namespace com.obrevel.xy.proto
                 Write(parent, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
-            ProtoWriter.AppendExtensionData((value), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
 
         private static SkillParam_6 Read(SkillParam_6 value, ProtoReader reader)
@@ -503,7 +503,7 @@ namespace com.obrevel.xy.proto
                                 ProtoReader.NoteObject((Object)(created), reader);
                                 value = created;
                             }
-                            reader.AppendExtensionData((value));
+                            reader.AppendExtensionData(value);
                             continue;
                         }
                 }
@@ -547,7 +547,7 @@ namespace com.obrevel.xy.proto
                 Write(parent, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
-            ProtoWriter.AppendExtensionData((value), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
 
         private static SkillParam_7 Read(SkillParam_7 value, ProtoReader reader)
@@ -625,7 +625,7 @@ namespace com.obrevel.xy.proto
                                 ProtoReader.NoteObject((Object)(created), reader);
                                 value = created;
                             }
-                            reader.AppendExtensionData((value));
+                            reader.AppendExtensionData(value);
                             continue;
                         }
                 }
@@ -685,7 +685,7 @@ namespace com.obrevel.xy.proto
                 Write(parent, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
-            ProtoWriter.AppendExtensionData((value), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
 
         private static SkillParam_8 Read(SkillParam_8 value, ProtoReader reader)
@@ -791,7 +791,7 @@ namespace com.obrevel.xy.proto
                                 ProtoReader.NoteObject((Object)(created), reader);
                                 value = created;
                             }
-                            reader.AppendExtensionData((value));
+                            reader.AppendExtensionData(value);
                             continue;
                         }
                 }
@@ -838,7 +838,7 @@ namespace com.obrevel.xy.proto
                 Write(parent, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
-            ProtoWriter.AppendExtensionData((value), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
 
         private static SkillParam_9 Read(SkillParam_9 value, ProtoReader reader)
@@ -935,7 +935,7 @@ namespace com.obrevel.xy.proto
                                 ProtoReader.NoteObject((Object)(created), reader);
                                 value = created;
                             }
-                            reader.AppendExtensionData((value));
+                            reader.AppendExtensionData(value);
                             continue;
                         }
                 }
@@ -994,7 +994,7 @@ namespace com.obrevel.xy.proto
                 ProtoWriter.WriteFieldHeader((Int32)(4), WireType.String, writer);
                 ProtoWriter.WriteString((String)(name), writer);
             }
-            ProtoWriter.AppendExtensionData((value), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
 
         private static SkillSeries Read(SkillSeries value, ProtoReader reader)
@@ -1125,7 +1125,7 @@ namespace com.obrevel.xy.proto
                                 ProtoReader.NoteObject((Object)(created), reader);
                                 value = created;
                             }
-                            reader.AppendExtensionData((value));
+                            reader.AppendExtensionData(value);
                             continue;
                         }
                 }
@@ -1161,7 +1161,7 @@ namespace com.obrevel.xy.proto
                 ProtoWriter.WriteFieldHeader((Int32)(2), WireType.Variant, writer);
                 ProtoWriter.WriteInt32((Int32)(skillPoint), writer);
             }
-            ProtoWriter.AppendExtensionData((value), writer);
+            ProtoWriter.AppendExtensionData(value, writer);
         }
 
         private static SkillSeriesDto Read(SkillSeriesDto value, ProtoReader reader)
@@ -1209,7 +1209,7 @@ namespace com.obrevel.xy.proto
                                 value = created;
                             }
                             // Unknown fields are kept so they round-trip through Write.
-                            reader.AppendExtensionData((value));
+                            reader.AppendExtensionData(value);
                             continue;
                         }
                 }

@@ -44,7 +44,7 @@ namespace com.obrevel.xy.proto {
             // Unknown fields gathered by Read are emitted last, after every known field. Data
             // carrying field numbers this layout does not know survives a read-then-write round
             // trip.
-            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
         }
         /// <summary>
         /// Reads into obj when one is given, otherwise builds a new instance. Fields present in the
@@ -105,7 +105,7 @@ namespace com.obrevel.xy.proto {
                         }
                         // Any field number other than 1 to 3 is kept as extension data instead of
                         // failing the read, so Write can emit it again unchanged.
-                        reader.AppendExtensionData(((obj)));
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
                     
@@ -176,7 +176,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(8,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(applyCount,writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
         }
         private static SubmitCondition_33 Read(SubmitCondition_33 obj,ProtoBuf.ProtoReader reader) {
             int num;
@@ -274,7 +274,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_33()),reader);
                         }
-                        reader.AppendExtensionData(((obj)));
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
                     
@@ -312,7 +312,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(passCount,writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
         }
         private static SubmitCondition_34 Read(SubmitCondition_34 obj,ProtoBuf.ProtoReader reader) {
             int num;
@@ -359,7 +359,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_34()),reader);
                         }
-                        reader.AppendExtensionData(((obj)));
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
                     
@@ -393,7 +393,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(passCount,writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
         }
         private static SubmitCondition_35 Read(SubmitCondition_35 obj,ProtoBuf.ProtoReader reader) {
             int num;
@@ -437,7 +437,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_35()),reader);
                         }
-                        reader.AppendExtensionData(((obj)));
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
                     
@@ -476,7 +476,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(identifyCount,writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
         }
         private static SubmitCondition_36 Read(SubmitCondition_36 obj,ProtoBuf.ProtoReader reader) {
             int num;
@@ -520,7 +520,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_36()),reader);
                         }
-                        reader.AppendExtensionData(((obj)));
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
                     
@@ -553,7 +553,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(refreshCount,writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
         }
         private static SubmitCondition_37 Read(SubmitCondition_37 obj,ProtoBuf.ProtoReader reader) {
             int num;
@@ -597,7 +597,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_37()),reader);
                         }
-                        reader.AppendExtensionData(((obj)));
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
                     
@@ -631,7 +631,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(starCount,writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
         }
         private static SubmitCondition_38 Read(SubmitCondition_38 obj,ProtoBuf.ProtoReader reader) {
             int num;
@@ -675,7 +675,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_38()),reader);
                         }
-                        reader.AppendExtensionData(((obj)));
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
                     
@@ -708,7 +708,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2,ProtoBuf.WireType.Variant,writer);
                 ProtoBuf.ProtoWriter.WriteInt32(escortCount,writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
         }
         private static SubmitCondition_39 Read(SubmitCondition_39 obj,ProtoBuf.ProtoReader reader) {
             int num;
@@ -743,7 +743,7 @@ namespace com.obrevel.xy.proto {
                         if((obj)==(null)) {
                             ProtoBuf.ProtoReader.NoteObject((obj=new SubmitCondition_39()),reader);
                         }
-                        reader.AppendExtensionData(((obj)));
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
                     
@@ -771,7 +771,7 @@ namespace com.obrevel.xy.proto {
                 Write(parentSubmitCondition_4,writer);
                 ProtoBuf.ProtoWriter.EndSubItem(itemToken,writer);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((obj)),writer);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj,writer);
         }
         /// <summary>
         /// An empty sub-message still produces an instance, so a SubmitCondition_4 with nothing set
@@ -803,7 +803,7 @@ namespace com.obrevel.xy.proto {
                         }
                         // Every field except 1 goes to extension data, which Write appends after
                         // the parent.
-                        reader.AppendExtensionData(((obj)));
+                        reader.AppendExtensionData(obj);
                         continue;
                     }
                     

@@ -77,7 +77,7 @@ namespace com.obrevel.xy.proto {
                         // Unknown field numbers are stored as extension data on the instance, and
                         // Write replays them. The instance must implement IExtensible, or the cast
                         // throws.
-                        source.AppendExtensionData(((instance)));
+                        source.AppendExtensionData(instance);
                         break;
                 }
             }
@@ -102,7 +102,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.obrevel.xy.proto.XYStaticConfigs), type);
             }
             // Unknown fields are always written last, after any known ones.
-            ProtoBuf.ProtoWriter.AppendExtensionData(((instance)), dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         
         /// <summary>
@@ -120,7 +120,7 @@ namespace com.obrevel.xy.proto {
                     instance = new com.obrevel.xy.proto.XYStaticConfigs();
                     ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                source.AppendExtensionData(((instance)));
+                source.AppendExtensionData(instance);
             }
             if ((instance == null)) {
                 instance = new com.obrevel.xy.proto.XYStaticConfigs();
@@ -149,7 +149,7 @@ namespace com.obrevel.xy.proto {
                 com.obrevel.xy.proto.TSModelSerializer.Write(tmp, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((instance)), dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         
         /// <summary>
@@ -184,7 +184,7 @@ namespace com.obrevel.xy.proto {
                             instance = new com.obrevel.xy.proto.XYVirtualItem();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        source.AppendExtensionData(((instance)));
+                        source.AppendExtensionData(instance);
                         break;
                 }
             }
@@ -294,7 +294,7 @@ namespace com.obrevel.xy.proto {
                 com.obrevel.xy.proto.TSModelSerializer.Write(tmp5, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token4, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((instance)), dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         
         /// <summary>
@@ -446,7 +446,7 @@ namespace com.obrevel.xy.proto {
                             instance = new google.protobuf.DescriptorProto();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        source.AppendExtensionData(((instance)));
+                        source.AppendExtensionData(instance);
                         break;
                 }
             }
@@ -477,7 +477,7 @@ namespace com.obrevel.xy.proto {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp0, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((instance)), dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         
         private static google.protobuf.DescriptorProto.ExtensionRange Read(google.protobuf.DescriptorProto.ExtensionRange instance, ProtoBuf.ProtoReader source) {
@@ -507,7 +507,7 @@ namespace com.obrevel.xy.proto {
                             instance = new google.protobuf.DescriptorProto.ExtensionRange();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        source.AppendExtensionData(((instance)));
+                        source.AppendExtensionData(instance);
                         break;
                 }
             }
@@ -555,7 +555,7 @@ namespace com.obrevel.xy.proto {
                 com.obrevel.xy.proto.TSModelSerializer.Write(tmp1, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((instance)), dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         
         /// <summary>
@@ -621,7 +621,7 @@ namespace com.obrevel.xy.proto {
                             instance = new google.protobuf.EnumDescriptorProto();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        source.AppendExtensionData(((instance)));
+                        source.AppendExtensionData(instance);
                         break;
                 }
             }
@@ -657,7 +657,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((instance)), dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         
         /// <summary>
@@ -695,7 +695,7 @@ namespace com.obrevel.xy.proto {
                             instance = new google.protobuf.EnumOptions();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        source.AppendExtensionData(((instance)));
+                        source.AppendExtensionData(instance);
                         break;
                 }
             }
@@ -735,7 +735,7 @@ namespace com.obrevel.xy.proto {
                 com.obrevel.xy.proto.TSModelSerializer.Write(tmp1, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((instance)), dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
         
         /// <summary>
@@ -788,7 +788,7 @@ namespace com.obrevel.xy.proto {
                             instance = new google.protobuf.EnumValueDescriptorProto();
                             ProtoBuf.ProtoReader.NoteObject(instance, source);
                         }
-                        source.AppendExtensionData(((instance)));
+                        source.AppendExtensionData(instance);
                         break;
                 }
             }
@@ -823,7 +823,7 @@ namespace com.obrevel.xy.proto {
                     ProtoBuf.ProtoWriter.EndSubItem(token, dest);
                 }
             }
-            ProtoBuf.ProtoWriter.AppendExtensionData(((instance)), dest);
+            ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
 }
